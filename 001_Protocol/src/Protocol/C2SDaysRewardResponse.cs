@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+namespace protocol
+{
+    /// <summary>
+    /// Tags 1 to 5 follow the same layout as the sign replies, with DaysInfo as the type of
+    /// response. Renumbering breaks existing peers.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2SDaysRewardResponse")]
+    public class C2SDaysRewardResponse : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        /// <summary>
+        /// profile, itemchange and response are each omitted when null and decode as null, so
+        /// handlers must check each one.
+        /// </summary>
+        private protocol.PlayerProfile _profile = null;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"profile", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(protocol.PlayerProfile))]
+        public protocol.PlayerProfile profile
+        {
+            get { return _profile; }
+            set { _profile = value; }
+        }
+        private protocol.ItemChangeInfo _itemchange = null;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"itemchange", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(protocol.ItemChangeInfo))]
+        public protocol.ItemChangeInfo itemchange
+        {
+            get { return _itemchange; }
+            set { _itemchange = value; }
+        }
+        /// <summary>
+        /// The get-only list is filled in place, so it is empty rather than null when no items
+        /// arrive. Reusing an instance appends on read.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<protocol.PrizeShowItem> _prize_show_item = new global::System.Collections.Generic.List<protocol.PrizeShowItem>();
+        [global::ProtoBuf.ProtoMember(3, Name=@"prize_show_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<protocol.PrizeShowItem> prize_show_item
+        {
+            get { return _prize_show_item; }
+        }
+  
+        private protocol.DaysInfo _response = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"response", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(default(protocol.DaysInfo))]
+        public protocol.DaysInfo response
+        {
+            get { return _response; }
+            set { _response = value; }
+        }
+        /// <summary>
+        /// The tag 5 list follows the same rules: empty writes nothing, and reading appends.
+        /// </summary>
+        private readonly global::System.Collections.Generic.List<ConvertItem> _prize_convert_item = new global::System.Collections.Generic.List<ConvertItem>();
+        [global::ProtoBuf.ProtoMember(5, Name=@"prize_convert_item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<ConvertItem> prize_convert_item
+        {
+            get { return _prize_convert_item; }
+        }
+        #region IExtensible 成员
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using ProtoBuf;
+namespace protocol
+{
+    /// <summary>
+    /// This message has no fields and encodes to zero bytes unless unknown fields were kept from a
+    /// read.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2STimeInfoRequest")]
+    public class C2STimeInfoRequest : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension extensionObject;
+        #region IExtensible 成员
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,17 @@
+using ProtoBuf;
+using System;
+
+namespace Protocol
+{
+    /// <summary>
+    /// Has no fields, so its presence alone is the answer.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RspApplyClanWar")]
+    public class RspApplyClanWar : global::ProtoBuf.IExtensible
+    {
+        public RspApplyClanWar() {}
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+using ProtoBuf;
+namespace Protocol
+{
+        [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RspLobbyFooter")]
+  public partial class RspLobbyFooter : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// No declared fields. The extension store keeps any fields that do arrive.
+    /// </summary>
+    public RspLobbyFooter() {}
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,27 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+namespace Protocol
+{
+        [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RspSetUserMeta")]
+  public partial class RspSetUserMeta : global::ProtoBuf.IExtensible
+  {
+    public RspSetUserMeta() {}
+    
+    /// <summary>
+    /// Null when the server sends no meta.
+    /// </summary>
+    private MsgUserMeta _user_meta = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_meta", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public MsgUserMeta user_meta
+    {
+      get { return _user_meta; }
+      set { _user_meta = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

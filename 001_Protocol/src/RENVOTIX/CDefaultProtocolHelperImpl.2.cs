@@ -1,0 +1,6 @@
+namespace RENVOTIX
+{
+    internal partial class CDefaultProtocolHelperImpl : IProtocolHelper
+    {
+    }
+}

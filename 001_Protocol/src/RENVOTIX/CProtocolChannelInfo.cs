@@ -1,0 +1,12 @@
+namespace RENVOTIX
+{
+    internal class CProtocolChannelInfo
+    {
+        /// <summary>
+        /// A disposed entry remains stored, so callers check this flag before dispatching.
+        /// </summary>
+        public bool m_bIsDisposed;
+        
+        public DOnRpcCall m_cbOnRpcCall;
+    }
+}

@@ -1,0 +1,9 @@
+namespace RENVOTIX
+{
+    /// <summary>
+    /// No members appear here, so nothing depends on state held by it.
+    /// </summary>
+    internal class CProtocolHelper
+    {
+    }
+}

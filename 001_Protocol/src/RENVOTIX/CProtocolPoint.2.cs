@@ -1,0 +1,8 @@
+using System;
+
+namespace RENVOTIX
+{
+    public partial class CProtocolPoint : IDisposable
+    {
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading.Tasks;
+
+namespace RENVOTIX
+{
+    public class CProtocolServiceFrontend : CServiceFrontend
+    {
+        /// <summary>
+        /// Without a helper factory, the default TCP helper is used.
+        /// </summary>
+        public static CService<CProtocolServiceFrontend> Run([Optional] Func<IProtocolHelper> cbNewProtocolHelper)
+        {
+            bool flag = cbNewProtocolHelper == null;
+            if (flag)
+            {
+                cbNewProtocolHelper = (() => new CDefaultProtocolHelperImpl());
+            }
+            return CService<CProtocolServiceFrontend>.Run("tcp", delegate (CService<CProtocolServiceFrontend> s)
+            {
+                CProtocolServiceFrontend cprotocolServiceFrontend = new CProtocolServiceFrontend();
+                cprotocolServiceFrontend.Impl = new CProtocolServiceFrontendImpl(s, cbNewProtocolHelper);
+                return cprotocolServiceFrontend;
+            });
+        }
+
+        /// <summary>
+        /// Channel 0 is passed when no local endpoint is given.
+        /// </summary>
+        public Task<CProtocolPoint> CreatePoint([Optional] SProtocolEndPoint? sLocalEndPoint)
+        {
+            this.Impl.Start();
+            return this.Impl.StartListen(sLocalEndPoint.HasValue ? sLocalEndPoint.Value.wChannel : (ushort)0);
+        }
+
+        /// <summary>
+        /// Stops the current implementation and clears it before the base wake-up runs.
+        /// </summary>
+        protected override void _Awake()
+        {
+            bool flag = this.Impl != null;
+            if (flag)
+            {
+                this.Impl.Stop();
+            }
+            this.Impl = null;
+            base._Awake();
+        }
+
+        internal CProtocolServiceFrontendImpl Impl;
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Net;
+
+namespace RENVOTIX
+{
+    public static class CProtocolUtils
+    {
+        /// <summary>
+        /// The whole string must parse as an IPAddress, and the text after the last ':' must parse
+        /// as an int port. Otherwise result stays null and the method returns false.
+        /// </summary>
+        public static bool TryParse(string s, out IPEndPoint result)
+        {
+            result = default;
+
+            if (IPAddress.TryParse(s, out IPAddress oIPAddress))
+            {
+                Int32 dwPartIndex = s.LastIndexOf(':');
+                if (dwPartIndex != -1)
+                {
+                    if (Int32.TryParse(s.Substring(dwPartIndex + 1), out Int32 iPort))
+                    {
+                        result = new IPEndPoint(oIPAddress, iPort);
+                        return true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            else
+            {
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,836 @@
+namespace Protocol
+{
+    public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
+    {
+        private static void Write(global::Protocol.MsgUidAndAmount a, ProtoBuf.ProtoWriter b)
+        {
+            // Only the exact type is accepted. A subclass instance throws rather than being
+            // written without its extra members.
+            if((object)((object)a).GetType() != (object)typeof(global::Protocol.MsgUidAndAmount))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUidAndAmount), ((object)a).GetType());
+            // uid is always Fixed32: 4 little-endian bytes however small it is. Example: uid 7
+            // with amount 300 encodes as 0D 07 00 00 00 10 AC 02, eight bytes. 0x0D is (1<<3)|5
+            // and 0x10 is (2<<3)|0.
+            uint field1 = (uint)a.uid;
+            // A zero value is omitted entirely. On read, an absent field leaves the target's
+            // current value, so zero only round-trips into a fresh object.
+            if(field1 != 0U)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteUInt32(field1, b);
+            }
+            else
+            {
+            }
+            uint field2 = (uint)a.amount;
+            if(field2 != 0U)
+            {
+                // amount is a varint, 1 to 5 bytes: values below 128 take one byte, and 300 takes
+                // two (AC 02).
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteUInt32(field2, b);
+            }
+            else
+            {
+            }
+            if((object)a != null)ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            else
+            {
+            }
+        }
+        /// <summary>
+        /// If a is non-null, the stream is merged into it, and fields missing from the stream keep
+        /// their old values. If a is null, an instance is created on the first field. A repeated
+        /// field overwrites the earlier one.
+        /// </summary>
+        private static global::Protocol.MsgUidAndAmount Read(global::Protocol.MsgUidAndAmount a, ProtoBuf.ProtoReader b)
+        {
+            int key;
+            while ((key = b.ReadFieldHeader()) > 0)
+            {
+                switch (key)
+                {
+                    default:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndAmount newObject = new global::Protocol.MsgUidAndAmount();
+                            // The new instance is registered with the reader before any field is
+                            // stored in it, as protobuf-net expects for objects it creates.
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject, b);
+                            a = newObject;
+                        }
+                        // Any field number other than 1 and 2 is kept raw in the extension data.
+                        // Write appends it after the known fields, so unknown fields move to the
+                        // end on re-encode.
+                        if((object)a != null)b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        break;
+                    }
+                    case 1:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndAmount newObject0 = new global::Protocol.MsgUidAndAmount();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject0, b);
+                            a = newObject0;
+                        }
+                        // ReadUInt32 decodes by the wire type in the field header, not the Fixed32
+                        // that Write uses. A varint-encoded uid is therefore also accepted.
+                        uint val0 = (uint)b.ReadUInt32();
+                        a.uid = (uint)val0;
+                        break;
+                    }
+                    case 2:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndAmount newObject1 = new global::Protocol.MsgUidAndAmount();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject1, b);
+                            a = newObject1;
+                        }
+                        uint val1 = (uint)b.ReadUInt32();
+                        a.amount = (uint)val1;
+                        break;
+                    }
+                }
+            }
+            // An empty message still yields a new instance, so this method never returns null.
+            if((object)a == null)
+            {
+                global::Protocol.MsgUidAndAmount newObject2 = new global::Protocol.MsgUidAndAmount();
+                ProtoBuf.ProtoReader.NoteObject((object)newObject2, b);
+                a = newObject2;
+            }
+            return a;
+        }
+        /// <summary>
+        /// Fields: uid as Fixed32, prob as a 4-byte IEEE single, is_rare as a varint. Example: prob
+        /// 0.5 is written as header 0x15 and then 00 00 00 3F.
+        /// </summary>
+        private static void Write(global::Protocol.MsgUidAndProb a, ProtoBuf.ProtoWriter b)
+        {
+            if((object)((object)a).GetType() != (object)typeof(global::Protocol.MsgUidAndProb))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUidAndProb), ((object)a).GetType());
+            uint field1 = (uint)a.uid;
+            if(field1 != 0U)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteUInt32(field1, b);
+            }
+            else
+            {
+            }
+            float field2 = (float)a.prob;
+            // The 0 test also skips -0.0, and a reader then keeps its prior prob. NaN is not equal
+            // to 0, so it is written.
+            if(field2 != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteSingle(field2, b);
+            }
+            else
+            {
+            }
+            global::Protocol.MsgStageMonster.RareType field3 = (global::Protocol.MsgStageMonster.RareType)a.is_rare;
+            // The enum member with underlying value 0 is omitted, like any default. Only a member
+            // that maps to a wire number 0 to 4 is written.
+            if(field3 != 0)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+                // Wire numbers come from explicit cases, not the enum's underlying values.
+                // Renumbering the C# enum leaves the wire unchanged, but a new member needs a case
+                // here and in Read, or it is rejected.
+                switch (field3)
+                {
+                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_NONE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
+                        break;
+                    }
+                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_RARE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                        break;
+                    }
+                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_RARE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                        break;
+                    }
+                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_SUPER_RARE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                        break;
+                    }
+                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_PLATINUM:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                        break;
+                    }
+                    default:
+                    {
+                        // An is_rare value with no case here throws instead of writing a number
+                        // the reader would reject.
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)field3);
+                        break;
+                    }
+                }
+            }
+            else
+            {
+            }
+            if((object)a != null)ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            else
+            {
+            }
+        }
+        /// <summary>
+        /// The enum map here must mirror the writer's. Wire numbers 0 to 4 are accepted and
+        /// anything else throws.
+        /// </summary>
+        private static global::Protocol.MsgUidAndProb Read(global::Protocol.MsgUidAndProb a, ProtoBuf.ProtoReader b)
+        {
+            global::Protocol.MsgStageMonster.RareType val_2 = default(global::Protocol.MsgStageMonster.RareType);
+            uint val_3;
+            float val_4;
+            int key;
+            while ((key = b.ReadFieldHeader()) > 0)
+            {
+                switch (key)
+                {
+                    default:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndProb newObject = new global::Protocol.MsgUidAndProb();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject, b);
+                            a = newObject;
+                        }
+                        if((object)a != null)b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        break;
+                    }
+                    case 1:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndProb newObject0 = new global::Protocol.MsgUidAndProb();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject0, b);
+                            a = newObject0;
+                        }
+                        val_3 = b.ReadUInt32();
+                        a.uid = val_3;
+                        break;
+                    }
+                    case 2:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndProb newObject1 = new global::Protocol.MsgUidAndProb();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject1, b);
+                            a = newObject1;
+                        }
+                        val_4 = b.ReadSingle();
+                        a.prob = val_4;
+                        break;
+                    }
+                    case 3:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUidAndProb newObject2 = new global::Protocol.MsgUidAndProb();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject2, b);
+                            a = newObject2;
+                        }
+                        // Read as int32 because Write emits the tier with WriteInt32. A negative
+                        // wire value falls to the default case.
+                        int num0 = b.ReadInt32();
+                        switch (num0)
+                        {
+                            case 0:
+                            {
+                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_NONE;
+                                break;
+                            }
+                            case 1:
+                            {
+                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_RARE;
+                                break;
+                            }
+                            case 2:
+                            {
+                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_RARE;
+                                break;
+                            }
+                            case 3:
+                            {
+                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_SUPER_RARE;
+                                break;
+                            }
+                            case 4:
+                            {
+                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_PLATINUM;
+                                break;
+                            }
+                            default:
+                            {
+                                b.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.RareType), num0);
+                                break;
+                            }
+                        }
+                        // val_2 is declared outside the loop. If field 3 repeats, the last valid
+                        // value wins. An unknown number throws before is_rare is touched.
+                        a.is_rare = val_2;
+                        break;
+                    }
+                }
+            }
+            if((object)a == null)
+            {
+                global::Protocol.MsgUidAndProb newObject3 = new global::Protocol.MsgUidAndProb();
+                ProtoBuf.ProtoReader.NoteObject((object)newObject3, b);
+                a = newObject3;
+            }
+            return a;
+        }
+        /// <summary>
+        /// Field layout: 1 place (varint), 2 uid (Fixed32), 3 shop_place (varint), 4
+        /// stage_difficulty_type (varint). These numbers are part of the wire format shared with
+        /// the peer.
+        /// </summary>
+        private static void Write(global::Protocol.MsgUIShortcut a, ProtoBuf.ProtoWriter b)
+        {
+            if((object)((object)a).GetType() != (object)typeof(global::Protocol.MsgUIShortcut))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUIShortcut), ((object)a).GetType());
+            global::Protocol.MsgUIShortcut.Place field1 = (global::Protocol.MsgUIShortcut.Place)a.place;
+            // PLACE_HOME is never written. When field 1 is absent, the reader leaves place as it
+            // was, so PLACE_HOME only survives a round trip if a freshly built MsgUIShortcut
+            // already holds PLACE_HOME. The same holds for SHOP_PLACE_MAIN and STAGE_NORMAL below.
+            if(field1 != global::Protocol.MsgUIShortcut.Place.PLACE_HOME)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+                // Wire numbers start at 1, not 0, so a peer sending 0 for place is rejected on
+                // read. Example: PLACE_LUMP_STORE is encoded as header 0x08 and then 0x0A.
+                switch (field1)
+                {
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_HOME:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)field1);
+                        break;
+                    }
+                }
+            }
+            else
+            {
+            }
+            // uid here is field 2, not field 1 as in the other messages, so the shared code cannot
+            // be reused across them.
+            uint field2 = (uint)a.uid;
+            if(field2 != 0U)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteUInt32(field2, b);
+            }
+            else
+            {
+            }
+            global::Protocol.MsgUIShortcut.ShopPlace field3 = (global::Protocol.MsgUIShortcut.ShopPlace)a.shop_place;
+            // Wire numbers are 1 for main and 2 for the special shop. An unlisted ShopPlace value
+            // throws.
+            if(field3 != global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+                switch (field3)
+                {
+                    case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                        break;
+                    }
+                    case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)field3);
+                        break;
+                    }
+                }
+            }
+            else
+            {
+            }
+            global::Protocol.StageDifficultyType field4 = (global::Protocol.StageDifficultyType)a.stage_difficulty_type;
+            // STAGE_NORMAL is 1, STAGE_VERYHARD 2 and STAGE_TERROR 3 on the wire. Example:
+            // STAGE_TERROR is written as 20 03, where 0x20 is (4<<3)|0.
+            if(field4 != global::Protocol.StageDifficultyType.STAGE_NORMAL)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+                switch (field4)
+                {
+                    case global::Protocol.StageDifficultyType.STAGE_NORMAL:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                        break;
+                    }
+                    case global::Protocol.StageDifficultyType.STAGE_VERYHARD:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                        break;
+                    }
+                    case global::Protocol.StageDifficultyType.STAGE_TERROR:
+                    {
+                        ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                        break;
+                    }
+                    default:
+                    {
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)field4);
+                        break;
+                    }
+                }
+            }
+            else
+            {
+            }
+            // Unknown fields kept from an earlier read are appended last, after all four known
+            // fields.
+            if((object)a != null)ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+            else
+            {
+            }
+        }
+        /// <summary>
+        /// Like the other readers, this merges into a non-null a and lets the last occurrence of a
+        /// field win.
+        /// </summary>
+        private static global::Protocol.MsgUIShortcut Read(global::Protocol.MsgUIShortcut a, ProtoBuf.ProtoReader b)
+        {
+            uint val_4;
+            int num0;
+            // The enum holders are declared outside the loop, so each keeps the last valid value
+            // seen for its field.
+            global::Protocol.MsgUIShortcut.Place val_11 = default(global::Protocol.MsgUIShortcut.Place);
+            int val_12;
+            global::Protocol.MsgUIShortcut.ShopPlace val_13 = default(global::Protocol.MsgUIShortcut.ShopPlace);
+            StageDifficultyType val_14 = default(StageDifficultyType);
+            int val_15;
+            int key;
+            while ((key = b.ReadFieldHeader()) > 0)
+            {
+                switch (key)
+                {
+                    default:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUIShortcut newObject = new global::Protocol.MsgUIShortcut();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject, b);
+                            a = newObject;
+                        }
+                        if((object)a != null)b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                        break;
+                    }
+                    case 1:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUIShortcut newObject0 = new global::Protocol.MsgUIShortcut();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject0, b);
+                            a = newObject0;
+                        }
+                        val_15 = b.ReadInt32();
+                        switch (val_15)
+                        {
+                            case 1:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_HOME;
+                                break;
+                            }
+                            case 2:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL;
+                                break;
+                            }
+                            case 3:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES;
+                                break;
+                            }
+                            case 4:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE;
+                                break;
+                            }
+                            case 5:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE;
+                                break;
+                            }
+                            case 6:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT;
+                                break;
+                            }
+                            case 7:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE;
+                                break;
+                            }
+                            case 8:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN;
+                                break;
+                            }
+                            case 9:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN;
+                                break;
+                            }
+                            case 10:
+                            {
+                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE;
+                                break;
+                            }
+                            default:
+                            {
+                                // An unknown place number throws here, so place is never set to an
+                                // unmapped value.
+                                b.ThrowEnumException(typeof(global::Protocol.MsgUIShortcut.Place), val_15);
+                                break;
+                            }
+                        }
+                        a.place = val_11;
+                        break;
+                    }
+                    case 2:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUIShortcut newObject1 = new global::Protocol.MsgUIShortcut();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject1, b);
+                            a = newObject1;
+                        }
+                        val_4 = b.ReadUInt32();
+                        a.uid = val_4;
+                        break;
+                    }
+                    case 3:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUIShortcut newObject2 = new global::Protocol.MsgUIShortcut();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject2, b);
+                            a = newObject2;
+                        }
+                        // A wire value of 0 is not in the map and throws, even though Write never
+                        // emits it.
+                        num0 = b.ReadInt32();
+                        switch (num0)
+                        {
+                            case 1:
+                            {
+                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN;
+                                break;
+                            }
+                            case 2:
+                            {
+                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP;
+                                break;
+                            }
+                            default:
+                            {
+                                b.ThrowEnumException(typeof(global::Protocol.MsgUIShortcut.ShopPlace), num0);
+                                break;
+                            }
+                        }
+                        a.shop_place = val_13;
+                        break;
+                    }
+                    case 4:
+                    {
+                        if((object)a == null)
+                        {
+                            global::Protocol.MsgUIShortcut newObject3 = new global::Protocol.MsgUIShortcut();
+                            ProtoBuf.ProtoReader.NoteObject((object)newObject3, b);
+                            a = newObject3;
+                        }
+                        // Values outside 1 to 3 throw, so an unrecognized difficulty level fails
+                        // the whole read.
+                        val_12 = b.ReadInt32();
+                        switch (val_12)
+                        {
+                            case 1:
+                            {
+                                val_14 = StageDifficultyType.STAGE_NORMAL;
+                                break;
+                            }
+                            case 2:
+                            {
+                                val_14 = StageDifficultyType.STAGE_VERYHARD;
+                                break;
+                            }
+                            case 3:
+                            {
+                                val_14 = StageDifficultyType.STAGE_TERROR;
+                                break;
+                            }
+                            default:
+                            {
+                                b.ThrowEnumException(typeof(StageDifficultyType), val_12);
+                                break;
+                            }
+                        }
+                        a.stage_difficulty_type = val_14;
+                        break;
+                    }
+                }
+            }
+            // An empty message still yields an instance whose fields are the class defaults.
+            if((object)a == null)
+            {
+                global::Protocol.MsgUIShortcut newObject4 = new global::Protocol.MsgUIShortcut();
+                ProtoBuf.ProtoReader.NoteObject((object)newObject4, b);
+                a = newObject4;
+            }
+            return a;
+        }
+        /// <summary>
+        /// Writes a Place as a lone value under field number 1. Unlike the message writer, this
+        /// always emits the value, PLACE_HOME included.
+        /// </summary>
+        private static void Write(Protocol.MsgUIShortcut.Place a, ProtoBuf.ProtoWriter b)
+        {
+            // The field number is fixed at 1 here, independent of where Place sits inside
+            // MsgUIShortcut.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            switch (a)
+            {
+                case global::Protocol.MsgUIShortcut.Place.PLACE_HOME:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
+                    break;
+                }
+                default:
+                {
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+                    break;
+                }
+            }
+        }
+        /// <summary>
+        /// Reads one varint with no header loop, so the result depends only on the stream. The map
+        /// must match the Place writer above, with wire numbers 1 to 10.
+        /// </summary>
+        private static global::Protocol.MsgUIShortcut.Place Read(Protocol.MsgUIShortcut.Place a, ProtoBuf.ProtoReader b)
+        {
+            global::Protocol.MsgUIShortcut.Place val_13 = default(global::Protocol.MsgUIShortcut.Place);
+            int num0 = b.ReadInt32();
+            switch (num0)
+            {
+                case 1:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_HOME;
+                    break;
+                }
+                case 2:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL;
+                    break;
+                }
+                case 3:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES;
+                    break;
+                }
+                case 4:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE;
+                    break;
+                }
+                case 5:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE;
+                    break;
+                }
+                case 6:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT;
+                    break;
+                }
+                case 7:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE;
+                    break;
+                }
+                case 8:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN;
+                    break;
+                }
+                case 9:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN;
+                    break;
+                }
+                case 10:
+                {
+                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE;
+                    break;
+                }
+                default:
+                {
+                    b.ThrowEnumException(typeof(global::Protocol.MsgUIShortcut.Place), num0);
+                    break;
+                }
+            }
+            return val_13;
+        }
+        /// <summary>
+        /// ShopPlace written as a lone value under field 1. SHOP_PLACE_MAIN is written here, unlike
+        /// in the message writer.
+        /// </summary>
+        private static void Write(Protocol.MsgUIShortcut.ShopPlace a, ProtoBuf.ProtoWriter b)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            switch (a)
+            {
+                case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
+                    break;
+                }
+                case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP:
+                {
+                    ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
+                    break;
+                }
+                default:
+                {
+                    ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)a);
+                    break;
+                }
+            }
+        }
+        /// <summary>
+        /// Accepts only wire numbers 1 and 2. Any other number throws.
+        /// </summary>
+        private static global::Protocol.MsgUIShortcut.ShopPlace Read(Protocol.MsgUIShortcut.ShopPlace a, ProtoBuf.ProtoReader b)
+        {
+            global::Protocol.MsgUIShortcut.ShopPlace val_4 = default(global::Protocol.MsgUIShortcut.ShopPlace);
+            int num0 = b.ReadInt32();
+            switch (num0)
+            {
+                case 1:
+                {
+                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN;
+                    break;
+                }
+                case 2:
+                {
+                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP;
+                    break;
+                }
+                default:
+                {
+                    b.ThrowEnumException(typeof(global::Protocol.MsgUIShortcut.ShopPlace), num0);
+                    break;
+                }
+            }
+            return val_4;
+        }
+    }
+}

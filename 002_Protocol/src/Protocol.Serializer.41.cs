@@ -1,0 +1,760 @@
+using System;
+using System.Collections.Generic;
+using global::ProtoBuf;
+using global::ProtoBuf.Meta;
+namespace Protocol {
+    public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
+        private static void Write(RspOpenClanFestivalGift a, global::ProtoBuf.ProtoWriter b) {
+            // Only the exact type is accepted, and a subclass throws. This writer emits only this
+            // class's own fields, so a subclass's extra members would be silently lost.
+            if (((object)(a).GetType()) != typeof(RspOpenClanFestivalGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspOpenClanFestivalGift), ((object)(a).GetType()));
+            {
+                MsgClanFestivalData field = a.my_clan_festival_data;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                    // A nested message is length-delimited. StartSubItem opens the length prefix
+                    // and EndSubItem settles it, so each token must be closed before the next
+                    // field header is written.
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserGift field = a.reward_gift;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                uint field = a.get_hero_essence_amount;
+                // Zero is not written. The reader cannot tell a sent zero from an absent field,
+                // and both leave the property at zero. As a varint, a value of 300 takes two bytes
+                // and 5 takes one.
+                if (field != default(uint)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
+                }
+            }
+            {
+                MsgUserGift field = a.hero_essence_reward_gift;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                string field = a.gift_sender_name;
+                // Both null and empty strings are omitted. After a round trip, an empty name comes
+                // back with whatever value the target already held, which is null on a fresh
+                // object.
+                if (field != null && field != "") {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.ProtoWriter.WriteString(field, b);
+                }
+            }
+            {
+                UserCharType field = a.gift_sender_char_type;
+                // HERO is the default and is not written. The reader then leaves the field at its
+                // default, so HERO round-trips as an absent field.
+                if (field != UserCharType.HERO) {
+                    {
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                        UserCharType typedValue = (UserCharType)field;
+                        switch (typedValue) {
+                            case UserCharType.HERO:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.HERO, b);
+                                break;
+                            case UserCharType.NILINA:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.NILINA, b);
+                                break;
+                            default:
+                                // An enum value cast from an integer outside the declared members
+                                // throws here, in the middle of the message. Fields 1 to 5 have
+                                // already been written at that point.
+                                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field);
+                                break;
+                        }
+                    }
+                }
+            }
+            {
+                UserCharSkinType field = a.gift_sender_skin_type;
+                // CHAR_SKIN_TYPE_BASIC is the default and is skipped, just as HERO is for field 6.
+                if (field != UserCharSkinType.CHAR_SKIN_TYPE_BASIC) {
+                    {
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                        UserCharSkinType typedValue = (UserCharSkinType)field;
+                        switch (typedValue) {
+                            case UserCharSkinType.CHAR_SKIN_TYPE_BASIC:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_BASIC, b);
+                                break;
+                            case UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO, b);
+                                break;
+                            case UserCharSkinType.CHAR_SKIN_TYPE_RIDER:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_RIDER, b);
+                                break;
+                            default:
+                                global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field);
+                                break;
+                        }
+                    }
+                }
+            }
+            {
+                uint field = a.gift_sender_user_profile_icon_uid;
+                if (field != default(uint)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
+                }
+            }
+            {
+                string field = a.gift_sender_hello_message;
+                if (field != null && field != "") {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.ProtoWriter.WriteString(field, b);
+                }
+            }
+            // Unknown fields captured during a read are written back after all known fields. This
+            // keeps fields from a newer schema intact across a read and write cycle.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        /// <summary>
+        /// A null `a` means "create on demand". The instance is built on the first field header,
+        /// and if no header arrives, it is built after the loop. When `a` is passed in, incoming
+        /// fields overwrite or merge into it rather than replacing it.
+        /// </summary>
+        private static RspOpenClanFestivalGift Read(RspOpenClanFestivalGift a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            // ReadFieldHeader returns 0 at the end of the current message or sub-item. This ends
+            // the loop without consuming the parent's fields.
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                // This registers the fresh instance with the reader before any
+                                // field is assigned to it. The same create-and-register step
+                                // repeats in every case, so whichever field arrives first creates
+                                // the object.
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            MsgClanFestivalData field = a.my_clan_festival_data;
+                            {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                // The current nested value is passed in, so a second field-1
+                                // record merges into the existing object instead of replacing it,
+                                // as protobuf merge rules require.
+                                MsgClanFestivalData _customSubItemResult = Read(field, b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                MsgClanFestivalData __fieldValue = _customSubItemResult;
+                                // The assignment happens only when the nested read produced a
+                                // value, so a null result never clears a value already held.
+                                if (__fieldValue != null) a.my_clan_festival_data = __fieldValue;
+                            }
+                        }
+                        break;
+                    case 2: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            MsgUserGift field = a.reward_gift;
+                            {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                MsgUserGift _customSubItemResult = Read(field, b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                MsgUserGift __fieldValue = _customSubItemResult;
+                                if (__fieldValue != null) a.reward_gift = __fieldValue;
+                            }
+                        }
+                        break;
+                    case 3: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // This is a plain assignment, so a later record for field 3 overwrites
+                            // an earlier one.
+                            a.get_hero_essence_amount = b.ReadUInt32();
+                        }
+                        break;
+                    case 4: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            MsgUserGift field = a.hero_essence_reward_gift;
+                            {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                MsgUserGift _customSubItemResult = Read(field, b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                MsgUserGift __fieldValue = _customSubItemResult;
+                                if (__fieldValue != null) a.hero_essence_reward_gift = __fieldValue;
+                            }
+                        }
+                        break;
+                    case 5: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            string of_t = b.ReadString();
+                            if (of_t != null) a.gift_sender_name = of_t;
+                        }
+                        break;
+                    case 6: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // Any number outside the known members throws, and the whole message
+                            // fails to read. A peer sending a newer enum value therefore breaks
+                            // decoding instead of being kept as extension data.
+                            UserCharType valueFinal = default(UserCharType);
+                            int decodedEnum = b.ReadInt32();
+                            switch (decodedEnum) {
+                                case (int)UserCharType.HERO:
+                                    valueFinal = UserCharType.HERO;
+                                    break;
+                                case (int)UserCharType.NILINA:
+                                    valueFinal = UserCharType.NILINA;
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(UserCharType), decodedEnum);
+                                    break;
+                            }
+                            a.gift_sender_char_type = valueFinal;
+                        }
+                        break;
+                    case 7: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            UserCharSkinType valueFinal = default(UserCharSkinType);
+                            int decodedEnum = b.ReadInt32();
+                            switch (decodedEnum) {
+                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_BASIC:
+                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_BASIC;
+                                    break;
+                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO:
+                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO;
+                                    break;
+                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_RIDER:
+                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_RIDER;
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(UserCharSkinType), decodedEnum);
+                                    break;
+                            }
+                            a.gift_sender_skin_type = valueFinal;
+                        }
+                        break;
+                    case 8: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // A repeated field 8 keeps only the last value read.
+                            a.gift_sender_user_profile_icon_uid = b.ReadUInt32();
+                        }
+                        break;
+                    case 9: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            string of_t = b.ReadString();
+                            if (of_t != null) a.gift_sender_hello_message = of_t;
+                        }
+                        break;
+                    default: {
+                            if (a == null) {
+                                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // Unrecognised field numbers are stored as extension data instead of
+                            // being skipped. The write side then replays them.
+                            b.AppendExtensionData(a);
+                        }
+                        break;
+                }
+            }
+            // An empty payload, or one holding only zero-length content, still yields a registered
+            // instance. The caller never receives null.
+            if (a == null) {
+                RspOpenClanFestivalGift newObj = new RspOpenClanFestivalGift();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspPackageItemData a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspPackageItemData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPackageItemData), ((object)(a).GetType()));
+            {
+                List<PackageItemData> field = a.package_item_datas;
+                if (field != null) {
+                    // Each element is written as its own field-1 record, not packed. A null list
+                    // and an empty list both write nothing, so the reader cannot tell them apart.
+                    foreach (PackageItemData item in field) {
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                        global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(item, b);
+                        Write(item, b);
+                        global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                    }
+                }
+            }
+            {
+                MsgUser field = a.user;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            // Unknown fields are kept after the item list and user, in the same way as the other
+            // messages.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        private static RspPackageItemData Read(RspPackageItemData a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                            if (a == null) {
+                                RspPackageItemData newObj = new RspPackageItemData();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // The existing list is reused when present, so new records are
+                            // appended after elements already held rather than replacing them.
+                            List<PackageItemData> list = a.package_item_datas;
+                            if (list == null) list = new List<PackageItemData>();
+                            // The field number is captured so that the loop consumes only
+                            // consecutive field-1 records in one pass. A field-1 record arriving
+                            // after another field re-enters this case.
+                            int fieldNumber = b.FieldNumber;
+                            do {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                // Each element is read into a fresh instance rather than merged
+                                // into an existing one, so repeated records append rather than
+                                // combine.
+                                PackageItemData item = Read(default(PackageItemData), b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                list.Add(item);
+                            } while (b.TryReadFieldHeader(fieldNumber));
+                        }
+                        break;
+                    case 2: {
+                            if (a == null) {
+                                RspPackageItemData newObj = new RspPackageItemData();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            MsgUser field = a.user;
+                            {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                MsgUser _customSubItemResult = Read(field, b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                MsgUser __fieldValue = _customSubItemResult;
+                                if (__fieldValue != null) a.user = __fieldValue;
+                            }
+                        }
+                        break;
+                    default: {
+                            if (a == null) {
+                                RspPackageItemData newObj = new RspPackageItemData();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                        break;
+                }
+            }
+            if (a == null) {
+                RspPackageItemData newObj = new RspPackageItemData();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspPromisePackageCheck a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspPromisePackageCheck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPromisePackageCheck), ((object)(a).GetType()));
+            {
+                uint field = a.shop_item_uid;
+                if (field != default(uint)) {
+                    // Fixed32 always takes four bytes. For example, a uid of 5 that would take one
+                    // byte as a varint takes four here. The peer's schema must declare this field
+                    // as fixed32 for the field to decode as intended.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
+                }
+            }
+            {
+                MsgUserShopMeta field = a.user_shop_meta;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        private static RspPromisePackageCheck Read(RspPromisePackageCheck a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                            if (a == null) {
+                                RspPromisePackageCheck newObj = new RspPromisePackageCheck();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // ReadUInt32 decodes according to the wire type in the header just
+                            // read. On the write side, this field is always Fixed32.
+                            a.shop_item_uid = b.ReadUInt32();
+                        }
+                        break;
+                    case 2: {
+                            if (a == null) {
+                                RspPromisePackageCheck newObj = new RspPromisePackageCheck();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            MsgUserShopMeta field = a.user_shop_meta;
+                            {
+                                global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                                MsgUserShopMeta _customSubItemResult = Read(field, b);
+                                global::ProtoBuf.ProtoReader.EndSubItem(token_, b);
+                                MsgUserShopMeta __fieldValue = _customSubItemResult;
+                                if (__fieldValue != null) a.user_shop_meta = __fieldValue;
+                            }
+                        }
+                        break;
+                    default: {
+                            if (a == null) {
+                                RspPromisePackageCheck newObj = new RspPromisePackageCheck();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                        break;
+                }
+            }
+            if (a == null) {
+                RspPromisePackageCheck newObj = new RspPromisePackageCheck();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspPurchaseId a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspPurchaseId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPurchaseId), ((object)(a).GetType()));
+            {
+                uint field = a.shop_item_uid;
+                if (field != default(uint)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
+                }
+            }
+            {
+                // The 64-bit id is written as a varint. Small ids are short, but any value of 2^63
+                // or above takes the full ten bytes. Zero is omitted, so a zero id reads back as
+                // absent.
+                ulong field = a.purchase_id;
+                if (field != default(ulong)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt64(field, b);
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        private static RspPurchaseId Read(RspPurchaseId a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                            if (a == null) {
+                                RspPurchaseId newObj = new RspPurchaseId();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            a.shop_item_uid = b.ReadUInt32();
+                        }
+                        break;
+                    case 2: {
+                            if (a == null) {
+                                RspPurchaseId newObj = new RspPurchaseId();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // A later field-2 record overwrites an earlier purchase id.
+                            a.purchase_id = b.ReadUInt64();
+                        }
+                        break;
+                    default: {
+                            if (a == null) {
+                                RspPurchaseId newObj = new RspPurchaseId();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                        break;
+                }
+            }
+            if (a == null) {
+                RspPurchaseId newObj = new RspPurchaseId();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspPushSetting a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspPushSetting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPushSetting), ((object)(a).GetType()));
+            {
+                AccountPushSetting field = a.push_alarm;
+                // Zero is the default and is not written. Only 1 to 3 appear on the wire.
+                if (field != default(AccountPushSetting)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    // The members are checked by number, not by name. Only 0 to 3 are accepted,
+                    // and any other cast value throws before anything further is written.
+                    switch ((int)field) {
+                        case 0:
+                        case 1:
+                        case 2:
+                        case 3:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)field, b);
+                            break;
+                        default:
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field);
+                            break;
+                    }
+                }
+            }
+            {
+                AccountPushSetting field = a.sms_alarm;
+                if (field != default(AccountPushSetting)) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    switch ((int)field) {
+                        case 0:
+                        case 1:
+                        case 2:
+                        case 3:
+                            global::ProtoBuf.ProtoWriter.WriteInt32((int)field, b);
+                            break;
+                        default:
+                            global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field);
+                            break;
+                    }
+                }
+            }
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        private static RspPushSetting Read(RspPushSetting a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0) {
+                switch (num) {
+                    case 1: {
+                            if (a == null) {
+                                RspPushSetting newObj = new RspPushSetting();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // The raw number is validated against 0 to 3 before the cast. Without
+                            // this check, any integer would be stored as an AccountPushSetting.
+                            int decodedEnum = b.ReadInt32();
+                            switch (decodedEnum) {
+                                case 0:
+                                case 1:
+                                case 2:
+                                case 3:
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(AccountPushSetting), decodedEnum);
+                                    break;
+                            }
+                            // The cast is reached only for 0 to 3, because the default branch
+                            // throws first.
+                            a.push_alarm = (AccountPushSetting)decodedEnum;
+                        }
+                        break;
+                    case 2: {
+                            if (a == null) {
+                                RspPushSetting newObj = new RspPushSetting();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            // The same 0 to 3 rule applies to the SMS setting as to the push
+                            // setting.
+                            int decodedEnum = b.ReadInt32();
+                            switch (decodedEnum) {
+                                case 0:
+                                case 1:
+                                case 2:
+                                case 3:
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(AccountPushSetting), decodedEnum);
+                                    break;
+                            }
+                            a.sms_alarm = (AccountPushSetting)decodedEnum;
+                        }
+                        break;
+                    default: {
+                            if (a == null) {
+                                RspPushSetting newObj = new RspPushSetting();
+                                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                                a = newObj;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                        break;
+                }
+            }
+            if (a == null) {
+                RspPushSetting newObj = new RspPushSetting();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspQuestClientEvent a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspQuestClientEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestClientEvent), ((object)(a).GetType()));
+            // This message has no known fields. Only captured extension data is written, so an
+            // instance read from the wire is re-emitted unchanged.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        private static RspQuestClientEvent Read(RspQuestClientEvent a, global::ProtoBuf.ProtoReader b) {
+            int num;
+            // Every field header is unknown to this type and goes into extension data. The
+            // instance is created on the first header.
+            while ((num = b.ReadFieldHeader()) > 0) {
+                if (a == null) {
+                    RspQuestClientEvent newObj = new RspQuestClientEvent();
+                    global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                    a = newObj;
+                }
+                b.AppendExtensionData(a);
+            }
+            // A message with no fields at all still produces an instance.
+            if (a == null) {
+                RspQuestClientEvent newObj = new RspQuestClientEvent();
+                global::ProtoBuf.ProtoReader.NoteObject(newObj, b);
+                a = newObj;
+            }
+            return a;
+        }
+        private static void Write(RspQuestReward a, global::ProtoBuf.ProtoWriter b) {
+            if (((object)(a).GetType()) != typeof(RspQuestReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestReward), ((object)(a).GetType()));
+            {
+                uint field = a.quest_uid;
+                if (field != default(uint)) {
+                    // Like shop_item_uid, quest_uid uses Fixed32. It takes four bytes whenever
+                    // non-zero, and zero is omitted.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, b);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
+                }
+            }
+            {
+                // The nested messages below are each written only when non-null, in field order 2
+                // to 9. A null member is simply absent on the wire, and the reader leaves its
+                // existing value in place.
+                MsgUser field = a.user;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserQuest field = a.user_quest;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserItem field = a.user_item;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserMonster field = a.user_monster;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserMonsterDictData field = a.user_monster_dict_data;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserRune field = a.user_rune;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserMonsterSkillBook field = a.skill_book;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            {
+                MsgUserEventFestival field = a.user_event_festival;
+                if (field != null) {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.SubItemToken token_ = global::ProtoBuf.ProtoWriter.StartSubItem(field, b);
+                    Write(field, b);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token_, b);
+                }
+            }
+            // Extension data goes last, after field 9. Any unknown fields with lower numbers
+            // therefore appear out of numeric order, which protobuf readers accept.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+    }
+}

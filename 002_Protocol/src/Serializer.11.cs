@@ -1,0 +1,1086 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+#pragma warning disable CS1591
+
+namespace Protocol
+{
+  public sealed partial class Serializer : TypeModel
+  {
+    /// <summary>
+    /// Reads one device-info message field by field until ReadFieldHeader returns zero at the end
+    /// of the message or sub-item. When a is null the object is created on the first field, or at
+    /// the end if no fields arrived, so the result is never null.
+    /// </summary>
+    private static MsgClientDeviceInfo Read(MsgClientDeviceInfo a, ProtoReader b)
+    {
+      // These locals hold the default enum members until a valid value is read; any number outside
+      // the listed cases throws instead of being stored.
+      AccountOSType accountOSType = default(AccountOSType);
+      AccountMarketType accountMarketType = default(AccountMarketType);
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        string str;
+        int value;
+        switch (num)
+        {
+          case 1:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              // NoteObject registers the new instance with the reader before any field is stored
+              // in it, keeping reference tracking consistent for this object.
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            // A null string leaves the existing value untouched instead of clearing it.
+            if (str != null)
+            {
+              a.device = str;
+              continue;
+            }
+              continue;
+          case 2:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            value = b.ReadInt32();
+            // Only 1 and 2 are accepted; zero or any other number fails the read.
+            switch (value)
+            {
+              case 1:
+                accountOSType = AccountOSType.ios;
+                break;
+              case 2:
+                accountOSType = AccountOSType.android;
+                break;
+              default:
+                b.ThrowEnumException(typeof (AccountOSType), value);
+                break;
+            }
+            a.os = accountOSType;
+            continue;
+          case 3:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.os_version = str;
+              continue;
+            }
+              continue;
+          case 4:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            value = b.ReadInt32();
+            // Accepted market numbers are 11, 12, 13 and 31; every other number, zero included,
+            // throws.
+            switch (value)
+            {
+              case 11:
+                accountMarketType = AccountMarketType.openmarket;
+                break;
+              case 12:
+                accountMarketType = AccountMarketType.googleplay;
+                break;
+              case 13:
+                accountMarketType = AccountMarketType.ios;
+                break;
+              case 31:
+                accountMarketType = AccountMarketType.iosDemo;
+                break;
+              default:
+                b.ThrowEnumException(typeof (AccountMarketType), value);
+                break;
+            }
+            a.market = accountMarketType;
+            continue;
+          case 5:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.language = str;
+              continue;
+            }
+              continue;
+          case 6:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.country = str;
+              continue;
+            }
+              continue;
+          case 7:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.push_token = str;
+              continue;
+            }
+              continue;
+          case 8:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.advertise_id = str;
+              continue;
+            }
+              continue;
+          case 9:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.string_timezone = str;
+              continue;
+            }
+              continue;
+          case 10:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            str = b.ReadString();
+            if (str != null)
+            {
+              a.enc_market = str;
+              continue;
+            }
+              continue;
+          // Field numbers not handled above are stored as extension data, so they survive a read
+          // followed by a write.
+          default:
+            if (a == null)
+            {
+              MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+              a = msgClientDeviceInfo;
+            }
+            b.AppendExtensionData((IExtensible) a);
+            continue;
+        }
+      }
+      // An empty message still yields a new instance with all fields at their defaults.
+      if (a == null)
+      {
+        MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
+        ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
+        a = msgClientDeviceInfo;
+      }
+      return a;
+    }
+
+    /// <summary>
+    /// Writes a battle reward. Numeric fields equal to zero are skipped, which matches the proto3
+    /// convention that a missing scalar reads back as zero.
+    /// </summary>
+    private static void Write(MsgColossusBattleReward a, ProtoWriter b)
+    {
+      // Only the exact type is serialized; a subclass would carry members this writer does not
+      // know, so it is rejected instead of being silently truncated.
+      if (a.GetType() != typeof (MsgColossusBattleReward))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgColossusBattleReward), a.GetType());
+      }
+      uint uid = a.uid;
+      if (uid != 0U)
+      {
+        // The uid uses Fixed32, so it always takes four bytes regardless of its size; the reader's
+        // ReadUInt32 handles that wire type from the header.
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(uid, b);
+      }
+      List<MsgClanRewardProb> reward_probs = a.reward_probs;
+      if (reward_probs != null)
+      {
+        List<MsgClanRewardProb>.Enumerator enumerator1 = reward_probs.GetEnumerator();
+        try
+        {
+          while (enumerator1.MoveNext())
+          {
+            MsgClanRewardProb current = enumerator1.Current;
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            // StartSubItem and EndSubItem bracket the nested message so it is written
+            // length-prefixed under wire type String; the token must be ended in the same order it
+            // was started.
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
+            Serializer.Write(current, b);
+            ProtoWriter.EndSubItem(token, b);
+          }
+        }
+        finally
+        {
+          enumerator1.Dispose();
+        }
+      }
+      List<MsgClanRewardMust> reward_musts = a.reward_musts;
+      if (reward_musts != null)
+      {
+        List<MsgClanRewardMust>.Enumerator enumerator = reward_musts.GetEnumerator();
+        try
+        {
+          while (enumerator.MoveNext())
+          {
+            MsgClanRewardMust current = enumerator.Current;
+            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
+            Serializer.Write(current, b);
+            ProtoWriter.EndSubItem(token, b);
+          }
+        }
+        finally
+        {
+          enumerator.Dispose();
+        }
+      }
+      uint reward_general = a.reward_general;
+      if (reward_general != 0U)
+      {
+        // reward_general is a varint, so small values take fewer bytes, for example 5 takes one
+        // byte and 300 takes two.
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+        ProtoWriter.WriteUInt32(reward_general, b);
+      }
+      // Fields kept from an earlier read are written back after the known ones.
+      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    }
+
+    /// <summary>
+    /// Reads a battle reward; the repeated fields 2 and 3 may each appear in several runs, and
+    /// every run appends to the list.
+    /// </summary>
+    private static MsgColossusBattleReward Read(MsgColossusBattleReward a, ProtoReader b)
+    {
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        List<MsgClanRewardProb> list1;
+        SubItemToken subItemToken;
+        switch (num)
+        {
+          case 1:
+            if (a == null)
+            {
+              MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+              ProtoReader.NoteObject((object) colossusBattleReward, b);
+              a = colossusBattleReward;
+            }
+            uint num1 = b.ReadUInt32();
+            a.uid = num1;
+            continue;
+          case 2:
+            if (a == null)
+            {
+              MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+              ProtoReader.NoteObject((object) colossusBattleReward, b);
+              a = colossusBattleReward;
+            }
+            list1 = a.reward_probs;
+            if (list1 == null)
+              list1 = new List<MsgClanRewardProb>();
+            int fieldNumber1 = b.FieldNumber;
+            // TryReadFieldHeader consumes the next header only when it carries the same field
+            // number, so a run of repeated entries is read without going back through the outer
+            // switch.
+            do
+            {
+              List<MsgClanRewardProb> list2 = list1;
+              subItemToken = ProtoReader.StartSubItem(b);
+              // Each entry is read into a fresh object because null is passed, so entries never
+              // share state with each other or with earlier items in the list.
+              MsgClanRewardProb clanRewardProb = Serializer.Read((MsgClanRewardProb) null, b);
+              ProtoReader.EndSubItem(subItemToken, b);
+              list2.Add(clanRewardProb);
+            }
+            while (b.TryReadFieldHeader(fieldNumber1));
+            continue;
+          case 3:
+            if (a == null)
+            {
+              MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+              ProtoReader.NoteObject((object) colossusBattleReward, b);
+              a = colossusBattleReward;
+            }
+            List<MsgClanRewardMust> list3 = a.reward_musts;
+            if (list3 == null)
+              list3 = new List<MsgClanRewardMust>();
+            int fieldNumber2 = b.FieldNumber;
+            do
+            {
+              List<MsgClanRewardMust> list2 = list3;
+              subItemToken = ProtoReader.StartSubItem(b);
+              MsgClanRewardMust clanRewardMust = Serializer.Read((MsgClanRewardMust) null, b);
+              ProtoReader.EndSubItem(subItemToken, b);
+              list2.Add(clanRewardMust);
+            }
+            while (b.TryReadFieldHeader(fieldNumber2));
+            continue;
+          case 4:
+            if (a == null)
+            {
+              MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+              ProtoReader.NoteObject((object) colossusBattleReward, b);
+              a = colossusBattleReward;
+            }
+            uint num2 = b.ReadUInt32();
+            a.reward_general = num2;
+            continue;
+          default:
+            if (a == null)
+            {
+              MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+              ProtoReader.NoteObject((object) colossusBattleReward, b);
+              a = colossusBattleReward;
+            }
+            b.AppendExtensionData((IExtensible) a);
+            continue;
+        }
+      }
+      if (a == null)
+      {
+        MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
+        ProtoReader.NoteObject((object) colossusBattleReward, b);
+        a = colossusBattleReward;
+      }
+      return a;
+    }
+
+    /// <summary>
+    /// Writes a contract. Zero numbers, a false flag and a null gift list are all left out, and the
+    /// reader gives back the same defaults for them.
+    /// </summary>
+    private static void Write(MsgContract a, ProtoWriter b)
+    {
+      if (a.GetType() != typeof (MsgContract))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContract), a.GetType());
+      }
+      uint contractorUid = a.contractor_uid;
+      if (contractorUid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(contractorUid, b);
+      }
+      uint dailyBonusUid = a.daily_bonus_uid;
+      if (dailyBonusUid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(dailyBonusUid, b);
+      }
+      uint monsterUid = a.monster_uid;
+      if (monsterUid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(monsterUid, b);
+      }
+      int dayCnt = a.day_cnt;
+      if (dayCnt != 0)
+      {
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+        ProtoWriter.WriteInt32(dayCnt, b);
+      }
+      bool done = a.done;
+      // A false value is not written; the reader leaves done false when field 5 is absent.
+      if (done)
+      {
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+        ProtoWriter.WriteBoolean(done, b);
+      }
+      List<MsgUserGift> gift = a.gift;
+      if (gift != null)
+      {
+        List<MsgUserGift>.Enumerator enumerator = gift.GetEnumerator();
+        try
+        {
+          while (enumerator.MoveNext())
+          {
+            MsgUserGift current = enumerator.Current;
+            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
+            Serializer.Write(current, b);
+            ProtoWriter.EndSubItem(token, b);
+          }
+        }
+        finally
+        {
+          enumerator.Dispose();
+        }
+      }
+      MsgContract.Type type = a.type;
+      // Contractor is the default member and is left off the wire; the reader's local defaults to
+      // that same member, so a missing field 7 reads back as contractor.
+      if (type != MsgContract.Type.contractor)
+      {
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+        // The values written here must match the cases in Read, which throws on any other number,
+        // so adding a member means changing both sides.
+        switch (type)
+        {
+          case MsgContract.Type.contractor:
+            ProtoWriter.WriteInt32(0, b);
+            break;
+          case MsgContract.Type.monster:
+            ProtoWriter.WriteInt32(1, b);
+            break;
+          case MsgContract.Type.daily_bonus:
+            ProtoWriter.WriteInt32(2, b);
+            break;
+          default:
+            // A value outside the three defined members fails the whole write instead of sending a
+            // number the reader would reject.
+            ProtoWriter.ThrowEnumException(b, (object) type);
+            break;
+        }
+      }
+      uint lastRewardDate = a.last_reward_date;
+      if (lastRewardDate != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
+        ProtoWriter.WriteUInt32(lastRewardDate, b);
+      }
+      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    }
+
+    /// <summary>
+    /// Reads a contract; fields may arrive in any order, and a later copy of a scalar field
+    /// overwrites the earlier one.
+    /// </summary>
+    private static MsgContract Read(MsgContract a, ProtoReader b)
+    {
+      // Kept outside the loop so it starts at the default member; only a valid field 7 changes it.
+      MsgContract.Type type = default(MsgContract.Type);
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          case 1:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            uint num1 = b.ReadUInt32();
+            a.contractor_uid = num1;
+            continue;
+          case 2:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            uint num2 = b.ReadUInt32();
+            a.daily_bonus_uid = num2;
+            continue;
+          case 3:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            uint num3 = b.ReadUInt32();
+            a.monster_uid = num3;
+            continue;
+          case 4:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            int num4 = b.ReadInt32();
+            a.day_cnt = num4;
+            continue;
+          case 5:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            bool flag = b.ReadBoolean();
+            a.done = flag;
+            continue;
+          case 6:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            List<MsgUserGift> list1 = a.gift;
+            if (list1 == null)
+              list1 = new List<MsgUserGift>();
+            int fieldNumber = b.FieldNumber;
+            do
+            {
+              List<MsgUserGift> list2 = list1;
+              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+              MsgUserGift msgUserGift = Serializer.Read((MsgUserGift) null, b);
+              ProtoReader.EndSubItem(subItemToken, b);
+              list2.Add(msgUserGift);
+            }
+            while (b.TryReadFieldHeader(fieldNumber));
+            continue;
+          case 7:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            int value = b.ReadInt32();
+            switch (value)
+            {
+              case 0:
+                type = MsgContract.Type.contractor;
+                break;
+              case 1:
+                type = MsgContract.Type.monster;
+                break;
+              case 2:
+                type = MsgContract.Type.daily_bonus;
+                break;
+              default:
+                // ThrowEnumException throws, so an unknown wire value never reaches the assignment
+                // below.
+                b.ThrowEnumException(typeof (MsgContract.Type), value);
+                break;
+            }
+            a.type = type;
+            continue;
+          case 8:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            uint num5 = b.ReadUInt32();
+            a.last_reward_date = num5;
+            continue;
+          default:
+            if (a == null)
+            {
+              MsgContract msgContract = new MsgContract();
+              ProtoReader.NoteObject((object) msgContract, b);
+              a = msgContract;
+            }
+            b.AppendExtensionData((IExtensible) a);
+            continue;
+        }
+      }
+      if (a == null)
+      {
+        MsgContract msgContract = new MsgContract();
+        ProtoReader.NoteObject((object) msgContract, b);
+        a = msgContract;
+      }
+      return a;
+    }
+
+    /// <summary>
+    /// Writes a standalone status value as field 1; the numbers 0 to 2 must match the cases in the
+    /// reader below.
+    /// </summary>
+    private static void Write(MsgContract.Status a, ProtoWriter b)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+      switch (a)
+      {
+        case MsgContract.Status.none:
+          ProtoWriter.WriteInt32(0, b);
+          break;
+        case MsgContract.Status.block:
+          ProtoWriter.WriteInt32(1, b);
+          break;
+        case MsgContract.Status.start:
+          ProtoWriter.WriteInt32(2, b);
+          break;
+        default:
+          ProtoWriter.ThrowEnumException(b, (object) a);
+          break;
+      }
+    }
+
+    /// <summary>
+    /// Reads a status value; the incoming a is not used, and a number outside 0 to 2 throws.
+    /// </summary>
+    private static MsgContract.Status Read(MsgContract.Status a, ProtoReader b)
+    {
+      MsgContract.Status status = default(MsgContract.Status);
+      int value = b.ReadInt32();
+      switch (value)
+      {
+        case 0:
+          status = MsgContract.Status.none;
+          break;
+        case 1:
+          status = MsgContract.Status.block;
+          break;
+        case 2:
+          status = MsgContract.Status.start;
+          break;
+        default:
+          b.ThrowEnumException(typeof (MsgContract.Status), value);
+          break;
+      }
+      return status;
+    }
+
+    /// <summary>
+    /// Writes a standalone type value as field 1, using the same numbering as field 7 of the
+    /// contract.
+    /// </summary>
+    private static void Write(MsgContract.Type a, ProtoWriter b)
+    {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+      switch (a)
+      {
+        case MsgContract.Type.contractor:
+          ProtoWriter.WriteInt32(0, b);
+          break;
+        case MsgContract.Type.monster:
+          ProtoWriter.WriteInt32(1, b);
+          break;
+        case MsgContract.Type.daily_bonus:
+          ProtoWriter.WriteInt32(2, b);
+          break;
+        default:
+          ProtoWriter.ThrowEnumException(b, (object) a);
+          break;
+      }
+    }
+
+    /// <summary>
+    /// Reads a type value; the incoming a is not used, and a number outside 0 to 2 throws.
+    /// </summary>
+    private static MsgContract.Type Read(MsgContract.Type a, ProtoReader b)
+    {
+      MsgContract.Type type = default(MsgContract.Type);
+      int value = b.ReadInt32();
+      switch (value)
+      {
+        case 0:
+          type = MsgContract.Type.contractor;
+          break;
+        case 1:
+          type = MsgContract.Type.monster;
+          break;
+        case 2:
+          type = MsgContract.Type.daily_bonus;
+          break;
+        default:
+          b.ThrowEnumException(typeof (MsgContract.Type), value);
+          break;
+      }
+      return type;
+    }
+
+    /// <summary>
+    /// Writes a contractor; every id and sequence field is Fixed32 and left out when zero.
+    /// </summary>
+    private static void Write(MsgContractor a, ProtoWriter b)
+    {
+      if (a.GetType() != typeof (MsgContractor))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractor), a.GetType());
+      }
+      uint uid = a.uid;
+      if (uid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(uid, b);
+      }
+      uint monsterUid = a.monster_uid;
+      if (monsterUid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(monsterUid, b);
+      }
+      uint startSeq = a.start_seq;
+      if (startSeq != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(startSeq, b);
+      }
+      uint successSeq = a.success_seq;
+      if (successSeq != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(successSeq, b);
+      }
+      uint giftSenderUid = a.gift_sender_uid;
+      if (giftSenderUid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(giftSenderUid, b);
+      }
+      uint giftTempDaily = a.gift_temp_daily;
+      if (giftTempDaily != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(giftTempDaily, b);
+      }
+      uint giftTempFinal = a.gift_temp_final;
+      if (giftTempFinal != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(giftTempFinal, b);
+      }
+      List<uint> monComments = a.mon_comments;
+      if (monComments != null)
+      {
+        List<uint>.Enumerator enumerator = monComments.GetEnumerator();
+        try
+        {
+          while (enumerator.MoveNext())
+          {
+            uint current = enumerator.Current;
+            // Each element gets its own header, so the list goes out unpacked; the reader accepts
+            // this and the packed form alike.
+            ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, b);
+            ProtoWriter.WriteUInt32(current, b);
+          }
+        }
+        finally
+        {
+          enumerator.Dispose();
+        }
+      }
+      string extImg = a.ext_img;
+      // A null and an empty string are both left off the wire, so after a round trip the reader
+      // may return either one for this field.
+      if (extImg != null && !(extImg == ""))
+      {
+        ProtoWriter.WriteFieldHeader(9, WireType.String, b);
+        ProtoWriter.WriteString(extImg, b);
+      }
+      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    }
+
+    /// <summary>
+    /// Reads a contractor; field 8 accepts both the packed and the unpacked encoding of the uint
+    /// list.
+    /// </summary>
+    private static MsgContractor Read(MsgContractor a, ProtoReader b)
+    {
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          case 1:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num1 = b.ReadUInt32();
+            a.uid = num1;
+            continue;
+          case 2:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num2 = b.ReadUInt32();
+            a.monster_uid = num2;
+            continue;
+          case 3:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num3 = b.ReadUInt32();
+            a.start_seq = num3;
+            continue;
+          case 4:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num4 = b.ReadUInt32();
+            a.success_seq = num4;
+            continue;
+          case 5:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num5 = b.ReadUInt32();
+            a.gift_sender_uid = num5;
+            continue;
+          case 6:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num6 = b.ReadUInt32();
+            a.gift_temp_daily = num6;
+            continue;
+          case 7:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            uint num7 = b.ReadUInt32();
+            a.gift_temp_final = num7;
+            continue;
+          case 8:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            List<uint> list = a.mon_comments;
+            if (list == null)
+              list = new List<uint>();
+            // A packed field arrives with wire type String as one length-prefixed block of fixed32
+            // values; any other wire type means one value per header, so both layouts are accepted
+            // for field 8.
+            if (b.WireType != WireType.String)
+            {
+              int fieldNumber = b.FieldNumber;
+              // Consecutive unpacked entries with the same field number are drained here in one
+              // pass; a different field number ends the loop and the outer switch takes over.
+              do
+              {
+                list.Add(b.ReadUInt32());
+              }
+              while (b.TryReadFieldHeader(fieldNumber));
+            }
+            else
+            {
+              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+              // HasSubValue reports false at the end of the packed block, so an empty block adds
+              // nothing and leaves the list as it was.
+              while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+              {
+                list.Add(b.ReadUInt32());
+              }
+              ProtoReader.EndSubItem(subItemToken, b);
+            }
+            continue;
+          case 9:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            string str = b.ReadString();
+            if (str != null)
+            {
+              a.ext_img = str;
+              continue;
+            }
+              continue;
+          default:
+            if (a == null)
+            {
+              MsgContractor msgContractor = new MsgContractor();
+              ProtoReader.NoteObject((object) msgContractor, b);
+              a = msgContractor;
+            }
+            b.AppendExtensionData((IExtensible) a);
+            continue;
+        }
+      }
+      if (a == null)
+      {
+        MsgContractor msgContractor = new MsgContractor();
+        ProtoReader.NoteObject((object) msgContractor, b);
+        a = msgContractor;
+      }
+      return a;
+    }
+
+    /// <summary>
+    /// Writes a season with its nested contractors, each written as its own length-prefixed
+    /// sub-message.
+    /// </summary>
+    private static void Write(MsgContractorSeason a, ProtoWriter b)
+    {
+      if (a.GetType() != typeof (MsgContractorSeason))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractorSeason), a.GetType());
+      }
+      uint uid = a.uid;
+      if (uid != 0U)
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32(uid, b);
+      }
+      List<MsgContractor> contractors = a.contractors;
+      if (contractors != null)
+      {
+        List<MsgContractor>.Enumerator enumerator = contractors.GetEnumerator();
+        try
+        {
+          while (enumerator.MoveNext())
+          {
+            MsgContractor current = enumerator.Current;
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
+            Serializer.Write(current, b);
+            ProtoWriter.EndSubItem(token, b);
+          }
+        }
+        finally
+        {
+          enumerator.Dispose();
+        }
+      }
+      string extImg = a.ext_img;
+      // An empty image string is not written, the same rule as the contractor's ext_img.
+      if (extImg != null && !(extImg == ""))
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+        ProtoWriter.WriteString(extImg, b);
+      }
+      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    }
+
+    /// <summary>
+    /// Reads a season; contractor entries are read one after another as nested messages, in the
+    /// order they appear on the wire.
+    /// </summary>
+    private static MsgContractorSeason Read(MsgContractorSeason a, ProtoReader b)
+    {
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          case 1:
+            if (a == null)
+            {
+              MsgContractorSeason contractorSeason = new MsgContractorSeason();
+              ProtoReader.NoteObject((object) contractorSeason, b);
+              a = contractorSeason;
+            }
+            uint num1 = b.ReadUInt32();
+            a.uid = num1;
+            continue;
+          case 2:
+            if (a == null)
+            {
+              MsgContractorSeason contractorSeason = new MsgContractorSeason();
+              ProtoReader.NoteObject((object) contractorSeason, b);
+              a = contractorSeason;
+            }
+            List<MsgContractor> list1 = a.contractors;
+            if (list1 == null)
+              list1 = new List<MsgContractor>();
+            int fieldNumber = b.FieldNumber;
+            do
+            {
+              List<MsgContractor> list2 = list1;
+              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+              MsgContractor msgContractor = Serializer.Read((MsgContractor) null, b);
+              ProtoReader.EndSubItem(subItemToken, b);
+              list2.Add(msgContractor);
+            }
+            while (b.TryReadFieldHeader(fieldNumber));
+            continue;
+          case 3:
+            if (a == null)
+            {
+              MsgContractorSeason contractorSeason = new MsgContractorSeason();
+              ProtoReader.NoteObject((object) contractorSeason, b);
+              a = contractorSeason;
+            }
+            string str = b.ReadString();
+            if (str != null)
+            {
+              a.ext_img = str;
+              continue;
+            }
+              continue;
+          default:
+            if (a == null)
+            {
+              MsgContractorSeason contractorSeason = new MsgContractorSeason();
+              ProtoReader.NoteObject((object) contractorSeason, b);
+              a = contractorSeason;
+            }
+            b.AppendExtensionData((IExtensible) a);
+            continue;
+        }
+      }
+      if (a == null)
+      {
+        MsgContractorSeason contractorSeason = new MsgContractorSeason();
+        ProtoReader.NoteObject((object) contractorSeason, b);
+        a = contractorSeason;
+      }
+      return a;
+    }
+  }
+}

@@ -1,0 +1,1173 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace Protocol
+{
+  public sealed partial class Serializer : TypeModel {
+    /// <summary>
+    /// Decodes one MsgAccount, filling `a` when one is passed and creating it only once the first
+    /// field arrives or at the end. Fields may come in any order, and for scalars a repeated field
+    /// number lets the last value win.
+    /// </summary>
+    private static MsgAccount Read(MsgAccount a, ProtoReader b)
+    {
+      // These locals hold only the most recently decoded value. Each case sets its local before
+      // assigning it, so an absent field leaves the matching property unchanged.
+      AccountType enum_type = default(AccountType);
+      AccountPushSetting enum_property = default(AccountPushSetting);
+      int num;
+      // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          default:
+          {
+            // Every case creates the instance on its first field, so `a` is non-null before any
+            // property is set.
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              // NoteObject registers the new instance with the reader before its fields are read,
+              // so references met later in the stream can resolve to it.
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            // Unrecognised field numbers are stored on the object rather than dropped, so a later
+            // Write can emit them again.
+            b.AppendExtensionData(a);
+            break;
+          }
+          case 3:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            // Only wire values 0 to 3 are accepted. Any other number throws instead of being cast
+            // to an undefined AccountPushSetting.
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (AccountPushSetting), num_enum);
+                break;
+              }
+              case 0:
+              {
+                enum_property = AccountPushSetting.APSNONE;
+                break;
+              }
+              case 1:
+              {
+                enum_property = AccountPushSetting.APSALL;
+                break;
+              }
+              case 2:
+              {
+                enum_property = AccountPushSetting.APSDAY;
+                break;
+              }
+              case 3:
+              {
+                enum_property = AccountPushSetting.APSNIGHT;
+                break;
+              }
+            }
+
+            // enum_property is shared by fields 3 and 4. This is safe only because each case
+            // overwrites it before this assignment.
+            a.sms_alarm = enum_property;
+            break;
+          }
+          case 4:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (AccountPushSetting), num_enum);
+                break;
+              }
+              case 0:
+              {
+                enum_property = AccountPushSetting.APSNONE;
+                break;
+              }
+              case 1:
+              {
+                enum_property = AccountPushSetting.APSALL;
+                break;
+              }
+              case 2:
+              {
+                enum_property = AccountPushSetting.APSDAY;
+                break;
+              }
+              case 3:
+              {
+                enum_property = AccountPushSetting.APSNIGHT;
+                break;
+              }
+            }
+
+            a.push_alarm = enum_property;
+            break;
+          }
+          case 2:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            // AccountType is not contiguous on the wire. Only 3, 5, 6, 7 and 9 are accepted, so
+            // for example 4 or 0 throws.
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (AccountType), num_enum);
+                break;
+              }
+              case 3:
+              {
+                enum_type = AccountType.AT_FACEBOOK;
+                break;
+              }
+              case 5:
+              {
+                enum_type = AccountType.AT_FBMESSENGER;
+                break;
+              }
+              case 6:
+              {
+                enum_type = AccountType.AT_TWITTER;
+                break;
+              }
+              case 7:
+              {
+                enum_type = AccountType.AT_LINE;
+                break;
+              }
+              case 9:
+              {
+                enum_type = AccountType.AT_WECHAT;
+                break;
+              }
+            }
+
+            a.account_type = enum_type;
+            break;
+          }
+          case 5:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            string _property = b.ReadString();
+            // A null string leaves the existing private_key in place instead of clearing it. The
+            // same holds for public_key and account_status.
+            if (_property != null)
+            {
+              a.private_key = _property;
+            }
+            break;
+          }
+          case 6:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            string _property = b.ReadString();
+            if (_property != null)
+            {
+              a.public_key = _property;
+            }
+            break;
+          }
+          case 7:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            string _property = b.ReadString();
+            if (_property != null)
+            {
+              a.account_status = _property;
+            }
+            break;
+          }
+          case 1:
+          {
+            if (a == null)
+            {
+              MsgAccount tmp = new MsgAccount();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            ulong _property = b.ReadUInt64();
+            a.account_id = _property;
+            break;
+          }
+        }
+      }
+
+      // An empty message still returns a fresh, registered instance, so callers never get null
+      // back.
+      if (a == null)
+      {
+        MsgAccount tmp = new MsgAccount();
+        ProtoReader.NoteObject(tmp, b);
+        a = tmp;
+      }
+      return a;
+    }
+    /// <summary>
+    /// Encodes a MsgAdventurePackage. Fields whose value equals the default are omitted, so a
+    /// decoder sees them as absent and keeps whatever it already holds.
+    /// </summary>
+    private static void Write(MsgAdventurePackage a, ProtoWriter b)
+    {
+      // The field layout is fixed for this exact type, so a subclass instance is rejected instead
+      // of silently losing its extra members.
+      if ((((object) a).GetType() != typeof (MsgAdventurePackage)))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackage), ((object) a).GetType());
+      }
+      // RT_NONE is not written, so a decoder cannot tell RT_NONE apart from a missing field.
+      if ((a.restrict_type != RestrictType.RT_NONE))
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        switch (a.restrict_type)
+        {
+          // A value outside the listed members throws instead of writing its raw number.
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.restrict_type);
+            break;
+          }
+          case RestrictType.RT_NONE:
+          {
+            ProtoWriter.WriteInt32((int) 0, b);
+            break;
+          }
+          case RestrictType.RT_COUNT:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+          case RestrictType.RT_BATTLE_CLEAR:
+          {
+            ProtoWriter.WriteInt32((int) 2, b);
+            break;
+          }
+          case RestrictType.RT_PERIOD:
+          {
+            ProtoWriter.WriteInt32((int) 3, b);
+            break;
+          }
+          case RestrictType.RT_CONTENT:
+          {
+            ProtoWriter.WriteInt32((int) 4, b);
+            break;
+          }
+        }
+      }
+      // A null list writes nothing. An empty list also writes nothing, so the two read back the
+      // same.
+      if ((a.adventure_rewards != null))
+      {
+        List<MsgAdventurePackageReward>.Enumerator enumerator = a.adventure_rewards.GetEnumerator();
+        while(enumerator.MoveNext())
+        {
+          MsgAdventurePackageReward current = enumerator.Current;
+          // Each element gets its own field-2 header and length-prefixed body. For example, three
+          // rewards give three separate field-2 entries.
+          ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+          SubItemToken token = ProtoWriter.StartSubItem(current, b);
+          Write(current, b);
+          ProtoWriter.EndSubItem(token, b);
+        }
+      }
+      // Unknown fields kept from an earlier Read are written last, after all known fields.
+      ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Decodes a MsgAdventurePackage. Rewards are appended one per field-2 entry, and an unknown
+    /// restrict_type number throws.
+    /// </summary>
+    private static MsgAdventurePackage Read(MsgAdventurePackage a, ProtoReader b)
+    {
+      RestrictType enum_restrict_type = default(RestrictType);
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          default:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackage tmp = new MsgAdventurePackage();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            b.AppendExtensionData(a);
+            break;
+          }
+          case 1:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackage tmp = new MsgAdventurePackage();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (RestrictType), num_enum);
+                break;
+              }
+              case 0:
+              {
+                enum_restrict_type = RestrictType.RT_NONE;
+                break;
+              }
+              case 1:
+              {
+                enum_restrict_type = RestrictType.RT_COUNT;
+                break;
+              }
+              case 2:
+              {
+                enum_restrict_type = RestrictType.RT_BATTLE_CLEAR;
+                break;
+              }
+              case 3:
+              {
+                enum_restrict_type = RestrictType.RT_PERIOD;
+                break;
+              }
+              case 4:
+              {
+                enum_restrict_type = RestrictType.RT_CONTENT;
+                break;
+              }
+            }
+
+            a.restrict_type = enum_restrict_type;
+            break;
+          }
+          case 2:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackage tmp = new MsgAdventurePackage();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            List<MsgAdventurePackageReward> _property = a.adventure_rewards;
+            if (_property == null)
+            {
+              _property = new List<MsgAdventurePackageReward>();
+            }
+
+            // The field number is kept so the loop below can take consecutive entries of the same
+            // field in one pass.
+            int fieldNum = b.FieldNumber;
+            // Runs at least once for the header already read. TryReadFieldHeader consumes the next
+            // header only if it carries the same number, so a different field falls back to the
+            // outer loop.
+            do {
+              SubItemToken token = ProtoReader.StartSubItem(b);
+              // Passing null makes each element a new instance rather than a merge into an earlier
+              // one.
+              MsgAdventurePackageReward tmp = Read((MsgAdventurePackageReward) null, b);
+              // EndSubItem checks that the element's reader stopped exactly at the end of its
+              // length-prefixed body.
+              ProtoReader.EndSubItem(token, b);
+              _property.Add(tmp);
+            } while (b.TryReadFieldHeader(fieldNum));
+
+            break;
+          }
+        }
+      }
+
+      if (a == null)
+      {
+        MsgAdventurePackage tmp = new MsgAdventurePackage();
+        ProtoReader.NoteObject(tmp, b);
+        a = tmp;
+      }
+      return a;
+    }
+    /// <summary>
+    /// Encodes a MsgAdventurePackageReward. Its difficulty enum starts at wire value 1, not 0.
+    /// </summary>
+    private static void Write(MsgAdventurePackageReward a, ProtoWriter b)
+    {
+      if ((((object) a).GetType() != typeof (MsgAdventurePackageReward)))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackageReward), ((object) a).GetType());
+      }
+      // Type_Normal, written on the wire as 1, is the skipped default here, so a reward with
+      // normal difficulty carries no field 1.
+      if ((a.difficulty != StageDifficultyType.Type_Normal))
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        switch (a.difficulty)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.difficulty);
+            break;
+          }
+          case StageDifficultyType.Type_Normal:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+          case StageDifficultyType.Type_Hard:
+          {
+            ProtoWriter.WriteInt32((int) 2, b);
+            break;
+          }
+          case StageDifficultyType.Type_VeryHard:
+          {
+            ProtoWriter.WriteInt32((int) 3, b);
+            break;
+          }
+        }
+      }
+      if ((a.stage_uid != 0))
+      {
+        // stage_uid uses the Fixed32 wire type, so it always takes 4 bytes. For example, 5 takes 4
+        // bytes here but would take 1 byte as a varint.
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
+        ProtoWriter.WriteUInt32((uint) a.stage_uid, b);
+      }
+      // A null reward writes no field 3 at all.
+      if ((a.reward != null))
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+        SubItemToken token = ProtoWriter.StartSubItem(a.reward, b);
+        Write(a.reward, b);
+        ProtoWriter.EndSubItem(token, b);
+      }
+      ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Decodes a MsgAdventurePackageReward. Difficulty accepts only 1 to 3, so a 0 on the wire
+    /// throws.
+    /// </summary>
+    private static MsgAdventurePackageReward Read(MsgAdventurePackageReward a, ProtoReader b)
+    {
+      StageDifficultyType enum_difficulty = default(StageDifficultyType);
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          default:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            b.AppendExtensionData(a);
+            break;
+          }
+          case 2:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            uint _property = b.ReadUInt32();
+            a.stage_uid = _property;
+            break;
+          }
+          case 3:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            // The existing reward is passed in, so a repeated field 3 merges into the same object
+            // instead of replacing it.
+            MsgPackageReward _property = a.reward;
+            SubItemToken token = ProtoReader.StartSubItem(b);
+            MsgPackageReward tmp1 = Read(_property, b);
+            ProtoReader.EndSubItem(token, b);
+            _property = (MsgPackageReward) tmp1;
+            // The current reward is replaced only by a non-null result.
+            if (_property != null)
+            {
+              a.reward = _property;
+            }
+            break;
+          }
+          case 1:
+          {
+            if (a == null)
+            {
+              MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (StageDifficultyType), num_enum);
+                break;
+              }
+              case 1:
+              {
+                enum_difficulty = StageDifficultyType.Type_Normal;
+                break;
+              }
+              case 2:
+              {
+                enum_difficulty = StageDifficultyType.Type_Hard;
+                break;
+              }
+              case 3:
+              {
+                enum_difficulty = StageDifficultyType.Type_VeryHard;
+                break;
+              }
+            }
+
+            a.difficulty = enum_difficulty;
+            break;
+          }
+        }
+      }
+
+      if (a == null)
+      {
+        MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
+        ProtoReader.NoteObject(tmp, b);
+        a = tmp;
+      }
+      return a;
+    }
+    /// <summary>
+    /// Encodes the attacking team as repeated field 1. Each monster is written as its own
+    /// length-prefixed sub-message.
+    /// </summary>
+    private static void Write(MsgArenaAttackerMonsters a, ProtoWriter b)
+    {
+      if ((((object) a).GetType() != typeof (MsgArenaAttackerMonsters)))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaAttackerMonsters), ((object) a).GetType());
+      }
+      if ((a.monsters != null))
+      {
+        List<MsgUserMonster>.Enumerator enumerator = a.monsters.GetEnumerator();
+        while(enumerator.MoveNext())
+        {
+          MsgUserMonster current = enumerator.Current;
+          ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+          SubItemToken token = ProtoWriter.StartSubItem(current, b);
+          Write(current, b);
+          ProtoWriter.EndSubItem(token, b);
+        }
+      }
+      ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Decodes the attacking team. Monsters are appended in stream order, and every element is read
+    /// as a fresh instance.
+    /// </summary>
+    private static MsgArenaAttackerMonsters Read(MsgArenaAttackerMonsters a, ProtoReader b)
+    {
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          default:
+          {
+            if (a == null)
+            {
+              MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            b.AppendExtensionData(a);
+            break;
+          }
+          case 1:
+          {
+            if (a == null)
+            {
+              MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            List<MsgUserMonster> _property = a.monsters;
+            if (_property == null)
+            {
+              _property = new List<MsgUserMonster>();
+            }
+
+            // Same-number entries that follow one another are taken in this loop. Entries of the
+            // same number separated by other fields re-enter through the outer switch.
+            int fieldNum = b.FieldNumber;
+            do {
+              SubItemToken token = ProtoReader.StartSubItem(b);
+              MsgUserMonster tmp = Read((MsgUserMonster) null, b);
+              ProtoReader.EndSubItem(token, b);
+              _property.Add(tmp);
+            } while (b.TryReadFieldHeader(fieldNum));
+
+            break;
+          }
+        }
+      }
+
+      if (a == null)
+      {
+        MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
+        ProtoReader.NoteObject(tmp, b);
+        a = tmp;
+      }
+      return a;
+    }
+    /// <summary>
+    /// Encodes one arena battle record. Fields 1 to 9 are written in number order, and each one is
+    /// skipped when its value equals the default.
+    /// </summary>
+    private static void Write(MsgArenaBattleHistory a, ProtoWriter b)
+    {
+      if ((((object) a).GetType() != typeof (MsgArenaBattleHistory)))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaBattleHistory), ((object) a).GetType());
+      }
+      if ((a.enemy != null))
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+        SubItemToken token = ProtoWriter.StartSubItem(a.enemy, b);
+        Write(a.enemy, b);
+        ProtoWriter.EndSubItem(token, b);
+      }
+      // false is the default and is never written, so only true produces field 2. The same applies
+      // to is_baned_user in field 9.
+      if ((a.is_defense_battle != false))
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteBoolean(a.is_defense_battle, b);
+      }
+      // BEType_None, wire value 0, is skipped. A record with no result therefore has no field 3.
+      if ((a.battle_result != BattleEndResultType.BEType_None))
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        switch (a.battle_result)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.battle_result);
+            break;
+          }
+          case BattleEndResultType.BEType_None:
+          {
+            ProtoWriter.WriteInt32((int) 0, b);
+            break;
+          }
+          case BattleEndResultType.BEType_Win:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+          case BattleEndResultType.BEType_Lose:
+          {
+            ProtoWriter.WriteInt32((int) 2, b);
+            break;
+          }
+          case BattleEndResultType.BEType_Timeout:
+          {
+            ProtoWriter.WriteInt32((int) 3, b);
+            break;
+          }
+          case BattleEndResultType.BEType_Draw:
+          {
+            ProtoWriter.WriteInt32((int) 4, b);
+            break;
+          }
+        }
+      }
+      // gain_winning_point is a signed int32 written as a plain varint, not zigzag. A negative
+      // value is sign-extended to 10 bytes, so -1 takes 10 bytes while 1 takes 1 byte.
+      if ((a.gain_winning_point != 0))
+      {
+        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteInt32((int) a.gain_winning_point, b);
+      }
+      if ((a.candidate_list_id != 0))
+      {
+        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteUInt64((ulong) a.candidate_list_id, b);
+      }
+      if ((a.chunk_id != 0))
+      {
+        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteUInt64((ulong) a.chunk_id, b);
+      }
+      // battle_date is written as an unsigned 64-bit varint. Zero means absent and is not sent.
+      if ((a.battle_date != 0))
+      {
+        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteUInt64((ulong) a.battle_date, b);
+      }
+      // ACT_USER, wire value 0, is the skipped default. Only ACT_DEFENCE_COPY_USER, wire value 1,
+      // is ever written.
+      if ((a.type != ArenaCandidateType.ACT_USER))
+      {
+        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        switch (a.type)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.type);
+            break;
+          }
+          case ArenaCandidateType.ACT_USER:
+          {
+            ProtoWriter.WriteInt32((int) 0, b);
+            break;
+          }
+          case ArenaCandidateType.ACT_DEFENCE_COPY_USER:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+        }
+      }
+      if ((a.is_baned_user != false))
+      {
+        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteBoolean(a.is_baned_user, b);
+      }
+      ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Decodes one arena battle record. The enemy is merged into any existing candidate, and
+    /// unknown enum numbers throw.
+    /// </summary>
+    private static MsgArenaBattleHistory Read(MsgArenaBattleHistory a, ProtoReader b)
+    {
+      BattleEndResultType enum_battle_result = default(BattleEndResultType);
+      ArenaCandidateType enum_type = default(ArenaCandidateType);
+      int num;
+      while ((num = b.ReadFieldHeader()) > 0)
+      {
+        switch (num)
+        {
+          default:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            b.AppendExtensionData(a);
+            break;
+          }
+          case 1:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            MsgArenaCandidate _property = a.enemy;
+            SubItemToken token = ProtoReader.StartSubItem(b);
+            // Reading into the existing enemy merges a repeated field 1 into one candidate instead
+            // of replacing it.
+            MsgArenaCandidate tmp1 = Read(_property, b);
+            ProtoReader.EndSubItem(token, b);
+            _property = (MsgArenaCandidate) tmp1;
+            // A null result leaves the current enemy untouched.
+            if (_property != null)
+            {
+              a.enemy = _property;
+            }
+            break;
+          }
+          case 2:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            bool _property = b.ReadBoolean();
+            a.is_defense_battle = _property;
+            break;
+          }
+          case 3:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (BattleEndResultType), num_enum);
+                break;
+              }
+              case 0:
+              {
+                enum_battle_result = BattleEndResultType.BEType_None;
+                break;
+              }
+              case 1:
+              {
+                enum_battle_result = BattleEndResultType.BEType_Win;
+                break;
+              }
+              case 2:
+              {
+                enum_battle_result = BattleEndResultType.BEType_Lose;
+                break;
+              }
+              case 3:
+              {
+                enum_battle_result = BattleEndResultType.BEType_Timeout;
+                break;
+              }
+              case 4:
+              {
+                enum_battle_result = BattleEndResultType.BEType_Draw;
+                break;
+              }
+            }
+
+            a.battle_result = enum_battle_result;
+            break;
+          }
+          case 4:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int _property = b.ReadInt32();
+            a.gain_winning_point = _property;
+            break;
+          }
+          case 5:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            ulong _property = b.ReadUInt64();
+            a.candidate_list_id = _property;
+            break;
+          }
+          case 6:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            ulong _property = b.ReadUInt64();
+            a.chunk_id = _property;
+            break;
+          }
+          case 7:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            ulong _property = b.ReadUInt64();
+            a.battle_date = _property;
+            break;
+          }
+          case 8:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            int num_enum = (int) b.ReadInt32();
+            switch (num_enum)
+            {
+              default:
+              {
+                b.ThrowEnumException(typeof (ArenaCandidateType), num_enum);
+                break;
+              }
+              case 0:
+              {
+                enum_type = ArenaCandidateType.ACT_USER;
+                break;
+              }
+              case 1:
+              {
+                enum_type = ArenaCandidateType.ACT_DEFENCE_COPY_USER;
+                break;
+              }
+            }
+
+            a.type = enum_type;
+            break;
+          }
+          case 9:
+          {
+            if (a == null)
+            {
+              MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+              ProtoReader.NoteObject(tmp, b);
+              a = tmp;
+            }
+
+            bool _property = b.ReadBoolean();
+            a.is_baned_user = _property;
+            break;
+          }
+        }
+      }
+
+      if (a == null)
+      {
+        MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
+        ProtoReader.NoteObject(tmp, b);
+        a = tmp;
+      }
+      return a;
+    }
+    /// <summary>
+    /// Encodes an arena candidate. Field numbers are not contiguous: 1 to 7, then 21, then 30 to
+    /// 34. Any change must keep the numbers the peer expects.
+    /// </summary>
+    private static void Write(MsgArenaCandidate a, ProtoWriter b)
+    {
+      if ((((object) a).GetType() != typeof (MsgArenaCandidate)))
+      {
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaCandidate), ((object) a).GetType());
+      }
+      if ((a.list_chunk_id != 0))
+      {
+        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteUInt32((uint) a.list_chunk_id, b);
+      }
+      if ((a.user_id != 0))
+      {
+        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteUInt64((ulong) a.user_id, b);
+      }
+      if ((a.lev != 0))
+      {
+        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteUInt32((uint) a.lev, b);
+      }
+      // Both null and empty names are skipped, so an empty name reads back as absent. The same
+      // rule applies to arena_message.
+      if ((a.name != null) && !(a.name == ""))
+      {
+        ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+        ProtoWriter.WriteString((string) a.name, b);
+      }
+      if ((a.arena_message != null) && !(a.arena_message == ""))
+      {
+        ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+        ProtoWriter.WriteString((string) a.arena_message, b);
+      }
+      // winning_point is cast to uint, so it is always written as an unsigned varint.
+      if ((a.winning_point != 0))
+      {
+        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteUInt32((uint) a.winning_point, b);
+      }
+      if ((a.expired_time != 0))
+      {
+        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteUInt64((ulong) a.expired_time, b);
+      }
+      if ((a.monsters != null))
+      {
+        List<MsgUserMonster>.Enumerator enumerator = a.monsters.GetEnumerator();
+        while(enumerator.MoveNext())
+        {
+          MsgUserMonster current = enumerator.Current;
+          // The candidate's team uses field 21. Each monster is a separate length-prefixed entry
+          // under that number.
+          ProtoWriter.WriteFieldHeader(21, WireType.String, b);
+          SubItemToken token = ProtoWriter.StartSubItem(current, b);
+          Write(current, b);
+          ProtoWriter.EndSubItem(token, b);
+        }
+      }
+      if ((a.user_profile_icon_uid != 0))
+      {
+        ProtoWriter.WriteFieldHeader(30, WireType.Varint, b);
+        ProtoWriter.WriteUInt32((uint) a.user_profile_icon_uid, b);
+      }
+      // Both UserCharType and UserCharSkinType start at wire value 1. The skipped defaults,
+      // UCT_NORMAL and UCST_NONE, are both encoded as 1.
+      if ((a.char_type != UserCharType.UCT_NORMAL))
+      {
+        ProtoWriter.WriteFieldHeader(31, WireType.Varint, b);
+        switch (a.char_type)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.char_type);
+            break;
+          }
+          case UserCharType.UCT_NORMAL:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+          case UserCharType.UCT_BABY:
+          {
+            ProtoWriter.WriteInt32((int) 2, b);
+            break;
+          }
+        }
+      }
+      if ((a.skin_type != UserCharSkinType.UCST_NONE))
+      {
+        ProtoWriter.WriteFieldHeader(32, WireType.Varint, b);
+        switch (a.skin_type)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.skin_type);
+            break;
+          }
+          case UserCharSkinType.UCST_NONE:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+          case UserCharSkinType.UCST_FALL:
+          {
+            ProtoWriter.WriteInt32((int) 2, b);
+            break;
+          }
+          case UserCharSkinType.UCST_WINTER:
+          {
+            ProtoWriter.WriteInt32((int) 3, b);
+            break;
+          }
+        }
+      }
+      // This uses the same ArenaCandidateType mapping as the battle record, but under field 33
+      // instead of field 8.
+      if ((a.type != ArenaCandidateType.ACT_USER))
+      {
+        ProtoWriter.WriteFieldHeader(33, WireType.Varint, b);
+        switch (a.type)
+        {
+          default:
+          {
+            ProtoWriter.ThrowEnumException(b, a.type);
+            break;
+          }
+          case ArenaCandidateType.ACT_USER:
+          {
+            ProtoWriter.WriteInt32((int) 0, b);
+            break;
+          }
+          case ArenaCandidateType.ACT_DEFENCE_COPY_USER:
+          {
+            ProtoWriter.WriteInt32((int) 1, b);
+            break;
+          }
+        }
+      }
+      if ((a.arena_season_idx != 0))
+      {
+        ProtoWriter.WriteFieldHeader(34, WireType.Varint, b);
+        ProtoWriter.WriteUInt32((uint) a.arena_season_idx, b);
+      }
+      ProtoWriter.AppendExtensionData(a, b);
+    }
+  }
+}

@@ -1,0 +1,567 @@
+namespace Protocol
+{
+    using System.Collections.Generic;
+    using ProtoBuf;
+    using ProtoBuf.Meta;
+    using System;
+    
+    
+    public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
+    {
+        
+        /// <summary>
+        /// Reads both repeated fields in packed or unpacked form, and appends to the lists already
+        /// present on the object.
+        /// </summary>
+        private static MsgItemTypeSuperStone Read(MsgItemTypeSuperStone a, ProtoBuf.ProtoReader b)
+        {
+            // This is declared outside the loop and reused for every entry. An unknown wire value
+            // goes to ThrowEnumException, which throws, so a stale value is never added.
+            StageDifficultyType fieldValue = default;
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                List<uint> fieldValue_ = default;
+                int num_;
+                if (num == 1)
+                {
+                    // The instance is created on the first field that needs it. NoteObject
+                    // registers it with the reader before any data is read into it.
+                    if ((a == null))
+                    {
+                        MsgItemTypeSuperStone fieldValue_1 = new MsgItemTypeSuperStone();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue_1, b);
+                        a = fieldValue_1;
+                    }
+                    fieldValue_ = a.stage_uids;
+                    if ((fieldValue_ == null))
+                    {
+                        fieldValue_ = new List<uint>();
+                    }
+                    // If the field does not arrive as a length-delimited block, each value comes
+                    // with its own field header. TryReadFieldHeader consumes the following headers
+                    // only while they carry this same field number, so a run of repeated entries
+                    // is read in one pass.
+                    if ((b.WireType != ProtoBuf.WireType.String))
+                    {
+                        num_ = b.FieldNumber;
+                        do
+                        {
+                            fieldValue_.Add(b.ReadUInt32());
+                        }
+                        while (b.TryReadFieldHeader(num_));
+                    }
+                    else
+                    {
+                        // This is the packed form: one length-delimited block of varints.
+                        // EndSubItem checks that the block was consumed to its exact length.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                        {
+                            fieldValue_.Add(b.ReadUInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    }
+                }
+                else
+                {
+                    if ((num == 2))
+                    {
+                        if ((a == null))
+                        {
+                            MsgItemTypeSuperStone fieldValue_2 = new MsgItemTypeSuperStone();
+                            ProtoBuf.ProtoReader.NoteObject(fieldValue_2, b);
+                            a = fieldValue_2;
+                        }
+                        List<StageDifficultyType> fieldValue_4 = a.stage_difficulty;
+                        if ((fieldValue_4 == null))
+                        {
+                            fieldValue_4 = new List<StageDifficultyType>();
+                        }
+                        int enumValue;
+                        if ((b.WireType != ProtoBuf.WireType.String))
+                        {
+                            num_ = b.FieldNumber;
+                            do
+                            {
+                                List<StageDifficultyType> list = fieldValue_4;
+                                enumValue = b.ReadInt32();
+                                // Wire numbers start at 1: 1 maps to Normal, 2 to Hard and 3 to
+                                // NightMare. A wire 0 or any other number is rejected instead of
+                                // being mapped to a default.
+                                switch (enumValue)
+                                {
+                                    case 1:
+                                        fieldValue = StageDifficultyType.Normal;
+                                        break;
+                                    case 2:
+                                        fieldValue = StageDifficultyType.Hard;
+                                        break;
+                                    case 3:
+                                        fieldValue = StageDifficultyType.NightMare;
+                                        break;
+                                    default:
+                                        b.ThrowEnumException(typeof(StageDifficultyType), enumValue);
+                                        break;
+                                }
+                                list.Add(fieldValue);
+                            }
+                            while (b.TryReadFieldHeader(num_));
+                            // The unpacked run has been fully read, so this skips the packed
+                            // branch below and goes on to the next field header.
+                            continue;
+                        }
+                        ProtoBuf.SubItemToken token_2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                        {
+                            List<StageDifficultyType> list_2 = fieldValue_4;
+                            enumValue = b.ReadInt32();
+                            switch (enumValue)
+                            {
+                                case 1:
+                                    fieldValue = StageDifficultyType.Normal;
+                                    break;
+                                case 2:
+                                    fieldValue = StageDifficultyType.Hard;
+                                    break;
+                                case 3:
+                                    fieldValue = StageDifficultyType.NightMare;
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(StageDifficultyType), enumValue);
+                                    break;
+                            }
+                            list_2.Add(fieldValue);
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token_2, b);
+                    }
+                    else
+                    {
+                        if ((a == null))
+                        {
+                            MsgItemTypeSuperStone fieldValue_5 = default;
+                            fieldValue_5 = new MsgItemTypeSuperStone();
+                            ProtoBuf.ProtoReader.NoteObject(fieldValue_5, b);
+                            a = fieldValue_5;
+                        }
+                        // Unrecognised fields are stored on the object so a later Write can emit
+                        // them unchanged.
+                        b.AppendExtensionData(a);
+                    }
+                }
+            }
+            // A message with no fields at all still yields a fresh instance rather than null.
+            if ((a == null))
+            {
+                MsgItemTypeSuperStone fieldValue_6 = new MsgItemTypeSuperStone();
+                ProtoBuf.ProtoReader.NoteObject(fieldValue_6, b);
+                a = fieldValue_6;
+            }
+            return a;
+        }
+        
+        private static void Write(MsgJojeShopBeyondStoneMeta a, ProtoBuf.ProtoWriter b)
+        {
+            // Only the exact type is accepted. A subclass instance would lose its extra members,
+            // so it throws instead of being written as the base type.
+            if ((a.GetType() != typeof(MsgJojeShopBeyondStoneMeta)))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgJojeShopBeyondStoneMeta), a.GetType());
+            }
+            MsgUidAndAmount fieldValue = a.data;
+            // A null data is left out entirely. On read, the field is then absent and the target's
+            // data is left as it was.
+            if ((fieldValue != null))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+                // The nested message is written length-prefixed. The token must be closed by
+                // EndSubItem after the inner Write so the length can be filled in.
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fieldValue, b);
+                Write(fieldValue, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            }
+            // Unknown fields captured on read are written after the known ones, which keeps a
+            // round trip from losing them.
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        
+        private static MsgJojeShopBeyondStoneMeta Read(MsgJojeShopBeyondStoneMeta a, ProtoBuf.ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if ((num == 1))
+                {
+                    if ((a == null))
+                    {
+                        MsgJojeShopBeyondStoneMeta fieldValue = new MsgJojeShopBeyondStoneMeta();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue, b);
+                        a = fieldValue;
+                    }
+                    // The existing data, if any, is passed in, so the incoming fields merge into
+                    // it rather than replacing it.
+                    MsgUidAndAmount fieldValue_1 = a.data;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                    MsgUidAndAmount fieldValue_2 = Read(fieldValue_1, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    // Data is only reassigned when the nested read returns something. In the shown
+                    // Read overloads the result is never null.
+                    if ((fieldValue_2 != null))
+                    {
+                        a.data = fieldValue_2;
+                    }
+                }
+                else
+                {
+                    if ((a == null))
+                    {
+                        MsgJojeShopBeyondStoneMeta fieldValue_3 = default;
+                        fieldValue_3 = new MsgJojeShopBeyondStoneMeta();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue_3, b);
+                        a = fieldValue_3;
+                    }
+                    b.AppendExtensionData(a);
+                }
+            }
+            if ((a == null))
+            {
+                MsgJojeShopBeyondStoneMeta fieldValue_4 = new MsgJojeShopBeyondStoneMeta();
+                ProtoBuf.ProtoReader.NoteObject(fieldValue_4, b);
+                a = fieldValue_4;
+            }
+            return a;
+        }
+        
+        private static void Write(MsgJojeShopFoodMeta a, ProtoBuf.ProtoWriter b)
+        {
+            if ((a.GetType() != typeof(MsgJojeShopFoodMeta)))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgJojeShopFoodMeta), a.GetType());
+            }
+            // A null data is skipped, as for the stone meta. The food and stone meta messages
+            // share the same layout.
+            MsgUidAndAmount fieldValue = a.data;
+            if ((fieldValue != null))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(fieldValue, b);
+                Write(fieldValue, b);
+                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            }
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        
+        private static MsgJojeShopFoodMeta Read(MsgJojeShopFoodMeta a, ProtoBuf.ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if ((num == 1))
+                {
+                    if ((a == null))
+                    {
+                        MsgJojeShopFoodMeta fieldValue = new MsgJojeShopFoodMeta();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue, b);
+                        a = fieldValue;
+                    }
+                    MsgUidAndAmount fieldValue_1 = a.data;
+                    ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                    MsgUidAndAmount fieldValue_2 = Read(fieldValue_1, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    if ((fieldValue_2 != null))
+                    {
+                        a.data = fieldValue_2;
+                    }
+                }
+                else
+                {
+                    if ((a == null))
+                    {
+                        MsgJojeShopFoodMeta fieldValue_3 = default;
+                        fieldValue_3 = new MsgJojeShopFoodMeta();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue_3, b);
+                        a = fieldValue_3;
+                    }
+                    b.AppendExtensionData(a);
+                }
+            }
+            if ((a == null))
+            {
+                MsgJojeShopFoodMeta fieldValue_4 = new MsgJojeShopFoodMeta();
+                ProtoBuf.ProtoReader.NoteObject(fieldValue_4, b);
+                a = fieldValue_4;
+            }
+            return a;
+        }
+        
+        private static void Write(MsgJojeShopInstantMonsterMeta a, ProtoBuf.ProtoWriter b)
+        {
+            if ((a.GetType() != typeof(MsgJojeShopInstantMonsterMeta)))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgJojeShopInstantMonsterMeta), a.GetType());
+            }
+            uint fieldValue = a.monster_uid;
+            // Zero is treated as "not set" and is never written. When monster_uid is non-zero it
+            // takes 4 bytes as Fixed32, whatever its size: 5 costs the same as 4000000000.
+            if ((fieldValue != 0))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, b);
+            }
+            MonsterStatWeightType fieldValue_1 = a.stat_weight_type;
+            // Standard is the default and is left off the wire. A reader that sees no field 2
+            // leaves stat_weight_type untouched. Non-default values are encoded with Custom as
+            // wire 2, so the wire numbers start at 1.
+            if ((fieldValue_1 != MonsterStatWeightType.Standard))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
+                switch (fieldValue_1)
+                {
+                    case MonsterStatWeightType.Standard:
+                        ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                        break;
+                    case MonsterStatWeightType.Custom:
+                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        break;
+                    default:
+                        // Any enum value outside the listed cases throws rather than writing a
+                        // number the reader would refuse.
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, fieldValue_1);
+                        break;
+                }
+            }
+            MonsterStatType fieldValue_2 = a.stat_type;
+            // HP is the default and is omitted. Unlike the weight type, the stat numbering starts
+            // at 0, so HP would be wire 0 and BlockCooldown wire 5.
+            if ((fieldValue_2 != MonsterStatType.HP))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+                switch (fieldValue_2)
+                {
+                    case MonsterStatType.HP:
+                        ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                        break;
+                    case MonsterStatType.HPRegeneration:
+                        ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                        break;
+                    case MonsterStatType.PDefRate:
+                        ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                        break;
+                    case MonsterStatType.MDefRate:
+                        ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                        break;
+                    case MonsterStatType.Dodge:
+                        ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                        break;
+                    case MonsterStatType.BlockCooldown:
+                        ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                        break;
+                    default:
+                        ProtoBuf.ProtoWriter.ThrowEnumException(b, fieldValue_2);
+                        break;
+                }
+            }
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        
+        private static MsgJojeShopInstantMonsterMeta Read(MsgJojeShopInstantMonsterMeta a, ProtoBuf.ProtoReader b)
+        {
+            MonsterStatWeightType fieldValue = default;
+            MonsterStatType fieldValue_6 = default;
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                if ((num == 1))
+                {
+                    uint fieldValue_1;
+                    if ((a == null))
+                    {
+                        MsgJojeShopInstantMonsterMeta fieldValue_7 = new MsgJojeShopInstantMonsterMeta();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue_7, b);
+                        a = fieldValue_7;
+                    }
+                    // ReadUInt32 decodes according to the wire type of the incoming header, so it
+                    // accepts the Fixed32 form that Write produces.
+                    fieldValue_1 = b.ReadUInt32();
+                    a.monster_uid = fieldValue_1;
+                }
+                else
+                {
+                    int fieldValue_2;
+                    if ((num == 2))
+                    {
+                        if ((a == null))
+                        {
+                            MsgJojeShopInstantMonsterMeta fieldValue_8 = new MsgJojeShopInstantMonsterMeta();
+                            ProtoBuf.ProtoReader.NoteObject(fieldValue_8, b);
+                            a = fieldValue_8;
+                        }
+                        fieldValue_2 = b.ReadInt32();
+                        // Wire 1 maps to Standard and 2 to Custom. A 0 or any other number throws,
+                        // even though Standard itself is never written.
+                        switch (fieldValue_2)
+                        {
+                            case 1:
+                                fieldValue = MonsterStatWeightType.Standard;
+                                break;
+                            case 2:
+                                fieldValue = MonsterStatWeightType.Custom;
+                                break;
+                            default:
+                                b.ThrowEnumException(typeof(MonsterStatWeightType), fieldValue_2);
+                                break;
+                        }
+                        MonsterStatWeightType fieldValue_4_ = fieldValue;
+                        a.stat_weight_type = fieldValue_4_;
+                    }
+                    else
+                    {
+                        if ((num == 3))
+                        {
+                            if ((a == null))
+                            {
+                                MsgJojeShopInstantMonsterMeta fieldValue_9 = new MsgJojeShopInstantMonsterMeta();
+                                ProtoBuf.ProtoReader.NoteObject(fieldValue_9, b);
+                                a = fieldValue_9;
+                            }
+                            fieldValue_2 = b.ReadInt32();
+                            // This mapping must stay in step with the switch in Write: wire 0
+                            // through 5 map to HP, HPRegeneration, PDefRate, MDefRate, Dodge and
+                            // BlockCooldown.
+                            switch (fieldValue_2)
+                            {
+                                case 0:
+                                    fieldValue_6 = MonsterStatType.HP;
+                                    break;
+                                case 1:
+                                    fieldValue_6 = MonsterStatType.HPRegeneration;
+                                    break;
+                                case 2:
+                                    fieldValue_6 = MonsterStatType.PDefRate;
+                                    break;
+                                case 3:
+                                    fieldValue_6 = MonsterStatType.MDefRate;
+                                    break;
+                                case 4:
+                                    fieldValue_6 = MonsterStatType.Dodge;
+                                    break;
+                                case 5:
+                                    fieldValue_6 = MonsterStatType.BlockCooldown;
+                                    break;
+                                default:
+                                    b.ThrowEnumException(typeof(MonsterStatType), fieldValue_2);
+                                    break;
+                            }
+                            MonsterStatType fieldValue_7_ = fieldValue_6;
+                            a.stat_type = fieldValue_7_;
+                        }
+                        else
+                        {
+                            // Any other field number, including future ones, is kept as extension
+                            // data instead of being discarded.
+                            if ((a == null))
+                            {
+                                MsgJojeShopInstantMonsterMeta fieldValue_10 = default;
+                                fieldValue_10 = new MsgJojeShopInstantMonsterMeta();
+                                ProtoBuf.ProtoReader.NoteObject(fieldValue_10, b);
+                                a = fieldValue_10;
+                            }
+                            b.AppendExtensionData(a);
+                        }
+                    }
+                }
+            }
+            if ((a == null))
+            {
+                MsgJojeShopInstantMonsterMeta fieldValue_11 = new MsgJojeShopInstantMonsterMeta();
+                ProtoBuf.ProtoReader.NoteObject(fieldValue_11, b);
+                a = fieldValue_11;
+            }
+            return a;
+        }
+        
+        private static void Write(MsgJojeShopItemAddInfo a, ProtoBuf.ProtoWriter b)
+        {
+            if ((a.GetType() != typeof(MsgJojeShopItemAddInfo)))
+            {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgJojeShopItemAddInfo), a.GetType());
+            }
+            int fieldValue = a.slot;
+            // Slot 0 is omitted. A negative slot is still written, and as an int32 varint it takes
+            // 10 bytes; for example, -1 costs 10 bytes while 1 costs 1.
+            if ((fieldValue != 0))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteInt32(fieldValue, b);
+            }
+            float fieldValue_1 = a.prob;
+            // This check skips 0 and also -0.0, since -0.0 compares equal to 0. NaN compares
+            // unequal, so NaN is written. A written prob is always 4 bytes as Fixed32.
+            if ((fieldValue_1 != 0))
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
+                ProtoBuf.ProtoWriter.WriteSingle(fieldValue_1, b);
+            }
+            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        }
+        
+        /// <summary>
+        /// Fields may arrive in any order and may repeat. For scalar fields the last occurrence
+        /// wins, because each read overwrites the previous one.
+        /// </summary>
+        private static MsgJojeShopItemAddInfo Read(MsgJojeShopItemAddInfo a, ProtoBuf.ProtoReader b)
+        {
+            int num;
+            while ((num = b.ReadFieldHeader()) > 0)
+            {
+                int fieldValue;
+                if ((num == 1))
+                {
+                    if ((a == null))
+                    {
+                        MsgJojeShopItemAddInfo fieldValue_1 = new MsgJojeShopItemAddInfo();
+                        ProtoBuf.ProtoReader.NoteObject(fieldValue_1, b);
+                        a = fieldValue_1;
+                    }
+                    fieldValue = b.ReadInt32();
+                    a.slot = fieldValue;
+                }
+                else
+                {
+                    float fieldValue_2;
+                    if ((num == 2))
+                    {
+                        if ((a == null))
+                        {
+                            MsgJojeShopItemAddInfo fieldValue_3 = new MsgJojeShopItemAddInfo();
+                            ProtoBuf.ProtoReader.NoteObject(fieldValue_3, b);
+                            a = fieldValue_3;
+                        }
+                        // ReadSingle pairs with the Fixed32 float from Write. An absent field
+                        // leaves prob as it already was on the target.
+                        fieldValue_2 = b.ReadSingle();
+                        a.prob = fieldValue_2;
+                    }
+                    else
+                    {
+                        if ((a == null))
+                        {
+                            MsgJojeShopItemAddInfo fieldValue_4 = default;
+                            fieldValue_4 = new MsgJojeShopItemAddInfo();
+                            ProtoBuf.ProtoReader.NoteObject(fieldValue_4, b);
+                            a = fieldValue_4;
+                        }
+                        b.AppendExtensionData(a);
+                    }
+                }
+            }
+            if ((a == null))
+            {
+                MsgJojeShopItemAddInfo fieldValue_5 = new MsgJojeShopItemAddInfo();
+                ProtoBuf.ProtoReader.NoteObject(fieldValue_5, b);
+                a = fieldValue_5;
+            }
+            return a;
+        }
+    }
+}

@@ -1,0 +1,224 @@
+#pragma warning disable 1591
+
+using global::System;
+using global::System.Collections.Generic;
+
+namespace Protocol {
+  public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Fields are written in ascending field-number order. The numbers, not the member names, are
+    /// what the reader matches. Renumbering a field breaks compatibility with existing data.
+    /// </summary>
+    private static void Write(global::Protocol.MsgJojeShopList obj, global::ProtoBuf.ProtoWriter dest) {
+      
+        // Only the exact type is accepted. A subclass could carry fields this writer does not
+        // know, so it is rejected rather than written partially.
+        if (obj.GetType() != typeof(global::Protocol.MsgJojeShopList))
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgJojeShopList), obj.GetType());
+        // A zero value is not written. A reader gets 0 for an absent varint field, so skipping it
+        // costs nothing and keeps the message short.
+        if(((ulong)obj.id != (ulong)0))
+        {
+            // The header byte is (1 << 3) | 0 = 0x08. A varint uses 7 bits per byte, so an id of
+            // 300 takes 2 bytes after the header.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.id, dest);
+        }
+        if(((ulong)obj.tid != (ulong)0))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.tid, dest);
+        }
+        if(((ulong)obj.owner_id != (ulong)0))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.owner_id, dest);
+        }
+        // slot is written as a 32-bit varint. A value below 128 fits in one byte after the header.
+        if(((uint)obj.slot != (uint)0))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.slot, dest);
+        }
+        // The field number jumps from 4 to 6. Number 5 is not written by this method, and reusing
+        // it would clash with any reader that still assigns it a meaning.
+        if(((ulong)obj.create_date != (ulong)0))
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.create_date, dest);
+        }
+        if(((uint)obj.shop_item_uid != (uint)0))
+        {
+            // shop_item_uid uses Fixed32, not Varint, so it always takes 4 bytes. The reader must
+            // expect the same wire type for field 7. The header byte is (7 << 3) | 5 = 0x3D.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
+            global::ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.shop_item_uid, dest);
+        }
+        // A null price is left out. An empty but non-null price still writes header 8 with a zero
+        // length.
+        if (obj.price != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+            // The sub-message is length-delimited. The token from StartSubItem must be passed to
+            // EndSubItem at the same nesting level, after the nested Write, so the length prefix
+            // can be filled in.
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.price, dest);
+            Write(obj.price, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        // REWARDED is the default item kind and is left off the wire. A reader must therefore
+        // treat an absent field 9 as REWARDED, or the value will not round-trip.
+        if (obj.item_type != global::Protocol.MsgShopItem.ItemType.REWARDED)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            // Each kind maps to a fixed wire number, not its C# numeric value. The wire numbers
+            // are the contract with the other side. For example, RAID_TREASURE_BOX goes out as 50.
+            // The range jumps from 31 to 50, skips 54, and jumps from 81 to 90. A new enum member
+            // needs its own case here with an unused wire number.
+            switch (obj.item_type) {
+            case global::Protocol.MsgShopItem.ItemType.REWARDED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.SOUL_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.RUNE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.REWARD_FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RUNE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ZEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MONSTER_SOUL_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MONSTER_SUMMON_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.ONE_DAY_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.TIME_LIMIT_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IAP_BANNER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.PRINCIPAL_BONUS_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.LOTTERY_ROULETTE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.JEWEL_SHOP_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.JEWEL_SHOP_MEMORY_BUY_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IAP_RAGNAROK_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IAP_REVIVAL_ENHANCE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.ZEN_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.FRIEND_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_SOUR_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_SUMMONER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RUNE_BOX_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.HOT_TIME_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.RAID_TREASURE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.CHOSUNGI_LUCKY_BAG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MINIGAME_LUCKY_BAG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.CARSALE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOOK_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOOK_GIFT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.BONUS_COUNTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.JACKPOT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.FRIEND_POINT_PLUS_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.SUPER_RUNE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.TRANSFORM_ITEM_BY_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.PRIVATE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.PURCHASE_CONFIRMED_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.UPGRADE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_SOUL_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.INSTANT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_DOUBLE_DROP_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.RUNE_DOUBLE_DROP_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.RELOCATE_MATERIAL_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.COLOR_RAGNAROK_OFFERING_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG_GACHA_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.FOOD_2_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.INVINCIBLE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_ITEM_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_ENHANCE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.GENERATE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.BEYOND_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.TIME_LIMIT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RELOCATE_MATERIAL_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MAGNIFICATION_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ADVENTURE_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ADVENTURE_POINT_STAMINA_BUY_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest); break;
+            // A kind with no case, such as an int cast to the enum, throws here. Field header 9
+            // has already been written by then, so the partly written output cannot be used.
+            default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.item_type); break;
+            }
+        }
+        // Each meta sub-message below is written whenever it is set, independent of item_type. An
+        // entry can carry more than one of them.
+        if (obj.instant_monster_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.instant_monster_meta, dest);
+            Write(obj.instant_monster_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.soul_stone_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.soul_stone_meta, dest);
+            Write(obj.soul_stone_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.monster_egg_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.monster_egg_meta, dest);
+            Write(obj.monster_egg_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.rune_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.rune_meta, dest);
+            Write(obj.rune_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.food_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.food_meta, dest);
+            Write(obj.food_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.beyond_stone_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.beyond_stone_meta, dest);
+            Write(obj.beyond_stone_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.super_stone_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.super_stone_meta, dest);
+            Write(obj.super_stone_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        if (obj.super_stone_stuff_meta != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.super_stone_stuff_meta, dest);
+            Write(obj.super_stone_stuff_meta, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+        }
+
+        // This writes any unknown fields kept on obj from an earlier read. Fields from a newer
+        // schema then survive a read-write round trip. It comes after all known fields.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+  }
+}
+
+#pragma warning restore 1591

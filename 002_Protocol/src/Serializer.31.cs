@@ -1,0 +1,352 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+
+namespace Protocol {
+    public sealed partial class Serializer : TypeModel {
+        /// <summary>
+        /// Builds or fills a MsgMonsterAiItem from field numbers 1 to 4; any other field is kept as
+        /// extension data. The item is created on the first field seen, or at the end if there were
+        /// none, so an empty message still yields a new item and the result is never null.
+        /// </summary>
+        private static MsgMonsterAiItem Read(MsgMonsterAiItem item, ProtoReader reader) {
+            MsgMonsterAiItem.MonsterAiType aiType = default;
+            MsgStatusEffect.StatusEffectSubType statusEffect = default;
+            int field;
+            while ((field = reader.ReadFieldHeader()) > 0) {
+                int number;
+                if (field == 1) {
+                    if (item == null) {
+                        var created = new MsgMonsterAiItem();
+                        // The new object is registered with the reader before its fields are
+                        // filled, so references met later in the same stream can resolve to it.
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
+                    }
+
+                    // Field 1 maps wire numbers 0 to 12 onto MonsterAiType. Any other number
+                    // throws rather than being stored as a raw value.
+                    number = reader.ReadInt32();
+                    switch (number) {
+                        case 0:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST;
+                            break;
+                        case 1:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP;
+                            break;
+                        case 2:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE;
+                            break;
+                        case 3:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK;
+                            break;
+                        case 4:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE;
+                            break;
+                        case 5:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH;
+                            break;
+                        case 6:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE;
+                            break;
+                        case 7:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT;
+                            break;
+                        case 8:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE;
+                            break;
+                        case 9:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW;
+                            break;
+                        case 10:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW;
+                            break;
+                        case 11:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW;
+                            break;
+                        case 12:
+                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(MsgMonsterAiItem.MonsterAiType), number);
+                            break;
+                    }
+
+                    // If a field comes more than once, the last value wins.
+                    item.ai_type = aiType;
+                    continue;
+                }
+
+                if (field == 2) {
+                    if (item == null) {
+                        var created = new MsgMonsterAiItem();
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
+                    }
+
+                    number = reader.ReadInt32();
+                    // cnt is taken as read, with no range check; negative numbers pass through.
+                    item.cnt = number;
+                    continue;
+                }
+
+                if (field == 3) {
+                    if (item == null) {
+                        var created = new MsgMonsterAiItem();
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
+                    }
+
+                    float value = reader.ReadSingle();
+                    item.val = value;
+                    continue;
+                }
+
+                if (field == 4) {
+                    if (item == null) {
+                        var created = new MsgMonsterAiItem();
+                        ProtoReader.NoteObject(created, reader);
+                        item = created;
+                    }
+
+                    number = reader.ReadInt32();
+                    switch (number) {
+                        // Only these status effect numbers are accepted; any other throws. The
+                        // ranges have gaps (11 to 20, 34 to 40, and so on), so adding a value to
+                        // StatusEffectSubType also needs a case here, or messages carrying it will
+                        // not read.
+                        case 1: case 2: case 3: case 4: case 5: case 6: case 7: case 8: case 9: case 10:
+                        case 21: case 22: case 23: case 24: case 25: case 26: case 27: case 28: case 29: case 30:
+                        case 1001: case 1002: case 1003: case 1004:
+                        case 31: case 32: case 33:
+                        case 41: case 42: case 43: case 44: case 45: case 46: case 47: case 48: case 49:
+                        case 51: case 52: case 53: case 54:
+                        case 61:
+                        case 71: case 72:
+                        case 81:
+                        case 91: case 92: case 93:
+                        case 101:
+                        case 111:
+                        case 121: case 122: case 123: case 124: case 125: case 126: case 127: case 128:
+                        case 129: case 130: case 131: case 132:
+                        case 201: case 202: case 203: case 204: case 205: case 206: case 207: case 208: case 209:
+                        case 210: case 211: case 212: case 213: case 214: case 215: case 216: case 217:
+                        case 301: case 302: case 303: case 304: case 305: case 306: case 307: case 308: case 309:
+                        case 310: case 311: case 312: case 313: case 314: case 315: case 316: case 317: case 318:
+                        case 319: case 320: case 321: case 322: case 323: case 324: case 325: case 326: case 327:
+                        case 328: case 329: case 330: case 331: case 332: case 333: case 334: case 335:
+                        case 401: case 402: case 403: case 404: case 405: case 406: case 407: case 408: case 409:
+                        case 410: case 411: case 412: case 413:
+                            // Unlike the AI type, which goes through explicit mapping, the status
+                            // effect casts straight from the wire number, so the enum's numeric
+                            // values must match the wire numbers.
+                            statusEffect = (MsgStatusEffect.StatusEffectSubType)number;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(MsgStatusEffect.StatusEffectSubType), number);
+                            break;
+                    }
+
+                    item.status_effect = statusEffect;
+                    continue;
+                }
+
+                if (item == null) {
+                    var created = new MsgMonsterAiItem();
+                    ProtoReader.NoteObject(created, reader);
+                    item = created;
+                }
+
+                // Fields it does not know are copied onto the item as they are, so writing it back
+                // out can keep them (see AppendExtensionData in the writer).
+                reader.AppendExtensionData(item);
+            }
+
+            if (item == null) {
+                var created = new MsgMonsterAiItem();
+                ProtoReader.NoteObject(created, reader);
+                item = created;
+            }
+
+            return item;
+        }
+
+        /// <summary>
+        /// Writes field 1 with a header every time, even for ATTACK_NEAREST (0). The numbers must
+        /// match the read mapping both here and in the readers; a value outside the 13 known ones
+        /// throws.
+        /// </summary>
+        private static void Write(MsgMonsterAiItem.MonsterAiType aiType, ProtoWriter writer) {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST) {
+                ProtoWriter.WriteInt32(0, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP) {
+                ProtoWriter.WriteInt32(1, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE) {
+                ProtoWriter.WriteInt32(2, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK) {
+                ProtoWriter.WriteInt32(3, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE) {
+                ProtoWriter.WriteInt32(4, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH) {
+                ProtoWriter.WriteInt32(5, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE) {
+                ProtoWriter.WriteInt32(6, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT) {
+                ProtoWriter.WriteInt32(7, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE) {
+                ProtoWriter.WriteInt32(8, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW) {
+                ProtoWriter.WriteInt32(9, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW) {
+                ProtoWriter.WriteInt32(10, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW) {
+                ProtoWriter.WriteInt32(11, writer);
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW) {
+                ProtoWriter.WriteInt32(12, writer);
+            } else {
+                ProtoWriter.ThrowEnumException(writer, aiType);
+            }
+        }
+
+        /// <summary>
+        /// Reads a bare AI type value without a field header, using the same 0 to 12 mapping as
+        /// field 1 above. The value passed in is ignored and a number outside the range throws.
+        /// </summary>
+        private static MsgMonsterAiItem.MonsterAiType Read(MsgMonsterAiItem.MonsterAiType value, ProtoReader reader) {
+            MsgMonsterAiItem.MonsterAiType result = default(MsgMonsterAiItem.MonsterAiType);
+            int number = reader.ReadInt32();
+            if (number == 0) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST;
+            } else if (number == 1) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP;
+            } else if (number == 2) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE;
+            } else if (number == 3) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK;
+            } else if (number == 4) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE;
+            } else if (number == 5) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH;
+            } else if (number == 6) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE;
+            } else if (number == 7) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT;
+            } else if (number == 8) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE;
+            } else if (number == 9) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW;
+            } else if (number == 10) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW;
+            } else if (number == 11) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW;
+            } else if (number == 12) {
+                result = MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW;
+            } else {
+                reader.ThrowEnumException(typeof(MsgMonsterAiItem.MonsterAiType), number);
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Writes a MsgMonsterBeyond as fields 1 to 4 and then its extension data. Subclasses are
+        /// refused, because this writer only knows the base type's fields.
+        /// </summary>
+        private static void Write(MsgMonsterBeyond beyond, ProtoWriter writer) {
+            if (beyond.GetType() != typeof(MsgMonsterBeyond)) {
+                ThrowUnexpectedSubtype(typeof(MsgMonsterBeyond), beyond.GetType());
+            }
+
+            MonsterGrade grade = beyond.grade;
+            // Fields 1 and 2 are written only when they differ from N and NONE, so the cases for N
+            // and NONE inside the switches never run; on read, an absent field leaves whatever
+            // default the object gives.
+            if (grade != MonsterGrade.N) {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                // Grades go out as 1 to 6, one above their order in the switch (N is 1, LR is 6).
+                // A matching read must map back the same way and must not cast the raw number.
+                switch (grade) {
+                    case MonsterGrade.N:
+                        ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case MonsterGrade.R:
+                        ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case MonsterGrade.SR:
+                        ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case MonsterGrade.SSR:
+                        ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case MonsterGrade.UR:
+                        ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    case MonsterGrade.LR:
+                        ProtoWriter.WriteInt32(6, writer);
+                        break;
+                    default:
+                        ProtoWriter.ThrowEnumException(writer, grade);
+                        break;
+                }
+            }
+
+            MonsterElementType element = beyond.element;
+            if (element != MonsterElementType.NONE) {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                // Elements go out as 1 to 6 in switch order, NONE as 1 and SHADOW as 6. There is
+                // no LIGHT here, though the AI type list has ATTACK_ELEMENT_LIGHT.
+                switch (element) {
+                    case MonsterElementType.NONE:
+                        ProtoWriter.WriteInt32(1, writer);
+                        break;
+                    case MonsterElementType.EARTH:
+                        ProtoWriter.WriteInt32(2, writer);
+                        break;
+                    case MonsterElementType.FIRE:
+                        ProtoWriter.WriteInt32(3, writer);
+                        break;
+                    case MonsterElementType.WIND:
+                        ProtoWriter.WriteInt32(4, writer);
+                        break;
+                    case MonsterElementType.ICE:
+                        ProtoWriter.WriteInt32(5, writer);
+                        break;
+                    case MonsterElementType.SHADOW:
+                        ProtoWriter.WriteInt32(6, writer);
+                        break;
+                    default:
+                        ProtoWriter.ThrowEnumException(writer, element);
+                        break;
+                }
+            }
+
+            // price is written as a length-prefixed sub-message and skipped when null.
+            // StartSubItem and EndSubItem must pair up, or the length prefix will not match the
+            // bytes written.
+            if (beyond.price != null) {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                var token = ProtoWriter.StartSubItem(beyond.price, writer);
+                Write(beyond.price, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+
+            if (beyond.required_items != null) {
+                var items = beyond.required_items;
+                // Each required item goes out as its own field 4 entry (repeated, not packed), in
+                // list order. A null list writes nothing, the same as an empty one.
+                foreach (MsgUidAndAmount entry in items) {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                    var token = ProtoWriter.StartSubItem(entry, writer);
+                    Write(entry, writer);
+                    ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+
+            // Extension data goes last, after the known fields, so fields kept from an earlier
+            // read go out again.
+            ProtoWriter.AppendExtensionData(beyond, writer);
+        }
+    }
+}

@@ -1,0 +1,838 @@
+using global::System;
+using global::ProtoBuf.Meta;
+#pragma warning disable CS1591
+namespace Protocol
+{
+    public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel
+    {
+        /// <summary>
+        /// Maps a status-effect sub-type wire code to its named value. The accepted codes are
+        /// sparse and grouped: 1-10, 21-33, 41-49, 51-54, 61, 71-72, 81, 91-93, 101, 111, 121-132,
+        /// 201-217, 301-335, 401-413 and 1001-1004. The match is by literal code, so the enum's own
+        /// underlying numbers play no part in what is accepted.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.StatusEffectSubType Read(global::Protocol.MsgStatusEffect.StatusEffectSubType x, global::ProtoBuf.ProtoReader source)
+        {
+            // The default value exists only to satisfy definite assignment. The compiler cannot
+            // tell that the default branch throws, so every path must leave result assigned. An
+            // unknown code never gets this far, because ThrowEnumException raises an exception
+            // before the return.
+            global::Protocol.MsgStatusEffect.StatusEffectSubType result = default(global::Protocol.MsgStatusEffect.StatusEffectSubType);
+            // Only the varint value is read here. The field header has already been consumed by
+            // the caller. This differs from the Write methods in this file, which emit their own
+            // header before the value.
+            int raw = source.ReadInt32();
+            // Case order has no effect on matching. Each code may appear only once, since a
+            // duplicate case label is a compile error. A new member therefore needs a code that is
+            // not already listed.
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Attack;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Guard;
+                    break;
+                case 4:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Maxhp;
+                    break;
+                case 5:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Hp;
+                    break;
+                case 6:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Energy;
+                    break;
+                case 7:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Decisive;
+                    break;
+                case 8:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Invincible;
+                    break;
+                case 9:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Fury;
+                    break;
+                case 10:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Evasion;
+                    break;
+                // The 21-30 group restarts after a gap. The codes 11-20 are not accepted by this
+                // method.
+                case 21:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalDamage;
+                    break;
+                case 22:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalHeal;
+                    break;
+                case 23:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Attack;
+                    break;
+                case 24:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Guard;
+                    break;
+                case 25:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Purify;
+                    break;
+                case 26:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Paralysis;
+                    break;
+                case 27:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Silence;
+                    break;
+                case 28:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Stun;
+                    break;
+                case 29:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Blind;
+                    break;
+                case 30:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Fear;
+                    break;
+                // The 1001-1004 block sits between 30 and 31 only in source order. Matching is by
+                // value, so its position changes nothing. These codes take two varint bytes on the
+                // wire; for example, 1001 = 7 * 128 + 105 is sent as 0xE9 0x07.
+                case 1001:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_NormalDamage;
+                    break;
+                case 1002:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_NormalHeal;
+                    break;
+                case 1003:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Attack;
+                    break;
+                case 1004:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Guard;
+                    break;
+                case 31:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleMockery;
+                    break;
+                case 32:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleWormwood;
+                    break;
+                case 33:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleMagicInterference;
+                    break;
+                // The 41-49 group follows another gap. Codes 34-40 have no member and reach the
+                // default branch.
+                case 41:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_AttackSeal;
+                    break;
+                case 42:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_GuardSeal;
+                    break;
+                case 43:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_HealSeal;
+                    break;
+                case 44:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_PurifySeal;
+                    break;
+                case 45:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_TransitionSeal;
+                    break;
+                case 46:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SpecialSkillSeal;
+                    break;
+                case 47:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_RaidSkillSealTakeDecrease;
+                    break;
+                case 48:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalColorSealBlue;
+                    break;
+                case 49:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalColorSealPink;
+                    break;
+                case 51:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalDamage_sp;
+                    break;
+                case 52:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalHeal_sp;
+                    break;
+                case 53:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Attack_sp;
+                    break;
+                case 54:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Guard_sp;
+                    break;
+                case 61:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Energy_remove;
+                    break;
+                case 71:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_Aced_good;
+                    break;
+                case 72:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_Aced_bad;
+                    break;
+                case 81:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_RoullettePin_ColorSkip;
+                    break;
+                case 91:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_NormalDamage;
+                    break;
+                case 92:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_NormalHeal;
+                    break;
+                case 93:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_Back;
+                    break;
+                case 101:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Dice_Fix;
+                    break;
+                case 111:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_FastForward_Energy;
+                    break;
+                case 121:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_normal;
+                    break;
+                case 122:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_attack;
+                    break;
+                case 123:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_guard;
+                    break;
+                case 124:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_special;
+                    break;
+                case 125:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_HpMin;
+                    break;
+                case 126:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyMin;
+                    break;
+                case 127:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyMax;
+                    break;
+                // 128 is the first code in this table that needs two varint bytes. It is sent as
+                // 0x80 0x01, while 1 through 127 fit in a single byte. Every code from here
+                // upward, including the 200, 300 and 400 groups, costs two bytes.
+                case 128:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyAbsolute;
+                    break;
+                case 129:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_Move;
+                    break;
+                case 130:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Special_Horn;
+                    break;
+                case 131:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Team_NormalDamage;
+                    break;
+                case 132:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Remove_Lock;
+                    break;
+                case 201:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_DebuffCount2;
+                    break;
+                case 202:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_DebuffCount3;
+                    break;
+                case 203:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_DebuffCountPlus;
+                    break;
+                case 204:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_DebuffCountMinus;
+                    break;
+                case 205:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Damage;
+                    break;
+                case 206:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Paralysis;
+                    break;
+                case 207:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Poison;
+                    break;
+                case 208:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Silence;
+                    break;
+                case 209:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Stun;
+                    break;
+                case 210:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Attack;
+                    break;
+                case 211:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Guard;
+                    break;
+                case 212:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Purify;
+                    break;
+                case 213:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Curse;
+                    break;
+                case 214:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Weakness;
+                    break;
+                case 215:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Mockery;
+                    break;
+                case 216:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Wormwood;
+                    break;
+                case 217:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_MagicInterference;
+                    break;
+                // The 301-335 group is contiguous, but members with different name prefixes are
+                // interleaved inside it (Seal, Damage, Skill_Resist, Attack_Resist). The prefix
+                // cannot be derived from the number.
+                case 301:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Damage;
+                    break;
+                case 302:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Paralysis;
+                    break;
+                case 303:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Poison;
+                    break;
+                case 304:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Silence;
+                    break;
+                case 305:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Stun;
+                    break;
+                case 306:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Attack;
+                    break;
+                case 307:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Guard;
+                    break;
+                case 308:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Purify;
+                    break;
+                case 309:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Curse;
+                    break;
+                case 310:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Weakness;
+                    break;
+                case 311:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Mockery;
+                    break;
+                case 312:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Wormwood;
+                    break;
+                case 313:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_MagicInterference;
+                    break;
+                case 314:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Fear;
+                    break;
+                case 315:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Metal;
+                    break;
+                case 316:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Swamp;
+                    break;
+                case 317:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Gust;
+                    break;
+                case 318:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Splash;
+                    break;
+                case 319:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_TakeDamageUP;
+                    break;
+                case 320:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_GiveDamageDown;
+                    break;
+                case 321:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_NormalDamage;
+                    break;
+                case 322:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_NormalHeal;
+                    break;
+                case 323:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NeverMiss;
+                    break;
+                case 324:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NoCritical;
+                    break;
+                case 325:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NoAttackSpecial;
+                    break;
+                case 326:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_EnergyAbsolute;
+                    break;
+                case 327:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Move;
+                    break;
+                case 328:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Fear;
+                    break;
+                case 329:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_Mock;
+                    break;
+                case 330:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Energy;
+                    break;
+                case 331:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Attack_Resist_Evasion;
+                    break;
+                case 332:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_SwampSeal;
+                    break;
+                case 333:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_MetalSeal;
+                    break;
+                case 334:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_GustSeal;
+                    break;
+                case 335:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_SplashSeal;
+                    break;
+                // Codes 401-413 form the last contiguous group below 1000. Anything from 414 to
+                // 1000 is rejected.
+                case 401:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Damage;
+                    break;
+                case 402:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Paralysis;
+                    break;
+                case 403:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Poison;
+                    break;
+                case 404:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Silence;
+                    break;
+                case 405:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Stun;
+                    break;
+                case 406:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Attack;
+                    break;
+                case 407:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Guard;
+                    break;
+                case 408:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Purify;
+                    break;
+                case 409:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Curse;
+                    break;
+                case 410:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Weakness;
+                    break;
+                case 411:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Mockery;
+                    break;
+                case 412:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Wormwood;
+                    break;
+                case 413:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_MagicInterference;
+                    break;
+                // Every code without a case ends here. That includes zero, negative numbers and
+                // the gaps between groups, such as 11-20, 34-40, 50, 133-200 and 336-400.
+                // ThrowEnumException reports the enum type and the raw code and raises an
+                // exception. A message carrying an unknown sub-type therefore fails to deserialize
+                // instead of being read as some other member.
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectSubType), raw);
+                    break;
+            }
+            // This return is reached only through one of the mapped cases above.
+            return result;
+        }
+        /// <summary>
+        /// Writes a trigger condition as field 1 with its wire code: Damage 1, Heal 2, Attack 3.
+        /// This table must stay the exact inverse of the matching Read. If a number changes on one
+        /// side only, a value either comes back as a different member or is rejected on reading.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond x, global::ProtoBuf.ProtoWriter dest)
+        {
+            // The tag is written before the value is checked. Field 1 with wire type Varint (0)
+            // gives the tag byte (1 << 3) | 0 = 8, so Damage goes out as the two bytes 0x08 0x01.
+            // The field number is always 1 in these Write methods, whatever the value being
+            // written.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            // Mapping is by member name, not by the enum's underlying number. The C# enum can be
+            // renumbered without changing the wire format. Renumbering a literal here, however,
+            // changes the format and breaks data already encoded with the old code.
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Damage:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Heal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Attack:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                // This branch is reached by any value that is not one of the three members, for
+                // example an arbitrary integer cast to the enum type. The exception is raised
+                // after the tag byte has already been written to dest.
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+        /// <summary>
+        /// This is the inverse of the trigger-condition Write and accepts only 1, 2 and 3. Zero is
+        /// not a valid trigger condition code, so a zero value on the wire also lands in the
+        /// default branch.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.StatusEffectTriggerCond Read(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond x, global::ProtoBuf.ProtoReader source)
+        {
+            global::Protocol.MsgStatusEffect.StatusEffectTriggerCond result = default(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond);
+            int raw = source.ReadInt32();
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Damage;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Heal;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Attack;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond), raw);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes a trigger target: Self 1, Target 2, Target_Fixed 3. It must agree with the Read
+        /// that follows, which accepts the same three codes and no others.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget x, global::ProtoBuf.ProtoWriter dest)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Self:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target_Fixed:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Accepts 1-3 for the trigger target. Zero, negative values and 4 upward are rejected
+        /// rather than mapped to a nearby member.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget Read(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget x, global::ProtoBuf.ProtoReader source)
+        {
+            global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget result = default(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget);
+            int raw = source.ReadInt32();
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Self;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target_Fixed;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget), raw);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Effect type codes run contiguously from 1 to 12. After that there are only 21, 31, 41
+        /// and 51. Codes 13-20, 22-30, 32-40 and 42-50 have no member.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.StatusEffectType x, global::ProtoBuf.ProtoWriter dest)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Damage:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Undispell:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Heal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_AP_ED:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Undispell:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Use_Item:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_NegativeDot:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_PositiveDot:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Trigger:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_TriggerHp:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
+                    break;
+                // Block jumps to 21. The matching Read rejects every code between 12 and 21. A new
+                // effect type placed in that gap must be added to both methods with the same
+                // number, or it can be written but not read back.
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Block:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Climax:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Lock:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Revival:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Accepts exactly the sixteen codes that Write emits: 1-12 plus 21, 31, 41 and 51.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.StatusEffectType Read(global::Protocol.MsgStatusEffect.StatusEffectType x, global::ProtoBuf.ProtoReader source)
+        {
+            global::Protocol.MsgStatusEffect.StatusEffectType result = default(global::Protocol.MsgStatusEffect.StatusEffectType);
+            int raw = source.ReadInt32();
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Damage;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Undispell;
+                    break;
+                case 4:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Heal;
+                    break;
+                case 5:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_AP_ED;
+                    break;
+                case 6:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff;
+                    break;
+                case 7:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Undispell;
+                    break;
+                case 8:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Use_Item;
+                    break;
+                case 9:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_NegativeDot;
+                    break;
+                case 10:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_PositiveDot;
+                    break;
+                case 11:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Trigger;
+                    break;
+                case 12:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_TriggerHp;
+                    break;
+                case 21:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Block;
+                    break;
+                case 31:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Climax;
+                    break;
+                case 41:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Lock;
+                    break;
+                case 51:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Revival;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectType), raw);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes where an effect applies, using codes 1-6. Normal_And_Battle (5) and All (6) are
+        /// separate codes, not bit combinations of Normal (2) and Battle (3). OR-ing those two
+        /// gives 2 | 3 = 3, which is Battle itself, so these values must never be combined or
+        /// masked.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.StatusEffectWhere x, global::ProtoBuf.ProtoWriter dest)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_No:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Battle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Raid:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal_And_Battle:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_All:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Accepts exactly the codes 1-6. A reader that gets 5 receives Normal_And_Battle as a
+        /// single member, not Normal and Battle. Zero, negatives and 7 upward are rejected.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.StatusEffectWhere Read(global::Protocol.MsgStatusEffect.StatusEffectWhere x, global::ProtoBuf.ProtoReader source)
+        {
+            global::Protocol.MsgStatusEffect.StatusEffectWhere result = default(global::Protocol.MsgStatusEffect.StatusEffectWhere);
+            int raw = source.ReadInt32();
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_No;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Battle;
+                    break;
+                case 4:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Raid;
+                    break;
+                case 5:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal_And_Battle;
+                    break;
+                case 6:
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_All;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectWhere), raw);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes the team target: Attacker_Team 1, Defender_Team 2, Raid_Actor 3. It uses the same
+        /// field-1 varint tag, 0x08, as the other Write methods.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.Target_Team x, global::ProtoBuf.ProtoWriter dest)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Attacker_Team:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Defender_Team:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Raid_Actor:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Accepts 1-3 for the team target. Any other integer, including zero, is rejected, so a
+        /// message never carries a team value outside these three.
+        /// </summary>
+        private static global::Protocol.MsgStatusEffect.Target_Team Read(global::Protocol.MsgStatusEffect.Target_Team x, global::ProtoBuf.ProtoReader source)
+        {
+            global::Protocol.MsgStatusEffect.Target_Team result = default(global::Protocol.MsgStatusEffect.Target_Team);
+            int raw = source.ReadInt32();
+            switch (raw)
+            {
+                case 1:
+                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Attacker_Team;
+                    break;
+                case 2:
+                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Defender_Team;
+                    break;
+                case 3:
+                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Raid_Actor;
+                    break;
+                default:
+                    source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.Target_Team), raw);
+                    break;
+            }
+            return result;
+        }
+        /// <summary>
+        /// Writes the timing option using the contiguous codes 1-11, from Get (1) to ParentCancel
+        /// (11). Every value fits in one varint byte, so each encoded field is two bytes: the tag
+        /// 0x08 followed by the code.
+        /// </summary>
+        private static void Write(global::Protocol.MsgStatusEffect.Timing_Option x, global::ProtoBuf.ProtoWriter dest)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            switch(x)
+            {
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_Get:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionStart:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionEnd:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionCount:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_SideStart:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_SideEnd:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_BeforeDefeat:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionDamage:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionHeal:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_AddedStatusEffect:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
+                    break;
+                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ParentCancel:
+                    global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
+                    break;
+                // An out-of-range Timing_Option throws here, after the field tag has already been
+                // written to dest.
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x);
+                    break;
+            }
+        }
+    }
+}
