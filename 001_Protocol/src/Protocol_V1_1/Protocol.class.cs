@@ -539,6 +539,7 @@ namespace Protocol_V1_1
                 // identifier.
                 str = str.Remove(0, 23);            //将数据段移除已解的段的数据
                 string Data_Item_logo = "";         //定义一个保存数据项标识的局部变量
+                decoding_frame.Data = null;         // Each decode starts with no data.
                 // The loop count comes from the item-count field, not from Data_length. int.Parse
                 // throws FormatException on a non-numeric count, and nothing in this method
                 // catches it.
@@ -694,11 +695,11 @@ namespace Protocol_V1_1
                                     decoding_frame.Data = decoding_frame.Data == null ? "" : decoding_frame.Data;
                                     str = str.Remove(0, 3);
                                     break;
-                                case "0016":
+                                case "016":
                                     decoding_frame.Data = decoding_frame.Data == null ? "" : decoding_frame.Data;
                                     str = str.Remove(0, 3);
                                     break;
-                                case "0017":
+                                case "017":
                                     decoding_frame.Data = decoding_frame.Data == null ? "" : decoding_frame.Data;
                                     str = str.Remove(0, 3);
                                     break;

@@ -263,12 +263,11 @@ namespace Protocol.Alvotro
 				_logType = Resolver.ResolveToString(message, @"LogType\s*=\s*(\w+)", 1);
 				_pollutant = Resolver.ResolveToString(message, @"PolId\s*=\s*(\w+)", 1);
 				_acId = Resolver.ResolveToString(message, @"ACId\s*=\s*(\d+)", 1);
-				// The dot is unescaped and matches any character, and at least one digit is needed
-				// before it, so "StaTem-Rtd=5" yields "" while "25.3" yields "25.3".
-				_staTemRtd = Resolver.ResolveToString(message, @"StaTem-Rtd\s*=\s*(\d+.\d*)", 1);
-				_staTemAvg = Resolver.ResolveToString(message, @"StaTem-Avg\s*=\s*(\d+.\d*)", 1);
-				_staTemMax = Resolver.ResolveToString(message, @"StaTem-Max\s*=\s*(\d+.\d*)", 1);
-				_staTemMin = Resolver.ResolveToString(message, @"StaTem-Min\s*=\s*(\d+.\d*)", 1);
+				// An optional decimal part: "StaTem-Rtd=5" yields "5" and "25.3" yields "25.3".
+				_staTemRtd = Resolver.ResolveToString(message, @"StaTem-Rtd\s*=\s*(\d+\.?\d*)", 1);
+				_staTemAvg = Resolver.ResolveToString(message, @"StaTem-Avg\s*=\s*(\d+\.?\d*)", 1);
+				_staTemMax = Resolver.ResolveToString(message, @"StaTem-Max\s*=\s*(\d+\.?\d*)", 1);
+				_staTemMin = Resolver.ResolveToString(message, @"StaTem-Min\s*=\s*(\d+\.?\d*)", 1);
 				_beginTime = Resolver.ResolveToString(message, @"BeginTime\s*=\s*(\d+)", 1);
 				_endTime = Resolver.ResolveToString(message, @"EndTime\s*=\s*(\d+)", 1);
 				_dataTime = Resolver.ResolveToString(message, @"DataTime\s*=\s*(\d+)", 1);
@@ -278,9 +277,8 @@ namespace Protocol.Alvotro
 				_flag = Resolver.ResolveToInt32(message, @"Flag\s*=\s*(\w+)", 1);
 				_pnum = Resolver.ResolveToInt32(message, @"PNUM\s*=\s*(\d+)", 1);
 				_pno = Resolver.ResolveToInt32(message, @"PNO\s*=\s*(\d+)", 1);
-				// Matching ignores case and is unanchored, so this also matches the "PW=" inside
-				// "LocalPW=" when that key comes first; the first match wins.
-				_pw = Resolver.ResolveToString(message, @"PW\s*=\s*(\w+)", 1);
+				// The word boundary keeps the "PW=" inside "LocalPW=" from matching.
+				_pw = Resolver.ResolveToString(message, @"\bPW\s*=\s*(\w+)", 1);
 
 				#endregion
 			}
