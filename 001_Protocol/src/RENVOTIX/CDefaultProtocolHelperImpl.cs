@@ -6,7 +6,7 @@ using System.Threading.Tasks;
 
 namespace RENVOTIX
 {
-    internal class CDefaultProtocolHelperImpl : IProtocolHelper
+    internal partial class CDefaultProtocolHelperImpl : IProtocolHelper
     {
         /// <summary>
         /// Creates a TCP socket matching the endpoint's address family; on connect failure the
@@ -44,7 +44,7 @@ namespace RENVOTIX
                 socket.Bind(oLocalEndPoint);
                 // Backlog of 100 pending connections not yet accepted.
                 socket.Listen(100);
-                IProtocolListener oListener = new CProtocolListener(socket);
+                IProtocolListener oListener = new CDefaultProtocolListenerImpl(socket);
                 tcs.SetResult(oListener);
             }
             catch (Exception ex)

@@ -8,6 +8,11 @@ namespace RENVOTIX
 {
     internal class CDefaultProtocolLinkerImpl : IProtocolLinker
     {
+        public CDefaultProtocolLinkerImpl(Socket oSocket)
+        {
+            this.m_oSocket = oSocket;
+        }
+
         /// <summary>
         /// Close errors are only written to the console, never rethrown, so Close can be called on
         /// a failed or already closed socket.
@@ -36,6 +41,11 @@ namespace RENVOTIX
                 result = (this.m_oSocket.LocalEndPoint as IPEndPoint);
             }
             return result;
+        }
+
+        public IPEndPoint GetRemoteEndPoint()
+        {
+            return this.m_oSocket.RemoteEndPoint as IPEndPoint;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace RENVOTIX
     /// </summary>
     public class CProtocolContext
     {
-        public CProtocolSession Session { get; internal set; }
+        public SProtocolSession Session { get; internal set; }
 
         public ArraySegment<byte> Request { get; internal set; }
 

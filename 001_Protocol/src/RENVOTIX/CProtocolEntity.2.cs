@@ -3,7 +3,7 @@ namespace RENVOTIX
     /// <summary>
     /// No members appear here, so nothing depends on state held by it.
     /// </summary>
-    internal class CProtocolEntity
+    internal partial class CProtocolEntity
     {
     }
 }

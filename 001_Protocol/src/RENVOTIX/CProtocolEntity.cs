@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace RENVOTIX
 {
-    internal class CProtocolEntity
+    internal partial class CProtocolEntity
     {
         internal IPEndPoint IPEndPoint { get; }
 
@@ -126,6 +126,7 @@ namespace RENVOTIX
             };
             // Throws if the channel is already in use, since Add rejects duplicate keys.
             this.m_oUsedChannels.Add(wChannel, oChannelInfo);
+            this.m_oFreeChannels.Remove(wChannel);
             return new CProtocolPoint(wChannel, this.ServiceBackend);
         }
 

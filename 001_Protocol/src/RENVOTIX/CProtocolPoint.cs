@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 namespace RENVOTIX
 {
-    public class CProtocolPoint : IDisposable
+    public partial class CProtocolPoint : IDisposable
     {
         public IPEndPoint IPEndPoint
         {
@@ -43,7 +43,7 @@ namespace RENVOTIX
         public async Task SendRpc(SProtocolEndPoint sEndPoint, ArraySegment<byte> oRpcArg)
         {
             CProtocolHeader cprotocolHeader = new CProtocolHeader();
-            cprotocolHeader.m_wToChannel = sEndPoint.wChannel;
+            cprotocolHeader.m_wToChannel = sEndPoint.m_wChannel;
             cprotocolHeader.m_wFromChannel = this.m_wChannel;
             cprotocolHeader.m_bIsRpcRet = false;
             cprotocolHeader.m_qwRpcArgUID = 0UL;
@@ -64,7 +64,7 @@ namespace RENVOTIX
             ulong argUID = Interlocked.Increment(ref this.ServiceFrontend.Impl.m_qwNextRpcID);
             CProtocolHeader pHeader = new CProtocolHeader
             {
-                m_wToChannel = sEndPoint.wChannel,
+                m_wToChannel = sEndPoint.m_wChannel,
                 m_wFromChannel = this.m_wChannel,
                 m_bIsRpcRet = false,
                 m_qwRpcArgUID = argUID

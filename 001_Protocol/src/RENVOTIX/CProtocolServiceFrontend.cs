@@ -25,12 +25,29 @@ namespace RENVOTIX
         }
 
         /// <summary>
-        /// Channel 0 is passed when no local endpoint is given.
+        /// Channel 0, or no local endpoint, takes the first free channel. The first point's
+        /// endpoint decides where the service listens (any address, free port when none is given).
         /// </summary>
         public Task<CProtocolPoint> CreatePoint([Optional] SProtocolEndPoint? sLocalEndPoint)
         {
             this.Impl.Start();
-            return this.Impl.StartListen(sLocalEndPoint.HasValue ? sLocalEndPoint.Value.wChannel : (ushort)0);
+            return this.Impl.StartListen(sLocalEndPoint);
+        }
+
+        internal bool EnableReverseConnto { get; set; }
+
+        /// <summary>
+        /// Returns a channel to the free pool.
+        /// </summary>
+        internal void AddChannel(ushort wChannel)
+        {
+            this.Impl?.Entity?.AddFreeChannel(wChannel);
+        }
+
+        internal void RelaseChannel(ushort wChannel)
+        {
+            this.Impl?.m_dict.TryRemove(wChannel, out _);
+            this.AddChannel(wChannel);
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace RENVOTIX
     /// Session state for one connection. Instances are reused: QConstructor and QDestructor reset
     /// every field instead of constructing a new object.
     /// </summary>
-    internal class CProtocolSessionImpl : IObjRes
+    internal partial class CProtocolSessionImpl : IObjRes
     {
 
         private CProtocolServiceFrontendImpl m_oServiceBackend;

@@ -6,21 +6,21 @@ namespace RENVOTIX
     public static class CProtocolUtils
     {
         /// <summary>
-        /// The whole string must parse as an IPAddress, and the text after the last ':' must parse
+        /// The whole string must parse as an IPEndPoint, and the text after the last ':' must parse
         /// as an int port. Otherwise result stays null and the method returns false.
         /// </summary>
         public static bool TryParse(string s, out IPEndPoint result)
         {
             result = default;
 
-            if (IPAddress.TryParse(s, out IPAddress oIPAddress))
+            if (IPEndPoint.TryParse(s, out IPEndPoint oParsed))
             {
                 Int32 dwPartIndex = s.LastIndexOf(':');
                 if (dwPartIndex != -1)
                 {
                     if (Int32.TryParse(s.Substring(dwPartIndex + 1), out Int32 iPort))
                     {
-                        result = new IPEndPoint(oIPAddress, iPort);
+                        result = new IPEndPoint(oParsed.Address, iPort);
                         return true;
                     }
                     else

@@ -18,6 +18,11 @@ namespace RENVOTIX
         Task<int> RecvSome(ArraySegment<byte> buffer);
         
         IPEndPoint GetLocalEndPoint();
+
+        /// <summary>
+        /// Names the peer, so an accepted link can be keyed like a dialled one.
+        /// </summary>
+        IPEndPoint GetRemoteEndPoint();
         
         void Close();
     }

@@ -20,6 +20,11 @@ namespace RENVOTIX
         public bool IsNull => m_oIPEndPoint is null && m_wChannel == default;
 
         /// <summary>
+        /// The session to the peer listener is named by its encoded address.
+        /// </summary>
+        internal ulong qwSessionID => CAddressEncoder.EncodePeerEndPoint(m_oIPEndPoint, 0);
+
+        /// <summary>
         /// Format: the text up to the last ':' goes to CProtocolUtils.TryParse, and the rest is a
         /// ushort channel (0 to 65535). sEndPoint is always reset first, so on failure the caller
         /// sees the default value.
