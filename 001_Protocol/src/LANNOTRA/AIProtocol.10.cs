@@ -3,7 +3,7 @@ using SCADA;
 
 namespace LANNOTRA
 {
-    public static class AIProtocol
+    public static partial class AIProtocol
     {
         /// <summary>
         /// Reads the temperature offset into the offset argument and returns a status code. p

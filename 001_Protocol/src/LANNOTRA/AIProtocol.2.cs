@@ -178,9 +178,9 @@ namespace LANNOTRA
                         // more character. The reply's lead character is rebuilt from the hex
                         // digits just before that last character.
                         string prefix = Convert.ToChar(Convert.ToByte(temp.Substring(temp.Length - 3, 2), 16)).ToString();
-                        // Takes two data characters at fixed positions 7 and 8. This needs a
-                        // stored entry at least 9 characters long, or Substring throws.
-                        string postfix = temp.Substring(7, 2);
+                        // The two data characters sit just before that code in both the
+                        // stand-alone ("40A2C2TFB21F") and the slot ("40S1C2A2TFB21F") layout.
+                        string postfix = temp.Substring(temp.Length - 5, 2);
                         rec = string.Format("{0}{1:X2}{2}", prefix, io.netAddress, postfix);
                         status = 0;
                     }
@@ -215,7 +215,10 @@ namespace LANNOTRA
                             // Rebuilds the entry in the same layout the set path stores, ending in
                             // the hex code 21 (the '!' reply character) and the trailing
                             // character, so the prefix decoding above can read it again.
-                            temp = "40A2C" + chIndex + "T" + c_prefix + "21F";
+                            if (io.module.moduleType == -1)
+                                temp = "40A2C" + chIndex + "T" + c_prefix + "21F";
+                            else
+                                temp = "40S" + string.Format("{0:X1}", io.slotLocate) + "C" + chIndex + "A2T" + c_prefix + "21F";
 
                             string up_c_prefix = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref p_Num, p_Name, temp);
 

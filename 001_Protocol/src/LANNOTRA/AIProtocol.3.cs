@@ -254,7 +254,7 @@ namespace LANNOTRA
                             //do nothing now....
                         }
                         p.cmd = sTemp;
-                        int sAddr;
+                        int sAddr = -1;
                         // The offline store is written whenever the module sits in a slot or the
                         // session is offline, unless it is remote8K. This write happens before the
                         // live command, so the store holds the requested values even if the module
@@ -274,7 +274,7 @@ namespace LANNOTRA
                                 // digits, for example '@' becomes "40" and '$' becomes "24". The
                                 // read path turns those digits back into the reply's first
                                 // character.
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 // Each store write replaces retVal, so after this pair only the
                                 // result of the high record remains.
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
@@ -283,7 +283,7 @@ namespace LANNOTRA
                                 sAddr = -1;
                                 sdata = string.Format("6C{0:X1}H{1}", chIndex, rem);
                                 sdataBak = string.Format("CH{0}_HI_SOURCE_LINEAR_MAP", chIndex);
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
@@ -293,7 +293,7 @@ namespace LANNOTRA
                                 // record that is not split by channel.
                                 sdata = string.Format("6{0}{1}", rel, rem);
                                 sdataBak = string.Format("7016_SOURCE_LINEAR_MAP");
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
@@ -301,7 +301,7 @@ namespace LANNOTRA
                             {
                                 sdata = string.Format("6{0}{1}", rel, rem);
                                 sdataBak = string.Format("7014_SOURCE_LINEAR_MAP");
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
@@ -312,7 +312,7 @@ namespace LANNOTRA
                         // is checked for '!' just like a live reply.
                         if (io.isOffline == false)
                         {
-                            retVal = IOAPI.doDCONCmd(io, p, out rlen, p.cmd, out sCmd, out responseTime);
+                            retVal = IOAPI.doDCONCmd(io, p, ref rlen, p.cmd, ref sCmd, ref responseTime);
                         }
 
                         if (retVal == SE.eOK)
@@ -361,14 +361,14 @@ namespace LANNOTRA
                                 // per-channel records, matching the source records above.
                                 sdata = string.Format("7C{0:X1}L{1}", chIndex, tel);
                                 sdataBak = string.Format("CH{0}_LO_TARGET_LINEAR_MAP", chIndex);
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
 
                                 sAddr = -1;
                                 sdata = string.Format("7C{0:X1}H{1}", chIndex, tem);
                                 sdataBak = string.Format("CH{0}_HI_TARGET_LINEAR_MAP", chIndex);
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
@@ -376,7 +376,7 @@ namespace LANNOTRA
                             {
                                 sdata = string.Format("7{0}{1}", tel, tem);
                                 sdataBak = string.Format("7016_TARGET_LINEAR_MAP");
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
@@ -384,11 +384,11 @@ namespace LANNOTRA
                             {
                                 sdata = string.Format("7L{0}{1}", tel, tem);
                                 sdataBak = string.Format("7014_TARGET_LINEAR_MAP");
-                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                                sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
-                            sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
+                            sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
                             if (sAddr < 0) retVal = SE.eFilePointErr;
                             else retVal = SE.eOK;
                         }
@@ -397,7 +397,7 @@ namespace LANNOTRA
                         // the method reflects the target step.
                         if (io.isOffline == false)
                         {
-                            retVal = IOAPI.doDCONCmd(io, p, out rlen, p.cmd, out sCmd, out responseTime);
+                            retVal = IOAPI.doDCONCmd(io, p, ref rlen, p.cmd, ref sCmd, ref responseTime);
                         }
 
                         if (retVal == SE.eOK)
@@ -495,7 +495,7 @@ namespace LANNOTRA
                     //do nothing now....
                 }
                 p.cmd = sTemp;
-                int sAddr;
+                int sAddr = -1;
                 // When a store record exists, a reply is rebuilt from it so offline sessions can
                 // be answered without a module. Online, this rebuilt reply is replaced by the live
                 // one below.
@@ -510,7 +510,7 @@ namespace LANNOTRA
                     if (io.module.ID == "87016")
                     {
                         sdataBak = string.Format("CH{0}_LO_SOURCE_LINEAR_MAP", chIndex);
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         // A missing record or a negative address gives eFilePointErr. In that case
                         // sCmd keeps its earlier contents.
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
@@ -530,7 +530,7 @@ namespace LANNOTRA
 
                         sAddr = -1;
                         sdataBak = string.Format("CH{0}_HI_SOURCE_LINEAR_MAP", chIndex);
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -544,7 +544,7 @@ namespace LANNOTRA
                     else if (io.module.ID.Substring(0, 4) == "7016")
                     {
                         sdataBak = string.Format("7016_SOURCE_LINEAR_MAP");
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -559,7 +559,7 @@ namespace LANNOTRA
                     else if (io.module.ID.Substring(0, 4) == "7014")
                     {
                         sdataBak = string.Format("7014_SOURCE_LINEAR_MAP");
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -575,7 +575,7 @@ namespace LANNOTRA
                 // error.
                 if (io.isOffline == false)
                 {
-                    retVal = IOAPI.doDCONCmd(io, p, out rlen, p.cmd, out sCmd, out responseTime);
+                    retVal = IOAPI.doDCONCmd(io, p, ref rlen, p.cmd, ref sCmd, ref responseTime);
                 }
 
                 if (retVal == SE.eOK)
@@ -602,37 +602,37 @@ namespace LANNOTRA
                             if (io.module.ID == "87016")
                             {
                                 sdataBak = string.Format("CH{0}_LO_SOURCE_LINEAR_MAP", chIndex);
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(3, 7);
                                 // The record is rebuilt from the hex prefix, the command letters,
                                 // the channel, L or H, the 7-character value and a fixed suffix.
                                 sdata = "406C" + chIndex + "L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
 
                                 sAddr = -1;
                                 sdataBak = string.Format("CH{0}_HI_SOURCE_LINEAR_MAP", chIndex);
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(10, 7);
                                 sdata = "406C" + chIndex + "H" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                             else if (io.module.ID.Substring(0, 4) == "7016")
                             {
                                 sdataBak = string.Format("7016_SOURCE_LINEAR_MAP");
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 // Substring(3) takes everything after the status and address, that
                                 // is, both 7-character values together.
                                 rVMt = sCmd.Substring(3);
                                 sdata = "406L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                             else if (io.module.ID.Substring(0, 4) == "7014")
                             {
                                 sdataBak = string.Format("7014_SOURCE_LINEAR_MAP");
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(3);
                                 sdata = "246L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                         }                    
                         // eOK is returned here no matter what UpdateCmd reports.
@@ -674,7 +674,7 @@ namespace LANNOTRA
                     if (io.module.ID == "87016")
                     {
                         sdataBak = string.Format("CH{0}_LO_TARGET_LINEAR_MAP", chIndex);
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -685,7 +685,7 @@ namespace LANNOTRA
                         }
                         sAddr = -1;
                         sdataBak = string.Format("CH{0}_HI_TARGET_LINEAR_MAP", chIndex);
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -698,7 +698,7 @@ namespace LANNOTRA
                     else if (io.module.ID.Substring(0, 4) == "7016")
                     {
                         sdataBak = string.Format("7016_TARGET_LINEAR_MAP");
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -711,7 +711,7 @@ namespace LANNOTRA
                     else if (io.module.ID.Substring(0, 4) == "7014")
                     {
                         sdataBak = string.Format("7014_TARGET_LINEAR_MAP");
-                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                        sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                         if (sdata == string.Empty || sAddr < 0) retVal = SE.eFilePointErr;
                         else
                         {
@@ -725,7 +725,7 @@ namespace LANNOTRA
 
                 if (io.isOffline == false)
                 {
-                    retVal = IOAPI.doDCONCmd(io, p, out rlen, p.cmd, out sCmd, out responseTime);
+                    retVal = IOAPI.doDCONCmd(io, p, ref rlen, p.cmd, ref sCmd, ref responseTime);
                 }
 
                 if (retVal == SE.eOK)
@@ -750,35 +750,35 @@ namespace LANNOTRA
                             if (io.module.ID == "87016")
                             {
                                 sdataBak = string.Format("CH{0}_LO_TARGET_LINEAR_MAP", chIndex);
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(3, 7);
                                 // The per-channel target record uses the same layout as the source
                                 // one, with the target command letter.
                                 sdata = "407C" + chIndex + "L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
 
                                 sAddr = -1;
                                 sdataBak = string.Format("CH{0}_HI_TARGET_LINEAR_MAP", chIndex);
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(10, 7);
                                 sdata = "407C" + chIndex + "H" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                             else if (io.module.ID.Substring(0, 4) == "7016")
                             {
                                 sdataBak = string.Format("7016_TARGET_LINEAR_MAP");
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(3);
                                 sdata = "407L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                             if (io.module.ID.Substring(0, 4) == "7014")
                             {
                                 sdataBak = string.Format("7014_TARGET_LINEAR_MAP");
-                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, out sAddr);
+                                sdata = OffLineIO.GetCmd(io.slotLocate, sdataBak, ref sAddr);
                                 rVMt = sCmd.Substring(3);
                                 sdata = "247L" + rVMt + "21F";
-                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, out sAddr, sdataBak, sdata);
+                                sChVt = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref sAddr, sdataBak, sdata);
                             }
                         }
                         // The stored update result does not change the returned code.
@@ -802,7 +802,7 @@ namespace LANNOTRA
                     p.cmd = string.Format("{0:X2} {1:X2} 00 A0 00 04", io.netAddress, tableAddr);
                     byte[] lenbuf = Protocol.ModbusStrToByte(p.cmd);
                     byte[] respBuf = new byte[1024];
-                    retVal = IOAPI.doModbusCmd(io, p, (short)lenbuf.Length, lenbuf, out rlen, respBuf, out responseTime);
+                    retVal = IOAPI.doModbusCmd(io, p, (short)lenbuf.Length, lenbuf, ref rlen, respBuf, ref responseTime);
                     if (retVal == SE.eOK)
                     {
                         // Data starts at byte 3, after the address, function and byte-count bytes.
@@ -898,8 +898,8 @@ namespace LANNOTRA
                             // command letter and mode are stored. "7014" keeps its own record
                             // name.
                             string sMirror = sTemp.Substring(3);
-                            if (io.module.ID.Substring(0, 4) == "7014") sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), "7014_LINEAR_MAPPING_STATUS", sMirror);
-                            else sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, out sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), "LINEAR_MAPPING_STATUS", sMirror);
+                            if (io.module.ID.Substring(0, 4) == "7014") sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), "7014_LINEAR_MAPPING_STATUS", sMirror);
+                            else sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), "LINEAR_MAPPING_STATUS", sMirror);
                             if (sAddr < 0) retVal = SE.eFilePointErr;
                             else retVal = SE.eOK;
                         }
@@ -907,7 +907,7 @@ namespace LANNOTRA
                         // When online, the live reply and its result replace the store result.
                         if (io.isOffline == false)
                         {
-                            retVal = IOAPI.doDCONCmd(io, p, out rlen, p.cmd, out sCmd, out responseTime);
+                            retVal = IOAPI.doDCONCmd(io, p, ref rlen, p.cmd, ref sCmd, ref responseTime);
                         }
 
                         if (retVal == SE.eOK)
@@ -941,7 +941,7 @@ namespace LANNOTRA
                             p.cmd = string.Format("{0:X2} {1:X2} 01 08 00 00", io.netAddress, tableAddr);
                         byte[] lenbuf = Protocol.ModbusStrToByte(p.cmd);
                         byte[] respBuf = new byte[1024];
-                        retVal = IOAPI.doModbusCmd(io, p, (short)lenbuf.Length, lenbuf, out rlen, respBuf, out responseTime);
+                        retVal = IOAPI.doModbusCmd(io, p, (short)lenbuf.Length, lenbuf, ref rlen, respBuf, ref responseTime);
                         if (retVal == SE.eOK)
                         {
                             p.responseTime = responseTime;

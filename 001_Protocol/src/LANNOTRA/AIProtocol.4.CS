@@ -4,7 +4,7 @@ using Utility;
 
 namespace LANNOTRA
 {
-    public static class AIProtocol
+    public static partial class AIProtocol
     {
         #region Linear Mode
         #region GetLinearModeStatus

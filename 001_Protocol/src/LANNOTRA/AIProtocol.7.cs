@@ -51,7 +51,7 @@ namespace LANNOTRA
 				{
 					if (!io.module.remote8K)
 					{
-						Int16 index = -1;
+						int index = -1;
 						string temp = OffLineIO.GetCmd(io.slotLocate, "DO_POWER_ON_SAFE_VALUE", ref index);
 
 						if (temp == string.Empty || index < 0)
@@ -79,7 +79,7 @@ namespace LANNOTRA
 
 				if (!io.isOffline)		// 非離線模式
 				{
-					f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, out ret);
+					f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, ref ret);
 				}
 
 				if (f == IO.ERR_NO_ERROR)
@@ -96,7 +96,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string temp = OffLineIO.GetCmd(io.slotLocate, "DO_POWER_ON_SAFE_VALUE", ref index);
 								string body = recTemp.Substring(3);
 
@@ -142,7 +142,7 @@ namespace LANNOTRA
 
 					byte[] cmdDCONByte = Protocol.ModbusStrToByte(p.cmd);
 					byte[] buf = new byte[1024];
-					f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, out outBufferCount, buf, out ret);
+					f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, ref outBufferCount, buf, ref ret);
 
 					if (f == IO.ERR_NO_ERROR)
 					{
@@ -191,7 +191,7 @@ namespace LANNOTRA
 
 					byte[] cmdDCONByte = Protocol.ModbusStrToByte(p.cmd);
 					byte[] buf = new byte[1024];
-					f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, out outBufferCount, buf, out ret);
+					f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, ref outBufferCount, buf, ref ret);
 
 					if (f == IO.ERR_NO_ERROR)
 					{
@@ -433,7 +433,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								// Dropping the first three characters removes '@' and the two
 								// address digits, so the stored body does not depend on the module
 								// address.
@@ -475,7 +475,7 @@ namespace LANNOTRA
 						// Online, the device reply overwrites whatever the offline store produced.
 						if (!io.isOffline)		// 非離線模式
 						{
-							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, out ret);
+							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, ref ret);
 						}
 
 						if (f == IO.ERR_NO_ERROR)
@@ -561,7 +561,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string temp = cmd.Substring(3);
 								string type = string.Empty;
 								if (chIndex == -1)
@@ -596,7 +596,7 @@ namespace LANNOTRA
 
 						if (!io.isOffline)		// 非離線模式
 						{
-							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, out ret);
+							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, ref ret);
 						}
 
 						if (f == IO.ERR_NO_ERROR)
@@ -683,7 +683,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string temp = cmd.Substring(3);
 								recTemp = OffLineIO.SetCmd(io,
 									io.netAddress,
@@ -702,7 +702,7 @@ namespace LANNOTRA
 
 						if (!io.isOffline)		// 非離線模式
 						{
-							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, out ret);
+							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, ref ret);
 						}
 
 						if (f == IO.ERR_NO_ERROR)
@@ -782,7 +782,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string temp = cmd.Substring(3);
 								recTemp = OffLineIO.SetCmd(io,
 									io.netAddress,
@@ -801,7 +801,7 @@ namespace LANNOTRA
 
 						if (!io.isOffline)		// 非離線模式
 						{
-							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, out ret);
+							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, ref ret);
 						}
 
 						if (f == IO.ERR_NO_ERROR)
@@ -900,7 +900,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string temp = cmd.Substring(3);
 								recTemp = OffLineIO.SetCmd(io,
 									io.netAddress,
@@ -919,7 +919,7 @@ namespace LANNOTRA
 
 						if (!io.isOffline)		// 非離線模式
 						{
-							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, out ret);
+							f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, ref ret);
 						}
 
 						if (f == IO.ERR_NO_ERROR)
@@ -956,7 +956,7 @@ namespace LANNOTRA
 
 						byte[] cmdDCONByte = Protocol.ModbusStrToByte(p.cmd);
 						byte[] buf = new byte[1024];
-						f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, out outBufferCount, buf, out ret);
+						f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, ref outBufferCount, buf, ref ret);
 
 						if (f == IO.ERR_NO_ERROR)
 						{
@@ -1046,7 +1046,7 @@ namespace LANNOTRA
 				{
 					if (!io.module.remote8K)
 					{
-						Int16 index = -1;
+						int index = -1;
 						string type = string.Empty;
 						if (chIndex == -1)
 						{
@@ -1087,7 +1087,7 @@ namespace LANNOTRA
 
 				if (!io.isOffline)		// 非離線模式
 				{
-					f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, out ret);
+					f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref recTemp, ref ret);
 				}
 
 				if (f == IO.ERR_NO_ERROR)
@@ -1103,7 +1103,7 @@ namespace LANNOTRA
 						{
 							if (!io.module.remote8K)
 							{
-								Int16 index = -1;
+								int index = -1;
 								string type = string.Empty;
 								string temp = string.Empty;
 								string newStr = string.Empty;
@@ -1193,7 +1193,7 @@ namespace LANNOTRA
 				}
 
 				UInt16 temp = 0;
-				f = ModFun.modReadInt(io, ref p, addr2, addr, out temp);
+				f = ModFun.modReadInt(io, ref p, addr2, addr, ref temp);
 				if (f == IO.ERR_NO_ERROR)
 				{
 					// The cast to Int16 reads the register as signed. For example, 0xFFF6 gives
@@ -1289,7 +1289,7 @@ namespace LANNOTRA
 					{
 						if (!io.module.remote8K)
 						{
-							Int16 index = -1;
+							int index = -1;
 							string temp = p.cmd.Substring(3);
 							string type = string.Empty;
 							if (HiLo == (Int16)HiLo_Set.LO)
@@ -1314,7 +1314,7 @@ namespace LANNOTRA
 
 					if (!io.isOffline)		// 非離線模式
 					{
-						f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, out ret);
+						f = IOAPI.doDCONCmd(io, p, ref outBufferCount, p.cmd, ref tempCmd, ref ret);
 					}
 
 					if (f == IO.ERR_NO_ERROR)
@@ -1360,7 +1360,7 @@ namespace LANNOTRA
 									(UInt16)limit / 0x100,
 									(UInt16)limit % 0x100);
 						cmdDCONByte = Protocol.ModbusStrToByte(p.cmd);
-						f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, out outBufferCount, buf, out ret);
+						f = IOAPI.doModbusCmd(io, p, (Int16)cmdDCONByte.Length, cmdDCONByte, ref outBufferCount, buf, ref ret);
 
 						if (f == IO.ERR_NO_ERROR)
 						{

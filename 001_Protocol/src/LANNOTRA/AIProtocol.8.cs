@@ -8,7 +8,7 @@ namespace LANNOTRA
     /// offline memory entry is missing. The request and reply text are written into p for
     /// debugging.
     /// </summary>
-    public static class AIProtocol
+    public static partial class AIProtocol
     {
         /// <summary>
         /// EnStatus above 0 enables the software watchdog and any other value disables it. On the

@@ -6033,9 +6033,7 @@ namespace LANNOTRA
                         {
                             int cmdIndex = -1;
                             newVal = string.Empty;
-                            // The key read and updated here is "DOPWM_MODE", while SetDOPWMMode
-                            // stores "DO_PWM_MODE".
-                            newVal = string.Format("DOPWM_MODE", new object[0]);
+                            newVal = string.Format("DO_PWM_MODE", new object[0]);
                             string str5 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
                             if ((str5 == string.Empty) || (cmdIndex < 0))
                             {
@@ -6070,11 +6068,11 @@ namespace LANNOTRA
                             {
                                 int num4 = -1;
                                 newVal = string.Empty;
-                                newVal = string.Format("DOPWM_MODE", new object[0]);
+                                newVal = string.Format("DO_PWM_MODE", new object[0]);
                                 newVal = OffLineIO.GetCmd(io.slotLocate, newVal, ref num4);
                                 string str3 = strA.Substring(3);
                                 rec = "24PM" + str3 + "21F";
-                                OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "DOPWM_MODE", rec);
+                                OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "DO_PWM_MODE", rec);
                             }
                             num3 = 0;
                         }

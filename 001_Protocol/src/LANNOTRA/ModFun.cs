@@ -122,11 +122,10 @@ namespace LANNOTRA
 
             if (status == 0)
             {
-                // Buffer.BlockCopy copies raw bytes into the ushort array, so each element gets
-                // the two wire bytes in host byte order. On little-endian hosts a register of
-                // 0x1234 reads back as 0x3412, and callers have to swap the bytes themselves.
-                // wordCnt * 2 bytes are copied, so uIntArr must hold at least wordCnt elements.
-                Buffer.BlockCopy(recArr, 3, uIntArr, 0, wordCnt * 2);
+                // Each register is high byte first on the wire: 12 34 reads as 0x1234.
+                // uIntArr must hold at least wordCnt elements.
+                for (int i = 0; i < wordCnt; i++)
+                    uIntArr[i] = (ushort)((recArr[3 + 2 * i] << 8) | recArr[4 + 2 * i]);
 
                 p.responseTime = responseT;
                 p.rec = Protocol.ModbusByteToStr(recArr, recLen);
@@ -524,10 +523,12 @@ namespace LANNOTRA
             byte[] valArr = new byte[wordCnt * 2];
             string strVal = string.Empty;
 
-            // BlockCopy sends each ushort in host byte order, the same way modReadRegisters reads
-            // them back. On little-endian hosts, values produced by that read can be written back
-            // unchanged, while values built as plain numbers go out byte-swapped.
-            Buffer.BlockCopy(IntArr, 0, valArr, 0, wordCnt * 2);
+            // Each register goes out high byte first: 0x1234 is sent as 12 34.
+            for (int i = 0; i < wordCnt; i++)
+            {
+                valArr[2 * i] = (byte)(IntArr[i] >> 8);
+                valArr[2 * i + 1] = (byte)IntArr[i];
+            }
 
             for (int i = 0; i < wordCnt * 2; i++)
             {

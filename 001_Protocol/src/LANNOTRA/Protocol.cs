@@ -1256,7 +1256,7 @@ namespace LANNOTRA
 
             if (io.module.moduleType == -1)//原7000系列模組
             {
-                if (io.slotLocate>0)
+                if (io.slotLocate>=0)
                 {
                     cmdstr = string.Format("%{0:X2}{1:X2}{2:X2}{3:X2}{4:X2}", 0, 0, tt,10, ff);
                 }
@@ -2526,7 +2526,7 @@ namespace LANNOTRA
                             {
                                 int changed = -1;
                                 string ds = cmdstr.Substring(3);
-                                recString = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref changed, string.Format("{0:X2}", (byte)cmdstr[0]), "RF_ENABLE_ENCRYPTION", ds);
+                                recString = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref changed, string.Format("{0:X2}", (byte)cmdstr[0]), "ZB_RF_ENCRYPTION", ds);
                                 if (changed < 0) status = (short)ERROR.ERR_OFFLINE_NOSLOTDATA;
                                 else status = (short)ERROR.NO_ERROR;
                             }

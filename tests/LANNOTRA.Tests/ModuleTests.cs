@@ -1,0 +1,247 @@
+using System;
+using Xunit;
+
+namespace LANNOTRA.Tests
+{
+    // Every test runs the library's public methods through the real IOAPI over a serial port
+    // (System.IO.Ports) to the simulated module on a pseudo-terminal.
+    public class ModuleTests : IDisposable
+    {
+        private readonly IOModuleSimulator sim = new IOModuleSimulator();
+        private CIO io;
+        private CmdDebug p = new CmdDebug("test");
+
+        public ModuleTests()
+        {
+            io = new CIO { portName = sim.PortName, netAddress = 1, useProtocol = 0, useTimeout = 500 };
+            io.module.ID = "7017";
+            io.module.aiCh = 8;
+        }
+
+        public void Dispose()
+        {
+            sim.Dispose();
+        }
+
+        [Theory]
+        [InlineData(0, 0)]      // DCON
+        [InlineData(0, 0x40)]   // DCON, data format with checksum
+        [InlineData(1, 0)]      // Modbus RTU
+        [InlineData(3, 0)]      // Modbus ASCII
+        public void ModuleNameAndFirmware(short protocol, int dataFormat)
+        {
+            io.useProtocol = protocol;
+            io.FF = sim.DataFormat = dataFormat;
+            string name = null, firmware = null;
+            Assert.Equal(0, Protocol.GetModuleName(io, ref name));
+            Assert.Equal("7017", name);
+            Assert.Equal(0, Protocol.GetFirmware(io, ref firmware));
+            Assert.Equal("0203", firmware);
+        }
+
+        [Fact]
+        public void SearchAtAddressZero()
+        {
+            sim.Address = 0;
+            io.module.ID = string.Empty;
+            Assert.Equal(0, Protocol.GetModuleName(-1, ref io));
+            Assert.Equal("7017", io.module.ID);
+        }
+
+        [Fact]
+        public void HostOkBroadcastGetsNoReply()
+        {
+            Assert.Equal(0, DIOProtocol.HostOK(io, ref p));
+            Assert.Equal("~**", p.cmd);
+        }
+
+        [Fact]
+        public void ReadAI()
+        {
+            sim.Ai[3] = 5.123f;
+            float v = 0; short raw = 0;
+            Assert.Equal(0, AIProtocol.ReadAI(io, ref p, 3, 0, 8, ref v, ref raw));
+            Assert.Equal(5.123f, v);
+            Assert.Equal("#013", p.cmd);
+            Assert.Equal(">+05.123", p.rec);
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void TemperatureOffsetRoundTrip(short protocol)
+        {
+            io.useProtocol = protocol;
+            float offset = 0;
+            Assert.Equal(0, AIProtocol.SetTemperatureOffset(io, ref p, 2, -5));
+            Assert.Equal(0, AIProtocol.GetTemperatureOffset(io, ref p, 2, ref offset));
+            Assert.Equal(-0.5f, offset);
+        }
+
+        [Fact]
+        public void AnalogOutputWriteRead()
+        {
+            io.module.ID = "7024";
+            io.module.aoCh = 4;
+            float v = 0; int code = 0;
+            Assert.Equal(0, AOProtocol.Write_AO(io, ref p, 2, 0, 5.5f, 0));
+            Assert.Equal("#012+05.500", p.cmd);
+            Assert.Equal(0, AOProtocol.Read_AO(io, ref p, 2, 0, ref v, ref code));
+            Assert.Equal(5.5f, v);
+        }
+
+        [Fact]
+        public void DigitalOutputThenInputs()
+        {
+            io.module.ID = "7050";
+            io.module.doCh = 8;
+            io.module.diCh = 8;
+            sim.Di = 0x3C;
+            uint doValue = 0, diValue = 0;
+            byte[] bits = new byte[8];
+            Assert.Equal(0, DIOProtocol.WriteDO(io, ref p, 0xA5));
+            Assert.Equal(0, DIOProtocol.ReadDO(io, ref p, ref doValue, bits));
+            Assert.Equal(0xA5u, doValue);
+            Assert.Equal(new byte[] { 1, 0, 1, 0, 0, 1, 0, 1 }, bits);
+            Assert.Equal(0, DIOProtocol.ReadDI(io, ref p, ref diValue, bits));
+            Assert.Equal(0x3Cu, diValue);
+        }
+
+        [Fact]
+        public void CounterReadAndClear()
+        {
+            io.module.ID = "7080";
+            io.module.aiCh = 0;
+            io.module.cfCh = 8;
+            sim.AiCh = 0;
+            sim.CfCh = 8;
+            sim.Counters[2] = 0x1234;
+            int count = 0;
+            Assert.Equal(0, CFProtocol.GetCounter_Freq_CF(io, ref p, 2, 1, ref count));
+            Assert.Equal(0x1234, count);
+            Assert.Equal(0, CFProtocol.ClearCounter_CF(io, ref p, 2));
+            Assert.Equal(0, CFProtocol.GetCounter_Freq_CF(io, ref p, 2, 1, ref count));
+            Assert.Equal(0, count);
+        }
+
+        [Fact]
+        public void DaliLampLevel()
+        {
+            short level = 0;
+            // short address 2: 0x04 direct arc power, 0x05 command
+            Assert.Equal(0, DALIProtocol.DALI_DirectLampOutput(io, ref p, 0x04, 200));
+            Assert.Equal(0, DALIProtocol.DALI_GetLampLevel(io, ref p, 0x05, ref level));
+            Assert.Equal(200, level);
+        }
+
+        [Fact]
+        public void RU87HotSwapSlotID()
+        {
+            sim.SlotIds[3] = "87017";
+            string id = null;
+            Assert.Equal(0, RU87Protocol.GetHotSwapSlotID(io, ref p, 3, ref id));
+            Assert.Equal("87017", id);
+        }
+
+        [Fact]
+        public void VibratingWireFrequencyIndex()
+        {
+            short index = 0;
+            Assert.Equal(0, VWProtocol.SetVW_FreqIndex(io, ref p, 3));
+            Assert.Equal(0, VWProtocol.GetVW_FreqIndex(io, ref p, ref index));
+            Assert.Equal(3, index);
+        }
+
+        [Fact]
+        public void ModbusRegistersKeepWireOrder()
+        {
+            io.useProtocol = 1;
+            ushort[] read = new ushort[3];
+            Assert.Equal(0, ModFun.modWriteRegisters(io, ref p, 0x200, 2, new ushort[] { 0x1234, 0xABCD }));
+            Assert.Equal("01 10 02 00 00 02 04 12 34 AB CD", p.cmd);
+            sim.Holding[0x202] = 0x0102;
+            Assert.Equal(0, ModFun.modReadRegisters(io, ref p, 3, 0x200, 3, read));
+            Assert.Equal(new ushort[] { 0x1234, 0xABCD, 0x0102 }, read);
+        }
+
+        [Fact]
+        public void OfflineSettingsReadBack()
+        {
+            // no device: the port name is never opened
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 1 };
+            slot.module.moduleType = 0;
+            float offset = 0;
+            Assert.Equal(0, AIProtocol.SetTemperatureOffset(slot, ref p, 2, -5));
+            Assert.Equal(0, AIProtocol.GetTemperatureOffset(slot, ref p, 2, ref offset));
+            Assert.Equal(-0.5f, offset);
+
+            CIO single = new CIO { isOffline = true, netAddress = 1, slotLocate = -1 };
+            byte g0 = 0, g1 = 0;
+            Assert.Equal(0, DIOProtocol.SetDOPWMMode(single, ref p, 2, 1));
+            Assert.Equal(0, DIOProtocol.GetDOPWMMode(single, ref p, ref g0, ref g1));
+            Assert.Equal((2, 1), (g0, g1));
+            bool supported = false; short cryption = 0;
+            Assert.Equal(0, Protocol.SetRFEncryption(single, ref p, 1));
+            Assert.Equal(0, Protocol.GetRFEncryption(single, ref p, ref supported, ref cryption));
+            Assert.Equal((true, (short)1), (supported, cryption));
+
+            // a module in slot 0 gets the slot form of the config command, like every other slot
+            CIO slot0 = new CIO { isOffline = true, netAddress = 1, slotLocate = 0 };
+            slot0.module.ID = "7017";
+            byte tt = 0, cc = 0, ff = 0;
+            Assert.Equal(0, Protocol.SetModuleConfig(slot0, ref p, 1, 0x08, 0x06, 0x00));
+            Assert.Equal("%0000080A00", p.cmd);
+            Assert.Equal(0, Protocol.GetModuleConfig(slot0, ref p, ref tt, ref cc, ref ff));
+            Assert.Equal((0x08, 0x0A, 0x00), (tt, cc, ff));
+        }
+
+        [Fact]
+        public void OfflineMissingEntry()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 5 };
+            slot.module.moduleType = 0;
+            float offset = 0;
+            Assert.Equal(15, AIProtocol.GetTemperatureOffset(slot, ref p, 7, ref offset));
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        public void NoAnswerTimesOut(short protocol)
+        {
+            io.useProtocol = protocol;
+            io.netAddress = 2;                  // nobody there
+            io.useTimeout = 100;
+            string name = null;
+            Assert.Equal(10, Protocol.GetModuleName(io, ref name));
+        }
+
+        [Fact]
+        public void RejectedCommandIsStatus12()
+        {
+            io.module.doCh = 8;
+            // three hex digits for an 8-channel module: the module answers "?01"
+            Assert.Equal(12, DIOProtocol.WriteDO(io, ref p, 0x1A5));
+            Assert.Equal("?01", p.rec);
+        }
+
+        [Fact]
+        public void UnsupportedProtocolIsStatus13()
+        {
+            io.useProtocol = 2;
+            Assert.Equal(13, AIProtocol.SetTemperatureOffset(io, ref p, 2, 1));
+        }
+
+        [Theory]
+        [InlineData(1)]     // CRC-16
+        [InlineData(3)]     // LRC
+        public void ModbusChecksumError(short protocol)
+        {
+            io.useProtocol = protocol;
+            io.useTimeout = 200;
+            sim.BadCrc = true;
+            string name = null;
+            Assert.Equal(14, Protocol.GetModuleName(io, ref name));
+        }
+    }
+}
