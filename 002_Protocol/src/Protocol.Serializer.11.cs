@@ -17,9 +17,9 @@ namespace Protocol {
       if(obj.GetType() != typeof(MsgMonsterAiItem)) ThrowUnexpectedSubtype(typeof(MsgMonsterAiItem), obj.GetType());
 
       MsgMonsterAiItem.MonsterAiType x_ai_type = obj.ai_type;
-      if (x_ai_type != Protocol.MsgMonsterAiItem.MonsterAiType.Undefined) {
+      if (x_ai_type != Protocol.MsgMonsterAiItem.MonsterAiType.None) {
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           int n_ai_type = (int)x_ai_type;
           // Only codes 0 to 12 are known; any other value raises an error instead of writing a
           // code the other side can't map.
@@ -30,7 +30,7 @@ namespace Protocol {
       int x_cnt = obj.cnt;
       if (x_cnt != default(int)) {
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoWriter.WriteInt32(x_cnt, dest);
         }
       }
@@ -43,9 +43,9 @@ namespace Protocol {
         }
       }
       MsgStatusEffect.StatusEffectSubType x_status_effect = obj.status_effect;
-      if (x_status_effect != Protocol.MsgStatusEffect.StatusEffectSubType.constant) {
+      if (x_status_effect != Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack) {
         {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
           int n_status_effect = (int)x_status_effect;
           // Accepted status codes come in numbered groups with gaps, e.g. 11 to 20 are refused.
           if ((n_status_effect >= 1 && n_status_effect <= 10)

@@ -14,7 +14,7 @@ namespace Protocol
 				// Field 1 is skipped when the value is MME_PRIMARY. A reader that sees no field 1
 				// keeps whatever evolution the target object already holds, so a fresh object and
 				// the sender only agree if MME_PRIMARY is also the object's initial value.
-				if (x != global::Protocol.MonsterEvolution.MME_PRIMARY)
+				if (x != global::Protocol.MonsterEvolution.ME_1)
 				{
 					// Enum values go on the wire as fixed protocol numbers (1 to 4), not as the C#
 					// underlying values. Reordering or renumbering the C# enum does not change the
@@ -24,22 +24,22 @@ namespace Protocol
 					{
 						// This case is unreachable behind the default check above. It is kept so
 						// the mapping table matches the reader's case 1.
-						case global::Protocol.MonsterEvolution.MME_PRIMARY:
+						case global::Protocol.MonsterEvolution.ME_1:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MonsterEvolution.MME_MIDDLE:
+						case global::Protocol.MonsterEvolution.ME_2:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-						case global::Protocol.MonsterEvolution.MME_SENIOR:
+						case global::Protocol.MonsterEvolution.ME_3:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-						case global::Protocol.MonsterEvolution.EM_PERICYCLE:
+						case global::Protocol.MonsterEvolution.ME_4:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
@@ -58,37 +58,37 @@ namespace Protocol
 				global::Protocol.MonsterGrade x = message.grade;
 				// MG_N is the skipped default. The numbers 1 to 6 below must stay in step with the
 				// switch in Read.
-				if (x != global::Protocol.MonsterGrade.MG_N)
+				if (x != global::Protocol.MonsterGrade.MG_1)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					switch (x)
 					{
-						case global::Protocol.MonsterGrade.MG_N:
+						case global::Protocol.MonsterGrade.MG_1:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MonsterGrade.MG_R:
+						case global::Protocol.MonsterGrade.MG_2:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-						case global::Protocol.MonsterGrade.MG_SR:
+						case global::Protocol.MonsterGrade.MG_3:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-						case global::Protocol.MonsterGrade.MG_SSR:
+						case global::Protocol.MonsterGrade.MG_4:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
 						}
-						case global::Protocol.MonsterGrade.MG_UR:
+						case global::Protocol.MonsterGrade.MG_5:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 							break;
 						}
-						case global::Protocol.MonsterGrade.MG_LR:
+						case global::Protocol.MonsterGrade.MG_6:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 							break;
@@ -160,22 +160,22 @@ namespace Protocol
 					{
 						case 1:
 						{
-							evolution = global::Protocol.MonsterEvolution.MME_PRIMARY;
+							evolution = global::Protocol.MonsterEvolution.ME_1;
 							break;
 						}
 						case 2:
 						{
-							evolution = global::Protocol.MonsterEvolution.MME_MIDDLE;
+							evolution = global::Protocol.MonsterEvolution.ME_2;
 							break;
 						}
 						case 3:
 						{
-							evolution = global::Protocol.MonsterEvolution.MME_SENIOR;
+							evolution = global::Protocol.MonsterEvolution.ME_3;
 							break;
 						}
 						case 4:
 						{
-							evolution = global::Protocol.MonsterEvolution.EM_PERICYCLE;
+							evolution = global::Protocol.MonsterEvolution.ME_4;
 							break;
 						}
 						default:
@@ -202,32 +202,32 @@ namespace Protocol
 					{
 						case 1:
 						{
-							grade = global::Protocol.MonsterGrade.MG_N;
+							grade = global::Protocol.MonsterGrade.MG_1;
 							break;
 						}
 						case 2:
 						{
-							grade = global::Protocol.MonsterGrade.MG_R;
+							grade = global::Protocol.MonsterGrade.MG_2;
 							break;
 						}
 						case 3:
 						{
-							grade = global::Protocol.MonsterGrade.MG_SR;
+							grade = global::Protocol.MonsterGrade.MG_3;
 							break;
 						}
 						case 4:
 						{
-							grade = global::Protocol.MonsterGrade.MG_SSR;
+							grade = global::Protocol.MonsterGrade.MG_4;
 							break;
 						}
 						case 5:
 						{
-							grade = global::Protocol.MonsterGrade.MG_UR;
+							grade = global::Protocol.MonsterGrade.MG_5;
 							break;
 						}
 						case 6:
 						{
-							grade = global::Protocol.MonsterGrade.MG_LR;
+							grade = global::Protocol.MonsterGrade.MG_6;
 							break;
 						}
 						default:
@@ -417,27 +417,27 @@ namespace Protocol
 			}
 			{
 				global::Protocol.MonsterSkillType x = message.type;
-				if (x != global::Protocol.MonsterSkillType.MST_GREEN)
+				if (x != global::Protocol.MonsterSkillType.MS_Active)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					switch (x)
 					{
-						case global::Protocol.MonsterSkillType.MST_GREEN:
+						case global::Protocol.MonsterSkillType.MS_Active:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillType.MST_RED:
+						case global::Protocol.MonsterSkillType.MS_Leader:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillType.MST_BLUE:
+						case global::Protocol.MonsterSkillType.MS_Default:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillType.MST_BLACK:
+						case global::Protocol.MonsterSkillType.MS_CondActive:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
@@ -452,27 +452,27 @@ namespace Protocol
 			}
 			{
 				global::Protocol.MonsterSkillTargetType x = message.target;
-				if (x != global::Protocol.MonsterSkillTargetType.MSTT_ONE)
+				if (x != global::Protocol.MonsterSkillTargetType.MST_One)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
 					switch (x)
 					{
-						case global::Protocol.MonsterSkillTargetType.MSTT_ONE:
+						case global::Protocol.MonsterSkillTargetType.MST_One:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillTargetType.MSTT_GROUP:
+						case global::Protocol.MonsterSkillTargetType.MST_All:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillTargetType.MSTT_ALL:
+						case global::Protocol.MonsterSkillTargetType.MST_Team:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-						case global::Protocol.MonsterSkillTargetType.MSTT_RANDOM:
+						case global::Protocol.MonsterSkillTargetType.MST_EntireAll:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
@@ -593,22 +593,22 @@ namespace Protocol
 						{
 							case 1:
 							{
-								type = global::Protocol.MonsterSkillType.MST_GREEN;
+								type = global::Protocol.MonsterSkillType.MS_Active;
 								break;
 							}
 							case 2:
 							{
-								type = global::Protocol.MonsterSkillType.MST_RED;
+								type = global::Protocol.MonsterSkillType.MS_Leader;
 								break;
 							}
 							case 3:
 							{
-								type = global::Protocol.MonsterSkillType.MST_BLUE;
+								type = global::Protocol.MonsterSkillType.MS_Default;
 								break;
 							}
 							case 4:
 							{
-								type = global::Protocol.MonsterSkillType.MST_BLACK;
+								type = global::Protocol.MonsterSkillType.MS_CondActive;
 								break;
 							}
 							default:
@@ -635,22 +635,22 @@ namespace Protocol
 						{
 							case 1:
 							{
-								target = global::Protocol.MonsterSkillTargetType.MSTT_ONE;
+								target = global::Protocol.MonsterSkillTargetType.MST_One;
 								break;
 							}
 							case 2:
 							{
-								target = global::Protocol.MonsterSkillTargetType.MSTT_GROUP;
+								target = global::Protocol.MonsterSkillTargetType.MST_All;
 								break;
 							}
 							case 3:
 							{
-								target = global::Protocol.MonsterSkillTargetType.MSTT_ALL;
+								target = global::Protocol.MonsterSkillTargetType.MST_Team;
 								break;
 							}
 							case 4:
 							{
-								target = global::Protocol.MonsterSkillTargetType.MSTT_RANDOM;
+								target = global::Protocol.MonsterSkillTargetType.MST_EntireAll;
 								break;
 							}
 							default:
@@ -762,17 +762,17 @@ namespace Protocol
 			if (((object)message).GetType() != typeof(Protocol.MsgMonsterSkillAction)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgMonsterSkillAction), ((object)message).GetType());
 			{
 				MsgMonsterSkillAction.ActionType x = message.type;
-				if (x != global::Protocol.MsgMonsterSkillAction.ActionType.MSA_ATTACK)
+				if (x != global::Protocol.MsgMonsterSkillAction.ActionType.Attack)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					switch (x)
 					{
-						case global::Protocol.MsgMonsterSkillAction.ActionType.MSA_ATTACK:
+						case global::Protocol.MsgMonsterSkillAction.ActionType.Attack:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MsgMonsterSkillAction.ActionType.MSA_SHIELD:
+						case global::Protocol.MsgMonsterSkillAction.ActionType.Heal:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
@@ -816,12 +816,12 @@ namespace Protocol
 					{
 						case 1:
 						{
-							type = global::Protocol.MsgMonsterSkillAction.ActionType.MSA_ATTACK;
+							type = global::Protocol.MsgMonsterSkillAction.ActionType.Attack;
 							break;
 						}
 						case 2:
 						{
-							type = global::Protocol.MsgMonsterSkillAction.ActionType.MSA_SHIELD;
+							type = global::Protocol.MsgMonsterSkillAction.ActionType.Heal;
 							break;
 						}
 						default:
@@ -870,12 +870,12 @@ namespace Protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case global::Protocol.MsgMonsterSkillAction.ActionType.MSA_ATTACK:
+				case global::Protocol.MsgMonsterSkillAction.ActionType.Attack:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case global::Protocol.MsgMonsterSkillAction.ActionType.MSA_SHIELD:
+				case global::Protocol.MsgMonsterSkillAction.ActionType.Heal:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
@@ -899,12 +899,12 @@ namespace Protocol
 			{
 				case 1:
 				{
-					result = global::Protocol.MsgMonsterSkillAction.ActionType.MSA_ATTACK;
+					result = global::Protocol.MsgMonsterSkillAction.ActionType.Attack;
 					break;
 				}
 				case 2:
 				{
-					result = global::Protocol.MsgMonsterSkillAction.ActionType.MSA_SHIELD;
+					result = global::Protocol.MsgMonsterSkillAction.ActionType.Heal;
 					break;
 				}
 				default:
@@ -923,27 +923,27 @@ namespace Protocol
 				MsgMonsterSkillTrigger.TriggerType x = message.type;
 				// MST_REALITY is the skipped default. Its wire number is 1 and the others follow
 				// in order up to 4.
-				if (x != global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_REALITY)
+				if (x != global::Protocol.MsgMonsterSkillTrigger.TriggerType.None)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 					switch (x)
 					{
-						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_REALITY:
+						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.None:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 							break;
 						}
-						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_TURN:
+						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.Turn:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 							break;
 						}
-						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_HP_LESS:
+						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.Hp:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 							break;
 						}
-						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_COUNTER:
+						case global::Protocol.MsgMonsterSkillTrigger.TriggerType.ActiveSkillUsedCnt:
 						{
 							ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 							break;
@@ -1003,22 +1003,22 @@ namespace Protocol
 					{
 						case 1:
 						{
-							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_REALITY;
+							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.None;
 							break;
 						}
 						case 2:
 						{
-							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_TURN;
+							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.Turn;
 							break;
 						}
 						case 3:
 						{
-							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_HP_LESS;
+							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.Hp;
 							break;
 						}
 						case 4:
 						{
-							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_COUNTER;
+							type = global::Protocol.MsgMonsterSkillTrigger.TriggerType.ActiveSkillUsedCnt;
 							break;
 						}
 						default:
@@ -1089,22 +1089,22 @@ namespace Protocol
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			switch (value)
 			{
-				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_REALITY:
+				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.None:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 					break;
 				}
-				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_TURN:
+				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.Turn:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 					break;
 				}
-				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_HP_LESS:
+				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.Hp:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				}
-				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.MST_COUNTER:
+				case global::Protocol.MsgMonsterSkillTrigger.TriggerType.ActiveSkillUsedCnt:
 				{
 					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;

@@ -40,249 +40,249 @@ namespace Protocol {
             MsgQuest.MainCondi main_condi = obj.main_condi;
             // The default here is Level, which goes on the wire as 1, not 0. An absent field 3
             // therefore has to be read back as Level for a round trip to hold.
-            if (main_condi != MsgQuest.MainCondi.Level) {
+            if (main_condi != MsgQuest.MainCondi.UserLevelUp) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Wire values come from the member name, not from the enum's underlying number, so
                 // reordering or renumbering the C# members does not change the output. The numbers
                 // have gaps (11 then 13, 24 then 30, 92 then 99). A new member needs a case of its
                 // own, or it falls into the throwing default.
                 switch (main_condi) {
-                    case MsgQuest.MainCondi.Level:
+                    case MsgQuest.MainCondi.UserLevelUp:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case MsgQuest.MainCondi.SpQuest:
+                    case MsgQuest.MainCondi.DailyQuestAllClear:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EquipMarble:
+                    case MsgQuest.MainCondi.QuestClear:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UpgradeMarble:
+                    case MsgQuest.MainCondi.PayGem:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case MsgQuest.MainCondi.ReinforceEquipTimes:
+                    case MsgQuest.MainCondi.PayGold:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardBundle:
+                    case MsgQuest.MainCondi.BuyCashProduct:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
                     // The reward-flavoured conditions use their own numbering: RewardGold is 7
                     // here but 1 in RewardType below. Values must not be carried over between the
                     // two enums.
-                    case MsgQuest.MainCondi.RewardGold:
+                    case MsgQuest.MainCondi.UseEnergy:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardJewel:
+                    case MsgQuest.MainCondi.BattleWin:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardPlayerExp:
+                    case MsgQuest.MainCondi.BattleEnter:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardCard:
+                    case MsgQuest.MainCondi.BattleLose:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardHandbook:
+                    case MsgQuest.MainCondi.BattleContWin:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardMonster:
+                    case MsgQuest.MainCondi.SetRune:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardItem:
+                    case MsgQuest.MainCondi.Feed:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardMarble:
+                    case MsgQuest.MainCondi.Beyond:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardMisthunt:
+                    case MsgQuest.MainCondi.Evolution:
                         ProtoWriter.WriteInt32(16, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardEquip:
+                    case MsgQuest.MainCondi.CollectMon:
                         ProtoWriter.WriteInt32(17, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardPvpPoint:
+                    case MsgQuest.MainCondi.HaveMon:
                         ProtoWriter.WriteInt32(18, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardHuntEnergy:
+                    case MsgQuest.MainCondi.Summon:
                         ProtoWriter.WriteInt32(19, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardBattleEnergy:
+                    case MsgQuest.MainCondi.UpgradeRuneSucc:
                         ProtoWriter.WriteInt32(20, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardFriendEnergy:
+                    case MsgQuest.MainCondi.UpgradeRuneFail:
                         ProtoWriter.WriteInt32(21, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardPvpCoin:
+                    case MsgQuest.MainCondi.UpgradeGun:
                         ProtoWriter.WriteInt32(22, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardJewet:
+                    case MsgQuest.MainCondi.UpgradeChip:
                         ProtoWriter.WriteInt32(23, writer);
                         break;
 
-                    case MsgQuest.MainCondi.RewardRaidCoin:
+                    case MsgQuest.MainCondi.WarmUp:
                         ProtoWriter.WriteInt32(24, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EnterMainStageRecommItem:
+                    case MsgQuest.MainCondi.ShopBuy:
                         ProtoWriter.WriteInt32(30, writer);
                         break;
 
-                    case MsgQuest.MainCondi.TowerCondi:
+                    case MsgQuest.MainCondi.CaptureTry:
                         ProtoWriter.WriteInt32(40, writer);
                         break;
 
-                    case MsgQuest.MainCondi.TowerMaxFloor:
+                    case MsgQuest.MainCondi.CaptureSucc:
                         ProtoWriter.WriteInt32(41, writer);
                         break;
 
-                    case MsgQuest.MainCondi.TowerReward:
+                    case MsgQuest.MainCondi.CaptureFail:
                         ProtoWriter.WriteInt32(42, writer);
                         break;
 
-                    case MsgQuest.MainCondi.ConfirmSpQuestReward:
+                    case MsgQuest.MainCondi.FriendAdd:
                         ProtoWriter.WriteInt32(51, writer);
                         break;
 
-                    case MsgQuest.MainCondi.OpenBonusBundle:
+                    case MsgQuest.MainCondi.FriendSend:
                         ProtoWriter.WriteInt32(52, writer);
                         break;
 
-                    case MsgQuest.MainCondi.ReceiveMailAttachment:
+                    case MsgQuest.MainCondi.FriendLike:
                         ProtoWriter.WriteInt32(54, writer);
                         break;
 
-                    case MsgQuest.MainCondi.LevelUpItem:
+                    case MsgQuest.MainCondi.UserSetHello:
                         ProtoWriter.WriteInt32(55, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EvolveItem:
+                    case MsgQuest.MainCondi.UserSocialLogin:
                         ProtoWriter.WriteInt32(56, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UseOracle:
+                    case MsgQuest.MainCondi.NPCTalk:
                         ProtoWriter.WriteInt32(59, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UsePvpShop:
+                    case MsgQuest.MainCondi.UserLike:
                         ProtoWriter.WriteInt32(60, writer);
                         break;
 
-                    case MsgQuest.MainCondi.PurchaseItem:
+                    case MsgQuest.MainCondi.UserLogin:
                         ProtoWriter.WriteInt32(61, writer);
                         break;
 
-                    case MsgQuest.MainCondi.PurchaseEquip:
+                    case MsgQuest.MainCondi.UserConn:
                         ProtoWriter.WriteInt32(62, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UseMarbleSlot:
+                    case MsgQuest.MainCondi.ConnBonus:
                         ProtoWriter.WriteInt32(70, writer);
                         break;
 
-                    case MsgQuest.MainCondi.CreateMarbleSpecificSocket:
+                    case MsgQuest.MainCondi.ConnBonusGold:
                         ProtoWriter.WriteInt32(71, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EnhanceMarbleSpecificSocket:
+                    case MsgQuest.MainCondi.DailyQuestClear:
                         ProtoWriter.WriteInt32(72, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EnforceEquip:
+                    case MsgQuest.MainCondi.ArenaClearList:
                         ProtoWriter.WriteInt32(73, writer);
                         break;
 
-                    case MsgQuest.MainCondi.CreateMarbleAnySocket:
+                    case MsgQuest.MainCondi.PromoteLeague:
                         ProtoWriter.WriteInt32(74, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EnhanceMarbleAnySocket:
+                    case MsgQuest.MainCondi.SetArenaDefence:
                         ProtoWriter.WriteInt32(75, writer);
                         break;
 
-                    case MsgQuest.MainCondi.GradeUpEquip:
+                    case MsgQuest.MainCondi.UserSetHelloArena:
                         ProtoWriter.WriteInt32(76, writer);
                         break;
 
-                    case MsgQuest.MainCondi.Log:
+                    case MsgQuest.MainCondi.ExtendMonsterInven:
                         ProtoWriter.WriteInt32(77, writer);
                         break;
 
-                    case MsgQuest.MainCondi.LeaderCharacter:
+                    case MsgQuest.MainCondi.DiscoverGuardianDungeon:
                         ProtoWriter.WriteInt32(79, writer);
                         break;
 
-                    case MsgQuest.MainCondi.PlantSeed:
+                    case MsgQuest.MainCondi.MonLevelUp:
                         ProtoWriter.WriteInt32(80, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UseFertilizer:
+                    case MsgQuest.MainCondi.WeeklyQuestClear:
                         ProtoWriter.WriteInt32(81, writer);
                         break;
 
-                    case MsgQuest.MainCondi.AchieveHuntMonsterCount:
+                    case MsgQuest.MainCondi.WeeklyQuestAllClear:
                         ProtoWriter.WriteInt32(82, writer);
                         break;
 
-                    case MsgQuest.MainCondi.AchievePvpCount:
+                    case MsgQuest.MainCondi.MonthlyQuestClear:
                         ProtoWriter.WriteInt32(83, writer);
                         break;
 
-                    case MsgQuest.MainCondi.CompleteFieldStage:
+                    case MsgQuest.MainCondi.MonthlyQuestAllClear:
                         ProtoWriter.WriteInt32(84, writer);
                         break;
 
-                    case MsgQuest.MainCondi.EquipCodex:
+                    case MsgQuest.MainCondi.LobbyReward:
                         ProtoWriter.WriteInt32(85, writer);
                         break;
 
-                    case MsgQuest.MainCondi.UnequipCodex:
+                    case MsgQuest.MainCondi.UpgradeRuneTry:
                         ProtoWriter.WriteInt32(86, writer);
                         break;
 
-                    case MsgQuest.MainCondi.SendFriend:
+                    case MsgQuest.MainCondi.ClanJoin:
                         ProtoWriter.WriteInt32(87, writer);
                         break;
 
-                    case MsgQuest.MainCondi.PlayPachinko:
+                    case MsgQuest.MainCondi.MonsterSkillLevelUp:
                         ProtoWriter.WriteInt32(88, writer);
                         break;
 
-                    case MsgQuest.MainCondi.AllocStatPointOnMonster:
+                    case MsgQuest.MainCondi.PromiseNewbie:
                         ProtoWriter.WriteInt32(89, writer);
                         break;
 
-                    case MsgQuest.MainCondi.FieldStageAuto:
+                    case MsgQuest.MainCondi.PromiseReturn:
                         ProtoWriter.WriteInt32(90, writer);
                         break;
 
-                    case MsgQuest.MainCondi.ContinueFieldAuto:
+                    case MsgQuest.MainCondi.SuperEvolution:
                         ProtoWriter.WriteInt32(91, writer);
                         break;
 
-                    case MsgQuest.MainCondi.HuntMainWithItem:
+                    case MsgQuest.MainCondi.CombineSuperStone:
                         ProtoWriter.WriteInt32(92, writer);
                         break;
 
-                    case MsgQuest.MainCondi.Debug:
+                    case MsgQuest.MainCondi.TutorialComp:
                         ProtoWriter.WriteInt32(99, writer);
                         break;
 
@@ -316,42 +316,42 @@ namespace Protocol {
             }
             MsgQuest.QuestType type = obj.type;
             // Unlike main_condi, this enum's default, NormalQuest, maps to wire value 0.
-            if (type != MsgQuest.QuestType.NormalQuest) {
+            if (type != MsgQuest.QuestType.QuestNormal) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 switch (type) {
-                    case MsgQuest.QuestType.NormalQuest:
+                    case MsgQuest.QuestType.QuestNormal:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case MsgQuest.QuestType.DailyQuest:
+                    case MsgQuest.QuestType.QuestCapture:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case MsgQuest.QuestType.WeeklyQuest:
+                    case MsgQuest.QuestType.QuestMonthly:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case MsgQuest.QuestType.Achievement:
+                    case MsgQuest.QuestType.QuestWeekly:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case MsgQuest.QuestType.WorldLevel:
+                    case MsgQuest.QuestType.QuestDaily:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case MsgQuest.QuestType.FieldLevel:
+                    case MsgQuest.QuestType.QuestMission:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case MsgQuest.QuestType.TowerLevel:
+                    case MsgQuest.QuestType.QuestPackage:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
-                    case MsgQuest.QuestType.BonusBundle:
+                    case MsgQuest.QuestType.QuestPromise:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case MsgQuest.QuestType.PhaseQuestLevel:
+                    case MsgQuest.QuestType.QuestEvent:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
@@ -400,59 +400,59 @@ namespace Protocol {
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardGold:
+                    case MsgQuest.RewardType.RewardGem:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardJewel:
+                    case MsgQuest.RewardType.RewardMonster:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardPlayerExp:
+                    case MsgQuest.RewardType.RewardItem:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardCard:
+                    case MsgQuest.RewardType.RewardGold:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardHandbook:
+                    case MsgQuest.RewardType.RewardExp:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardBundle:
+                    case MsgQuest.RewardType.RewardEnergy:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardMonster:
+                    case MsgQuest.RewardType.RewardDungeonTicket:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardItem:
+                    case MsgQuest.RewardType.RewardArenaTicket:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardMarble:
+                    case MsgQuest.RewardType.RewardSoulStone:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardMisthunt:
+                    case MsgQuest.RewardType.RewardRune:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardEquip:
+                    case MsgQuest.RewardType.RewardRandomSkillBook:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardHuntEnergy:
+                    case MsgQuest.RewardType.RewardSuperStone:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardBattleEnergy:
+                    case MsgQuest.RewardType.RewardSuperStoneStuff:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
 
-                    case MsgQuest.RewardType.RewardRaidCoin:
+                    case MsgQuest.RewardType.RewardCostumeTicket:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
 
@@ -474,14 +474,14 @@ namespace Protocol {
             MonsterStatWeightType reward_val_monster_weight_type = obj.reward_val_monster_weight_type;
             // Constant is the default, yet it maps to wire value 1, so the absence of field 14
             // stands for Constant.
-            if (reward_val_monster_weight_type != MonsterStatWeightType.MonsterStatWeightTypeConstant) {
+            if (reward_val_monster_weight_type != MonsterStatWeightType.MS_Normal) {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 switch (reward_val_monster_weight_type) {
-                    case MonsterStatWeightType.MonsterStatWeightTypeConstant:
+                    case MonsterStatWeightType.MS_Normal:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case MonsterStatWeightType.MonsterStatWeightTypeRandom:
+                    case MonsterStatWeightType.MS_Special:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
@@ -496,73 +496,73 @@ namespace Protocol {
                 ProtoWriter.WriteUInt32(index, writer);
             }
             MsgQuest.QuestShortcut shortcut = obj.shortcut;
-            if (shortcut != MsgQuest.QuestShortcut.None) {
+            if (shortcut != MsgQuest.QuestShortcut.QuestShortcutNone) {
                 // 0x10 is field 16, and from here on a tag no longer fits in one byte. Field 15 as
                 // a varint has tag (15<<3)|0 = 120, which is one byte. Field 16 gives 128, encoded
                 // as 0x80 0x01.
                 ProtoWriter.WriteFieldHeader(0x10, WireType.Variant, writer);
                 switch (shortcut) {
-                    case MsgQuest.QuestShortcut.None:
+                    case MsgQuest.QuestShortcut.QuestShortcutNone:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Deck:
+                    case MsgQuest.QuestShortcut.QuestShortcutBattle:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Bonus:
+                    case MsgQuest.QuestShortcut.QuestShortcutStage:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StagePassedUd:
+                    case MsgQuest.QuestShortcut.QuestShortcutDungeon:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StageFriend:
+                    case MsgQuest.QuestShortcut.QuestShortcutMonster:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StageHunt:
+                    case MsgQuest.QuestShortcut.QuestShortcutSummon:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StageSPQuest:
+                    case MsgQuest.QuestShortcut.QuestShortcutFriend:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StagePVP:
+                    case MsgQuest.QuestShortcut.QuestShortcutShop:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.StageTOWER:
+                    case MsgQuest.QuestShortcut.QuestShortcutJojeShop:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Codex:
+                    case MsgQuest.QuestShortcut.QuestShortcutArena:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Award:
+                    case MsgQuest.QuestShortcut.QuestShortcutInfinite:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Mail:
+                    case MsgQuest.QuestShortcut.QuestShortcutClan:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Friend:
+                    case MsgQuest.QuestShortcut.QuestShortcutAncientDungeon:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.PvpShop:
+                    case MsgQuest.QuestShortcut.QuestShortcutDragonDungeon:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.GoldShop:
+                    case MsgQuest.QuestShortcut.QuestShortcutSuperEvolution:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
 
-                    case MsgQuest.QuestShortcut.Pachinko:
+                    case MsgQuest.QuestShortcut.QuestShortcutCostumeShop:
                         ProtoWriter.WriteInt32(15, writer);
                         break;
 
@@ -579,18 +579,18 @@ namespace Protocol {
             StageDifficultyType shortcut_stage_difficulty = obj.shortcut_stage_difficulty;
             // Normal is the default and maps to wire value 1, so the absence of field 18 stands
             // for Normal.
-            if (shortcut_stage_difficulty != StageDifficultyType.Stage_Difficulty_Normal) {
+            if (shortcut_stage_difficulty != StageDifficultyType.SD_Normal) {
                 ProtoWriter.WriteFieldHeader(0x12, WireType.Variant, writer);
                 switch (shortcut_stage_difficulty) {
-                    case StageDifficultyType.Stage_Difficulty_Normal:
+                    case StageDifficultyType.SD_Normal:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case StageDifficultyType.Stage_Difficulty_Hard:
+                    case StageDifficultyType.SD_Hard:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case StageDifficultyType.Stage_Difficulty_VeryHard:
+                    case StageDifficultyType.SD_Hell:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
@@ -608,70 +608,70 @@ namespace Protocol {
             // Field 20 is written in decimal between its hex neighbours 0x13 and 0x15; it uses the
             // same numbering. BattleType_Normal is the default and maps to 1, so the absence of
             // field 20 stands for it.
-            if (shortcut_battle_type != BattleType.BattleType_Normal) {
+            if (shortcut_battle_type != BattleType.B_Story) {
                 ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
                 switch (shortcut_battle_type) {
-                    case BattleType.BattleType_Normal:
+                    case BattleType.B_Story:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case BattleType.BattleType_Boss:
+                    case BattleType.B_AllDayBeyondStoneDungeon:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case BattleType.BattleType_New:
+                    case BattleType.B_DayBeyondStoneDungeon:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
-                    case BattleType.BattleType_Tutorial:
+                    case BattleType.B_AllDayRuneDungeon:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
 
-                    case BattleType.BattleType_WorldBoss:
+                    case BattleType.B_DayRuneDungeon:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
 
-                    case BattleType.BattleType_Pvp:
+                    case BattleType.B_Arena:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
 
-                    case BattleType.BattleType_Minigame:
+                    case BattleType.B_Infinite:
                         ProtoWriter.WriteInt32(7, writer);
                         break;
 
-                    case BattleType.BattleType_Raidboss:
+                    case BattleType.B_FriendSoulStoneDungeon:
                         ProtoWriter.WriteInt32(8, writer);
                         break;
 
-                    case BattleType.BattleType_LeaderTest:
+                    case BattleType.B_GoldDungeon:
                         ProtoWriter.WriteInt32(9, writer);
                         break;
 
-                    case BattleType.BattleType_Matching:
+                    case BattleType.B_Clan:
                         ProtoWriter.WriteInt32(10, writer);
                         break;
 
-                    case BattleType.BattleType_Tower:
+                    case BattleType.B_ColossusDungeon:
                         ProtoWriter.WriteInt32(11, writer);
                         break;
 
-                    case BattleType.BattleType_BossRush:
+                    case BattleType.B_CVC:
                         ProtoWriter.WriteInt32(12, writer);
                         break;
 
-                    case BattleType.BattleType_ColloBoss:
+                    case BattleType.B_LupinDungeon:
                         ProtoWriter.WriteInt32(13, writer);
                         break;
 
-                    case BattleType.BattleType_Match5vs5:
+                    case BattleType.B_WorldBoss:
                         ProtoWriter.WriteInt32(14, writer);
                         break;
 
-                    case BattleType.BattleType_Trial:
+                    case ((global::Protocol.BattleType)15):
                         ProtoWriter.WriteInt32(15, writer);
                         break;
 
-                    case BattleType.BattleType_ArenaTrial:
+                    case ((global::Protocol.BattleType)16):
                         ProtoWriter.WriteInt32(16, writer);
                         break;
 

@@ -145,217 +145,217 @@ namespace Protocol
 																																															}
 																																															else
 																																															{
-																																																subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_AND_RARE;
+																																																subCondi = MsgQuestSubCondi.SubCondi.MonUidOr;
 																																															}
 																																														}
 																																														else
 																																														{
-																																															subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_OR_RARE;
+																																															subCondi = MsgQuestSubCondi.SubCondi.UID;
 																																														}
 																																													}
 																																													else
 																																													{
-																																														subCondi = MsgQuestSubCondi.SubCondi._PKO_NPC_TALK;
+																																														subCondi = MsgQuestSubCondi.SubCondi.LobbyRewardType;
 																																													}
 																																												}
 																																												else
 																																												{
-																																													subCondi = MsgQuestSubCondi.SubCondi._PKO_SHOP_BUY_PRICE_AND;
+																																													subCondi = MsgQuestSubCondi.SubCondi.MonGradeGE;
 																																												}
 																																											}
 																																											else
 																																											{
-																																												subCondi = MsgQuestSubCondi.SubCondi._PKO_DIFFICULTY_TYPE;
+																																												subCondi = MsgQuestSubCondi.SubCondi.JoinSupporter;
 																																											}
 																																										}
 																																										else
 																																										{
-																																											subCondi = MsgQuestSubCondi.SubCondi._PKO_DAY;
+																																											subCondi = MsgQuestSubCondi.SubCondi.SummonMonRevive;
 																																										}
 																																									}
 																																									else
 																																									{
-																																										subCondi = MsgQuestSubCondi.SubCondi._PKO_MAX_HP;
+																																										subCondi = MsgQuestSubCondi.SubCondi.MonEvolution;
 																																									}
 																																								}
 																																								else
 																																								{
-																																									subCondi = MsgQuestSubCondi.SubCondi._PKO_MAX_BP;
+																																									subCondi = MsgQuestSubCondi.SubCondi.MonLev;
 																																								}
 																																							}
 																																							else
 																																							{
-																																								subCondi = MsgQuestSubCondi.SubCondi._PKO_BATTLE_REWARD_TYPE;
+																																								subCondi = MsgQuestSubCondi.SubCondi.SubStage;
 																																							}
 																																						}
 																																						else
 																																						{
-																																							subCondi = MsgQuestSubCondi.SubCondi._PKO_RUNE_COLOR;
+																																							subCondi = MsgQuestSubCondi.SubCondi.PriceType;
 																																						}
 																																					}
 																																					else
 																																					{
-																																						subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_Petite;
+																																						subCondi = MsgQuestSubCondi.SubCondi.NPCScene;
 																																					}
 																																				}
 																																				else
 																																				{
-																																					subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_EVIL;
+																																					subCondi = MsgQuestSubCondi.SubCondi.RuneTier;
 																																				}
 																																			}
 																																			else
 																																			{
-																																				subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_SCIENCE;
+																																				subCondi = MsgQuestSubCondi.SubCondi.MonMaxLev;
 																																			}
 																																		}
 																																		else
 																																		{
-																																			subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_LIFE;
+																																			subCondi = MsgQuestSubCondi.SubCondi.LeagueGrade;
 																																		}
 																																	}
 																																	else
 																																	{
-																																		subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_CHARM;
+																																		subCondi = MsgQuestSubCondi.SubCondi.CategoryType;
 																																	}
 																																}
 																																else
 																																{
-																																	subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_CHAOTIC;
+																																	subCondi = MsgQuestSubCondi.SubCondi.SeasonMon;
 																																}
 																															}
 																															else
 																															{
-																																subCondi = MsgQuestSubCondi.SubCondi._PKO_ELEM_FIRE;
+																																subCondi = MsgQuestSubCondi.SubCondi.SummonMonEgg;
 																															}
 																														}
 																														else
 																														{
-																															subCondi = MsgQuestSubCondi.SubCondi._POE_INC_WEIGHT_TYPE;
+																															subCondi = MsgQuestSubCondi.SubCondi.SummonMonStone;
 																														}
 																													}
 																													else
 																													{
-																														subCondi = MsgQuestSubCondi.SubCondi._PKO_ESCAPE;
+																														subCondi = MsgQuestSubCondi.SubCondi.Boss;
 																													}
 																												}
 																												else
 																												{
-																													subCondi = MsgQuestSubCondi.SubCondi._PKO_COINGET;
+																													subCondi = MsgQuestSubCondi.SubCondi.Difficulty;
 																												}
 																											}
 																											else
 																											{
-																												subCondi = MsgQuestSubCondi.SubCondi._PKO_MAX_SP;
+																												subCondi = MsgQuestSubCondi.SubCondi.EvolutionMaterialMonWeight;
 																											}
 																										}
 																										else
 																										{
-																											subCondi = MsgQuestSubCondi.SubCondi._PKO_MAX_EXP;
+																											subCondi = MsgQuestSubCondi.SubCondi.RuneColor;
 																										}
 																									}
 																									else
 																									{
-																										subCondi = MsgQuestSubCondi.SubCondi._PKO_WITH_FAIRY;
+																										subCondi = MsgQuestSubCondi.SubCondi.RuneSetEffect;
 																									}
 																								}
 																								else
 																								{
-																									subCondi = MsgQuestSubCondi.SubCondi._PKO_INC_HP;
+																									subCondi = MsgQuestSubCondi.SubCondi.RuneGrade;
 																								}
 																							}
 																							else
 																							{
-																								subCondi = MsgQuestSubCondi.SubCondi._PKO_SHOP_BUY_PRICE_OR;
+																								subCondi = MsgQuestSubCondi.SubCondi.BeyondStoneGrade;
 																							}
 																						}
 																						else
 																						{
-																							subCondi = MsgQuestSubCondi.SubCondi._PKO_CALL;
+																							subCondi = MsgQuestSubCondi.SubCondi.BeyondStoneElem;
 																						}
 																					}
 																					else
 																					{
-																						subCondi = MsgQuestSubCondi.SubCondi._PKO_PROG;
+																						subCondi = MsgQuestSubCondi.SubCondi.FoodGrade;
 																					}
 																				}
 																				else
 																				{
-																					subCondi = MsgQuestSubCondi.SubCondi._PKO_GOTALL;
+																					subCondi = MsgQuestSubCondi.SubCondi.FoodElem;
 																				}
 																			}
 																			else
 																			{
-																				subCondi = MsgQuestSubCondi.SubCondi._PKO_INC_NUMBER;
+																				subCondi = MsgQuestSubCondi.SubCondi.JoinFriend;
 																			}
 																		}
 																		else
 																		{
-																			subCondi = MsgQuestSubCondi.SubCondi._PKO_LEVEL;
+																			subCondi = MsgQuestSubCondi.SubCondi.DungeonElemEqMonElem;
 																		}
 																	}
 																	else
 																	{
-																		subCondi = MsgQuestSubCondi.SubCondi._PKO_BATTLE_CLEAR;
+																		subCondi = MsgQuestSubCondi.SubCondi.DungeonElem;
 																	}
 																}
 																else
 																{
-																	subCondi = MsgQuestSubCondi.SubCondi._PKO_TURN_RESULT;
+																	subCondi = MsgQuestSubCondi.SubCondi.DungeonFloor;
 																}
 															}
 															else
 															{
-																subCondi = MsgQuestSubCondi.SubCondi._POE_INC_ABILITY_SUM;
+																subCondi = MsgQuestSubCondi.SubCondi.Dungeon;
 															}
 														}
 														else
 														{
-															subCondi = MsgQuestSubCondi.SubCondi._PKO_DEFEND;
+															subCondi = MsgQuestSubCondi.SubCondi.Stage;
 														}
 													}
 													else
 													{
-														subCondi = MsgQuestSubCondi.SubCondi._PKO_EXPGET;
+														subCondi = MsgQuestSubCondi.SubCondi.Revival;
 													}
 												}
 												else
 												{
-													subCondi = MsgQuestSubCondi.SubCondi._PKO_INC_STATUS;
+													subCondi = MsgQuestSubCondi.SubCondi.MonWeight;
 												}
 											}
 											else
 											{
-												subCondi = MsgQuestSubCondi.SubCondi._PKO_NORMATK;
+												subCondi = MsgQuestSubCondi.SubCondi.MonElem;
 											}
 										}
 										else
 										{
-											subCondi = MsgQuestSubCondi.SubCondi._PKO_GET_FAIRY;
+											subCondi = MsgQuestSubCondi.SubCondi.MonDeath;
 										}
 									}
 									else
 									{
-										subCondi = MsgQuestSubCondi.SubCondi._PKO_CATEGORY;
+										subCondi = MsgQuestSubCondi.SubCondi.MonCount;
 									}
 								}
 								else
 								{
-									subCondi = MsgQuestSubCondi.SubCondi._PKO_WEIGHT_TYPE_OR;
+									subCondi = MsgQuestSubCondi.SubCondi.MonGrade;
 								}
 							}
 							else
 							{
-								subCondi = MsgQuestSubCondi.SubCondi._PKO_WEIGHT_TYPE_AND;
+								subCondi = MsgQuestSubCondi.SubCondi.MonUid;
 							}
 						}
 						else
 						{
-							subCondi = MsgQuestSubCondi.SubCondi._PKO_DESTROY;
+							subCondi = MsgQuestSubCondi.SubCondi.RewardType;
 						}
 					}
 					else
 					{
-						subCondi = MsgQuestSubCondi.SubCondi._PKO_DEATH;
+						subCondi = MsgQuestSubCondi.SubCondi.BattleType;
 					}
 					// The mapping from wire values must stay in step with the writer for SubCondi.
 					// If a number is reassigned on one side only, old messages decode to a
@@ -471,82 +471,82 @@ namespace Protocol
 																				}
 																				else
 																				{
-																					battleType = BattleType.SEED;
+																					battleType = ((global::Protocol.BattleType)16);
 																				}
 																			}
 																			else
 																			{
-																				battleType = BattleType._10LOGIN;
+																				battleType = ((global::Protocol.BattleType)15);
 																			}
 																		}
 																		else
 																		{
-																			battleType = BattleType.PORTAL;
+																			battleType = BattleType.B_WorldBoss;
 																		}
 																	}
 																	else
 																	{
-																		battleType = BattleType.SHIP;
+																		battleType = BattleType.B_LupinDungeon;
 																	}
 																}
 																else
 																{
-																	battleType = BattleType.TACTICS;
+																	battleType = BattleType.B_CVC;
 																}
 															}
 															else
 															{
-																battleType = BattleType.PARADE;
+																battleType = BattleType.B_ColossusDungeon;
 															}
 														}
 														else
 														{
-															battleType = BattleType.MULTI;
+															battleType = BattleType.B_Clan;
 														}
 													}
 													else
 													{
-														battleType = BattleType.SOLO;
+														battleType = BattleType.B_GoldDungeon;
 													}
 												}
 												else
 												{
-													battleType = BattleType.COLO;
+													battleType = BattleType.B_FriendSoulStoneDungeon;
 												}
 											}
 											else
 											{
-												battleType = BattleType.INFINITY;
+												battleType = BattleType.B_Infinite;
 											}
 										}
 										else
 										{
-											battleType = BattleType.TRIAL;
+											battleType = BattleType.B_Arena;
 										}
 									}
 									else
 									{
-										battleType = BattleType.QUEST;
+										battleType = BattleType.B_DayRuneDungeon;
 									}
 								}
 								else
 								{
-									battleType = BattleType.MONTH;
+									battleType = BattleType.B_AllDayRuneDungeon;
 								}
 							}
 							else
 							{
-								battleType = BattleType.WEEK;
+								battleType = BattleType.B_DayBeyondStoneDungeon;
 							}
 						}
 						else
 						{
-							battleType = BattleType.DAY;
+							battleType = BattleType.B_AllDayBeyondStoneDungeon;
 						}
 					}
 					else
 					{
-						battleType = BattleType.YEAR;
+						battleType = BattleType.B_Story;
 					}
 					msgQuestSubCondi.v_battle_type = battleType;
 					break;
@@ -569,12 +569,12 @@ namespace Protocol
 						}
 						else
 						{
-							monsterStatWeightType = MonsterStatWeightType.M_Heavy;
+							monsterStatWeightType = MonsterStatWeightType.MS_Special;
 						}
 					}
 					else
 					{
-						monsterStatWeightType = MonsterStatWeightType.M_Light;
+						monsterStatWeightType = MonsterStatWeightType.MS_Normal;
 					}
 					msgQuestSubCondi.v_weight_type = monsterStatWeightType;
 					break;
@@ -605,32 +605,32 @@ namespace Protocol
 										}
 										else
 										{
-											monsterElementType = MonsterElementType.EVIL;
+											monsterElementType = MonsterElementType.ME_Dark;
 										}
 									}
 									else
 									{
-										monsterElementType = MonsterElementType.SCIENCE;
+										monsterElementType = MonsterElementType.ME_Light;
 									}
 								}
 								else
 								{
-									monsterElementType = MonsterElementType.LIFE;
+									monsterElementType = MonsterElementType.ME_Tree;
 								}
 							}
 							else
 							{
-								monsterElementType = MonsterElementType.CHARM;
+								monsterElementType = MonsterElementType.ME_Water;
 							}
 						}
 						else
 						{
-							monsterElementType = MonsterElementType.CHAOTIC;
+							monsterElementType = MonsterElementType.ME_Fire;
 						}
 					}
 					else
 					{
-						monsterElementType = MonsterElementType.FIRE;
+						monsterElementType = MonsterElementType.ME_None;
 					}
 					msgQuestSubCondi.v_elem_type = monsterElementType;
 					break;
@@ -656,17 +656,17 @@ namespace Protocol
 							}
 							else
 							{
-								stageDifficultyType = StageDifficultyType.S_Hard;
+								stageDifficultyType = StageDifficultyType.SD_Hell;
 							}
 						}
 						else
 						{
-							stageDifficultyType = StageDifficultyType.S_Normal;
+							stageDifficultyType = StageDifficultyType.SD_Hard;
 						}
 					}
 					else
 					{
-						stageDifficultyType = StageDifficultyType.S_Easy;
+						stageDifficultyType = StageDifficultyType.SD_Normal;
 					}
 					msgQuestSubCondi.v_difficulty = stageDifficultyType;
 					break;
@@ -700,37 +700,37 @@ namespace Protocol
 											}
 											else
 											{
-												battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_SOUL;
+												battleRewardType = MsgQuestSubCondi.BattleRewardType.SoulStone;
 											}
 										}
 										else
 										{
-											battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_SP;
+											battleRewardType = MsgQuestSubCondi.BattleRewardType.BeyondStone;
 										}
 									}
 									else
 									{
-										battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_BP;
+										battleRewardType = MsgQuestSubCondi.BattleRewardType.Food;
 									}
 								}
 								else
 								{
-									battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_EXP;
+									battleRewardType = MsgQuestSubCondi.BattleRewardType.Rune;
 								}
 							}
 							else
 							{
-								battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_COIN;
+								battleRewardType = MsgQuestSubCondi.BattleRewardType.Energy;
 							}
 						}
 						else
 						{
-							battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_DROP;
+							battleRewardType = MsgQuestSubCondi.BattleRewardType.Gem;
 						}
 					}
 					else
 					{
-						battleRewardType = MsgQuestSubCondi.BattleRewardType.TYPE_ADD;
+						battleRewardType = MsgQuestSubCondi.BattleRewardType.Gold;
 					}
 					msgQuestSubCondi.v_reward_type = battleRewardType;
 					break;
@@ -747,115 +747,115 @@ namespace Protocol
 					int num = protoReader.ReadInt32();
 					if (num == 0)
 					{
-						monsterRuneColor = MonsterRuneColor.T_NONE;
+						monsterRuneColor = MonsterRuneColor.MRC_None;
 					}
 					else if (num == 1)
 					{
-						monsterRuneColor = MonsterRuneColor.T_RED;
+						monsterRuneColor = MonsterRuneColor.MRC_Red;
 					}
 					else if (num == 2)
 					{
-						monsterRuneColor = MonsterRuneColor.T_BLUE;
+						monsterRuneColor = MonsterRuneColor.MRC_Orange;
 					}
 					else if (num == 3)
 					{
-						monsterRuneColor = MonsterRuneColor.T_YELLOW;
+						monsterRuneColor = MonsterRuneColor.MRC_Yellow;
 					}
 					else if (num == 4)
 					{
-						monsterRuneColor = MonsterRuneColor.T_GREEN;
+						monsterRuneColor = MonsterRuneColor.MRC_Green;
 					}
 					else if (num == 5)
 					{
-						monsterRuneColor = MonsterRuneColor.T_PURPLE;
+						monsterRuneColor = MonsterRuneColor.MRC_Blue;
 					}
 					else if (num == 6)
 					{
-						monsterRuneColor = MonsterRuneColor.T_BLACK;
+						monsterRuneColor = MonsterRuneColor.MRC_Purple;
 					}
 					else if (num == 7)
 					{
-						monsterRuneColor = MonsterRuneColor.T_WHITE;
+						monsterRuneColor = MonsterRuneColor.MRC_White;
 					}
 					else if (num == 8)
 					{
-						monsterRuneColor = MonsterRuneColor.T_DEEP_RED;
+						monsterRuneColor = MonsterRuneColor.MRC_Emarald;
 					}
 					else if (num == 9)
 					{
-						monsterRuneColor = MonsterRuneColor.T_DEEP_BLUE;
+						monsterRuneColor = MonsterRuneColor.MRC_Scarlet;
 					}
 					else if (num == 10)
 					{
-						monsterRuneColor = MonsterRuneColor.T_BROWN;
+						monsterRuneColor = MonsterRuneColor.MRC_Lightgreen;
 					}
 					else if (num == 11)
 					{
-						monsterRuneColor = MonsterRuneColor.T_CYAN;
+						monsterRuneColor = MonsterRuneColor.MRC_Pink;
 					}
 					else if (num == 12)
 					{
-						monsterRuneColor = MonsterRuneColor.T_LIGHT_GREEN;
+						monsterRuneColor = MonsterRuneColor.MRC_HealMyHp;
 					}
 					else if (num == 13)
 					{
-						monsterRuneColor = MonsterRuneColor.T_LIGHT_PURPLE;
+						monsterRuneColor = MonsterRuneColor.MRC_HealMyMp;
 					}
 					else if (num == 14)
 					{
-						monsterRuneColor = MonsterRuneColor.T_GREY;
+						monsterRuneColor = MonsterRuneColor.MRC_IncHp;
 					}
 					else if (num == 15)
 					{
-						monsterRuneColor = MonsterRuneColor.T_ASH;
+						monsterRuneColor = MonsterRuneColor.MRC_IncMp;
 					}
 					else if (num == 16)
 					{
-						monsterRuneColor = MonsterRuneColor.T_PURPLISH_RED;
+						monsterRuneColor = MonsterRuneColor.MRC_Shield;
 					}
 					else if (num == 17)
 					{
-						monsterRuneColor = MonsterRuneColor.T_YELLOWISH_BROWN;
+						monsterRuneColor = MonsterRuneColor.MRC_Stun;
 					}
 					else if (num == 18)
 					{
-						monsterRuneColor = MonsterRuneColor.T_YELLOWISH_GREEN;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Blue_Dec_Orange;
 					}
 					else if (num == 19)
 					{
-						monsterRuneColor = MonsterRuneColor.T_LIGHT_YELLOW;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Orange_Dec_Blue;
 					}
 					else if (num == 20)
 					{
-						monsterRuneColor = MonsterRuneColor.T_LIGHT_BLUE;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Green_Dec_Blue;
 					}
 					else if (num == 21)
 					{
-						monsterRuneColor = MonsterRuneColor.T_PALLID_PURPLE;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Red_Dec_Yellow;
 					}
 					else if (num == 22)
 					{
-						monsterRuneColor = MonsterRuneColor.T_RED_ORANGE;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Yellow_Dec_Red;
 					}
 					else if (num == 23)
 					{
-						monsterRuneColor = MonsterRuneColor.T_ORANGE;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Red_Inc_Green;
 					}
 					else if (num == 24)
 					{
-						monsterRuneColor = MonsterRuneColor.T_ROSE_RED;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Blue_Inc_Purple;
 					}
 					else if (num == 25)
 					{
-						monsterRuneColor = MonsterRuneColor.T_SILVER;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow;
 					}
 					else if (num == 26)
 					{
-						monsterRuneColor = MonsterRuneColor.T_GOLDEN;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_White_Inc_Orange;
 					}
 					else if (num == 27)
 					{
-						monsterRuneColor = MonsterRuneColor.T_MULTI_COLOR;
+						monsterRuneColor = MonsterRuneColor.MRC_Inc_Yellow_Inc_Red;
 					}
 					else
 					{
@@ -884,17 +884,17 @@ namespace Protocol
 							}
 							else
 							{
-								stageDifficultyType = StageDifficultyType.S_Hard;
+								stageDifficultyType = StageDifficultyType.SD_Hell;
 							}
 						}
 						else
 						{
-							stageDifficultyType = StageDifficultyType.S_Normal;
+							stageDifficultyType = StageDifficultyType.SD_Hard;
 						}
 					}
 					else
 					{
-						stageDifficultyType = StageDifficultyType.S_Easy;
+						stageDifficultyType = StageDifficultyType.SD_Normal;
 					}
 					msgQuestSubCondi.v_difficulty_type = stageDifficultyType;
 					break;
@@ -944,77 +944,77 @@ namespace Protocol
 																			}
 																			else
 																			{
-																				categoryType = MsgShopItem.CategoryType.MSI_STAGE;
+																				categoryType = MsgShopItem.CategoryType.CT_Etc;
 																			}
 																		}
 																		else
 																		{
-																			categoryType = MsgShopItem.CategoryType.MSI_OTHER;
+																			categoryType = ((global::Protocol.MsgShopItem.CategoryType)14);
 																		}
 																	}
 																	else
 																	{
-																		categoryType = MsgShopItem.CategoryType.MSI_MERIT;
+																		categoryType = MsgShopItem.CategoryType.CT_Festival;
 																	}
 																}
 																else
 																{
-																	categoryType = MsgShopItem.CategoryType.MSI_LIMITED;
+																	categoryType = MsgShopItem.CategoryType.CT_Clan;
 																}
 															}
 															else
 															{
-																categoryType = MsgShopItem.CategoryType.MSI_RUNE;
+																categoryType = MsgShopItem.CategoryType.CT_Crystal;
 															}
 														}
 														else
 														{
-															categoryType = MsgShopItem.CategoryType.MSI_POINT;
+															categoryType = MsgShopItem.CategoryType.CT_ItemBundle;
 														}
 													}
 													else
 													{
-														categoryType = MsgShopItem.CategoryType.MSI_LOGIN;
+														categoryType = MsgShopItem.CategoryType.CT_Package;
 													}
 												}
 												else
 												{
-													categoryType = MsgShopItem.CategoryType.MSI_STUDY;
+													categoryType = MsgShopItem.CategoryType.CT_ProfileIcon;
 												}
 											}
 											else
 											{
-												categoryType = MsgShopItem.CategoryType.MSI_LOTTERY;
+												categoryType = MsgShopItem.CategoryType.CT_Joje;
 											}
 										}
 										else
 										{
-											categoryType = MsgShopItem.CategoryType.MSI_GACHA;
+											categoryType = MsgShopItem.CategoryType.CT_InstantGold;
 										}
 									}
 									else
 									{
-										categoryType = MsgShopItem.CategoryType.MSI_TIME;
+										categoryType = MsgShopItem.CategoryType.CT_Capture;
 									}
 								}
 								else
 								{
-									categoryType = MsgShopItem.CategoryType.MSI_NORMAL;
+									categoryType = MsgShopItem.CategoryType.CT_Monster;
 								}
 							}
 							else
 							{
-								categoryType = MsgShopItem.CategoryType.MSI_EXCHANGE;
+								categoryType = MsgShopItem.CategoryType.CT_BeyondStone;
 							}
 						}
 						else
 						{
-							categoryType = MsgShopItem.CategoryType.MSI_COMP;
+							categoryType = MsgShopItem.CategoryType.CT_Rune;
 						}
 					}
 					else
 					{
-						categoryType = MsgShopItem.CategoryType.MSI_MILEAGE;
+						categoryType = MsgShopItem.CategoryType.CT_Cash;
 					}
 					msgQuestSubCondi.v_category_type = categoryType;
 					break;
@@ -1031,71 +1031,71 @@ namespace Protocol
 					int num = protoReader.ReadInt32();
 					if (num == 0)
 					{
-						scene = MsgNPCTalkTopic.Scene.BEFORE_BATTLE;
+						scene = MsgNPCTalkTopic.Scene.Quest;
 					}
 					else if (num == 1)
 					{
-						scene = MsgNPCTalkTopic.Scene.END_BATTLE;
+						scene = MsgNPCTalkTopic.Scene.Arena;
 					}
 					else if (num == 2)
 					{
-						scene = MsgNPCTalkTopic.Scene.QUEST_BATTLE;
+						scene = MsgNPCTalkTopic.Scene.Shop;
 					}
 					else if (num == 3)
 					{
-						scene = MsgNPCTalkTopic.Scene.FAIL_BATTLE;
+						scene = MsgNPCTalkTopic.Scene.JojeShop;
 					}
 					else if (num == 4)
 					{
-						scene = MsgNPCTalkTopic.Scene.DIALOGUE;
+						scene = MsgNPCTalkTopic.Scene.Summon;
 					}
 					else if (num == 5)
 					{
-						scene = MsgNPCTalkTopic.Scene.TUTORIAL_START;
+						scene = MsgNPCTalkTopic.Scene.Monster;
 					}
 					else if (num == 6)
 					{
-						scene = MsgNPCTalkTopic.Scene.TUTORIAL_PRESTART;
+						scene = MsgNPCTalkTopic.Scene.Lobby;
 					}
 					else if (num == 7)
 					{
-						scene = MsgNPCTalkTopic.Scene.QUEST_START;
+						scene = MsgNPCTalkTopic.Scene.Battle;
 					}
 					else if (num == 8)
 					{
-						scene = MsgNPCTalkTopic.Scene.EVOLVE_EVOLUTION;
+						scene = MsgNPCTalkTopic.Scene.MonsterUpgradeRune;
 					}
 					else if (num == 9)
 					{
-						scene = MsgNPCTalkTopic.Scene.MONSTER_APPEND;
+						scene = MsgNPCTalkTopic.Scene.GachaShop;
 					}
 					else if (num == 10)
 					{
-						scene = MsgNPCTalkTopic.Scene.STAGE_NO_CHECK;
+						scene = MsgNPCTalkTopic.Scene.StoneCombine;
 					}
 					else if (num == 11)
 					{
-						scene = MsgNPCTalkTopic.Scene.BEFORE_GACHA;
+						scene = MsgNPCTalkTopic.Scene.Association;
 					}
 					else if (num == 12)
 					{
-						scene = MsgNPCTalkTopic.Scene.AFTER_GACHA;
+						scene = MsgNPCTalkTopic.Scene.ClanLobby;
 					}
 					else if (num == 13)
 					{
-						scene = MsgNPCTalkTopic.Scene.BEFORE_RENEW;
+						scene = MsgNPCTalkTopic.Scene.ClanMain;
 					}
 					else if (num == 14)
 					{
-						scene = MsgNPCTalkTopic.Scene.BEFORE_DRAW;
+						scene = MsgNPCTalkTopic.Scene.ClanBattle;
 					}
 					else if (num == 15)
 					{
-						scene = MsgNPCTalkTopic.Scene.AFTER_DRAW;
+						scene = MsgNPCTalkTopic.Scene.ClanShop;
 					}
 					else if (num == 16)
 					{
-						scene = MsgNPCTalkTopic.Scene.GACHA_WEB_PATH;
+						scene = MsgNPCTalkTopic.Scene.LinkSystemDictionary;
 					}
 					else
 					{
@@ -1141,62 +1141,62 @@ namespace Protocol
 																}
 																else
 																{
-																	priceType = PriceType.PRICE_KARMA;
+																	priceType = ((global::Protocol.PriceType)12);
 																}
 															}
 															else
 															{
-																priceType = PriceType.PRICE_EVOLD;
+																priceType = PriceType.P_Energy;
 															}
 														}
 														else
 														{
-															priceType = PriceType.PRICE_TUTORIALGEM;
+															priceType = PriceType.P_EventFestival;
 														}
 													}
 													else
 													{
-														priceType = PriceType.PRICE_ENHANCE_POINT;
+														priceType = PriceType.P_CostumeTicket;
 													}
 												}
 												else
 												{
-													priceType = PriceType.PRICE_MERIT_POINT;
+													priceType = PriceType.P_ClanPoint;
 												}
 											}
 											else
 											{
-												priceType = PriceType.PRICE_GEM;
+												priceType = PriceType.P_Crystal;
 											}
 										}
 										else
 										{
-											priceType = PriceType.PRICE_ITEM;
+											priceType = PriceType.P_PaidGem;
 										}
 									}
 									else
 									{
-										priceType = PriceType.PRICE_COIN;
+										priceType = PriceType.P_FreeGem;
 									}
 								}
 								else
 								{
-									priceType = PriceType.PRICE_SOUL_2;
+									priceType = PriceType.P_ArenaPoint;
 								}
 							}
 							else
 							{
-								priceType = PriceType.PRICE_SOUL;
+								priceType = PriceType.P_Cash;
 							}
 						}
 						else
 						{
-							priceType = PriceType.PRICE_MILEAGE;
+							priceType = PriceType.P_Gem;
 						}
 					}
 					else
 					{
-						priceType = PriceType.PRICE_EVOLUTIONPOINT;
+						priceType = PriceType.P_Gold;
 					}
 					msgQuestSubCondi.v_price_type = priceType;
 					break;
@@ -1218,12 +1218,12 @@ namespace Protocol
 						}
 						else
 						{
-							lobbyRewardType = MsgLobbyReward.LobbyRewardType.SOUL_RED_POINT;
+							lobbyRewardType = MsgLobbyReward.LobbyRewardType.Nezz;
 						}
 					}
 					else
 					{
-						lobbyRewardType = MsgLobbyReward.LobbyRewardType.SOUL_DAILY_MISSION_COUNT;
+						lobbyRewardType = MsgLobbyReward.LobbyRewardType.Tree;
 					}
 					msgQuestSubCondi.v_lobby_reward_type = lobbyRewardType;
 					break;
@@ -1304,31 +1304,31 @@ namespace Protocol
 			// The header is written before the value is checked. For an unmapped value the writer
 			// has already emitted the header when ThrowEnumException aborts the write.
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_ADD)
+			if (obj == MsgQuestSubCondi.BattleRewardType.Gold)
 			{
 				ProtoWriter.WriteInt32(1, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_DROP)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.Gem)
 			{
 				ProtoWriter.WriteInt32(2, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_COIN)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.Energy)
 			{
 				ProtoWriter.WriteInt32(3, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_EXP)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.Rune)
 			{
 				ProtoWriter.WriteInt32(4, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_BP)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.Food)
 			{
 				ProtoWriter.WriteInt32(5, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_SP)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.BeyondStone)
 			{
 				ProtoWriter.WriteInt32(6, dest);
 			}
-			else if (obj == MsgQuestSubCondi.BattleRewardType.TYPE_SOUL)
+			else if (obj == MsgQuestSubCondi.BattleRewardType.SoulStone)
 			{
 				ProtoWriter.WriteInt32(7, dest);
 			}
@@ -1352,31 +1352,31 @@ namespace Protocol
 			int num = dest.ReadInt32();
 			if (num == 1)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_ADD;
+				result = MsgQuestSubCondi.BattleRewardType.Gold;
 			}
 			else if (num == 2)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_DROP;
+				result = MsgQuestSubCondi.BattleRewardType.Gem;
 			}
 			else if (num == 3)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_COIN;
+				result = MsgQuestSubCondi.BattleRewardType.Energy;
 			}
 			else if (num == 4)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_EXP;
+				result = MsgQuestSubCondi.BattleRewardType.Rune;
 			}
 			else if (num == 5)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_BP;
+				result = MsgQuestSubCondi.BattleRewardType.Food;
 			}
 			else if (num == 6)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_SP;
+				result = MsgQuestSubCondi.BattleRewardType.BeyondStone;
 			}
 			else if (num == 7)
 			{
-				result = MsgQuestSubCondi.BattleRewardType.TYPE_SOUL;
+				result = MsgQuestSubCondi.BattleRewardType.SoulStone;
 			}
 			else
 			{

@@ -21,24 +21,24 @@ namespace Protocol
                 // BattleResultBothKill maps to wire value 0, the default, so it is not written at
                 // all. On reading, an absent field 1 leaves result as the target object already
                 // holds it.
-                if (val != global::Protocol.BattleEndResultType.BattleResultBothKill)
+                if (val != global::Protocol.BattleEndResultType.BERT_None)
                 {
                     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     switch (val)
                     {
-                        case global::Protocol.BattleEndResultType.BattleResultBothKill:
+                        case global::Protocol.BattleEndResultType.BERT_None:
                             ProtoWriter.WriteInt32((int)0, writer);
                             break;
-                        case global::Protocol.BattleEndResultType.StandardWin:
+                        case global::Protocol.BattleEndResultType.BERT_Draw:
                             ProtoWriter.WriteInt32((int)1, writer);
                             break;
-                        case global::Protocol.BattleEndResultType.StandardLose:
+                        case global::Protocol.BattleEndResultType.BERT_Lose:
                             ProtoWriter.WriteInt32((int)2, writer);
                             break;
-                        case global::Protocol.BattleEndResultType.ManuallyWin:
+                        case global::Protocol.BattleEndResultType.BERT_Win:
                             ProtoWriter.WriteInt32((int)3, writer);
                             break;
-                        case global::Protocol.BattleEndResultType.ManuallyLost:
+                        case global::Protocol.BattleEndResultType.BERT_GiveUp:
                             ProtoWriter.WriteInt32((int)4, writer);
                             break;
                         // A value outside the five known members throws instead of writing an
@@ -61,19 +61,19 @@ namespace Protocol
                         ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                         switch (val)
                         {
-                            case global::Protocol.BattleEndResultType.BattleResultBothKill:
+                            case global::Protocol.BattleEndResultType.BERT_None:
                                 ProtoWriter.WriteInt32((int)0, writer);
                                 break;
-                            case global::Protocol.BattleEndResultType.StandardWin:
+                            case global::Protocol.BattleEndResultType.BERT_Draw:
                                 ProtoWriter.WriteInt32((int)1, writer);
                                 break;
-                            case global::Protocol.BattleEndResultType.StandardLose:
+                            case global::Protocol.BattleEndResultType.BERT_Lose:
                                 ProtoWriter.WriteInt32((int)2, writer);
                                 break;
-                            case global::Protocol.BattleEndResultType.ManuallyWin:
+                            case global::Protocol.BattleEndResultType.BERT_Win:
                                 ProtoWriter.WriteInt32((int)3, writer);
                                 break;
-                            case global::Protocol.BattleEndResultType.ManuallyLost:
+                            case global::Protocol.BattleEndResultType.BERT_GiveUp:
                                 ProtoWriter.WriteInt32((int)4, writer);
                                 break;
                             default:
@@ -187,19 +187,19 @@ namespace Protocol
                         switch (resultValue)
                         {
                             case 0:
-                                obj.result = global::Protocol.BattleEndResultType.BattleResultBothKill;
+                                obj.result = global::Protocol.BattleEndResultType.BERT_None;
                                 break;
                             case 1:
-                                obj.result = global::Protocol.BattleEndResultType.StandardWin;
+                                obj.result = global::Protocol.BattleEndResultType.BERT_Draw;
                                 break;
                             case 2:
-                                obj.result = global::Protocol.BattleEndResultType.StandardLose;
+                                obj.result = global::Protocol.BattleEndResultType.BERT_Lose;
                                 break;
                             case 3:
-                                obj.result = global::Protocol.BattleEndResultType.ManuallyWin;
+                                obj.result = global::Protocol.BattleEndResultType.BERT_Win;
                                 break;
                             case 4:
-                                obj.result = global::Protocol.BattleEndResultType.ManuallyLost;
+                                obj.result = global::Protocol.BattleEndResultType.BERT_GiveUp;
                                 break;
                             default:
                                 // An unknown result number fails the whole decode instead of being
@@ -229,11 +229,11 @@ namespace Protocol
                                     int value = reader.ReadInt32();
                                     switch (value)
                                     {
-                                        case 0: list.Add(global::Protocol.BattleEndResultType.BattleResultBothKill); break;
-                                        case 1: list.Add(global::Protocol.BattleEndResultType.StandardWin); break;
-                                        case 2: list.Add(global::Protocol.BattleEndResultType.StandardLose); break;
-                                        case 3: list.Add(global::Protocol.BattleEndResultType.ManuallyWin); break;
-                                        case 4: list.Add(global::Protocol.BattleEndResultType.ManuallyLost); break;
+                                        case 0: list.Add(global::Protocol.BattleEndResultType.BERT_None); break;
+                                        case 1: list.Add(global::Protocol.BattleEndResultType.BERT_Draw); break;
+                                        case 2: list.Add(global::Protocol.BattleEndResultType.BERT_Lose); break;
+                                        case 3: list.Add(global::Protocol.BattleEndResultType.BERT_Win); break;
+                                        case 4: list.Add(global::Protocol.BattleEndResultType.BERT_GiveUp); break;
                                         default: reader.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), value); break;
                                     }
                                 }
@@ -251,11 +251,11 @@ namespace Protocol
                                     int value = reader.ReadInt32();
                                     switch (value)
                                     {
-                                        case 0: list.Add(global::Protocol.BattleEndResultType.BattleResultBothKill); break;
-                                        case 1: list.Add(global::Protocol.BattleEndResultType.StandardWin); break;
-                                        case 2: list.Add(global::Protocol.BattleEndResultType.StandardLose); break;
-                                        case 3: list.Add(global::Protocol.BattleEndResultType.ManuallyWin); break;
-                                        case 4: list.Add(global::Protocol.BattleEndResultType.ManuallyLost); break;
+                                        case 0: list.Add(global::Protocol.BattleEndResultType.BERT_None); break;
+                                        case 1: list.Add(global::Protocol.BattleEndResultType.BERT_Draw); break;
+                                        case 2: list.Add(global::Protocol.BattleEndResultType.BERT_Lose); break;
+                                        case 3: list.Add(global::Protocol.BattleEndResultType.BERT_Win); break;
+                                        case 4: list.Add(global::Protocol.BattleEndResultType.BERT_GiveUp); break;
                                         default: reader.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), value); break;
                                     }
                                 } while (reader.TryReadFieldHeader(num));
@@ -540,11 +540,11 @@ namespace Protocol
                         int resultValue = reader.ReadInt32();
                         switch (resultValue)
                         {
-                            case 0: obj.result = BattleEndResultType.BattleResultBothKill; break;
-                            case 1: obj.result = BattleEndResultType.StandardWin; break;
-                            case 2: obj.result = BattleEndResultType.StandardLose; break;
-                            case 3: obj.result = BattleEndResultType.ManuallyWin; break;
-                            case 4: obj.result = BattleEndResultType.ManuallyLost; break;
+                            case 0: obj.result = BattleEndResultType.BERT_None; break;
+                            case 1: obj.result = BattleEndResultType.BERT_Draw; break;
+                            case 2: obj.result = BattleEndResultType.BERT_Lose; break;
+                            case 3: obj.result = BattleEndResultType.BERT_Win; break;
+                            case 4: obj.result = BattleEndResultType.BERT_GiveUp; break;
                             default: reader.ThrowEnumException(typeof(BattleEndResultType), resultValue); break;
                         }
                         continue;

@@ -21,55 +21,55 @@ namespace Protocol {
                              case RuneSetEffectType.RSET_None:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                                  break;
-                             case RuneSetEffectType.RSET_AttackAdd:
+                             case RuneSetEffectType.RSET_AddAttackPercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                                  break;
-                             case RuneSetEffectType.RSET_AttackRate:
+                             case RuneSetEffectType.RSET_AddDefencePercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                                  break;
-                             case RuneSetEffectType.RSET_DefenseAdd:
+                             case RuneSetEffectType.RSET_AddHealPercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                                  break;
-                             case RuneSetEffectType.RSET_DefenseRate:
+                             case RuneSetEffectType.RSET_AddHpPercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                                  break;
-                             case RuneSetEffectType.RSET_HealthAdd:
+                             case RuneSetEffectType.RSET_AddCriticalDamagePercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                                  break;
-                             case RuneSetEffectType.RSET_HealthRate:
+                             case RuneSetEffectType.RSET_AddCriticalProbPercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                                  break;
-                             case RuneSetEffectType.RSET_SpeedAdd:
+                             case RuneSetEffectType.RSET_AddStatusEffectResistancePercent:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                                  break;
-                             case RuneSetEffectType.RSET_SpeedRate:
+                             case RuneSetEffectType.RSET_AddAttack:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                                  break;
-                             case RuneSetEffectType.RSET_CriRate:
+                             case RuneSetEffectType.RSET_AddDefence:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                                  break;
-                             case RuneSetEffectType.RSET_CriDamageRate:
+                             case RuneSetEffectType.RSET_AddHeal:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                                  break;
-                             case RuneSetEffectType.RSET_CriResistRate:
+                             case RuneSetEffectType.RSET_AddHp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                                  break;
-                             case RuneSetEffectType.RSET_AttackAndDefenseAdd:
+                             case RuneSetEffectType.RSET_HealMyHp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                                  break;
-                             case RuneSetEffectType.RSET_HealthAddV2:
+                             case RuneSetEffectType.RSET_HealMyMp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                                  break;
-                             case RuneSetEffectType.RSET_AttackAddV2:
+                             case RuneSetEffectType.RSET_IncHp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                                  break;
-                             case RuneSetEffectType.RSET_DefenseAddV2:
+                             case RuneSetEffectType.RSET_IncMp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                                  break;
-                             case RuneSetEffectType.RSET_HealthRateV2:
+                             case RuneSetEffectType.RSET_Shield:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                                  break;
-                             case RuneSetEffectType.RSET_AttackRateV2:
+                             case RuneSetEffectType.RSET_Stun:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                                  break;
                              default:
@@ -124,39 +124,39 @@ namespace Protocol {
                                    {
                                        case 0: value = RuneSetEffectType.RSET_None;
                                            break;
-                                       case 1: value = RuneSetEffectType.RSET_AttackAdd;
+                                       case 1: value = RuneSetEffectType.RSET_AddAttackPercent;
                                            break;
-                                       case 2: value = RuneSetEffectType.RSET_AttackRate;
+                                       case 2: value = RuneSetEffectType.RSET_AddDefencePercent;
                                            break;
-                                       case 3: value = RuneSetEffectType.RSET_DefenseAdd;
+                                       case 3: value = RuneSetEffectType.RSET_AddHealPercent;
                                            break;
-                                       case 4: value = RuneSetEffectType.RSET_DefenseRate;
+                                       case 4: value = RuneSetEffectType.RSET_AddHpPercent;
                                            break;
-                                       case 5: value = RuneSetEffectType.RSET_HealthAdd;
+                                       case 5: value = RuneSetEffectType.RSET_AddCriticalDamagePercent;
                                            break;
-                                       case 6: value = RuneSetEffectType.RSET_HealthRate;
+                                       case 6: value = RuneSetEffectType.RSET_AddCriticalProbPercent;
                                            break;
-                                       case 7: value = RuneSetEffectType.RSET_SpeedAdd;
+                                       case 7: value = RuneSetEffectType.RSET_AddStatusEffectResistancePercent;
                                            break;
-                                       case 8: value = RuneSetEffectType.RSET_SpeedRate;
+                                       case 8: value = RuneSetEffectType.RSET_AddAttack;
                                            break;
-                                       case 9: value = RuneSetEffectType.RSET_CriRate;
+                                       case 9: value = RuneSetEffectType.RSET_AddDefence;
                                            break;
-                                       case 10: value = RuneSetEffectType.RSET_CriDamageRate;
+                                       case 10: value = RuneSetEffectType.RSET_AddHeal;
                                            break;
-                                       case 11: value = RuneSetEffectType.RSET_CriResistRate;
+                                       case 11: value = RuneSetEffectType.RSET_AddHp;
                                            break;
-                                       case 12: value = RuneSetEffectType.RSET_AttackAndDefenseAdd;
+                                       case 12: value = RuneSetEffectType.RSET_HealMyHp;
                                            break;
-                                       case 13: value = RuneSetEffectType.RSET_HealthAddV2;
+                                       case 13: value = RuneSetEffectType.RSET_HealMyMp;
                                            break;
-                                       case 14: value = RuneSetEffectType.RSET_AttackAddV2;
+                                       case 14: value = RuneSetEffectType.RSET_IncHp;
                                            break;
-                                       case 15: value = RuneSetEffectType.RSET_DefenseAddV2;
+                                       case 15: value = RuneSetEffectType.RSET_IncMp;
                                            break;
-                                       case 16: value = RuneSetEffectType.RSET_HealthRateV2;
+                                       case 16: value = RuneSetEffectType.RSET_Shield;
                                            break;
-                                       case 17: value = RuneSetEffectType.RSET_AttackRateV2;
+                                       case 17: value = RuneSetEffectType.RSET_Stun;
                                            break;
                                        // A value outside 0 through 17 throws. It is never mapped
                                        // to RSET_None, so a new effect type needs a case here and
@@ -363,57 +363,57 @@ namespace Protocol {
                     // as the default and left out of the stream. A reader that finds no field 3
                     // never assigns event_type, so the object keeps whatever event_type it had
                     // before reading.
-                    if (value != MsgRunningServerEvent.ServerEventType.StageExtraGold)
+                    if (value != MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultMonsterExp)
                     {
                          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                          switch (value)
                          {
-                             case MsgRunningServerEvent.ServerEventType.StageExtraGold:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultMonsterExp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.StageExtraItem:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultGold:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.StageExtraDropItem:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_UpgradeRunePrice:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade1:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_UnequipRunePrice:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade2:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_BattleCaptureBulletPrice:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade3:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_EnergyAutoChargeTimeShorten:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade4:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseMonsterCaptureProb:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade5:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseFoodExp:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)9, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade6:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_CombineBeyondStonePrice:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)10, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade1:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseCrystalReward:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade2:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_InfiniteDungeonRequireEnergyToZero:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade3:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseAppearMonsterByRareType:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade4:
+                             case MsgRunningServerEvent.ServerEventType.SVREVT_UseFoodPriceFree:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)14, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade5:
+                             case ((global::Protocol.MsgRunningServerEvent.ServerEventType)15):
                                  ProtoBuf.ProtoWriter.WriteInt32((int)15, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade6:
+                             case ((global::Protocol.MsgRunningServerEvent.ServerEventType)16):
                                  ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventType.PromotionAsuraStage:
+                             case ((global::Protocol.MsgRunningServerEvent.ServerEventType)17):
                                  ProtoBuf.ProtoWriter.WriteInt32((int)17, writer);
                                  break;
                              default:
@@ -444,35 +444,35 @@ namespace Protocol {
                     MsgRunningServerEvent.ServerEventDurationType value = obj.duration_type;
                     // ServerEventDurationNone (wire 0) is the default and is omitted. Only the
                     // other durations reach the switch below.
-                    if (value != MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationNone)
+                    if (value != MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay)
                     {
                          ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                          switch (value)
                          {
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationNone:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration9MinTo21Min:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_TueDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration21MinTo45Min:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_WedDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration45MinTo60Min:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_ThuDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration1HourTo2Hour:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_FriDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration2HourTo5Hour:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_SatDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                                  break;
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration5HourTo24Hour:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                                  break;
                              // The Max member is sent as 99. The reader at 556 must agree with
                              // this number.
-                             case MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationMax:
+                             case MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                                  break;
                              default:
@@ -495,25 +495,25 @@ namespace Protocol {
                     MsgStageMonster.RareType value = obj.rare_type;
                     // MonsterRare_Eternal is wire value 0 and is treated as the default, so it is
                     // never written. A missing field 8 leaves rare_type as it was before reading.
-                    if (value != MsgStageMonster.RareType.MonsterRare_Eternal)
+                    if (value != MsgStageMonster.RareType.Normal)
                     {
                          ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                          // The numbers written here must match the reader's cases at 577 exactly.
                          switch (value)
                          {
-                             case MsgStageMonster.RareType.MonsterRare_Eternal:
+                             case MsgStageMonster.RareType.Normal:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                                  break;
-                             case MsgStageMonster.RareType.MonsterRare_Secret:
+                             case MsgStageMonster.RareType.Rare:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                                  break;
-                             case MsgStageMonster.RareType.MonsterRare_Hero:
+                             case MsgStageMonster.RareType.SuperRare:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                                  break;
-                             case MsgStageMonster.RareType.MonsterRare_Legend:
+                             case MsgStageMonster.RareType.Legend:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                                  break;
-                             case MsgStageMonster.RareType.MonsterRare_Uncommon:
+                             case MsgStageMonster.RareType.Event:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                                  break;
                              default:
@@ -561,37 +561,37 @@ namespace Protocol {
                                    // the writer's switch at 302 number for number.
                                    switch (raw)
                                    {
-                                       case 1: value = MsgRunningServerEvent.ServerEventType.StageExtraGold;
+                                       case 1: value = MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultMonsterExp;
                                            break;
-                                       case 2: value = MsgRunningServerEvent.ServerEventType.StageExtraItem;
+                                       case 2: value = MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultGold;
                                            break;
-                                       case 4: value = MsgRunningServerEvent.ServerEventType.StageExtraDropItem;
+                                       case 4: value = MsgRunningServerEvent.ServerEventType.SVREVT_UpgradeRunePrice;
                                            break;
-                                       case 5: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade1;
+                                       case 5: value = MsgRunningServerEvent.ServerEventType.SVREVT_UnequipRunePrice;
                                            break;
-                                       case 6: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade2;
+                                       case 6: value = MsgRunningServerEvent.ServerEventType.SVREVT_BattleCaptureBulletPrice;
                                            break;
-                                       case 7: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade3;
+                                       case 7: value = MsgRunningServerEvent.ServerEventType.SVREVT_EnergyAutoChargeTimeShorten;
                                            break;
-                                       case 8: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade4;
+                                       case 8: value = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseMonsterCaptureProb;
                                            break;
-                                       case 9: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade5;
+                                       case 9: value = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseFoodExp;
                                            break;
-                                       case 10: value = MsgRunningServerEvent.ServerEventType.RaidKillMonsterGrade6;
+                                       case 10: value = MsgRunningServerEvent.ServerEventType.SVREVT_CombineBeyondStonePrice;
                                            break;
-                                       case 11: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade1;
+                                       case 11: value = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseCrystalReward;
                                            break;
-                                       case 12: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade2;
+                                       case 12: value = MsgRunningServerEvent.ServerEventType.SVREVT_InfiniteDungeonRequireEnergyToZero;
                                            break;
-                                       case 13: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade3;
+                                       case 13: value = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseAppearMonsterByRareType;
                                            break;
-                                       case 14: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade4;
+                                       case 14: value = MsgRunningServerEvent.ServerEventType.SVREVT_UseFoodPriceFree;
                                            break;
-                                       case 15: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade5;
+                                       case 15: value = ((global::Protocol.MsgRunningServerEvent.ServerEventType)15);
                                            break;
-                                       case 16: value = MsgRunningServerEvent.ServerEventType.RaidExpertKillMonsterGrade6;
+                                       case 16: value = ((global::Protocol.MsgRunningServerEvent.ServerEventType)16);
                                            break;
-                                       case 17: value = MsgRunningServerEvent.ServerEventType.PromotionAsuraStage;
+                                       case 17: value = ((global::Protocol.MsgRunningServerEvent.ServerEventType)17);
                                            break;
                                        // An unknown event type throws rather than falling back to
                                        // a default member.
@@ -629,24 +629,24 @@ namespace Protocol {
                                    int raw = reader.ReadInt32();
                                    switch (raw)
                                    {
-                                       case 0: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationNone;
+                                       case 0: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay;
                                            break;
-                                       case 1: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration9MinTo21Min;
+                                       case 1: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_TueDay;
                                            break;
-                                       case 2: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration21MinTo45Min;
+                                       case 2: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_WedDay;
                                            break;
-                                       case 3: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration45MinTo60Min;
+                                       case 3: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_ThuDay;
                                            break;
-                                       case 4: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration1HourTo2Hour;
+                                       case 4: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_FriDay;
                                            break;
-                                       case 5: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration2HourTo5Hour;
+                                       case 5: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SatDay;
                                            break;
-                                       case 6: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration5HourTo24Hour;
+                                       case 6: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay;
                                            break;
                                        // ServerEventDurationMax travels as 99, not as 7. Values 7
                                        // through 98 throw, so a new duration added between them
                                        // needs a case here and in both writer switches.
-                                       case 99: value = MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationMax;
+                                       case 99: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay;
                                            break;
                                        default: reader.ThrowEnumException(typeof(MsgRunningServerEvent.ServerEventDurationType), raw);
                                            break;
@@ -672,15 +672,15 @@ namespace Protocol {
                                    int raw = reader.ReadInt32();
                                    switch (raw)
                                    {
-                                       case 0: value = MsgStageMonster.RareType.MonsterRare_Eternal;
+                                       case 0: value = MsgStageMonster.RareType.Normal;
                                            break;
-                                       case 1: value = MsgStageMonster.RareType.MonsterRare_Secret;
+                                       case 1: value = MsgStageMonster.RareType.Rare;
                                            break;
-                                       case 2: value = MsgStageMonster.RareType.MonsterRare_Hero;
+                                       case 2: value = MsgStageMonster.RareType.SuperRare;
                                            break;
-                                       case 3: value = MsgStageMonster.RareType.MonsterRare_Legend;
+                                       case 3: value = MsgStageMonster.RareType.Legend;
                                            break;
-                                       case 4: value = MsgStageMonster.RareType.MonsterRare_Uncommon;
+                                       case 4: value = MsgStageMonster.RareType.Event;
                                            break;
                                        default: reader.ThrowEnumException(typeof(MsgStageMonster.RareType), raw);
                                            break;
@@ -710,28 +710,28 @@ namespace Protocol {
                     default:
                          ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationNone:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration9MinTo21Min:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_TueDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration21MinTo45Min:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_WedDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration45MinTo60Min:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_ThuDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration1HourTo2Hour:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_FriDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration2HourTo5Hour:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_SatDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDuration5HourTo24Hour:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay:
                          ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                          break;
-                    case MsgRunningServerEvent.ServerEventDurationType.ServerEventDurationMax:
+                    case MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay:
                          // The same 99 mapping as in the field 6 writer and in the reader.
                          ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
                          break;

@@ -19,17 +19,17 @@ namespace Protocol
             {
                 if (num == 0)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.LOCAL;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay;
                     return result;
                 }
                 if (num == 1)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.SPECIFIED_DATE;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_TueDay;
                     return result;
                 }
                 if (num == 2)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.BETWEEN_SPECIFIED_DATE;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_WedDay;
                     return result;
                 }
             }
@@ -37,28 +37,28 @@ namespace Protocol
             {
                 if (num == 3)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.THIS_WEEK;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_ThuDay;
                     return result;
                 }
                 if (num == 4)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.THIS_MONTH;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_FriDay;
                     return result;
                 }
                 if (num == 5)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.THIS_YEAR;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SatDay;
                     return result;
                 }
                 if (num == 6)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.THIS_HALF_YEAR;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay;
                     return result;
                 }
                 // ALWAYS is 99 on the wire, not 7. Values 7 to 98 have no member and are rejected.
                 if (num == 99)
                 {
-                    result = MsgRunningServerEvent.ServerEventDurationType.ALWAYS;
+                    result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay;
                     return result;
                 }
             }
@@ -74,82 +74,82 @@ namespace Protocol
         private static void Write(MsgRunningServerEvent.ServerEventType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_DONATION_POINT_RECAHRGE_AMOUNT_UP)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultMonsterExp)
             {
                 ProtoWriter.WriteInt32(1, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_RATE_UP)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultGold)
             {
                 ProtoWriter.WriteInt32(2, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_ADDITIONAL_REWAED_ITEM_UP)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_UpgradeRunePrice)
             {
                 ProtoWriter.WriteInt32(4, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_WEEKLY_RATE_UP)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_UnequipRunePrice)
             {
                 ProtoWriter.WriteInt32(5, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_TODAY_REMAIN_COUNT_UP)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_BattleCaptureBulletPrice)
             {
                 ProtoWriter.WriteInt32(6, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_BIG_REWARD_EVENT)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_EnergyAutoChargeTimeShorten)
             {
                 ProtoWriter.WriteInt32(7, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.WAR_TOWER_BATTLE_START_NOTI)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseMonsterCaptureProb)
             {
                 ProtoWriter.WriteInt32(8, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_ASYNC_START)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseFoodExp)
             {
                 ProtoWriter.WriteInt32(9, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_ASYNC_END)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_CombineBeyondStonePrice)
             {
                 ProtoWriter.WriteInt32(10, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_DICE_CHECK_ITEM)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseCrystalReward)
             {
                 ProtoWriter.WriteInt32(11, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_DICE_DROP_ITEM)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_InfiniteDungeonRequireEnergyToZero)
             {
                 ProtoWriter.WriteInt32(12, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_AUCTION_ALL_ITEM_CLEAR)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseAppearMonsterByRareType)
             {
                 ProtoWriter.WriteInt32(13, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.EVENT_AUCTION_ALL_ITEM_CLEAR_REWARD)
+            if (value == MsgRunningServerEvent.ServerEventType.SVREVT_UseFoodPriceFree)
             {
                 ProtoWriter.WriteInt32(14, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.CONTINUOUS_DUNGEON_LIMIT_COUNT_DEC)
+            if (value == ((global::Protocol.MsgRunningServerEvent.ServerEventType)15))
             {
                 ProtoWriter.WriteInt32(15, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.FREE_ENCHANT)
+            if (value == ((global::Protocol.MsgRunningServerEvent.ServerEventType)16))
             {
                 ProtoWriter.WriteInt32(16, writer);
                 return;
             }
-            if (value == MsgRunningServerEvent.ServerEventType.MULTI_EQUIP_MENT_ENHANCE)
+            if (value == ((global::Protocol.MsgRunningServerEvent.ServerEventType)17))
             {
                 ProtoWriter.WriteInt32(17, writer);
                 return;
@@ -173,12 +173,12 @@ namespace Protocol
                 {
                     if (num == 1)
                     {
-                        result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_DONATION_POINT_RECAHRGE_AMOUNT_UP;
+                        result = MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultMonsterExp;
                         return result;
                     }
                     if (num == 2)
                     {
-                        result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_RATE_UP;
+                        result = MsgRunningServerEvent.ServerEventType.SVREVT_BattleResultGold;
                         return result;
                     }
                 }
@@ -186,17 +186,17 @@ namespace Protocol
                 {
                     if (num == 4)
                     {
-                        result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_ADDITIONAL_REWAED_ITEM_UP;
+                        result = MsgRunningServerEvent.ServerEventType.SVREVT_UpgradeRunePrice;
                         return result;
                     }
                     if (num == 5)
                     {
-                        result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_WEEKLY_RATE_UP;
+                        result = MsgRunningServerEvent.ServerEventType.SVREVT_UnequipRunePrice;
                         return result;
                     }
                     if (num == 6)
                     {
-                        result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_ATTACK_POINT_CASH_BACK_TODAY_REMAIN_COUNT_UP;
+                        result = MsgRunningServerEvent.ServerEventType.SVREVT_BattleCaptureBulletPrice;
                         return result;
                     }
                 }
@@ -205,32 +205,32 @@ namespace Protocol
             {
                 if (num == 7)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_BIG_REWARD_EVENT;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_EnergyAutoChargeTimeShorten;
                     return result;
                 }
                 if (num == 8)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.WAR_TOWER_BATTLE_START_NOTI;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseMonsterCaptureProb;
                     return result;
                 }
                 if (num == 9)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_ASYNC_START;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseFoodExp;
                     return result;
                 }
                 if (num == 10)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_ASYNC_END;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_CombineBeyondStonePrice;
                     return result;
                 }
                 if (num == 11)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_DICE_CHECK_ITEM;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseCrystalReward;
                     return result;
                 }
                 if (num == 12)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_DICE_DROP_ITEM;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_InfiniteDungeonRequireEnergyToZero;
                     return result;
                 }
             }
@@ -238,27 +238,27 @@ namespace Protocol
             {
                 if (num == 13)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_AUCTION_ALL_ITEM_CLEAR;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_IncreaseAppearMonsterByRareType;
                     return result;
                 }
                 if (num == 14)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.EVENT_AUCTION_ALL_ITEM_CLEAR_REWARD;
+                    result = MsgRunningServerEvent.ServerEventType.SVREVT_UseFoodPriceFree;
                     return result;
                 }
                 if (num == 15)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.CONTINUOUS_DUNGEON_LIMIT_COUNT_DEC;
+                    result = ((global::Protocol.MsgRunningServerEvent.ServerEventType)15);
                     return result;
                 }
                 if (num == 16)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.FREE_ENCHANT;
+                    result = ((global::Protocol.MsgRunningServerEvent.ServerEventType)16);
                     return result;
                 }
                 if (num == 17)
                 {
-                    result = MsgRunningServerEvent.ServerEventType.MULTI_EQUIP_MENT_ENHANCE;
+                    result = ((global::Protocol.MsgRunningServerEvent.ServerEventType)17);
                     return result;
                 }
             }
@@ -321,31 +321,31 @@ namespace Protocol
             {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 UserAccountSanctionType num6 = num5;
-                if (num6 == UserAccountSanctionType.NONE)
+                if (num6 == UserAccountSanctionType.UAST_None)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
-                else if (num6 == UserAccountSanctionType.ABUSE)
+                else if (num6 == UserAccountSanctionType.UAST_TemporaryBan)
                 {
                     ProtoWriter.WriteInt32(1, writer);
                 }
-                else if (num6 == UserAccountSanctionType.BOARD)
+                else if (num6 == UserAccountSanctionType.UAST_PolicyViolence)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
-                else if (num6 == UserAccountSanctionType.SPEED_HACK)
+                else if (num6 == UserAccountSanctionType.UAST_AbnormalSystemUse)
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
-                else if (num6 == UserAccountSanctionType.WONTEDLY)
+                else if (num6 == UserAccountSanctionType.UAST_AbnormalPurchase)
                 {
                     ProtoWriter.WriteInt32(4, writer);
                 }
-                else if (num6 == UserAccountSanctionType.SCRIPT)
+                else if (num6 == UserAccountSanctionType.UAST_AbuseBug)
                 {
                     ProtoWriter.WriteInt32(5, writer);
                 }
-                else if (num6 == UserAccountSanctionType.RACKET)
+                else if (num6 == UserAccountSanctionType.UAST_BadNickname)
                 {
                     ProtoWriter.WriteInt32(6, writer);
                 }
@@ -499,31 +499,31 @@ namespace Protocol
                         int num2 = reader.ReadInt32();
                         if (num2 == 0)
                         {
-                            reason_type = UserAccountSanctionType.NONE;
+                            reason_type = UserAccountSanctionType.UAST_None;
                         }
                         else if (num2 == 1)
                         {
-                            reason_type = UserAccountSanctionType.ABUSE;
+                            reason_type = UserAccountSanctionType.UAST_TemporaryBan;
                         }
                         else if (num2 == 2)
                         {
-                            reason_type = UserAccountSanctionType.BOARD;
+                            reason_type = UserAccountSanctionType.UAST_PolicyViolence;
                         }
                         else if (num2 == 3)
                         {
-                            reason_type = UserAccountSanctionType.SPEED_HACK;
+                            reason_type = UserAccountSanctionType.UAST_AbnormalSystemUse;
                         }
                         else if (num2 == 4)
                         {
-                            reason_type = UserAccountSanctionType.WONTEDLY;
+                            reason_type = UserAccountSanctionType.UAST_AbnormalPurchase;
                         }
                         else if (num2 == 5)
                         {
-                            reason_type = UserAccountSanctionType.SCRIPT;
+                            reason_type = UserAccountSanctionType.UAST_AbuseBug;
                         }
                         else if (num2 == 6)
                         {
-                            reason_type = UserAccountSanctionType.RACKET;
+                            reason_type = UserAccountSanctionType.UAST_BadNickname;
                         }
                         else
                         {
@@ -650,21 +650,21 @@ namespace Protocol
             StageDifficultyType num3 = message.difficulty;
             // NORMAL is treated as the default and is not written. A reader that sees no field 3
             // leaves difficulty at whatever the instance already holds, not at a decoded value.
-            if (num3 != StageDifficultyType.STAGE_DIFFICULTY_TYPE_NORMAL)
+            if (num3 != StageDifficultyType.SD_Normal)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Difficulty wire values start at 1: NORMAL is 1, HARD is 2 and HELL is 3. The
                 // reader rejects 0.
                 StageDifficultyType num4 = num3;
-                if (num4 == StageDifficultyType.STAGE_DIFFICULTY_TYPE_NORMAL)
+                if (num4 == StageDifficultyType.SD_Normal)
                 {
                     ProtoWriter.WriteInt32(1, writer);
                 }
-                else if (num4 == StageDifficultyType.STAGE_DIFFICULTY_TYPE_HARD)
+                else if (num4 == StageDifficultyType.SD_Hard)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
-                else if (num4 == StageDifficultyType.STAGE_DIFFICULTY_TYPE_HELL)
+                else if (num4 == StageDifficultyType.SD_Hell)
                 {
                     ProtoWriter.WriteInt32(3, writer);
                 }
@@ -737,15 +737,15 @@ namespace Protocol
                         int num2 = reader.ReadInt32();
                         if (num2 == 1)
                         {
-                            difficulty = StageDifficultyType.STAGE_DIFFICULTY_TYPE_NORMAL;
+                            difficulty = StageDifficultyType.SD_Normal;
                         }
                         else if (num2 == 2)
                         {
-                            difficulty = StageDifficultyType.STAGE_DIFFICULTY_TYPE_HARD;
+                            difficulty = StageDifficultyType.SD_Hard;
                         }
                         else if (num2 == 3)
                         {
-                            difficulty = StageDifficultyType.STAGE_DIFFICULTY_TYPE_HELL;
+                            difficulty = StageDifficultyType.SD_Hell;
                         }
                         else
                         {
@@ -817,19 +817,19 @@ namespace Protocol
             MsgSetFreeMonsterInfo.RewardType reward_type = message.reward_type;
             // ABSOLVE, wire 0, is the default and is not written. The reader's local also starts
             // at the enum default.
-            if (reward_type != MsgSetFreeMonsterInfo.RewardType.ABSOLVE)
+            if (reward_type != MsgSetFreeMonsterInfo.RewardType.None)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 MsgSetFreeMonsterInfo.RewardType rewardType = reward_type;
-                if (rewardType == MsgSetFreeMonsterInfo.RewardType.ABSOLVE)
+                if (rewardType == MsgSetFreeMonsterInfo.RewardType.None)
                 {
                     ProtoWriter.WriteInt32(0, writer);
                 }
-                else if (rewardType == MsgSetFreeMonsterInfo.RewardType.ENHANCE)
+                else if (rewardType == MsgSetFreeMonsterInfo.RewardType.UserItem)
                 {
                     ProtoWriter.WriteInt32(1, writer);
                 }
-                else if (rewardType == MsgSetFreeMonsterInfo.RewardType.STAR_UP)
+                else if (rewardType == MsgSetFreeMonsterInfo.RewardType.Currency)
                 {
                     ProtoWriter.WriteInt32(2, writer);
                 }
@@ -911,15 +911,15 @@ namespace Protocol
                     int num2 = reader.ReadInt32();
                     if (num2 == 0)
                     {
-                        reward_type = MsgSetFreeMonsterInfo.RewardType.ABSOLVE;
+                        reward_type = MsgSetFreeMonsterInfo.RewardType.None;
                     }
                     else if (num2 == 1)
                     {
-                        reward_type = MsgSetFreeMonsterInfo.RewardType.ENHANCE;
+                        reward_type = MsgSetFreeMonsterInfo.RewardType.UserItem;
                     }
                     else if (num2 == 2)
                     {
-                        reward_type = MsgSetFreeMonsterInfo.RewardType.STAR_UP;
+                        reward_type = MsgSetFreeMonsterInfo.RewardType.Currency;
                     }
                     else
                     {
@@ -1003,17 +1003,17 @@ namespace Protocol
         private static void Write(MsgSetFreeMonsterInfo.RewardType value, ProtoWriter writer)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (value == MsgSetFreeMonsterInfo.RewardType.ABSOLVE)
+            if (value == MsgSetFreeMonsterInfo.RewardType.None)
             {
                 ProtoWriter.WriteInt32(0, writer);
                 return;
             }
-            if (value == MsgSetFreeMonsterInfo.RewardType.ENHANCE)
+            if (value == MsgSetFreeMonsterInfo.RewardType.UserItem)
             {
                 ProtoWriter.WriteInt32(1, writer);
                 return;
             }
-            if (value == MsgSetFreeMonsterInfo.RewardType.STAR_UP)
+            if (value == MsgSetFreeMonsterInfo.RewardType.Currency)
             {
                 ProtoWriter.WriteInt32(2, writer);
                 return;
@@ -1029,17 +1029,17 @@ namespace Protocol
             int num = reader.ReadInt32();
             if (num == 0)
             {
-                result = MsgSetFreeMonsterInfo.RewardType.ABSOLVE;
+                result = MsgSetFreeMonsterInfo.RewardType.None;
                 return result;
             }
             if (num == 1)
             {
-                result = MsgSetFreeMonsterInfo.RewardType.ENHANCE;
+                result = MsgSetFreeMonsterInfo.RewardType.UserItem;
                 return result;
             }
             if (num == 2)
             {
-                result = MsgSetFreeMonsterInfo.RewardType.STAR_UP;
+                result = MsgSetFreeMonsterInfo.RewardType.Currency;
                 return result;
             }
             reader.ThrowEnumException(typeof(MsgSetFreeMonsterInfo.RewardType), num);

@@ -86,88 +86,88 @@ namespace Protocol
           // with the ones in Read.
           switch (monsterRuneColor)
           {
-            case MonsterRuneColor.NONE:
+            case MonsterRuneColor.MRC_None:
               ProtoWriter.WriteInt32(0, b);
               break;
-            case MonsterRuneColor.BLACK:
+            case MonsterRuneColor.MRC_Red:
               ProtoWriter.WriteInt32(1, b);
               break;
-            case MonsterRuneColor.BLUE:
+            case MonsterRuneColor.MRC_Orange:
               ProtoWriter.WriteInt32(2, b);
               break;
-            case MonsterRuneColor.CHOCOLATE:
+            case MonsterRuneColor.MRC_Yellow:
               ProtoWriter.WriteInt32(3, b);
               break;
-            case MonsterRuneColor.GOLD:
+            case MonsterRuneColor.MRC_Green:
               ProtoWriter.WriteInt32(4, b);
               break;
-            case MonsterRuneColor.GRAY:
+            case MonsterRuneColor.MRC_Blue:
               ProtoWriter.WriteInt32(5, b);
               break;
-            case MonsterRuneColor.GREEN:
+            case MonsterRuneColor.MRC_Purple:
               ProtoWriter.WriteInt32(6, b);
               break;
-            case MonsterRuneColor.LIGHT_BLUE:
+            case MonsterRuneColor.MRC_White:
               ProtoWriter.WriteInt32(7, b);
               break;
-            case MonsterRuneColor.LIGHT_GREEN:
+            case MonsterRuneColor.MRC_Emarald:
               ProtoWriter.WriteInt32(8, b);
               break;
-            case MonsterRuneColor.OLIVE:
+            case MonsterRuneColor.MRC_Scarlet:
               ProtoWriter.WriteInt32(9, b);
               break;
-            case MonsterRuneColor.ORANGE:
+            case MonsterRuneColor.MRC_Lightgreen:
               ProtoWriter.WriteInt32(10, b);
               break;
-            case MonsterRuneColor.PINK:
+            case MonsterRuneColor.MRC_Pink:
               ProtoWriter.WriteInt32(11, b);
               break;
-            case MonsterRuneColor.PURPLE:
+            case MonsterRuneColor.MRC_HealMyHp:
               ProtoWriter.WriteInt32(12, b);
               break;
-            case MonsterRuneColor.RED:
+            case MonsterRuneColor.MRC_HealMyMp:
               ProtoWriter.WriteInt32(13, b);
               break;
-            case MonsterRuneColor.WHITE:
+            case MonsterRuneColor.MRC_IncHp:
               ProtoWriter.WriteInt32(14, b);
               break;
-            case MonsterRuneColor.YELLOW:
+            case MonsterRuneColor.MRC_IncMp:
               ProtoWriter.WriteInt32(15, b);
               break;
-            case MonsterRuneColor.MINT:
+            case MonsterRuneColor.MRC_Shield:
               ProtoWriter.WriteInt32(16, b);
               break;
-            case MonsterRuneColor.SKY_BLUE:
+            case MonsterRuneColor.MRC_Stun:
               ProtoWriter.WriteInt32(17, b);
               break;
-            case MonsterRuneColor.BROWN:
+            case MonsterRuneColor.MRC_Inc_Blue_Dec_Orange:
               ProtoWriter.WriteInt32(18, b);
               break;
-            case MonsterRuneColor.YELLOW2:
+            case MonsterRuneColor.MRC_Inc_Orange_Dec_Blue:
               ProtoWriter.WriteInt32(19, b);
               break;
-            case MonsterRuneColor.ORANGE2:
+            case MonsterRuneColor.MRC_Inc_Green_Dec_Blue:
               ProtoWriter.WriteInt32(20, b);
               break;
-            case MonsterRuneColor.PURPLE2:
+            case MonsterRuneColor.MRC_Inc_Red_Dec_Yellow:
               ProtoWriter.WriteInt32(21, b);
               break;
-            case MonsterRuneColor.RED_BROWN:
+            case MonsterRuneColor.MRC_Inc_Yellow_Dec_Red:
               ProtoWriter.WriteInt32(22, b);
               break;
-            case MonsterRuneColor.BLUE2:
+            case MonsterRuneColor.MRC_Inc_Red_Inc_Green:
               ProtoWriter.WriteInt32(23, b);
               break;
-            case MonsterRuneColor.YELLOW_GREEN:
+            case MonsterRuneColor.MRC_Inc_Blue_Inc_Purple:
               ProtoWriter.WriteInt32(24, b);
               break;
-            case MonsterRuneColor.PINK2:
+            case MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow:
               ProtoWriter.WriteInt32(25, b);
               break;
-            case MonsterRuneColor.PINK3:
+            case MonsterRuneColor.MRC_Inc_White_Inc_Orange:
               ProtoWriter.WriteInt32(26, b);
               break;
-            case MonsterRuneColor.PINK4:
+            case MonsterRuneColor.MRC_Inc_Yellow_Inc_Red:
               ProtoWriter.WriteInt32(27, b);
               break;
             default:
@@ -337,91 +337,91 @@ namespace Protocol
                 switch (color)
                 {
                   case 0:
-                    monsterRuneColorList.Add(MonsterRuneColor.NONE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_None);
                     // Inside this do loop, continue jumps to the while test. Each decoded colour
                     // therefore moves straight on to the next same-numbered header rather than
                     // back to the outer switch.
                     continue;
                   case 1:
-                    monsterRuneColorList.Add(MonsterRuneColor.BLACK);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Red);
                     continue;
                   case 2:
-                    monsterRuneColorList.Add(MonsterRuneColor.BLUE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Orange);
                     continue;
                   case 3:
-                    monsterRuneColorList.Add(MonsterRuneColor.CHOCOLATE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Yellow);
                     continue;
                   case 4:
-                    monsterRuneColorList.Add(MonsterRuneColor.GOLD);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Green);
                     continue;
                   case 5:
-                    monsterRuneColorList.Add(MonsterRuneColor.GRAY);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Blue);
                     continue;
                   case 6:
-                    monsterRuneColorList.Add(MonsterRuneColor.GREEN);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Purple);
                     continue;
                   case 7:
-                    monsterRuneColorList.Add(MonsterRuneColor.LIGHT_BLUE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_White);
                     continue;
                   case 8:
-                    monsterRuneColorList.Add(MonsterRuneColor.LIGHT_GREEN);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Emarald);
                     continue;
                   case 9:
-                    monsterRuneColorList.Add(MonsterRuneColor.OLIVE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Scarlet);
                     continue;
                   case 10:
-                    monsterRuneColorList.Add(MonsterRuneColor.ORANGE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Lightgreen);
                     continue;
                   case 11:
-                    monsterRuneColorList.Add(MonsterRuneColor.PINK);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Pink);
                     continue;
                   case 12:
-                    monsterRuneColorList.Add(MonsterRuneColor.PURPLE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_HealMyHp);
                     continue;
                   case 13:
-                    monsterRuneColorList.Add(MonsterRuneColor.RED);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_HealMyMp);
                     continue;
                   case 14:
-                    monsterRuneColorList.Add(MonsterRuneColor.WHITE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_IncHp);
                     continue;
                   case 15:
-                    monsterRuneColorList.Add(MonsterRuneColor.YELLOW);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_IncMp);
                     continue;
                   case 16:
-                    monsterRuneColorList.Add(MonsterRuneColor.MINT);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Shield);
                     continue;
                   case 17:
-                    monsterRuneColorList.Add(MonsterRuneColor.SKY_BLUE);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Stun);
                     continue;
                   case 18:
-                    monsterRuneColorList.Add(MonsterRuneColor.BROWN);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Blue_Dec_Orange);
                     continue;
                   case 19:
-                    monsterRuneColorList.Add(MonsterRuneColor.YELLOW2);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Orange_Dec_Blue);
                     continue;
                   case 20:
-                    monsterRuneColorList.Add(MonsterRuneColor.ORANGE2);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Green_Dec_Blue);
                     continue;
                   case 21:
-                    monsterRuneColorList.Add(MonsterRuneColor.PURPLE2);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Red_Dec_Yellow);
                     continue;
                   case 22:
-                    monsterRuneColorList.Add(MonsterRuneColor.RED_BROWN);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Yellow_Dec_Red);
                     continue;
                   case 23:
-                    monsterRuneColorList.Add(MonsterRuneColor.BLUE2);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Red_Inc_Green);
                     continue;
                   case 24:
-                    monsterRuneColorList.Add(MonsterRuneColor.YELLOW_GREEN);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Blue_Inc_Purple);
                     continue;
                   case 25:
-                    monsterRuneColorList.Add(MonsterRuneColor.PINK2);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow);
                     continue;
                   case 26:
-                    monsterRuneColorList.Add(MonsterRuneColor.PINK3);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_White_Inc_Orange);
                     continue;
                   case 27:
-                    monsterRuneColorList.Add(MonsterRuneColor.PINK4);
+                    monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Yellow_Inc_Red);
                     continue;
                   default:
                     b.ThrowEnumException(typeof (MonsterRuneColor), color);
@@ -438,88 +438,88 @@ namespace Protocol
               switch (color)
               {
                 case 0:
-                  monsterRuneColorList.Add(MonsterRuneColor.NONE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_None);
                   break;
                 case 1:
-                  monsterRuneColorList.Add(MonsterRuneColor.BLACK);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Red);
                   break;
                 case 2:
-                  monsterRuneColorList.Add(MonsterRuneColor.BLUE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Orange);
                   break;
                 case 3:
-                  monsterRuneColorList.Add(MonsterRuneColor.CHOCOLATE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Yellow);
                   break;
                 case 4:
-                  monsterRuneColorList.Add(MonsterRuneColor.GOLD);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Green);
                   break;
                 case 5:
-                  monsterRuneColorList.Add(MonsterRuneColor.GRAY);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Blue);
                   break;
                 case 6:
-                  monsterRuneColorList.Add(MonsterRuneColor.GREEN);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Purple);
                   break;
                 case 7:
-                  monsterRuneColorList.Add(MonsterRuneColor.LIGHT_BLUE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_White);
                   break;
                 case 8:
-                  monsterRuneColorList.Add(MonsterRuneColor.LIGHT_GREEN);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Emarald);
                   break;
                 case 9:
-                  monsterRuneColorList.Add(MonsterRuneColor.OLIVE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Scarlet);
                   break;
                 case 10:
-                  monsterRuneColorList.Add(MonsterRuneColor.ORANGE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Lightgreen);
                   break;
                 case 11:
-                  monsterRuneColorList.Add(MonsterRuneColor.PINK);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Pink);
                   break;
                 case 12:
-                  monsterRuneColorList.Add(MonsterRuneColor.PURPLE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_HealMyHp);
                   break;
                 case 13:
-                  monsterRuneColorList.Add(MonsterRuneColor.RED);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_HealMyMp);
                   break;
                 case 14:
-                  monsterRuneColorList.Add(MonsterRuneColor.WHITE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_IncHp);
                   break;
                 case 15:
-                  monsterRuneColorList.Add(MonsterRuneColor.YELLOW);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_IncMp);
                   break;
                 case 16:
-                  monsterRuneColorList.Add(MonsterRuneColor.MINT);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Shield);
                   break;
                 case 17:
-                  monsterRuneColorList.Add(MonsterRuneColor.SKY_BLUE);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Stun);
                   break;
                 case 18:
-                  monsterRuneColorList.Add(MonsterRuneColor.BROWN);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Blue_Dec_Orange);
                   break;
                 case 19:
-                  monsterRuneColorList.Add(MonsterRuneColor.YELLOW2);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Orange_Dec_Blue);
                   break;
                 case 20:
-                  monsterRuneColorList.Add(MonsterRuneColor.ORANGE2);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Green_Dec_Blue);
                   break;
                 case 21:
-                  monsterRuneColorList.Add(MonsterRuneColor.PURPLE2);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Red_Dec_Yellow);
                   break;
                 case 22:
-                  monsterRuneColorList.Add(MonsterRuneColor.RED_BROWN);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Yellow_Dec_Red);
                   break;
                 case 23:
-                  monsterRuneColorList.Add(MonsterRuneColor.BLUE2);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Red_Inc_Green);
                   break;
                 case 24:
-                  monsterRuneColorList.Add(MonsterRuneColor.YELLOW_GREEN);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Blue_Inc_Purple);
                   break;
                 case 25:
-                  monsterRuneColorList.Add(MonsterRuneColor.PINK2);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow);
                   break;
                 case 26:
-                  monsterRuneColorList.Add(MonsterRuneColor.PINK3);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_White_Inc_Orange);
                   break;
                 case 27:
-                  monsterRuneColorList.Add(MonsterRuneColor.PINK4);
+                  monsterRuneColorList.Add(MonsterRuneColor.MRC_Inc_Yellow_Inc_Red);
                   break;
                 default:
                   b.ThrowEnumException(typeof (MonsterRuneColor), color);
@@ -713,45 +713,45 @@ namespace Protocol
       // CASH. Every other member goes out under its listed number; for example, SHIP is written as
       // 4.
       RewardDataType num = a.data_type;
-      if (num != RewardDataType.CASH)
+      if (num != RewardDataType.RDT_None)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (num)
         {
-          case RewardDataType.CASH:
+          case RewardDataType.RDT_None:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case RewardDataType.UNSCRATCHED_CARD:
+          case RewardDataType.RDT_Gem:
             ProtoWriter.WriteInt32(2, b);
             break;
-          case RewardDataType.ADMIRAL:
+          case RewardDataType.RDT_Gold:
             ProtoWriter.WriteInt32(3, b);
             break;
-          case RewardDataType.SHIP:
+          case RewardDataType.RDT_Energy:
             ProtoWriter.WriteInt32(4, b);
             break;
-          case RewardDataType.USER_EQUIP_ITEM_UID:
+          case RewardDataType.RDT_ArenaTicket:
             ProtoWriter.WriteInt32(5, b);
             break;
-          case RewardDataType.EQUIP_BLUEPRINT:
+          case RewardDataType.RDT_Uid:
             ProtoWriter.WriteInt32(6, b);
             break;
-          case RewardDataType.MONSTER_RUNE:
+          case RewardDataType.RDT_ClanPoint:
             ProtoWriter.WriteInt32(7, b);
             break;
-          case RewardDataType.MONSTER_RUNE_EVOLVE:
+          case RewardDataType.RDT_DungeonTicket:
             ProtoWriter.WriteInt32(8, b);
             break;
-          case RewardDataType.FRIENDSHIP_POINT:
+          case RewardDataType.RDT_SoulStone:
             ProtoWriter.WriteInt32(9, b);
             break;
-          case RewardDataType.CLEAR_BUFF:
+          case RewardDataType.RDT_CostumeTicket:
             ProtoWriter.WriteInt32(10, b);
             break;
-          case RewardDataType.EQUIP_EXP_BOOST:
+          case RewardDataType.RDT_Costume:
             ProtoWriter.WriteInt32(11, b);
             break;
-          case RewardDataType.SHIP_EXP_BOOST:
+          case RewardDataType.REWARD_ITEM_7:
             ProtoWriter.WriteInt32(12, b);
             break;
           default:

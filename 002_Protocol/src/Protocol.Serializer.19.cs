@@ -275,23 +275,23 @@ namespace Protocol {
         // Each enum member maps to a fixed wire number from 0 to 4, independent of its numeric
         // value in C#. Changing this table breaks peers that use the old numbers.
         switch (val_restrict_type) {
-          case global::Protocol.RestrictType.PER_ADVENTURE: {
+          case global::Protocol.RestrictType.RT_None: {
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
           }
-          case global::Protocol.RestrictType.PER_PRIVILEGE: {
+          case global::Protocol.RestrictType.RT_Once: {
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
           }
-          case global::Protocol.RestrictType.PER_DAY: {
+          case global::Protocol.RestrictType.RT_Period: {
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           }
-          case global::Protocol.RestrictType.PER_WEEK: {
+          case global::Protocol.RestrictType.RT_Weekly: {
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           }
-          case global::Protocol.RestrictType.PER_MONTH: {
+          case global::Protocol.RestrictType.RT_Monthly: {
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
           }
@@ -341,23 +341,23 @@ namespace Protocol {
             // the writer's must change together.
             switch (val) {
               case 0: {
-                obj.restrict_type = global::Protocol.RestrictType.PER_ADVENTURE;
+                obj.restrict_type = global::Protocol.RestrictType.RT_None;
                 break;
               }
               case 1: {
-                obj.restrict_type = global::Protocol.RestrictType.PER_PRIVILEGE;
+                obj.restrict_type = global::Protocol.RestrictType.RT_Once;
                 break;
               }
               case 2: {
-                obj.restrict_type = global::Protocol.RestrictType.PER_DAY;
+                obj.restrict_type = global::Protocol.RestrictType.RT_Period;
                 break;
               }
               case 3: {
-                obj.restrict_type = global::Protocol.RestrictType.PER_WEEK;
+                obj.restrict_type = global::Protocol.RestrictType.RT_Weekly;
                 break;
               }
               case 4: {
-                obj.restrict_type = global::Protocol.RestrictType.PER_MONTH;
+                obj.restrict_type = global::Protocol.RestrictType.RT_Monthly;
                 break;
               }
               default: {

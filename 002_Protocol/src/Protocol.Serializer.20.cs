@@ -140,27 +140,27 @@ namespace Protocol
                 // here and in Read, or it is rejected.
                 switch (field3)
                 {
-                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_NONE:
+                    case global::Protocol.MsgStageMonster.RareType.Normal:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                         break;
                     }
-                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_RARE:
+                    case global::Protocol.MsgStageMonster.RareType.Rare:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
                     }
-                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_RARE:
+                    case global::Protocol.MsgStageMonster.RareType.SuperRare:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
                     }
-                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_SUPER_RARE:
+                    case global::Protocol.MsgStageMonster.RareType.Legend:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                         break;
                     }
-                    case global::Protocol.MsgStageMonster.RareType.RARE_TYPE_PLATINUM:
+                    case global::Protocol.MsgStageMonster.RareType.Event:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                         break;
@@ -246,27 +246,27 @@ namespace Protocol
                         {
                             case 0:
                             {
-                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_NONE;
+                                val_2 = global::Protocol.MsgStageMonster.RareType.Normal;
                                 break;
                             }
                             case 1:
                             {
-                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_RARE;
+                                val_2 = global::Protocol.MsgStageMonster.RareType.Rare;
                                 break;
                             }
                             case 2:
                             {
-                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_RARE;
+                                val_2 = global::Protocol.MsgStageMonster.RareType.SuperRare;
                                 break;
                             }
                             case 3:
                             {
-                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_SUPER_SUPER_RARE;
+                                val_2 = global::Protocol.MsgStageMonster.RareType.Legend;
                                 break;
                             }
                             case 4:
                             {
-                                val_2 = global::Protocol.MsgStageMonster.RareType.RARE_TYPE_PLATINUM;
+                                val_2 = global::Protocol.MsgStageMonster.RareType.Event;
                                 break;
                             }
                             default:
@@ -302,59 +302,59 @@ namespace Protocol
             // PLACE_HOME is never written. When field 1 is absent, the reader leaves place as it
             // was, so PLACE_HOME only survives a round trip if a freshly built MsgUIShortcut
             // already holds PLACE_HOME. The same holds for SHOP_PLACE_MAIN and STAGE_NORMAL below.
-            if(field1 != global::Protocol.MsgUIShortcut.Place.PLACE_HOME)
+            if(field1 != global::Protocol.MsgUIShortcut.Place.P_Revive)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Wire numbers start at 1, not 0, so a peer sending 0 for place is rejected on
                 // read. Example: PLACE_LUMP_STORE is encoded as header 0x08 and then 0x0A.
                 switch (field1)
                 {
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_HOME:
+                    case global::Protocol.MsgUIShortcut.Place.P_Revive:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL:
+                    case global::Protocol.MsgUIShortcut.Place.P_ReviveFestival:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES:
+                    case global::Protocol.MsgUIShortcut.Place.P_Stage:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE:
+                    case global::Protocol.MsgUIShortcut.Place.P_CaptureFestival:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE:
+                    case global::Protocol.MsgUIShortcut.Place.P_FriendDungeon:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT:
+                    case global::Protocol.MsgUIShortcut.Place.P_GmFriendDungeon:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE:
+                    case global::Protocol.MsgUIShortcut.Place.P_SuperEvolution:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN:
+                    case global::Protocol.MsgUIShortcut.Place.P_Gacha:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN:
+                    case global::Protocol.MsgUIShortcut.Place.P_HeroFestival:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE:
+                    case global::Protocol.MsgUIShortcut.Place.P_Shop:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                         break;
@@ -383,17 +383,17 @@ namespace Protocol
             global::Protocol.MsgUIShortcut.ShopPlace field3 = (global::Protocol.MsgUIShortcut.ShopPlace)a.shop_place;
             // Wire numbers are 1 for main and 2 for the special shop. An unlisted ShopPlace value
             // throws.
-            if(field3 != global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN)
+            if(field3 != global::Protocol.MsgUIShortcut.ShopPlace.SP_Package)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 switch (field3)
                 {
-                    case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN:
+                    case global::Protocol.MsgUIShortcut.ShopPlace.SP_Package:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
                     }
-                    case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP:
+                    case global::Protocol.MsgUIShortcut.ShopPlace.SP_Costume:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
@@ -411,22 +411,22 @@ namespace Protocol
             global::Protocol.StageDifficultyType field4 = (global::Protocol.StageDifficultyType)a.stage_difficulty_type;
             // STAGE_NORMAL is 1, STAGE_VERYHARD 2 and STAGE_TERROR 3 on the wire. Example:
             // STAGE_TERROR is written as 20 03, where 0x20 is (4<<3)|0.
-            if(field4 != global::Protocol.StageDifficultyType.STAGE_NORMAL)
+            if(field4 != global::Protocol.StageDifficultyType.SD_Normal)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
                 switch (field4)
                 {
-                    case global::Protocol.StageDifficultyType.STAGE_NORMAL:
+                    case global::Protocol.StageDifficultyType.SD_Normal:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
                     }
-                    case global::Protocol.StageDifficultyType.STAGE_VERYHARD:
+                    case global::Protocol.StageDifficultyType.SD_Hard:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
                     }
-                    case global::Protocol.StageDifficultyType.STAGE_TERROR:
+                    case global::Protocol.StageDifficultyType.SD_Hell:
                     {
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                         break;
@@ -492,52 +492,52 @@ namespace Protocol
                         {
                             case 1:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_HOME;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_Revive;
                                 break;
                             }
                             case 2:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_ReviveFestival;
                                 break;
                             }
                             case 3:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_Stage;
                                 break;
                             }
                             case 4:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_CaptureFestival;
                                 break;
                             }
                             case 5:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_FriendDungeon;
                                 break;
                             }
                             case 6:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_GmFriendDungeon;
                                 break;
                             }
                             case 7:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_SuperEvolution;
                                 break;
                             }
                             case 8:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_Gacha;
                                 break;
                             }
                             case 9:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_HeroFestival;
                                 break;
                             }
                             case 10:
                             {
-                                val_11 = global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE;
+                                val_11 = global::Protocol.MsgUIShortcut.Place.P_Shop;
                                 break;
                             }
                             default:
@@ -578,12 +578,12 @@ namespace Protocol
                         {
                             case 1:
                             {
-                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN;
+                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SP_Package;
                                 break;
                             }
                             case 2:
                             {
-                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP;
+                                val_13 = global::Protocol.MsgUIShortcut.ShopPlace.SP_Costume;
                                 break;
                             }
                             default:
@@ -610,17 +610,17 @@ namespace Protocol
                         {
                             case 1:
                             {
-                                val_14 = StageDifficultyType.STAGE_NORMAL;
+                                val_14 = StageDifficultyType.SD_Normal;
                                 break;
                             }
                             case 2:
                             {
-                                val_14 = StageDifficultyType.STAGE_VERYHARD;
+                                val_14 = StageDifficultyType.SD_Hard;
                                 break;
                             }
                             case 3:
                             {
-                                val_14 = StageDifficultyType.STAGE_TERROR;
+                                val_14 = StageDifficultyType.SD_Hell;
                                 break;
                             }
                             default:
@@ -654,52 +654,52 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (a)
             {
-                case global::Protocol.MsgUIShortcut.Place.PLACE_HOME:
+                case global::Protocol.MsgUIShortcut.Place.P_Revive:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL:
+                case global::Protocol.MsgUIShortcut.Place.P_ReviveFestival:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES:
+                case global::Protocol.MsgUIShortcut.Place.P_Stage:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE:
+                case global::Protocol.MsgUIShortcut.Place.P_CaptureFestival:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE:
+                case global::Protocol.MsgUIShortcut.Place.P_FriendDungeon:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT:
+                case global::Protocol.MsgUIShortcut.Place.P_GmFriendDungeon:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE:
+                case global::Protocol.MsgUIShortcut.Place.P_SuperEvolution:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN:
+                case global::Protocol.MsgUIShortcut.Place.P_Gacha:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN:
+                case global::Protocol.MsgUIShortcut.Place.P_HeroFestival:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE:
+                case global::Protocol.MsgUIShortcut.Place.P_Shop:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                     break;
@@ -723,52 +723,52 @@ namespace Protocol
             {
                 case 1:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_HOME;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_Revive;
                     break;
                 }
                 case 2:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_DETAIL;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_ReviveFestival;
                     break;
                 }
                 case 3:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_MONSTER_SALES;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_Stage;
                     break;
                 }
                 case 4:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_CaptureFestival;
                     break;
                 }
                 case 5:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_BOSS_AVAILABLE;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_FriendDungeon;
                     break;
                 }
                 case 6:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_BOSS_STAGE_RESULT;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_GmFriendDungeon;
                     break;
                 }
                 case 7:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_PAGE;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_SuperEvolution;
                     break;
                 }
                 case 8:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_QUEST_MAIN;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_Gacha;
                     break;
                 }
                 case 9:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_EPISODE_MAIN;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_HeroFestival;
                     break;
                 }
                 case 10:
                 {
-                    val_13 = global::Protocol.MsgUIShortcut.Place.PLACE_LUMP_STORE;
+                    val_13 = global::Protocol.MsgUIShortcut.Place.P_Shop;
                     break;
                 }
                 default:
@@ -788,12 +788,12 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (a)
             {
-                case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN:
+                case global::Protocol.MsgUIShortcut.ShopPlace.SP_Package:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                     break;
                 }
-                case global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP:
+                case global::Protocol.MsgUIShortcut.ShopPlace.SP_Costume:
                 {
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                     break;
@@ -816,12 +816,12 @@ namespace Protocol
             {
                 case 1:
                 {
-                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_MAIN;
+                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SP_Package;
                     break;
                 }
                 case 2:
                 {
-                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SHOP_PLACE_SPECIALSHOP;
+                    val_4 = global::Protocol.MsgUIShortcut.ShopPlace.SP_Costume;
                     break;
                 }
                 default:

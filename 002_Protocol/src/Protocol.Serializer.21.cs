@@ -155,7 +155,7 @@ namespace Protocol
             // and one with the field absent produce the same bytes. The reader then leaves
             // char_type at whatever the fresh object holds. The two round-trip only when that
             // initial value is Brave.
-            if (userCharType != UserCharType.Brave)
+            if (userCharType != UserCharType.UC_Male)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
                 // The mapping to wire values is explicit, so renumbering the enum members in C#
@@ -164,10 +164,10 @@ namespace Protocol
                 // written.
                 switch (userCharType)
                 {
-                    case UserCharType.Brave:
+                    case UserCharType.UC_Male:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case UserCharType.Wisdom:
+                    case UserCharType.UC_Female:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -178,20 +178,20 @@ namespace Protocol
             UserCharSkinType charSkinType = obj.skin_type;
             // Normal, wire value 1, is skipped just as Brave is above. An absent field 25 must
             // therefore mean Normal to whoever reads it.
-            if (charSkinType != UserCharSkinType.Normal)
+            if (charSkinType != UserCharSkinType.UCS_Skin1)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
                 // The wire values are fixed at 1 = Normal, 2 = Blue and 3 = Gold. They must match
                 // the reader's switch for field 25.
                 switch (charSkinType)
                 {
-                    case UserCharSkinType.Normal:
+                    case UserCharSkinType.UCS_Skin1:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case UserCharSkinType.Blue:
+                    case UserCharSkinType.UCS_Skin2:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case UserCharSkinType.Gold:
+                    case UserCharSkinType.UCS_Skin3:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -580,10 +580,10 @@ namespace Protocol
                         switch (charTypeValue)
                         {
                             case 1:
-                                userCharType = UserCharType.Brave;
+                                userCharType = UserCharType.UC_Male;
                                 break;
                             case 2:
-                                userCharType = UserCharType.Wisdom;
+                                userCharType = UserCharType.UC_Female;
                                 break;
                             default:
                                 // Any value other than 1 or 2 raises an enum exception here, so a
@@ -607,13 +607,13 @@ namespace Protocol
                         switch (skinTypeValue)
                         {
                             case 1:
-                                charSkinType = UserCharSkinType.Normal;
+                                charSkinType = UserCharSkinType.UCS_Skin1;
                                 break;
                             case 2:
-                                charSkinType = UserCharSkinType.Blue;
+                                charSkinType = UserCharSkinType.UCS_Skin2;
                                 break;
                             case 3:
-                                charSkinType = UserCharSkinType.Gold;
+                                charSkinType = UserCharSkinType.UCS_Skin3;
                                 break;
                             default:
                                 // Only the wire values 1, 2 and 3 are accepted. Anything else

@@ -17,12 +17,12 @@ namespace Protocol {
       // Zero counts as unset and is not sent. The reader then keeps the value from construction,
       // so a zero id and a missing id cannot be told apart.
       if(val != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val, dest);
       }
       uint val_1 = (uint)obj.level;
       if(val_1 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_1, dest);
       }
       string val_2 = (string)obj.name;
@@ -35,14 +35,14 @@ namespace Protocol {
       // UCT_Saber is the value left out, yet its wire number is 1, not 0. A missing field 4
       // therefore reads back as UCT_Saber only if the new object already holds UCT_Saber. An
       // explicit 0 on the wire is rejected by Read.
-      if(val_3 != global::Protocol.UserCharType.UCT_Saber) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Varint, dest);
+      if(val_3 != global::Protocol.UserCharType.UC_Male) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
         switch (val_3) {
-        case global::Protocol.UserCharType.UCT_Saber:  {
+        case global::Protocol.UserCharType.UC_Male:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)1), dest);
           break;
         }
-        case global::Protocol.UserCharType.UCT_Lancer:  {
+        case global::Protocol.UserCharType.UC_Female:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)2), dest);
           break;
         }
@@ -52,18 +52,18 @@ namespace Protocol {
       global::Protocol.UserCharSkinType val_4 = (global::Protocol.UserCharSkinType)obj.skin_type;
       // UCST_Basic is skipped even though it goes out as 1. A missing field 5 means UCST_Basic
       // only when the new object starts with that value.
-      if(val_4 != global::Protocol.UserCharSkinType.UCST_Basic) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Varint, dest);
+      if(val_4 != global::Protocol.UserCharSkinType.UCS_Skin1) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, dest);
         switch (val_4) {
-        case global::Protocol.UserCharSkinType.UCST_Basic:  {
+        case global::Protocol.UserCharSkinType.UCS_Skin1:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)1), dest);
           break;
         }
-        case global::Protocol.UserCharSkinType.UCST_Normal:  {
+        case global::Protocol.UserCharSkinType.UCS_Skin2:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)2), dest);
           break;
         }
-        case global::Protocol.UserCharSkinType.UCST_Rare:  {
+        case global::Protocol.UserCharSkinType.UCS_Skin3:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)3), dest);
           break;
         }
@@ -72,20 +72,20 @@ namespace Protocol {
       }
       uint val_5 = (uint)obj.user_profile_icon_uid;
       if(val_5 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_5, dest);
       }
       global::Protocol.ClanMemberGrade val_6 = (global::Protocol.ClanMemberGrade)obj.member_grade;
       // CMG_Basic is the skipped value and its wire number is 0, so for this field an absent value
       // and an explicit 0 mean the same grade.
-      if(val_6 != global::Protocol.ClanMemberGrade.CMG_Basic) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Varint, dest);
+      if(val_6 != global::Protocol.ClanMemberGrade.CMG_Apprentice) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, dest);
         switch (val_6) {
-        case global::Protocol.ClanMemberGrade.CMG_Basic:  {
+        case global::Protocol.ClanMemberGrade.CMG_Apprentice:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)0), dest);
           break;
         }
-        case global::Protocol.ClanMemberGrade.CMG_Operator:  {
+        case global::Protocol.ClanMemberGrade.CMG_Member:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)1), dest);
           break;
         }
@@ -107,29 +107,29 @@ namespace Protocol {
       }
       uint val_8 = (uint)obj.cvc_season_idx;
       if(val_8 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_8, dest);
       }
       // The score is a signed varint without zigzag. A negative value such as -1 takes 10 bytes,
       // while small positive scores take 1 or 2.
       long val_9 = (long)obj.last_season_score;
       if(val_9 != 0L) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64((long)val_9, dest);
       }
       uint val_10 = (uint)obj.phase;
       if(val_10 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_10, dest);
       }
       uint val_11 = (uint)obj.remain_battle_count;
       if(val_11 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)12, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_11, dest);
       }
       uint val_12 = (uint)obj.ship_uid;
       if(val_12 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)13, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)13, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_12, dest);
       }
       string val_13 = (string)obj.ship_name;
@@ -139,29 +139,29 @@ namespace Protocol {
       }
       uint val_14 = (uint)obj.cvc_energy;
       if(val_14 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)15, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)15, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_14, dest);
       }
       uint val_15 = (uint)obj.score;
       if(val_15 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)16, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)16, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_15, dest);
       }
       uint val_16 = (uint)obj.total_attack_count;
       if(val_16 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)17, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)17, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_16, dest);
       }
       // Dates are 64-bit varints, so their size grows with the value; zero is treated as no date
       // and skipped.
       ulong val_17 = (ulong)obj.battle_start_date;
       if(val_17 != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)18, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)18, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val_17, dest);
       }
       ulong val_18 = (ulong)obj.reg_date;
       if(val_18 != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)19, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)19, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val_18, dest);
       }
       #pragma warning restore CS0612
@@ -235,8 +235,8 @@ namespace Protocol {
         global::Protocol.UserCharType newObj = default(global::Protocol.UserCharType);
         // Only 1 and 2 are accepted; any other number, 0 included, throws. A new UserCharType
         // member needs a branch here and a case in Write with the same number.
-        if(newObjValue == 1) newObj = global::Protocol.UserCharType.UCT_Saber;
-        else if(newObjValue == 2) newObj = global::Protocol.UserCharType.UCT_Lancer;
+        if(newObjValue == 1) newObj = global::Protocol.UserCharType.UC_Male;
+        else if(newObjValue == 2) newObj = global::Protocol.UserCharType.UC_Female;
         else source.ThrowEnumException(typeof(global::Protocol.UserCharType), newObjValue);
         
         #pragma warning disable CS0612
@@ -254,9 +254,9 @@ namespace Protocol {
         global::Protocol.UserCharSkinType newObj = default(global::Protocol.UserCharSkinType);
         // Wire numbers 1 to 3 map to the three skin types. A 0 or anything above 3 throws and
         // fails the whole read.
-        if(newObjValue == 1) newObj = global::Protocol.UserCharSkinType.UCST_Basic;
-        else if(newObjValue == 2) newObj = global::Protocol.UserCharSkinType.UCST_Normal;
-        else if(newObjValue == 3) newObj = global::Protocol.UserCharSkinType.UCST_Rare;
+        if(newObjValue == 1) newObj = global::Protocol.UserCharSkinType.UCS_Skin1;
+        else if(newObjValue == 2) newObj = global::Protocol.UserCharSkinType.UCS_Skin2;
+        else if(newObjValue == 3) newObj = global::Protocol.UserCharSkinType.UCS_Skin3;
         else source.ThrowEnumException(typeof(global::Protocol.UserCharSkinType), newObjValue);
         
         #pragma warning disable CS0612
@@ -287,8 +287,8 @@ namespace Protocol {
         global::Protocol.ClanMemberGrade newObj = default(global::Protocol.ClanMemberGrade);
         // Accepts 0 to 3 only. For example, a grade sent as 4 throws here, and the rest of the
         // member is lost.
-        if(newObjValue == 0) newObj = global::Protocol.ClanMemberGrade.CMG_Basic;
-        else if(newObjValue == 1) newObj = global::Protocol.ClanMemberGrade.CMG_Operator;
+        if(newObjValue == 0) newObj = global::Protocol.ClanMemberGrade.CMG_Apprentice;
+        else if(newObjValue == 1) newObj = global::Protocol.ClanMemberGrade.CMG_Member;
         else if(newObjValue == 2) newObj = global::Protocol.ClanMemberGrade.CMG_ViceMaster;
         else if(newObjValue == 3) newObj = global::Protocol.ClanMemberGrade.CMG_Master;
         else source.ThrowEnumException(typeof(global::Protocol.ClanMemberGrade), newObjValue);
@@ -475,22 +475,22 @@ namespace Protocol {
       #pragma warning disable CS0612
       global::Protocol.CVCMonsterSlotType val = (global::Protocol.CVCMonsterSlotType)obj.slot_type;
       // INVALID (wire 0) is skipped, so field 1 appears only for ATTACK, DEFENCE or EXTRA.
-      if(val != global::Protocol.CVCMonsterSlotType.INVALID) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+      if(val != global::Protocol.CVCMonsterSlotType.CMST_Attack1) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
         switch (val) {
-        case global::Protocol.CVCMonsterSlotType.INVALID:  {
+        case global::Protocol.CVCMonsterSlotType.CMST_Attack1:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)0), dest);
           break;
         }
-        case global::Protocol.CVCMonsterSlotType.ATTACK:  {
+        case global::Protocol.CVCMonsterSlotType.CMST_Attack2:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)1), dest);
           break;
         }
-        case global::Protocol.CVCMonsterSlotType.DEFENCE:  {
+        case global::Protocol.CVCMonsterSlotType.CMST_Attack3:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)2), dest);
           break;
         }
-        case global::Protocol.CVCMonsterSlotType.EXTRA:  {
+        case global::Protocol.CVCMonsterSlotType.CMST_Defence:  {
           global::ProtoBuf.ProtoWriter.WriteInt32((int)((int)3), dest);
           break;
         }
@@ -500,7 +500,7 @@ namespace Protocol {
       System.Collections.Generic.List<ulong> monster_ids = (System.Collections.Generic.List<ulong>)obj.monster_ids;
       if(monster_ids != null) {
         foreach(ulong value in monster_ids) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)value, dest);
         }
       }
@@ -524,10 +524,10 @@ namespace Protocol {
         }
         int newObjValue = (int)source.ReadInt32();
         global::Protocol.CVCMonsterSlotType newObj = default(global::Protocol.CVCMonsterSlotType);
-        if(newObjValue == 0) newObj = global::Protocol.CVCMonsterSlotType.INVALID;
-        else if(newObjValue == 1) newObj = global::Protocol.CVCMonsterSlotType.ATTACK;
-        else if(newObjValue == 2) newObj = global::Protocol.CVCMonsterSlotType.DEFENCE;
-        else if(newObjValue == 3) newObj = global::Protocol.CVCMonsterSlotType.EXTRA;
+        if(newObjValue == 0) newObj = global::Protocol.CVCMonsterSlotType.CMST_Attack1;
+        else if(newObjValue == 1) newObj = global::Protocol.CVCMonsterSlotType.CMST_Attack2;
+        else if(newObjValue == 2) newObj = global::Protocol.CVCMonsterSlotType.CMST_Attack3;
+        else if(newObjValue == 3) newObj = global::Protocol.CVCMonsterSlotType.CMST_Defence;
         else source.ThrowEnumException(typeof(global::Protocol.CVCMonsterSlotType), newObjValue);
         
         #pragma warning disable CS0612
@@ -551,7 +551,7 @@ namespace Protocol {
         // or one header per value. Write only produces the second form.
         if(source.WireType == global::ProtoBuf.WireType.String) {
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) monster_ids.Add(source.ReadUInt64());
+          while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) monster_ids.Add(source.ReadUInt64());
           global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
         }
         else do {
@@ -596,7 +596,7 @@ namespace Protocol {
       System.Collections.Generic.List<ulong> used_monsters = (System.Collections.Generic.List<ulong>)obj.used_monsters;
       if(used_monsters != null) {
         foreach(ulong value in used_monsters) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)value, dest);
         }
       }
@@ -654,7 +654,7 @@ namespace Protocol {
         // header per id.
         if(source.WireType == global::ProtoBuf.WireType.String) {
           global::ProtoBuf.SubItemToken tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) used_monsters.Add(source.ReadUInt64());
+          while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) used_monsters.Add(source.ReadUInt64());
           global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
         }
         else do {
@@ -697,17 +697,17 @@ namespace Protocol {
       }
       ulong val_2 = (ulong)obj.clear_substage_date;
       if(val_2 != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val_2, dest);
       }
       uint val_3 = (uint)obj.reset_count;
       if(val_3 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_3, dest);
       }
       ulong val_4 = (ulong)obj.reset_count_updated_date;
       if(val_4 != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val_4, dest);
       }
       #pragma warning restore CS0612
@@ -812,7 +812,7 @@ namespace Protocol {
       #pragma warning disable CS0612
       ulong val = (ulong)obj.id;
       if(val != (ulong)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)val, dest);
       }
       uint val_1 = (uint)obj.equip_uid;
@@ -824,12 +824,12 @@ namespace Protocol {
       }
       uint val_2 = (uint)obj.tier;
       if(val_2 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_2, dest);
       }
       uint val_3 = (uint)obj.exp;
       if(val_3 != (uint)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_3, dest);
       }
       System.Collections.Generic.List<global::Protocol.MsgEquipEffectIndices> additional_effects = (System.Collections.Generic.List<global::Protocol.MsgEquipEffectIndices>)obj.additional_effects;
@@ -847,24 +847,24 @@ namespace Protocol {
       // equipped and locked.
       bool val_4 = (bool)obj.alive;
       if(val_4) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val_4, dest);
       }
       bool val_5 = (bool)obj.equipped;
       if(val_5) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val_5, dest);
       }
       bool val_6 = (bool)obj.locked;
       if(val_6) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val_6, dest);
       }
       // The timestamp is a signed 32-bit varint. A negative value is sign-extended and takes 10
       // bytes; a positive value up to 2^31-1 takes at most 5.
       int val_7 = (int)obj.update_timestamp;
       if(val_7 != (int)0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)val_7, dest);
       }
       #pragma warning restore CS0612

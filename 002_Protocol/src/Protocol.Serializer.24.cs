@@ -82,25 +82,25 @@ namespace Protocol {
 				// Wire numbers 0 to 5 are spelled out per member, not taken from the enum's
 				// numeric values. A new enum member needs a branch here and in Read, or it throws.
 				var value = message.stat_type;
-				if(value != MonsterStatType.MonsterStatTypeInvalid) {
+				if(value != MonsterStatType.MS_None) {
 					pb::ProtoWriter.WriteFieldHeader(9, pb::WireType.Variant, writer);
 					var enumValue = value;
-					if(enumValue == MonsterStatType.MonsterStatTypeInvalid) {
+					if(enumValue == MonsterStatType.MS_None) {
 						pb::ProtoWriter.WriteInt32(0, writer);
 					}
-					else if(enumValue == MonsterStatType.MonsterStatTypeAll) {
+					else if(enumValue == MonsterStatType.MS_Attack) {
 						pb::ProtoWriter.WriteInt32(1, writer);
 					}
-					else if(enumValue == MonsterStatType.MonsterStatTypeAttack) {
+					else if(enumValue == MonsterStatType.MS_Defence) {
 						pb::ProtoWriter.WriteInt32(2, writer);
 					}
-					else if(enumValue == MonsterStatType.MonsterStatTypeDefense) {
+					else if(enumValue == MonsterStatType.MS_Heal) {
 						pb::ProtoWriter.WriteInt32(3, writer);
 					}
-					else if(enumValue == MonsterStatType.MonsterStatTypeMedic) {
+					else if(enumValue == MonsterStatType.MS_Balance) {
 						pb::ProtoWriter.WriteInt32(4, writer);
 					}
-					else if(enumValue == MonsterStatType.MonsterStatTypeHp) {
+					else if(enumValue == MonsterStatType.MS_Hp) {
 						pb::ProtoWriter.WriteInt32(5, writer);
 					}
 					else {
@@ -112,13 +112,13 @@ namespace Protocol {
 				// The skipped default is Random, which is wire value 1. This enum has no wire
 				// value 0, and Read rejects 0 for field 10.
 				var value = message.stat_weight_type;
-				if(value != MonsterStatWeightType.MonsterStatWeightTypeRandom) {
+				if(value != MonsterStatWeightType.MS_Normal) {
 					pb::ProtoWriter.WriteFieldHeader(10, pb::WireType.Variant, writer);
 					var enumValue = value;
-					if(enumValue == MonsterStatWeightType.MonsterStatWeightTypeRandom) {
+					if(enumValue == MonsterStatWeightType.MS_Normal) {
 						pb::ProtoWriter.WriteInt32(1, writer);
 					}
-					else if(enumValue == MonsterStatWeightType.MonsterStatWeightTypePercent) {
+					else if(enumValue == MonsterStatWeightType.MS_Special) {
 						pb::ProtoWriter.WriteInt32(2, writer);
 					}
 					else {
@@ -180,25 +180,25 @@ namespace Protocol {
 				// Grade is shifted by one on the wire: Invalid is 1, Normal 2, and so on up to
 				// Uap4 at 6. Invalid is the skipped default, and Read throws on 0 for field 19.
 				var value = message.grade;
-				if(value != MonsterGrade.MonsterGradeInvalid) {
+				if(value != MonsterGrade.MG_1) {
 					pb::ProtoWriter.WriteFieldHeader(19, pb::WireType.Variant, writer);
 					var enumValue = value;
-					if(enumValue == MonsterGrade.MonsterGradeInvalid) {
+					if(enumValue == MonsterGrade.MG_1) {
 						pb::ProtoWriter.WriteInt32(1, writer);
 					}
-					else if(enumValue == MonsterGrade.MonsterGradeNormal) {
+					else if(enumValue == MonsterGrade.MG_2) {
 						pb::ProtoWriter.WriteInt32(2, writer);
 					}
-					else if(enumValue == MonsterGrade.MonsterGradeUap1) {
+					else if(enumValue == MonsterGrade.MG_3) {
 						pb::ProtoWriter.WriteInt32(3, writer);
 					}
-					else if(enumValue == MonsterGrade.MonsterGradeUap2) {
+					else if(enumValue == MonsterGrade.MG_4) {
 						pb::ProtoWriter.WriteInt32(4, writer);
 					}
-					else if(enumValue == MonsterGrade.MonsterGradeUap3) {
+					else if(enumValue == MonsterGrade.MG_5) {
 						pb::ProtoWriter.WriteInt32(5, writer);
 					}
-					else if(enumValue == MonsterGrade.MonsterGradeUap4) {
+					else if(enumValue == MonsterGrade.MG_6) {
 						pb::ProtoWriter.WriteInt32(6, writer);
 					}
 					else {
@@ -283,19 +283,19 @@ namespace Protocol {
 			{
 				// The skipped default is UserMonster, which is wire value 0.
 				var value = message.storage_type;
-				if(value != MonsterStorageType.MonsterStorageTypeUserMonster) {
+				if(value != MonsterStorageType.MST_USER_INVEN) {
 					pb::ProtoWriter.WriteFieldHeader(31, pb::WireType.Variant, writer);
 					var enumValue = value;
-					if(enumValue == MonsterStorageType.MonsterStorageTypeUserMonster) {
+					if(enumValue == MonsterStorageType.MST_USER_INVEN) {
 						pb::ProtoWriter.WriteInt32(0, writer);
 					}
-					else if(enumValue == MonsterStorageType.MonsterStorageTypeUserCreate) {
+					else if(enumValue == MonsterStorageType.MST_DEFAULT_STORAGE_1) {
 						pb::ProtoWriter.WriteInt32(1, writer);
 					}
-					else if(enumValue == MonsterStorageType.MonsterStorageTypeUserCapture) {
+					else if(enumValue == MonsterStorageType.MST_EXTEND_STORAGE_2) {
 						pb::ProtoWriter.WriteInt32(2, writer);
 					}
-					else if(enumValue == MonsterStorageType.MonsterStorageTypeUserGift) {
+					else if(enumValue == MonsterStorageType.MST_EXTEND_STORAGE_3) {
 						pb::ProtoWriter.WriteInt32(3, writer);
 					}
 					else {
@@ -460,22 +460,22 @@ namespace Protocol {
 									// 0 maps to Invalid, even though Write never sends it. Any
 									// value outside 0 to 5 goes to ThrowEnumException.
 									if(intValue == 0) {
-										statType = MonsterStatType.MonsterStatTypeInvalid;
+										statType = MonsterStatType.MS_None;
 									}
 									else if(intValue == 1) {
-										statType = MonsterStatType.MonsterStatTypeAll;
+										statType = MonsterStatType.MS_Attack;
 									}
 									else if(intValue == 2) {
-										statType = MonsterStatType.MonsterStatTypeAttack;
+										statType = MonsterStatType.MS_Defence;
 									}
 									else if(intValue == 3) {
-										statType = MonsterStatType.MonsterStatTypeDefense;
+										statType = MonsterStatType.MS_Heal;
 									}
 									else if(intValue == 4) {
-										statType = MonsterStatType.MonsterStatTypeMedic;
+										statType = MonsterStatType.MS_Balance;
 									}
 									else if(intValue == 5) {
-										statType = MonsterStatType.MonsterStatTypeHp;
+										statType = MonsterStatType.MS_Hp;
 									}
 									else {
 										reader.ThrowEnumException(typeof(MonsterStatType), intValue);
@@ -492,10 +492,10 @@ namespace Protocol {
 									// There is no 0 branch. A zero for field 10 is rejected, not
 									// read as Random.
 									if(intValue == 1) {
-										statWeightType = MonsterStatWeightType.MonsterStatWeightTypeRandom;
+										statWeightType = MonsterStatWeightType.MS_Normal;
 									}
 									else if(intValue == 2) {
-										statWeightType = MonsterStatWeightType.MonsterStatWeightTypePercent;
+										statWeightType = MonsterStatWeightType.MS_Special;
 									}
 									else {
 										reader.ThrowEnumException(typeof(MonsterStatWeightType), intValue);
@@ -575,22 +575,22 @@ namespace Protocol {
 									// Matches Write's shift: 1 is Invalid and 6 is Uap4, with no
 									// branch for 0.
 									if(intValue == 1) {
-										grade = MonsterGrade.MonsterGradeInvalid;
+										grade = MonsterGrade.MG_1;
 									}
 									else if(intValue == 2) {
-										grade = MonsterGrade.MonsterGradeNormal;
+										grade = MonsterGrade.MG_2;
 									}
 									else if(intValue == 3) {
-										grade = MonsterGrade.MonsterGradeUap1;
+										grade = MonsterGrade.MG_3;
 									}
 									else if(intValue == 4) {
-										grade = MonsterGrade.MonsterGradeUap2;
+										grade = MonsterGrade.MG_4;
 									}
 									else if(intValue == 5) {
-										grade = MonsterGrade.MonsterGradeUap3;
+										grade = MonsterGrade.MG_5;
 									}
 									else if(intValue == 6) {
-										grade = MonsterGrade.MonsterGradeUap4;
+										grade = MonsterGrade.MG_6;
 									}
 									else {
 										reader.ThrowEnumException(typeof(MonsterGrade), intValue);
@@ -699,16 +699,16 @@ namespace Protocol {
 										}
 										intValue = reader.ReadInt32();
 										if(intValue == 0) {
-											storageType = MonsterStorageType.MonsterStorageTypeUserMonster;
+											storageType = MonsterStorageType.MST_USER_INVEN;
 										}
 										else if(intValue == 1) {
-											storageType = MonsterStorageType.MonsterStorageTypeUserCreate;
+											storageType = MonsterStorageType.MST_DEFAULT_STORAGE_1;
 										}
 										else if(intValue == 2) {
-											storageType = MonsterStorageType.MonsterStorageTypeUserCapture;
+											storageType = MonsterStorageType.MST_EXTEND_STORAGE_2;
 										}
 										else if(intValue == 3) {
-											storageType = MonsterStorageType.MonsterStorageTypeUserGift;
+											storageType = MonsterStorageType.MST_EXTEND_STORAGE_3;
 										}
 										else {
 											reader.ThrowEnumException(typeof(MonsterStorageType), intValue);

@@ -168,12 +168,12 @@ public sealed partial class Serializer : TypeModel {
         // NORMAL is skipped as the default even though it is written as 1, not 0. On read, a
         // missing field 2 leaves change_type at whatever the object already holds, and a fresh
         // object starts at default(ChangeClanMemberGradeType).
-        if(change_type != ChangeClanMemberGradeType.NORMAL) {
+        if(change_type != ChangeClanMemberGradeType.Promote) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // Because the guard above skips NORMAL, only EXPERT is ever written by this chain; any
             // other enum value throws.
-            if(change_type == ChangeClanMemberGradeType.NORMAL) ProtoWriter.WriteInt32(1, writer);
-            else if(change_type == ChangeClanMemberGradeType.EXPERT) ProtoWriter.WriteInt32(2, writer);
+            if(change_type == ChangeClanMemberGradeType.Promote) ProtoWriter.WriteInt32(1, writer);
+            else if(change_type == ChangeClanMemberGradeType.Demote) ProtoWriter.WriteInt32(2, writer);
             else ProtoWriter.ThrowEnumException(writer, change_type);
         }
         ProtoWriter.AppendExtensionData(i, writer);
@@ -195,7 +195,7 @@ public sealed partial class Serializer : TypeModel {
                 var change_type = default(ChangeClanMemberGradeType);
                 // Only 1 (NORMAL) and 2 (EXPERT) are accepted. A 0, which a peer could send as a
                 // proto3-style default, throws here rather than decoding to NORMAL.
-                if(num3 != 1) { if(num3 != 2) reader.ThrowEnumException(typeof(ChangeClanMemberGradeType), num3); else change_type = ChangeClanMemberGradeType.EXPERT; } else change_type = ChangeClanMemberGradeType.NORMAL;
+                if(num3 != 1) { if(num3 != 2) reader.ThrowEnumException(typeof(ChangeClanMemberGradeType), num3); else change_type = ChangeClanMemberGradeType.Demote; } else change_type = ChangeClanMemberGradeType.Promote;
                 i.change_type = change_type;
                 continue;
             }
@@ -250,13 +250,13 @@ public sealed partial class Serializer : TypeModel {
         // rune_slot_shape_none is taken as the default and is never written, so a reader that sees
         // no field 3 keeps its own default for select_rune_slot_shape. Because of this guard, the
         // none branch inside the chain below is never reached.
-        if(select_rune_slot_shape != MonsterRuneSlotShape.rune_slot_shape_none) {
+        if(select_rune_slot_shape != MonsterRuneSlotShape.MRSS_None) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            if(select_rune_slot_shape == MonsterRuneSlotShape.rune_slot_shape_none) ProtoWriter.WriteInt32(0, writer);
-            else if(select_rune_slot_shape == MonsterRuneSlotShape.rune_slot_shape_test_max) ProtoWriter.WriteInt32(12345678, writer);
-            else if(select_rune_slot_shape == MonsterRuneSlotShape.rune_slot_shape_id1) ProtoWriter.WriteInt32(1, writer);
-            else if(select_rune_slot_shape == MonsterRuneSlotShape.rune_slot_shape_id2) ProtoWriter.WriteInt32(2, writer);
-            else if(select_rune_slot_shape == MonsterRuneSlotShape.rune_slot_shape_id3) ProtoWriter.WriteInt32(3, writer);
+            if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_None) ProtoWriter.WriteInt32(0, writer);
+            else if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_All) ProtoWriter.WriteInt32(12345678, writer);
+            else if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_Triangle) ProtoWriter.WriteInt32(1, writer);
+            else if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_Rectangle) ProtoWriter.WriteInt32(2, writer);
+            else if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_Diamond) ProtoWriter.WriteInt32(3, writer);
             else ProtoWriter.ThrowEnumException(writer, select_rune_slot_shape);
         }
         ProtoWriter.AppendExtensionData(i, writer);
@@ -284,7 +284,7 @@ public sealed partial class Serializer : TypeModel {
                 // rune_slot_shape_none, so 0 decodes to none rather than failing. Any other number
                 // outside 0, 1, 2, 3 and 12345678 throws instead of being kept as an unknown enum
                 // value.
-                if(num4 != 0) { if(num4 != 12345678) { if(num4 != 1) { if(num4 != 2) { if(num4 != 3) reader.ThrowEnumException(typeof(MonsterRuneSlotShape), num4); else select_rune_slot_shape = MonsterRuneSlotShape.rune_slot_shape_id3; } else select_rune_slot_shape = MonsterRuneSlotShape.rune_slot_shape_id2; } else select_rune_slot_shape = MonsterRuneSlotShape.rune_slot_shape_id1; } else select_rune_slot_shape = MonsterRuneSlotShape.rune_slot_shape_test_max; } else select_rune_slot_shape = MonsterRuneSlotShape.rune_slot_shape_none;
+                if(num4 != 0) { if(num4 != 12345678) { if(num4 != 1) { if(num4 != 2) { if(num4 != 3) reader.ThrowEnumException(typeof(MonsterRuneSlotShape), num4); else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Diamond; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Rectangle; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Triangle; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_All; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_None;
                 i.select_rune_slot_shape = select_rune_slot_shape;
                 continue;
             }
@@ -305,13 +305,13 @@ public sealed partial class Serializer : TypeModel {
         // SLT_MAX is the value written as 0 and is treated as the default here, so it is skipped
         // and never reaches the wire. The first branch of the chain below is therefore
         // unreachable, and any ShipLobbyType member not listed in it throws.
-        if(ship_type != ShipLobbyType.SLT_MAX) {
+        if(ship_type != ShipLobbyType.SLT_DEFAULT) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            if(ship_type == ShipLobbyType.SLT_MAX) ProtoWriter.WriteInt32(0, writer);
-            else if(ship_type == ShipLobbyType.SLT_LIMITED) ProtoWriter.WriteInt32(2, writer);
-            else if(ship_type == ShipLobbyType.SLT_FREE) ProtoWriter.WriteInt32(3, writer);
-            else if(ship_type == ShipLobbyType.SLT_VIP) ProtoWriter.WriteInt32(4, writer);
-            else if(ship_type == ShipLobbyType.SLT_DIMENSION) ProtoWriter.WriteInt32(5, writer);
+            if(ship_type == ShipLobbyType.SLT_DEFAULT) ProtoWriter.WriteInt32(0, writer);
+            else if(ship_type == ShipLobbyType.SLT_SHIP_2) ProtoWriter.WriteInt32(2, writer);
+            else if(ship_type == ShipLobbyType.SLT_SHIP_3) ProtoWriter.WriteInt32(3, writer);
+            else if(ship_type == ShipLobbyType.SLT_SHIP_4) ProtoWriter.WriteInt32(4, writer);
+            else if(ship_type == ShipLobbyType.SLT_MAX_COUNT) ProtoWriter.WriteInt32(5, writer);
             else ProtoWriter.ThrowEnumException(writer, ship_type);
         }
         ProtoWriter.AppendExtensionData(i, writer);
@@ -332,7 +332,7 @@ public sealed partial class Serializer : TypeModel {
                 // The accepted wire values are 0, 2, 3, 4 and 5; 1 and any other number throw. A 0
                 // decodes to SLT_MAX, so an absent field and an explicit 0 give the same result
                 // only if the type's default is SLT_MAX.
-                if(num2 != 0) { if(num2 != 2) { if(num2 != 3) { if(num2 != 4) { if(num2 != 5) reader.ThrowEnumException(typeof(ShipLobbyType), num2); else ship_type = ShipLobbyType.SLT_DIMENSION; } else ship_type = ShipLobbyType.SLT_VIP; } else ship_type = ShipLobbyType.SLT_FREE; } else ship_type = ShipLobbyType.SLT_LIMITED; } else ship_type = ShipLobbyType.SLT_MAX;
+                if(num2 != 0) { if(num2 != 2) { if(num2 != 3) { if(num2 != 4) { if(num2 != 5) reader.ThrowEnumException(typeof(ShipLobbyType), num2); else ship_type = ShipLobbyType.SLT_MAX_COUNT; } else ship_type = ShipLobbyType.SLT_SHIP_4; } else ship_type = ShipLobbyType.SLT_SHIP_3; } else ship_type = ShipLobbyType.SLT_SHIP_2; } else ship_type = ShipLobbyType.SLT_DEFAULT;
                 i.ship_type = ship_type;
                 continue;
             }

@@ -20,13 +20,13 @@ namespace Protocol
 			uint itemCount = obj.item_count;
 			if(itemCount != (uint)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(itemCount, writer);
 			}
 			ulong userMonsterId = obj.user_monster_id;
 			if(userMonsterId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(userMonsterId, writer);
 			}
 			// Unknown fields kept from an earlier read are written back after the known ones, so a
@@ -116,7 +116,7 @@ namespace Protocol
 			ulong baseUserMonsterId = obj.base_user_monster_id;
 			if(baseUserMonsterId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(baseUserMonsterId, writer);
 			}
 			// Each element is written with its own field-2 header (unpacked); a null or empty list
@@ -126,7 +126,7 @@ namespace Protocol
 			if (maList != null) { System.Collections.Generic.List<ulong>.Enumerator enumerator = maList.GetEnumerator(); try { while(enumerator.MoveNext()) {
 				ulong maElement = enumerator.Current;
 				{
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteUInt64(maElement, writer);
 				}
 			}} finally { enumerator.Dispose(); }}
@@ -187,7 +187,7 @@ namespace Protocol
 								// Inside a packed block, values are read until the block's length
 								// is used up; EndSubItem then checks that the reader is positioned
 								// at the block's end.
-								while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, reader))
+								while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
 								{
 									division.Add(reader.ReadUInt64());
 								}
@@ -316,7 +316,7 @@ namespace Protocol
 			// zero.
 			if(friendUserId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(friendUserId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -365,7 +365,7 @@ namespace Protocol
 			ulong friendUserId = obj.friend_user_id;
 			if(friendUserId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(friendUserId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -414,7 +414,7 @@ namespace Protocol
 			ulong friendUserId = obj.friend_user_id;
 			if(friendUserId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(friendUserId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -808,7 +808,7 @@ namespace Protocol
 			ulong targetId = obj.target_id;
 			if(targetId != (ulong)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(targetId, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -858,16 +858,16 @@ namespace Protocol
 			// The enum value 0 is the default and is skipped; only non-zero members are written.
 			if(historyType != (global::Protocol.CVCHistoryType)(0))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// Only the two listed members are accepted; any other value, including a cast
 				// integer outside the enum, throws instead of writing an unknown number.
 				switch (historyType)
 				{
-					case global::Protocol.CVCHistoryType.CVC_HISTORY_RECENT:
-						ProtoBuf.ProtoWriter.WriteInt32((int)(global::Protocol.CVCHistoryType.CVC_HISTORY_RECENT), writer);
+					case global::Protocol.CVCHistoryType.CHT_Attack:
+						ProtoBuf.ProtoWriter.WriteInt32((int)(global::Protocol.CVCHistoryType.CHT_Attack), writer);
 						break;
-					case global::Protocol.CVCHistoryType.CVC_HISTORY_PAST:
-						ProtoBuf.ProtoWriter.WriteInt32((int)(global::Protocol.CVCHistoryType.CVC_HISTORY_PAST), writer);
+					case global::Protocol.CVCHistoryType.CHT_Defence:
+						ProtoBuf.ProtoWriter.WriteInt32((int)(global::Protocol.CVCHistoryType.CHT_Defence), writer);
 						break;
 					default:
 						ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)historyType);
@@ -910,12 +910,12 @@ namespace Protocol
 							switch (historyValue)
 							{
 								
-								case (int)(global::Protocol.CVCHistoryType.CVC_HISTORY_RECENT):
-									history_type = global::Protocol.CVCHistoryType.CVC_HISTORY_RECENT;
+								case (int)(global::Protocol.CVCHistoryType.CHT_Attack):
+									history_type = global::Protocol.CVCHistoryType.CHT_Attack;
 									break;
 								
-								case (int)(global::Protocol.CVCHistoryType.CVC_HISTORY_PAST):
-									history_type = global::Protocol.CVCHistoryType.CVC_HISTORY_PAST;
+								case (int)(global::Protocol.CVCHistoryType.CHT_Defence):
+									history_type = global::Protocol.CVCHistoryType.CHT_Defence;
 									break;
 								default:
 									reader.ThrowEnumException(typeof(global::Protocol.CVCHistoryType), historyValue);

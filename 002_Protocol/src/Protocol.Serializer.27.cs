@@ -312,15 +312,15 @@ namespace Protocol
 			// MobageCoin is never written because this writer treats it as the default. A reader
 			// that sees no field 3 keeps whatever reward_type the new object starts with. Only
 			// MobageCoin (1) and Battle (2) have wire numbers; any other value throws.
-			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.MobageCoin)
+			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 				switch (lobbyRewardType)
 				{
-				case MsgLobbyReward.LobbyRewardType.MobageCoin:
+				case MsgLobbyReward.LobbyRewardType.Tree:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
 					break;
-				case MsgLobbyReward.LobbyRewardType.Battle:
+				case MsgLobbyReward.LobbyRewardType.Nezz:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
 				default:
@@ -331,24 +331,24 @@ namespace Protocol
 			ShipLobbyType shipLobbyType = a.ship_type;
 			// ABILITY maps to wire 0 and is omitted. SS, S, A and B map to 2, 3, 4 and 5, and no
 			// value maps to 1. These numbers must stay in step with the switch in Read.
-			if (shipLobbyType != ShipLobbyType.ABILITY)
+			if (shipLobbyType != ShipLobbyType.SLT_DEFAULT)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 				switch (shipLobbyType)
 				{
-				case ShipLobbyType.ABILITY:
+				case ShipLobbyType.SLT_DEFAULT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
 					break;
-				case ShipLobbyType.SS:
+				case ShipLobbyType.SLT_SHIP_2:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
-				case ShipLobbyType.S:
+				case ShipLobbyType.SLT_SHIP_3:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
-				case ShipLobbyType.A:
+				case ShipLobbyType.SLT_SHIP_4:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
-				case ShipLobbyType.B:
+				case ShipLobbyType.SLT_MAX_COUNT:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
 					break;
 				default:
@@ -395,19 +395,19 @@ namespace Protocol
 								switch (num3)
 								{
 								case 0:
-									a.ship_type = ShipLobbyType.ABILITY;
+									a.ship_type = ShipLobbyType.SLT_DEFAULT;
 									break;
 								case 2:
-									a.ship_type = ShipLobbyType.SS;
+									a.ship_type = ShipLobbyType.SLT_SHIP_2;
 									break;
 								case 3:
-									a.ship_type = ShipLobbyType.S;
+									a.ship_type = ShipLobbyType.SLT_SHIP_3;
 									break;
 								case 4:
-									a.ship_type = ShipLobbyType.A;
+									a.ship_type = ShipLobbyType.SLT_SHIP_4;
 									break;
 								case 5:
-									a.ship_type = ShipLobbyType.B;
+									a.ship_type = ShipLobbyType.SLT_MAX_COUNT;
 									break;
 								default:
 									b.ThrowEnumException(typeof(ShipLobbyType), num3);
@@ -429,10 +429,10 @@ namespace Protocol
 							switch (num4)
 							{
 							case 1:
-								a.reward_type = MsgLobbyReward.LobbyRewardType.MobageCoin;
+								a.reward_type = MsgLobbyReward.LobbyRewardType.Tree;
 								break;
 							case 2:
-								a.reward_type = MsgLobbyReward.LobbyRewardType.Battle;
+								a.reward_type = MsgLobbyReward.LobbyRewardType.Nezz;
 								break;
 							default:
 								b.ThrowEnumException(typeof(MsgLobbyReward.LobbyRewardType), num4);

@@ -9,24 +9,24 @@ namespace Protocol {
       TutorialStep tmp = obj.tutorial_step;
       // TUTORIAL_STEP_1 is treated as the default and omitted, so a reader that sees no field 1
       // leaves tutorial_step at its default; writing it would only add bytes.
-      if (tmp != TutorialStep.TUTORIAL_STEP_1) {
+      if (tmp != TutorialStep.TS_NewUser) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch (tmp) {
         // Unreachable after the guard above, but kept so the table mirrors Read exactly; both
         // switches must change together when a step is added.
-        case TutorialStep.TUTORIAL_STEP_1: ProtoWriter.WriteInt32(1, writer); break;
-        case TutorialStep.TUTORIAL_ADD_PEDIGREE: ProtoWriter.WriteInt32(10, writer); break;
-        case TutorialStep.TUTORIAL_SKIP_BREEDING: ProtoWriter.WriteInt32(20, writer); break;
-        case TutorialStep.TUTORIAL_ENHANCE_1: ProtoWriter.WriteInt32(30, writer); break;
-        case TutorialStep.TUTORIAL_ENHANCE_GAIN_FAV_POINT: ProtoWriter.WriteInt32(40, writer); break;
-        case TutorialStep.TUTORIAL_ENHANCE_GURU_1: ProtoWriter.WriteInt32(50, writer); break;
-        case TutorialStep.TUTORIAL_ENHANCE_GURU_GAIN_FAV_POINT: ProtoWriter.WriteInt32(60, writer); break;
-        case TutorialStep.TUTORIAL_ENHANCE_GURU_FULL_POINT: ProtoWriter.WriteInt32(70, writer); break;
-        case TutorialStep.TUTORIAL_SELL_RARE_1: ProtoWriter.WriteInt32(80, writer); break;
-        case TutorialStep.TUTORIAL_SELL_RARE_1_SELECT: ProtoWriter.WriteInt32(90, writer); break;
-        case TutorialStep.TUTORIAL_BREED_METAL: ProtoWriter.WriteInt32(100, writer); break;
-        case TutorialStep.TUTORIAL_GDI: ProtoWriter.WriteInt32(110, writer); break;
-        case TutorialStep.TUTORIAL_END: ProtoWriter.WriteInt32(120, writer); break;
+        case TutorialStep.TS_NewUser: ProtoWriter.WriteInt32(1, writer); break;
+        case TutorialStep.TS_GoToCapture: ProtoWriter.WriteInt32(10, writer); break;
+        case TutorialStep.TS_Capture: ProtoWriter.WriteInt32(20, writer); break;
+        case TutorialStep.TS_Summon: ProtoWriter.WriteInt32(30, writer); break;
+        case TutorialStep.TS_GoToSelectStage1: ProtoWriter.WriteInt32(40, writer); break;
+        case TutorialStep.TS_SelectStage1: ProtoWriter.WriteInt32(50, writer); break;
+        case TutorialStep.TS_Battle1: ProtoWriter.WriteInt32(60, writer); break;
+        case TutorialStep.TS_RuneAndFeed: ProtoWriter.WriteInt32(70, writer); break;
+        case TutorialStep.TS_GoToSelectStage2: ProtoWriter.WriteInt32(80, writer); break;
+        case TutorialStep.TS_SelectStage2: ProtoWriter.WriteInt32(90, writer); break;
+        case TutorialStep.TS_Battle2: ProtoWriter.WriteInt32(100, writer); break;
+        case TutorialStep.TS_ToBeCompleted: ProtoWriter.WriteInt32(110, writer); break;
+        case TutorialStep.TS_Completed: ProtoWriter.WriteInt32(120, writer); break;
         // Only the listed steps have wire numbers; any other enum value fails the write instead of
         // emitting an unreadable number.
         default: ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -45,19 +45,19 @@ namespace Protocol {
           if (obj == null) ProtoReader.NoteObject(obj = new ReqTutorialProgress(), reader);
           int value = reader.ReadInt32();
           switch (value) {
-            case 1: tmpTutorialStep = TutorialStep.TUTORIAL_STEP_1; break;
-            case 10: tmpTutorialStep = TutorialStep.TUTORIAL_ADD_PEDIGREE; break;
-            case 20: tmpTutorialStep = TutorialStep.TUTORIAL_SKIP_BREEDING; break;
-            case 30: tmpTutorialStep = TutorialStep.TUTORIAL_ENHANCE_1; break;
-            case 40: tmpTutorialStep = TutorialStep.TUTORIAL_ENHANCE_GAIN_FAV_POINT; break;
-            case 50: tmpTutorialStep = TutorialStep.TUTORIAL_ENHANCE_GURU_1; break;
-            case 60: tmpTutorialStep = TutorialStep.TUTORIAL_ENHANCE_GURU_GAIN_FAV_POINT; break;
-            case 70: tmpTutorialStep = TutorialStep.TUTORIAL_ENHANCE_GURU_FULL_POINT; break;
-            case 80: tmpTutorialStep = TutorialStep.TUTORIAL_SELL_RARE_1; break;
-            case 90: tmpTutorialStep = TutorialStep.TUTORIAL_SELL_RARE_1_SELECT; break;
-            case 100: tmpTutorialStep = TutorialStep.TUTORIAL_BREED_METAL; break;
-            case 110: tmpTutorialStep = TutorialStep.TUTORIAL_GDI; break;
-            case 120: tmpTutorialStep = TutorialStep.TUTORIAL_END; break;
+            case 1: tmpTutorialStep = TutorialStep.TS_NewUser; break;
+            case 10: tmpTutorialStep = TutorialStep.TS_GoToCapture; break;
+            case 20: tmpTutorialStep = TutorialStep.TS_Capture; break;
+            case 30: tmpTutorialStep = TutorialStep.TS_Summon; break;
+            case 40: tmpTutorialStep = TutorialStep.TS_GoToSelectStage1; break;
+            case 50: tmpTutorialStep = TutorialStep.TS_SelectStage1; break;
+            case 60: tmpTutorialStep = TutorialStep.TS_Battle1; break;
+            case 70: tmpTutorialStep = TutorialStep.TS_RuneAndFeed; break;
+            case 80: tmpTutorialStep = TutorialStep.TS_GoToSelectStage2; break;
+            case 90: tmpTutorialStep = TutorialStep.TS_SelectStage2; break;
+            case 100: tmpTutorialStep = TutorialStep.TS_Battle2; break;
+            case 110: tmpTutorialStep = TutorialStep.TS_ToBeCompleted; break;
+            case 120: tmpTutorialStep = TutorialStep.TS_Completed; break;
             // An unknown step number fails the read rather than storing an undefined enum value.
             default: reader.ThrowEnumException(typeof(TutorialStep), value); break;
           }

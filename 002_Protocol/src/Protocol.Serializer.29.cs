@@ -28,34 +28,34 @@ namespace Protocol
             // The zero-valued member is the default and is omitted from the wire. Readers then see
             // the field as absent and keep the default. The DEVICE case in the switch below is
             // therefore never taken.
-            if (__pb__platform_type != AccountPlatformType.DEVICE)
+            if (__pb__platform_type != AccountPlatformType.APT_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__platform_type)
                 {
-                    case AccountPlatformType.DEVICE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.DEVICE, writer);
+                    case AccountPlatformType.APT_None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_None, writer);
                         break;
-                    case AccountPlatformType.GOOGLE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.GOOGLE, writer);
+                    case AccountPlatformType.APT_Facebook:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Facebook, writer);
                         break;
-                    case AccountPlatformType.APPLE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APPLE, writer);
+                    case AccountPlatformType.APT_Guest:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Guest, writer);
                         break;
-                    case AccountPlatformType.FACEBOOK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.FACEBOOK, writer);
+                    case AccountPlatformType.APT_GameCenter:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_GameCenter, writer);
                         break;
-                    case AccountPlatformType.LINE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.LINE, writer);
+                    case AccountPlatformType.APT_Google:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Google, writer);
                         break;
-                    case AccountPlatformType.COOCKIE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.COOCKIE, writer);
+                    case AccountPlatformType.APT_QQ:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_QQ, writer);
                         break;
-                    case AccountPlatformType.KAKAO:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.KAKAO, writer);
+                    case AccountPlatformType.APT_WeChat:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_WeChat, writer);
                         break;
-                    case AccountPlatformType.NSTORE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.NSTORE, writer);
+                    case AccountPlatformType.APT_ZplayUser:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_ZplayUser, writer);
                         break;
                     default:
                         // Any value that is not a declared member, for example one produced by
@@ -130,14 +130,14 @@ namespace Protocol
                         int platformValue = reader.ReadInt32();
                         switch (platformValue)
                         {
-                            case (int)AccountPlatformType.DEVICE:
-                            case (int)AccountPlatformType.GOOGLE:
-                            case (int)AccountPlatformType.APPLE:
-                            case (int)AccountPlatformType.FACEBOOK:
-                            case (int)AccountPlatformType.LINE:
-                            case (int)AccountPlatformType.COOCKIE:
-                            case (int)AccountPlatformType.KAKAO:
-                            case (int)AccountPlatformType.NSTORE:
+                            case (int)AccountPlatformType.APT_None:
+                            case (int)AccountPlatformType.APT_Facebook:
+                            case (int)AccountPlatformType.APT_Guest:
+                            case (int)AccountPlatformType.APT_GameCenter:
+                            case (int)AccountPlatformType.APT_Google:
+                            case (int)AccountPlatformType.APT_QQ:
+                            case (int)AccountPlatformType.APT_WeChat:
+                            case (int)AccountPlatformType.APT_ZplayUser:
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.AccountPlatformType), platformValue);
@@ -265,22 +265,22 @@ namespace Protocol
             global::Protocol.MonsterStorageType __pb__storage_type = instance.storage_type;
             // NORMAL is the zero default and is left off the wire. The NORMAL case in the switch
             // below is never taken.
-            if (__pb__storage_type != MonsterStorageType.NORMAL)
+            if (__pb__storage_type != MonsterStorageType.MST_USER_INVEN)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__storage_type)
                 {
-                    case MonsterStorageType.NORMAL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.NORMAL, writer);
+                    case MonsterStorageType.MST_USER_INVEN:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.MST_USER_INVEN, writer);
                         break;
-                    case MonsterStorageType.BOX:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.BOX, writer);
+                    case MonsterStorageType.MST_DEFAULT_STORAGE_1:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.MST_DEFAULT_STORAGE_1, writer);
                         break;
-                    case MonsterStorageType.FRIENDSHIP:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.FRIENDSHIP, writer);
+                    case MonsterStorageType.MST_EXTEND_STORAGE_2:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.MST_EXTEND_STORAGE_2, writer);
                         break;
-                    case MonsterStorageType.EGG:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.EGG, writer);
+                    case MonsterStorageType.MST_EXTEND_STORAGE_3:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)MonsterStorageType.MST_EXTEND_STORAGE_3, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.storage_type);
@@ -332,10 +332,10 @@ namespace Protocol
                         int storageValue = reader.ReadInt32();
                         switch (storageValue)
                         {
-                            case (int)MonsterStorageType.NORMAL:
-                            case (int)MonsterStorageType.BOX:
-                            case (int)MonsterStorageType.FRIENDSHIP:
-                            case (int)MonsterStorageType.EGG:
+                            case (int)MonsterStorageType.MST_USER_INVEN:
+                            case (int)MonsterStorageType.MST_DEFAULT_STORAGE_1:
+                            case (int)MonsterStorageType.MST_EXTEND_STORAGE_2:
+                            case (int)MonsterStorageType.MST_EXTEND_STORAGE_3:
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.MonsterStorageType), storageValue);
@@ -463,16 +463,16 @@ namespace Protocol
             global::Protocol.UserCharType __pb__char_type = instance.char_type;
             // EASY is the default and is omitted. Only COOL or an undeclared value reaches the
             // switch, and an undeclared value throws.
-            if (__pb__char_type != UserCharType.EASY)
+            if (__pb__char_type != UserCharType.UC_Male)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__char_type)
                 {
-                    case UserCharType.EASY:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.EASY, writer);
+                    case UserCharType.UC_Male:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.UC_Male, writer);
                         break;
-                    case UserCharType.COOL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.COOL, writer);
+                    case UserCharType.UC_Female:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.UC_Female, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.char_type);
@@ -481,19 +481,19 @@ namespace Protocol
             }
             global::Protocol.UserCharSkinType __pb__skin_type = instance.skin_type;
             // ORIGINAL is the default and is omitted from the wire.
-            if (__pb__skin_type != UserCharSkinType.ORIGINAL)
+            if (__pb__skin_type != UserCharSkinType.UCS_Skin1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__skin_type)
                 {
-                    case UserCharSkinType.ORIGINAL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.ORIGINAL, writer);
+                    case UserCharSkinType.UCS_Skin1:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin1, writer);
                         break;
-                    case UserCharSkinType.CITIZEN:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CITIZEN, writer);
+                    case UserCharSkinType.UCS_Skin2:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin2, writer);
                         break;
-                    case UserCharSkinType.NORMAL:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.NORMAL, writer);
+                    case UserCharSkinType.UCS_Skin3:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin3, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.skin_type);
@@ -523,22 +523,22 @@ namespace Protocol
             global::Protocol.AccountPushSetting __pb__sms_alarm = instance.sms_alarm;
             // OFF is the zero default and is not written. The same rule applies to push_alarm
             // below.
-            if (__pb__sms_alarm != AccountPushSetting.OFF)
+            if (__pb__sms_alarm != AccountPushSetting.APS_Block)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__sms_alarm)
                 {
-                    case AccountPushSetting.OFF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.OFF, writer);
+                    case AccountPushSetting.APS_Block:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Block, writer);
                         break;
-                    case AccountPushSetting.FRIEND:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.FRIEND, writer);
+                    case AccountPushSetting.APS_Night:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Night, writer);
                         break;
-                    case AccountPushSetting.VICTORY:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.VICTORY, writer);
+                    case AccountPushSetting.APS_Daylight:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Daylight, writer);
                         break;
-                    case AccountPushSetting.ACHIEVE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.ACHIEVE, writer);
+                    case AccountPushSetting.APS_Always:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Always, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.sms_alarm);
@@ -546,22 +546,22 @@ namespace Protocol
                 }
             }
             global::Protocol.AccountPushSetting __pb__push_alarm = instance.push_alarm;
-            if (__pb__push_alarm != AccountPushSetting.OFF)
+            if (__pb__push_alarm != AccountPushSetting.APS_Block)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__push_alarm)
                 {
-                    case AccountPushSetting.OFF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.OFF, writer);
+                    case AccountPushSetting.APS_Block:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Block, writer);
                         break;
-                    case AccountPushSetting.FRIEND:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.FRIEND, writer);
+                    case AccountPushSetting.APS_Night:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Night, writer);
                         break;
-                    case AccountPushSetting.VICTORY:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.VICTORY, writer);
+                    case AccountPushSetting.APS_Daylight:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Daylight, writer);
                         break;
-                    case AccountPushSetting.ACHIEVE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.ACHIEVE, writer);
+                    case AccountPushSetting.APS_Always:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPushSetting.APS_Always, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.push_alarm);
@@ -581,34 +581,34 @@ namespace Protocol
             // Field numbers here differ from the login request, where the platform type is field
             // 3. Each message keeps its own numbering, and that numbering must match the peer.
             global::Protocol.AccountPlatformType __pb__platform_type = instance.platform_type;
-            if (__pb__platform_type != AccountPlatformType.DEVICE)
+            if (__pb__platform_type != AccountPlatformType.APT_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 switch (__pb__platform_type)
                 {
-                    case AccountPlatformType.DEVICE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.DEVICE, writer);
+                    case AccountPlatformType.APT_None:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_None, writer);
                         break;
-                    case AccountPlatformType.GOOGLE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.GOOGLE, writer);
+                    case AccountPlatformType.APT_Facebook:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Facebook, writer);
                         break;
-                    case AccountPlatformType.APPLE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APPLE, writer);
+                    case AccountPlatformType.APT_Guest:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Guest, writer);
                         break;
-                    case AccountPlatformType.FACEBOOK:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.FACEBOOK, writer);
+                    case AccountPlatformType.APT_GameCenter:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_GameCenter, writer);
                         break;
-                    case AccountPlatformType.LINE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.LINE, writer);
+                    case AccountPlatformType.APT_Google:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_Google, writer);
                         break;
-                    case AccountPlatformType.COOCKIE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.COOCKIE, writer);
+                    case AccountPlatformType.APT_QQ:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_QQ, writer);
                         break;
-                    case AccountPlatformType.KAKAO:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.KAKAO, writer);
+                    case AccountPlatformType.APT_WeChat:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_WeChat, writer);
                         break;
-                    case AccountPlatformType.NSTORE:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.NSTORE, writer);
+                    case AccountPlatformType.APT_ZplayUser:
+                        global::ProtoBuf.ProtoWriter.WriteInt32((int)AccountPlatformType.APT_ZplayUser, writer);
                         break;
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)instance.platform_type);

@@ -115,14 +115,14 @@ namespace Protocol
                         bool flag2 = num3 == 0;
                         if (flag2)
                         {
-                            d = global::Protocol.MsgChatLikeColor.ChatColorType.COLOR;
+                            d = global::Protocol.MsgChatLikeColor.ChatColorType.CCT_NONE;
                         }
                         else
                         {
                             bool flag3 = num3 == 1;
                             if (flag3)
                             {
-                                d = global::Protocol.MsgChatLikeColor.ChatColorType.TOP3;
+                                d = global::Protocol.MsgChatLikeColor.ChatColorType.CCT_CLAN_VS;
                             }
                             else
                             {
@@ -168,14 +168,14 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // This mapping must stay the inverse of the Read below: COLOR is 0 and TOP3 is 1.
             // Changing either side alone breaks round trips with the peer.
-            bool flag = a == global::Protocol.MsgChatLikeColor.ChatColorType.COLOR;
+            bool flag = a == global::Protocol.MsgChatLikeColor.ChatColorType.CCT_NONE;
             if (flag)
             {
                 ProtoBuf.ProtoWriter.WriteInt32(0, b);
             }
             else
             {
-                bool flag2 = a == global::Protocol.MsgChatLikeColor.ChatColorType.TOP3;
+                bool flag2 = a == global::Protocol.MsgChatLikeColor.ChatColorType.CCT_CLAN_VS;
                 if (flag2)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
@@ -195,19 +195,19 @@ namespace Protocol
         /// </summary>
         private static global::Protocol.MsgChatLikeColor.ChatColorType Read(global::Protocol.MsgChatLikeColor.ChatColorType a, ProtoBuf.ProtoReader b)
         {
-            global::Protocol.MsgChatLikeColor.ChatColorType result = global::Protocol.MsgChatLikeColor.ChatColorType.COLOR;
+            global::Protocol.MsgChatLikeColor.ChatColorType result = global::Protocol.MsgChatLikeColor.ChatColorType.CCT_NONE;
             int num = b.ReadInt32();
             bool flag = num == 0;
             if (flag)
             {
-                result = global::Protocol.MsgChatLikeColor.ChatColorType.COLOR;
+                result = global::Protocol.MsgChatLikeColor.ChatColorType.CCT_NONE;
             }
             else
             {
                 bool flag2 = num == 1;
                 if (flag2)
                 {
-                    result = global::Protocol.MsgChatLikeColor.ChatColorType.TOP3;
+                    result = global::Protocol.MsgChatLikeColor.ChatColorType.CCT_CLAN_VS;
                 }
                 else
                 {
@@ -281,34 +281,34 @@ namespace Protocol
             // is written. A KEY value is therefore omitted, and a reader fills in whatever default
             // its own instance holds.
             global::Protocol.MsgDailyBonus.MsgDailyBonusType bonus_type = a.bonus_type;
-            bool flag6 = bonus_type != global::Protocol.MsgDailyBonus.MsgDailyBonusType.KEY;
+            bool flag6 = bonus_type != global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
             if (flag6)
             {
                 // The enum maps to the wire as KEY 1, VIVI_PASS 2, GIFT 3 and COIN 4. These
                 // numbers must match the Read below and the peer's definition.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-                bool flag7 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.KEY;
+                bool flag7 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
                 if (flag7)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 }
                 else
                 {
-                    bool flag8 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.VIVI_PASS;
+                    bool flag8 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_NewUser;
                     if (flag8)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     }
                     else
                     {
-                        bool flag9 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.GIFT;
+                        bool flag9 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser;
                         if (flag9)
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         }
                         else
                         {
-                            bool flag10 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.COIN;
+                            bool flag10 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Contract;
                             if (flag10)
                             {
                                 ProtoBuf.ProtoWriter.WriteInt32(4, b);
@@ -378,28 +378,28 @@ namespace Protocol
                                     bool flag = daily_bonus_recv_cnt == 1;
                                     if (flag)
                                     {
-                                        bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.KEY;
+                                        bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
                                     }
                                     else
                                     {
                                         bool flag2 = daily_bonus_recv_cnt == 2;
                                         if (flag2)
                                         {
-                                            bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.VIVI_PASS;
+                                            bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_NewUser;
                                         }
                                         else
                                         {
                                             bool flag3 = daily_bonus_recv_cnt == 3;
                                             if (flag3)
                                             {
-                                                bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.GIFT;
+                                                bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser;
                                             }
                                             else
                                             {
                                                 bool flag4 = daily_bonus_recv_cnt == 4;
                                                 if (flag4)
                                                 {
-                                                    bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.COIN;
+                                                    bonus_type = global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Contract;
                                                 }
                                                 else
                                                 {
@@ -691,39 +691,39 @@ namespace Protocol
             // NO_APPLY is the default and is omitted. The mapping on the wire is NO_APPLY 0,
             // APPLYING 1, START 2, END 3 and ERROR 99, and the reader must use the same numbers.
             global::Protocol.CVCSeasonState cvc_season_state = a.cvc_season_state;
-            bool flag24 = cvc_season_state != global::Protocol.CVCSeasonState.NO_APPLY;
+            bool flag24 = cvc_season_state != global::Protocol.CVCSeasonState.CVCSS_NOT_APPLY;
             if (flag24)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, b);
-                bool flag25 = cvc_season_state == global::Protocol.CVCSeasonState.NO_APPLY;
+                bool flag25 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_NOT_APPLY;
                 if (flag25)
                 {
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 }
                 else
                 {
-                    bool flag26 = cvc_season_state == global::Protocol.CVCSeasonState.APPLYING;
+                    bool flag26 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_NOT_MATCHING;
                     if (flag26)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     }
                     else
                     {
-                        bool flag27 = cvc_season_state == global::Protocol.CVCSeasonState.START;
+                        bool flag27 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_MATCHING_AND_NOT_START_CVC;
                         if (flag27)
                         {
                             ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         }
                         else
                         {
-                            bool flag28 = cvc_season_state == global::Protocol.CVCSeasonState.END;
+                            bool flag28 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_ON_CVC;
                             if (flag28)
                             {
                                 ProtoBuf.ProtoWriter.WriteInt32(3, b);
                             }
                             else
                             {
-                                bool flag29 = cvc_season_state == global::Protocol.CVCSeasonState.ERROR;
+                                bool flag29 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_ON_MAINTENANCE_CVC;
                                 if (flag29)
                                 {
                                     // ERROR is sent as 99, not 4. A peer that assumes consecutive
@@ -924,35 +924,35 @@ namespace Protocol
                                                                                                             bool flag = num3 == 0;
                                                                                                             if (flag)
                                                                                                             {
-                                                                                                                cvc_season_state = global::Protocol.CVCSeasonState.NO_APPLY;
+                                                                                                                cvc_season_state = global::Protocol.CVCSeasonState.CVCSS_NOT_APPLY;
                                                                                                             }
                                                                                                             else
                                                                                                             {
                                                                                                                 bool flag2 = num3 == 1;
                                                                                                                 if (flag2)
                                                                                                                 {
-                                                                                                                    cvc_season_state = global::Protocol.CVCSeasonState.APPLYING;
+                                                                                                                    cvc_season_state = global::Protocol.CVCSeasonState.CVCSS_NOT_MATCHING;
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
                                                                                                                     bool flag3 = num3 == 2;
                                                                                                                     if (flag3)
                                                                                                                     {
-                                                                                                                        cvc_season_state = global::Protocol.CVCSeasonState.START;
+                                                                                                                        cvc_season_state = global::Protocol.CVCSeasonState.CVCSS_MATCHING_AND_NOT_START_CVC;
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
                                                                                                                         bool flag4 = num3 == 3;
                                                                                                                         if (flag4)
                                                                                                                         {
-                                                                                                                            cvc_season_state = global::Protocol.CVCSeasonState.END;
+                                                                                                                            cvc_season_state = global::Protocol.CVCSeasonState.CVCSS_ON_CVC;
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
                                                                                                                             bool flag5 = num3 == 99;
                                                                                                                             if (flag5)
                                                                                                                             {
-                                                                                                                                cvc_season_state = global::Protocol.CVCSeasonState.ERROR;
+                                                                                                                                cvc_season_state = global::Protocol.CVCSeasonState.CVCSS_ON_MAINTENANCE_CVC;
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {

@@ -59,8 +59,8 @@ namespace Protocol {
                         // UserCharType starts at 1 on the wire. A 0, or any other unlisted value,
                         // is rejected rather than mapped to the enum default.
                         switch(tmpInt320) {
-                            case 1: tmpEnum0 = Protocol.UserCharType.NORMAL; break;
-                            case 2: tmpEnum0 = Protocol.UserCharType.RIPPED; break;
+                            case 1: tmpEnum0 = Protocol.UserCharType.UC_Male; break;
+                            case 2: tmpEnum0 = Protocol.UserCharType.UC_Female; break;
                             default: source.ThrowEnumException(typeof(Protocol.UserCharType), tmpInt320); break;
                         }
                         instance.char_type = tmpEnum0;
@@ -72,9 +72,9 @@ namespace Protocol {
                 }
                         tmpInt320 = source.ReadInt32();
                         switch(tmpInt320) {
-                            case 1: tmpEnum1 = Protocol.UserCharSkinType.PURE_RED; break;
-                            case 2: tmpEnum1 = Protocol.UserCharSkinType.YELLOW; break;
-                            case 3: tmpEnum1 = Protocol.UserCharSkinType.BLACK; break;
+                            case 1: tmpEnum1 = Protocol.UserCharSkinType.UCS_Skin1; break;
+                            case 2: tmpEnum1 = Protocol.UserCharSkinType.UCS_Skin2; break;
+                            case 3: tmpEnum1 = Protocol.UserCharSkinType.UCS_Skin3; break;
                             default: source.ThrowEnumException(typeof(Protocol.UserCharSkinType), tmpInt320); break;
                         }
                         instance.skin_type = tmpEnum1;
@@ -118,10 +118,10 @@ namespace Protocol {
                         // AccountPushSetting starts at 0, so ON_ALL_DAY is a valid wire value
                         // here, unlike the 1-based enums in the same message.
                         switch(tmpInt320) {
-                            case 0: tmpEnum2 = Protocol.AccountPushSetting.ON_ALL_DAY; break;
-                            case 1: tmpEnum2 = Protocol.AccountPushSetting.ON_NIGHT; break;
-                            case 2: tmpEnum2 = Protocol.AccountPushSetting.ON_NO_SOUND; break;
-                            case 3: tmpEnum2 = Protocol.AccountPushSetting.OFF; break;
+                            case 0: tmpEnum2 = Protocol.AccountPushSetting.APS_Block; break;
+                            case 1: tmpEnum2 = Protocol.AccountPushSetting.APS_Night; break;
+                            case 2: tmpEnum2 = Protocol.AccountPushSetting.APS_Daylight; break;
+                            case 3: tmpEnum2 = Protocol.AccountPushSetting.APS_Always; break;
                             default: source.ThrowEnumException(typeof(Protocol.AccountPushSetting), tmpInt320); break;
                         }
                         instance.sms_alarm = tmpEnum2;
@@ -133,10 +133,10 @@ namespace Protocol {
                 }
                         tmpInt320 = source.ReadInt32();
                         switch(tmpInt320) {
-                            case 0: tmpEnum3 = Protocol.AccountPushSetting.ON_ALL_DAY; break;
-                            case 1: tmpEnum3 = Protocol.AccountPushSetting.ON_NIGHT; break;
-                            case 2: tmpEnum3 = Protocol.AccountPushSetting.ON_NO_SOUND; break;
-                            case 3: tmpEnum3 = Protocol.AccountPushSetting.OFF; break;
+                            case 0: tmpEnum3 = Protocol.AccountPushSetting.APS_Block; break;
+                            case 1: tmpEnum3 = Protocol.AccountPushSetting.APS_Night; break;
+                            case 2: tmpEnum3 = Protocol.AccountPushSetting.APS_Daylight; break;
+                            case 3: tmpEnum3 = Protocol.AccountPushSetting.APS_Always; break;
                             default: source.ThrowEnumException(typeof(Protocol.AccountPushSetting), tmpInt320); break;
                         }
                         instance.push_alarm = tmpEnum3;
@@ -171,14 +171,14 @@ namespace Protocol {
                         // Platform codes are not contiguous; only 3 to 7 and 11 to 13 are
                         // accepted. For example, 8 or 1 throws instead of falling through.
                         switch(tmpInt320) {
-                            case 3: tmpEnum4 = Protocol.AccountPlatformType.APP_STORE; break;
-                            case 4: tmpEnum4 = Protocol.AccountPlatformType.ANDROID; break;
-                            case 5: tmpEnum4 = Protocol.AccountPlatformType.OCTOBERV8; break;
-                            case 6: tmpEnum4 = Protocol.AccountPlatformType.QLEAPS; break;
-                            case 7: tmpEnum4 = Protocol.AccountPlatformType.VIVID; break;
-                            case 11: tmpEnum4 = Protocol.AccountPlatformType.APP_LOVIN; break;
-                            case 12: tmpEnum4 = Protocol.AccountPlatformType.COPPA; break;
-                            case 13: tmpEnum4 = Protocol.AccountPlatformType.STEAM; break;
+                            case 3: tmpEnum4 = Protocol.AccountPlatformType.APT_None; break;
+                            case 4: tmpEnum4 = Protocol.AccountPlatformType.APT_Facebook; break;
+                            case 5: tmpEnum4 = Protocol.AccountPlatformType.APT_Guest; break;
+                            case 6: tmpEnum4 = Protocol.AccountPlatformType.APT_GameCenter; break;
+                            case 7: tmpEnum4 = Protocol.AccountPlatformType.APT_Google; break;
+                            case 11: tmpEnum4 = Protocol.AccountPlatformType.APT_QQ; break;
+                            case 12: tmpEnum4 = Protocol.AccountPlatformType.APT_WeChat; break;
+                            case 13: tmpEnum4 = Protocol.AccountPlatformType.APT_ZplayUser; break;
                             default: source.ThrowEnumException(typeof(Protocol.AccountPlatformType), tmpInt320); break;
                         }
                         instance.platform_type = tmpEnum4;
@@ -230,10 +230,10 @@ namespace Protocol {
             if(tmpEnum0 != default(Protocol.ClanMemberGrade)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 switch(tmpEnum0) {
-                    case Protocol.ClanMemberGrade.WITHDRAWAL: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case Protocol.ClanMemberGrade.MEMBER: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case Protocol.ClanMemberGrade.MANAGER: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case Protocol.ClanMemberGrade.MASTER: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case Protocol.ClanMemberGrade.CMG_Apprentice: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case Protocol.ClanMemberGrade.CMG_Member: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case Protocol.ClanMemberGrade.CMG_ViceMaster: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case Protocol.ClanMemberGrade.CMG_Master: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                     // A value outside the four known grades throws before any value bytes are
                     // written. By then the field header has already been emitted.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpEnum0); break;
@@ -267,10 +267,10 @@ namespace Protocol {
                         // The grade numbers must stay identical to the writer's switch above, or
                         // values will not round-trip.
                         switch(tmpInt320) {
-                            case 0: tmpEnum0 = Protocol.ClanMemberGrade.WITHDRAWAL; break;
-                            case 1: tmpEnum0 = Protocol.ClanMemberGrade.MEMBER; break;
-                            case 2: tmpEnum0 = Protocol.ClanMemberGrade.MANAGER; break;
-                            case 3: tmpEnum0 = Protocol.ClanMemberGrade.MASTER; break;
+                            case 0: tmpEnum0 = Protocol.ClanMemberGrade.CMG_Apprentice; break;
+                            case 1: tmpEnum0 = Protocol.ClanMemberGrade.CMG_Member; break;
+                            case 2: tmpEnum0 = Protocol.ClanMemberGrade.CMG_ViceMaster; break;
+                            case 3: tmpEnum0 = Protocol.ClanMemberGrade.CMG_Master; break;
                             default: source.ThrowEnumException(typeof(Protocol.ClanMemberGrade), tmpInt320); break;
                         }
                         instance.join_member_grade = tmpEnum0;
@@ -324,16 +324,16 @@ namespace Protocol {
             // The field is skipped when the type is HEAD rather than when it is the CLR default.
             // Because of this, the HEAD case in the switch below is never reached. A reader that
             // sees no field 1 keeps its existing type value.
-            if(tmpEnum0 != Protocol.ShipModuleType.HEAD) {
+            if(tmpEnum0 != Protocol.ShipModuleType.SMT_ENGINE) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // The wire numbers are 1-based, from HEAD = 1 to RIGHT_LEG = 5, and must match the
                 // reader's switch.
                 switch(tmpEnum0) {
-                    case Protocol.ShipModuleType.HEAD: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case Protocol.ShipModuleType.LEFT_ARM: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    case Protocol.ShipModuleType.RIGHT_ARM: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                    case Protocol.ShipModuleType.LEFT_LEG: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-                    case Protocol.ShipModuleType.RIGHT_LEG: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
+                    case Protocol.ShipModuleType.SMT_ENGINE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case Protocol.ShipModuleType.SMT_ECOLOGY1: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case Protocol.ShipModuleType.SMT_ECOLOGY2: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                    case Protocol.ShipModuleType.SMT_NEZZ: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+                    case Protocol.ShipModuleType.SMT_MAX: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmpEnum0); break;
                 }
             }
@@ -368,11 +368,11 @@ namespace Protocol {
                 }
                         tmpInt320 = source.ReadInt32();
                         switch(tmpInt320) {
-                            case 1: tmpEnum0 = Protocol.ShipModuleType.HEAD; break;
-                            case 2: tmpEnum0 = Protocol.ShipModuleType.LEFT_ARM; break;
-                            case 3: tmpEnum0 = Protocol.ShipModuleType.RIGHT_ARM; break;
-                            case 4: tmpEnum0 = Protocol.ShipModuleType.LEFT_LEG; break;
-                            case 5: tmpEnum0 = Protocol.ShipModuleType.RIGHT_LEG; break;
+                            case 1: tmpEnum0 = Protocol.ShipModuleType.SMT_ENGINE; break;
+                            case 2: tmpEnum0 = Protocol.ShipModuleType.SMT_ECOLOGY1; break;
+                            case 3: tmpEnum0 = Protocol.ShipModuleType.SMT_ECOLOGY2; break;
+                            case 4: tmpEnum0 = Protocol.ShipModuleType.SMT_NEZZ; break;
+                            case 5: tmpEnum0 = Protocol.ShipModuleType.SMT_MAX; break;
                             default: source.ThrowEnumException(typeof(Protocol.ShipModuleType), tmpInt320); break;
                         }
                         instance.type = tmpEnum0;

@@ -25,914 +25,914 @@ namespace Protocol {
       Result result = response.result;
       // Result.OK is never written, so a reply with no field 3 reads back as OK. A successful
       // reply therefore carries no result bytes at all.
-      if (result != Result.OK) {
+      if (result != Result.ResultOk) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // Each named result maps to a fixed wire number written as a varint. The wire number is
         // the contract with the client, so changing one number makes old and new builds misread
         // each other's codes. The order of the cases has no effect on the output.
         switch (result) {
           // This case can't be reached, because the enclosing test already excludes OK.
-          case Result.OK:
+          case Result.ResultOk:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case Result.InvalidRequest:
+          case Result.ErrorUnknown:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case Result.RequestTimeout:
+          case Result.ErrorInvalidProtocolVersion:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case Result.InvalidVersion:
+          case Result.ErrorCountLimit:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case Result.ApiVersionMismatchClient:
+          case Result.ErrorTimeLimit:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case Result.UserNotFoundInProfile:
+          case Result.ErrorInternalServerError:
             ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
-          case Result.UserNotFoundInStatus:
+          case Result.ErrorDataInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             break;
-          case Result.UserNotFoundInStatusExtend:
+          case Result.ErrorUserNameAlreadyExists:
             ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             break;
-          case Result.UserNotFoundInCash:
+          case Result.ErrorUserNameInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             break;
-          case Result.UserNotFoundInMonster:
+          case Result.ErrorUserNotRegistered:
             ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             break;
-          case Result.UserNotFoundInDictionary:
+          case Result.ErrorUserAlreadyRegistered:
             ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             break;
-          case Result.UserNotFoundInRuneStorage:
+          case Result.ErrorUserNameForbidden:
             ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             break;
-          case Result.UserNotFoundInDictionaryMonsterCapture:
+          case Result.ErrorUserNameRestrictLength:
             ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             break;
-          case Result.UserNotFoundInMonsterFormation:
+          case Result.ErrorUserDuplicatedLogin:
             ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             break;
-          case Result.UserNotFoundInMonsterAutoSell:
+          case Result.ErrorPlatformTypeNotFind:
             ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             break;
-          case Result.UserNotFoundInDailyBonus:
+          case Result.ErrorPlatformAccountIdNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             break;
-          case Result.UserNotFoundInContract:
+          case Result.ErrorAccountNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             break;
-          case Result.UserNotFoundInArenaRecord:
+          case Result.ErrorXigncodeCookie3:
             ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             break;
-          case Result.UserNotFoundInMonsterPackage:
+          case Result.ErrorAccountWithdraw:
             ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             break;
-          case Result.UserNotFoundInDictionaryRuneSellList:
+          case Result.ErrorAlreadyCreatedPlatformAccount:
             ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             break;
-          case Result.InvalidUserToken:
+          case Result.ErrorAbusing:
             ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             break;
-          case Result.LackCash:
+          case Result.ErrorNearAbusing:
             ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             break;
-          case Result.LackCoin:
+          case Result.ErrorLoginOnMaintenance:
             ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             break;
-          case Result.CashCoinLimit:
+          case Result.ErrorInvalidRequest:
             ProtoBuf.ProtoWriter.WriteInt32(95, writer);
             break;
-          case Result.MonsterLimit:
+          case Result.ErrorUserInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(100, writer);
             break;
-          case Result.MonsterInWareHouse:
+          case Result.ErrorUserPasswordInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(101, writer);
             break;
-          case Result.BlackListed:
+          case Result.ErrorUserTokenInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(102, writer);
             break;
-          case Result.MarketLimited:
+          case Result.ErrorUserSeqNoInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(103, writer);
             break;
-          case Result.IdentificationRequired:
+          case Result.ErrorUserTicketInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(104, writer);
             break;
-          case Result.ClanLimit:
+          case Result.ErrorUserCacheInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(105, writer);
             break;
-          case Result.ClanBlackListed:
+          case Result.ErrorUserSanctioned:
             ProtoBuf.ProtoWriter.WriteInt32(106, writer);
             break;
-          case Result.RuneInWarehouse:
+          case Result.ErrorUserNickExists:
             ProtoBuf.ProtoWriter.WriteInt32(110, writer);
             break;
-          case Result.OptionMonsterSlotSetterColosseum:
+          case Result.ErrorUserNickDenied:
             ProtoBuf.ProtoWriter.WriteInt32(111, writer);
             break;
-          case Result.LimitByRank:
+          case Result.ErrorUserGemInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(150, writer);
             break;
-          case Result.CoolTimeLock:
+          case Result.ErrorUserGoldInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(151, writer);
             break;
-          case Result.NeedMonsterTutorialComplete:
+          case Result.ErrorUserLevelInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(152, writer);
             break;
-          case Result.NeedArenaOpenStage:
+          case Result.ErrorUserArenaPointInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(153, writer);
             break;
-          case Result.NeedFriendShipAccept:
+          case Result.ErrorUserArenaTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(154, writer);
             break;
-          case Result.NeedClanLv:
+          case Result.ErrorUserDungeonPointInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(155, writer);
             break;
-          case Result.NeedMonsterNum:
+          case Result.ErrorUserLikeTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(156, writer);
             break;
-          case Result.NeedGiveBoardPostGood:
+          case Result.ErrorUserCrystalInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(157, writer);
             break;
-          case Result.NeedStageClear:
+          case Result.ErrorUserBeyondStoneInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(158, writer);
             break;
-          case Result.NeedArenaExperience:
+          case Result.ErrorUserClanPointInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(159, writer);
             break;
-          case Result.NeedRank:
+          case Result.ErrorUserCostumeTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(160, writer);
             break;
-          case Result.NeedStarMonster:
+          case Result.ErrorUserEventFestivalItemInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(161, writer);
             break;
-          case Result.NotFoundUser:
+          case Result.ErrorFriendRequestMe:
             ProtoBuf.ProtoWriter.WriteInt32(170, writer);
             break;
-          case Result.NotFoundClan:
+          case Result.ErrorFriendNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(171, writer);
             break;
-          case Result.NotFoundMonster:
+          case Result.ErrorFriendsFull:
             ProtoBuf.ProtoWriter.WriteInt32(172, writer);
             break;
-          case Result.NotFoundItem:
+          case Result.ErrorFriendsBreakUpMax:
             ProtoBuf.ProtoWriter.WriteInt32(173, writer);
             break;
-          case Result.NotFoundRune:
+          case Result.ErrorFriendsReceiverFull:
             ProtoBuf.ProtoWriter.WriteInt32(174, writer);
             break;
-          case Result.NotFoundDungeonData:
+          case Result.ErrorFriendAlreadyRequested:
             ProtoBuf.ProtoWriter.WriteInt32(175, writer);
             break;
-          case Result.NotFoundBattle:
+          case Result.ErrorFriendAlreadyAccepted:
             ProtoBuf.ProtoWriter.WriteInt32(176, writer);
             break;
-          case Result.NotFoundInfo:
+          case Result.ErrorFriendFindMe:
             ProtoBuf.ProtoWriter.WriteInt32(177, writer);
             break;
-          case Result.InvalidClanMasterSeason:
+          case Result.ErrorMailAlreadyAccepted:
             ProtoBuf.ProtoWriter.WriteInt32(180, writer);
             break;
-          case Result.InvalidClanMasterReward:
+          case Result.ErrorMailInventoryFull:
             ProtoBuf.ProtoWriter.WriteInt32(181, writer);
             break;
-          case Result.InvalidUnsealSkillBook:
+          case Result.ErrorMailBodyTooLong:
             ProtoBuf.ProtoWriter.WriteInt32(182, writer);
             break;
-          case Result.InvalidAlreadyUnseal:
+          case Result.ErrorMailInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(183, writer);
             break;
-          case Result.InvalidFusionSkillBook:
+          case Result.ErrorMailNotAccepted:
             ProtoBuf.ProtoWriter.WriteInt32(184, writer);
             break;
-          case Result.InvalidUserMonsterSlot:
+          case Result.ErrorMailAlreadyDeleted:
             ProtoBuf.ProtoWriter.WriteInt32(185, writer);
             break;
-          case Result.InvalidClanMonsterSlot:
+          case Result.ErrorUserMonsterNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(186, writer);
             break;
-          case Result.InvalidMonsterS0:
+          case Result.ErrorUserUnknownPayMethod:
             ProtoBuf.ProtoWriter.WriteInt32(187, writer);
             break;
-          case Result.InvalidMonsterAwake:
+          case Result.ErrorUserMonsterSummonableCountZero:
             ProtoBuf.ProtoWriter.WriteInt32(188, writer);
             break;
-          case Result.InvalidRewardDictionary:
+          case Result.ErrorUserMonsterNotEnoughLev:
             ProtoBuf.ProtoWriter.WriteInt32(189, writer);
             break;
-          case Result.InvalidBattleResult:
+          case Result.ErrorUserMonsterNotEnoughEvolution:
             ProtoBuf.ProtoWriter.WriteInt32(190, writer);
             break;
-          case Result.InvalidBattleInfo:
+          case Result.ErrorUserMonsterAlreadyMaxLevel:
             ProtoBuf.ProtoWriter.WriteInt32(191, writer);
             break;
-          case Result.InvalidBattleEndState:
+          case Result.ErrorUserMonsterNotEnoughBeyondStone:
             ProtoBuf.ProtoWriter.WriteInt32(192, writer);
             break;
-          case Result.InvalidBattleClanBattleDeck:
+          case Result.ErrorUserMonsterNotEnoughSoulstone:
             ProtoBuf.ProtoWriter.WriteInt32(193, writer);
             break;
-          case Result.InvalidBattleClanMonsterCount:
+          case Result.ErrorUserMonsterAlreadyMaxEvolution:
             ProtoBuf.ProtoWriter.WriteInt32(194, writer);
             break;
-          case Result.InvalidBattleDeckCost:
+          case Result.ErrorUserMonsterNotEnoughBornGrade:
             ProtoBuf.ProtoWriter.WriteInt32(195, writer);
             break;
-          case Result.InvalidBattleActiveSkill:
+          case Result.ErrorUserMonsterAlreadySpecial:
             ProtoBuf.ProtoWriter.WriteInt32(196, writer);
             break;
-          case Result.InvalidBattleColosseumTicket:
+          case Result.ErrorUserMonsterIncongruity:
             ProtoBuf.ProtoWriter.WriteInt32(197, writer);
             break;
-          case Result.InvalidBattleDungeonTicket:
+          case Result.ErrorUserMonsterExceed:
             ProtoBuf.ProtoWriter.WriteInt32(198, writer);
             break;
-          case Result.InvalidBattleColosseumRank:
+          case Result.ErrorUserMonsterFullyWarmUp:
             ProtoBuf.ProtoWriter.WriteInt32(199, writer);
             break;
-          case Result.InvalidBattleClearStage:
+          case Result.ErrorUserEnergyInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(200, writer);
             break;
-          case Result.InvalidBattleBeyond:
+          case Result.ErrorUserEnergyAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(201, writer);
             break;
-          case Result.InvalidBattleArenaTicket:
+          case Result.ErrorUserArenaAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(202, writer);
             break;
-          case Result.InvalidBattleZoneTicket:
+          case Result.ErrorShopMetaGunAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(203, writer);
             break;
-          case Result.InvalidBattleBountyTicket:
+          case Result.ErrorShopMetaBulletAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(204, writer);
             break;
-          case Result.InvalidBattleSkyTower:
+          case Result.ErrorUserMonsterLocked:
             ProtoBuf.ProtoWriter.WriteInt32(205, writer);
             break;
-          case Result.InvalidBattleWorldArena:
+          case Result.ErrorUserMonsterRepresentationLocked:
             ProtoBuf.ProtoWriter.WriteInt32(206, writer);
             break;
-          case Result.InvalidBattleRune:
+          case Result.ErrorRuneMetaNoMileageItem:
             ProtoBuf.ProtoWriter.WriteInt32(207, writer);
             break;
-          case Result.InvalidBattleChannel:
+          case Result.RuneMetaJustUsedMileage:
             ProtoBuf.ProtoWriter.WriteInt32(208, writer);
             break;
-          case Result.InvalidBattleDungeonGroup:
+          case Result.ErrorMonsterMetaNotAvailableTimestamp:
             ProtoBuf.ProtoWriter.WriteInt32(209, writer);
             break;
-          case Result.InvalidBattlePvpMonsterCnt:
+          case Result.ErrorMonsterSlotAlreadyFull:
             ProtoBuf.ProtoWriter.WriteInt32(210, writer);
             break;
-          case Result.InvalidBattlePvpMonsterIid:
+          case Result.ErrorUserCaptureBulletNotEnough:
             ProtoBuf.ProtoWriter.WriteInt32(211, writer);
             break;
-          case Result.InvalidBattlePvpLeaderIid:
+          case Result.ErrorTimeLeft:
             ProtoBuf.ProtoWriter.WriteInt32(212, writer);
             break;
-          case Result.InvalidBattlePvpDictionary:
+          case Result.ErrorGiftNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(213, writer);
             break;
-          case Result.InvalidBattlePvpEvolution:
+          case Result.ErrorUserDungeonTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(214, writer);
             break;
-          case Result.InvalidBattlePvpSkill:
+          case Result.ErrorDungeonTodayIsNotOpenDay:
             ProtoBuf.ProtoWriter.WriteInt32(215, writer);
             break;
-          case Result.InvalidBattlePvpActiveSkillCnt:
+          case Result.ErrorUserMonsterSummonLimitExpired:
             ProtoBuf.ProtoWriter.WriteInt32(216, writer);
             break;
-          case Result.InvalidBattlePvpRune:
+          case Result.ErrorArenaDefenseHasEmptySlot:
             ProtoBuf.ProtoWriter.WriteInt32(217, writer);
             break;
-          case Result.InvalidBattlePvpFormation:
+          case Result.ErrorRuneMetaNotAvailableTimestamp:
             ProtoBuf.ProtoWriter.WriteInt32(218, writer);
             break;
-          case Result.InvalidShopConsumeType:
+          case Result.ErrorSupportMonsterCanNotUseToday:
             ProtoBuf.ProtoWriter.WriteInt32(219, writer);
             break;
-          case Result.InvalidShopItem:
+          case Result.ErrorSupportMonsterAlreadyUsed:
             ProtoBuf.ProtoWriter.WriteInt32(220, writer);
             break;
-          case Result.InvalidShopPurchaseCount:
+          case Result.ErrorNotEnoughSentCount:
             ProtoBuf.ProtoWriter.WriteInt32(221, writer);
             break;
-          case Result.InvalidShopPurchasePossible:
+          case Result.ErrorArenaCandidatesIsNotAllClear:
             ProtoBuf.ProtoWriter.WriteInt32(222, writer);
             break;
-          case Result.InvalidShopItemType:
+          case Result.ErrorSupportMonsterCanNotUseExcludeStory:
             ProtoBuf.ProtoWriter.WriteInt32(223, writer);
             break;
-          case Result.InvalidShopItemQuantity:
+          case Result.ErrorArenaRankServerNoResponse:
             ProtoBuf.ProtoWriter.WriteInt32(224, writer);
             break;
-          case Result.InvalidSummonTowerId:
+          case Result.ErrorRankingInReset:
             ProtoBuf.ProtoWriter.WriteInt32(225, writer);
             break;
-          case Result.InvalidResurrectionCount:
+          case Result.ErrorIAPReceiptCheckInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(226, writer);
             break;
-          case Result.InvalidMailContent:
+          case Result.ErrorIAPReceiptCheckFail:
             ProtoBuf.ProtoWriter.WriteInt32(227, writer);
             break;
-          case Result.InvalidHelloMessage:
+          case Result.ErrorLobbyRewardAlreadyRecved:
             ProtoBuf.ProtoWriter.WriteInt32(228, writer);
             break;
-          case Result.InvalidMakeMonsterPartyInfo:
+          case Result.ErrorLobbyRewardTimeExceed:
             ProtoBuf.ProtoWriter.WriteInt32(229, writer);
             break;
-          case Result.InvalidMonsterSellPrice:
+          case Result.ErrorLobbyRewardNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(230, writer);
             break;
-          case Result.InvalidMonsterFavorite:
+          case Result.ErrorArenaEnemyInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(231, writer);
             break;
-          case Result.InvalidMonsterAutoSell:
+          case Result.ErrorUserMonsterOnArenaDefense:
             ProtoBuf.ProtoWriter.WriteInt32(232, writer);
             break;
-          case Result.InvalidMonsterExpUpStuff:
+          case Result.ErrorUserMonsterOnForceLocked:
             ProtoBuf.ProtoWriter.WriteInt32(233, writer);
             break;
-          case Result.InvalidMonsterExpUpMaterial:
+          case Result.ErrorUserMonsterMaxSoulStone:
             ProtoBuf.ProtoWriter.WriteInt32(234, writer);
             break;
-          case Result.InvalidMonsterExpUpDictionary:
+          case Result.ErrorUserMonsterSummonDataError:
             ProtoBuf.ProtoWriter.WriteInt32(235, writer);
             break;
-          case Result.InvalidMonsterExpUpRarity:
+          case Result.ErrorUserMonsterSkillBookNotExistOrCountIsZero:
             ProtoBuf.ProtoWriter.WriteInt32(236, writer);
             break;
-          case Result.InvalidMonsterExpUpLevel:
+          case Result.ErrorMonsterNotUseSkillLevel:
             ProtoBuf.ProtoWriter.WriteInt32(237, writer);
             break;
-          case Result.InvalidMonsterExpUpState:
+          case Result.ErrorSkillBookIsNotMatchedToUserMonster:
             ProtoBuf.ProtoWriter.WriteInt32(238, writer);
             break;
-          case Result.InvalidMonsterExpUpEvolution:
+          case Result.ErrorUserMonsterSkillFullyUpgraded:
             ProtoBuf.ProtoWriter.WriteInt32(239, writer);
             break;
-          case Result.InvalidMonsterExpUpAwake:
+          case Result.ErrorUserMonsterNotEnoughGradeToUpgradeSkill:
             ProtoBuf.ProtoWriter.WriteInt32(240, writer);
             break;
-          case Result.InvalidMonsterLevel:
+          case Result.ErrorDungeonOpenConditionNeedUserLevel:
             ProtoBuf.ProtoWriter.WriteInt32(241, writer);
             break;
-          case Result.InvalidMonsterDictionaryRewardId:
+          case Result.ErrorDungeonOpenConditionNotClearedSubStage:
             ProtoBuf.ProtoWriter.WriteInt32(242, writer);
             break;
-          case Result.InvalidBeyondStoneCombind:
+          case ((global::Protocol.Result)245):
             ProtoBuf.ProtoWriter.WriteInt32(245, writer);
             break;
-          case Result.InvalidAddFriend:
+          case ((global::Protocol.Result)250):
             ProtoBuf.ProtoWriter.WriteInt32(250, writer);
             break;
-          case Result.InvalidMonsterArtifactFormation:
+          case Result.ErrorUserRuneNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(300, writer);
             break;
-          case Result.InvalidMonsterArtifactLimit:
+          case Result.ErrorUserRuneAlreadyMaxLevel:
             ProtoBuf.ProtoWriter.WriteInt32(301, writer);
             break;
-          case Result.InvalidMonsterArtifactSkill:
+          case Result.ErrorRuneInvenExceed:
             ProtoBuf.ProtoWriter.WriteInt32(302, writer);
             break;
-          case Result.InvalidMonsterArtifactPrice:
+          case Result.ErrorUserMonsterLeaderSkillGradeLower:
             ProtoBuf.ProtoWriter.WriteInt32(303, writer);
             break;
-          case Result.InvalidMonsterLock:
+          case Result.ErrorUserRuneIsLocked:
             ProtoBuf.ProtoWriter.WriteInt32(304, writer);
             break;
-          case Result.InvalidMonsterUnLock:
+          case Result.ErrorAlreadyStoredUserMonster:
             ProtoBuf.ProtoWriter.WriteInt32(305, writer);
             break;
-          case Result.InvalidMonsterDungeonFormation:
+          case Result.ErrorUserMonsterIsLocked:
             ProtoBuf.ProtoWriter.WriteInt32(306, writer);
             break;
-          case Result.InvalidMonsterArenaFormation:
+          case Result.ErrorExceedUserMonsterStore:
             ProtoBuf.ProtoWriter.WriteInt32(307, writer);
             break;
-          case Result.InvalidMonsterColosseumFormation:
+          case Result.ErrorMonsterStorageAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(308, writer);
             break;
-          case Result.InvalidMonsterFriendPvp:
+          case Result.ErrorMonsterStorageInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(309, writer);
             break;
-          case Result.InvalidMonsterClanBattleFormation:
+          case Result.ErrorUserRuneNotMatchedShape:
             ProtoBuf.ProtoWriter.WriteInt32(310, writer);
             break;
-          case Result.InvalidMonsterBossRaidFormation:
+          case Result.ErrorRuneSlotIsNotEmpty:
             ProtoBuf.ProtoWriter.WriteInt32(311, writer);
             break;
-          case Result.InvalidMonsterArtifact:
+          case Result.ErrorSameRuneSlotShape:
             ProtoBuf.ProtoWriter.WriteInt32(312, writer);
             break;
-          case Result.InvalidMonsterSetMonsterSlotPosIdx:
+          case Result.ErrorUserRuneChangeTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(313, writer);
             break;
-          case Result.InvalidMonsterSetMonsterSlotPosUseDup:
+          case ((global::Protocol.Result)314):
             ProtoBuf.ProtoWriter.WriteInt32(314, writer);
             break;
-          case Result.ExpireToken:
+          case Result.ErrorUseSameRootMonster:
             ProtoBuf.ProtoWriter.WriteInt32(351, writer);
             break;
-          case Result.DupUserTerritoryId:
+          case Result.ErrorColossusDungeonMonsterCountInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(355, writer);
             break;
-          case Result.DupWorldArenaApply:
+          case Result.ErrorColossusDungeonInsufficientForReward:
             ProtoBuf.ProtoWriter.WriteInt32(356, writer);
             break;
-          case Result.InvalidRuneSlot:
+          case Result.ErrorMaxSpecialGuradianDungeonClearCount:
             ProtoBuf.ProtoWriter.WriteInt32(360, writer);
             break;
-          case Result.PvpAlreadyExist:
+          case Result.ErrorMonsterInvenAlreadyMax:
             ProtoBuf.ProtoWriter.WriteInt32(400, writer);
             break;
-          case Result.PvpAlreadyReserved:
+          case Result.ErrorMonsterInvenInvalidPrice:
             ProtoBuf.ProtoWriter.WriteInt32(401, writer);
             break;
-          case Result.PvpBeforeBattleStart:
+          case Result.ErrorMonsterInvenExceed:
             ProtoBuf.ProtoWriter.WriteInt32(402, writer);
             break;
-          case Result.PvpAlreadyEnd:
+          case Result.ErrorMonsterInvenExceedLimitMaxExtend:
             ProtoBuf.ProtoWriter.WriteInt32(403, writer);
             break;
-          case Result.PvpNoScore:
+          case Result.ErrorBingoInsufficientForReward:
             ProtoBuf.ProtoWriter.WriteInt32(404, writer);
             break;
-          case Result.PvpLessSlackMark:
+          case Result.ErrorBingoInvalidRequest:
             ProtoBuf.ProtoWriter.WriteInt32(405, writer);
             break;
-          case Result.PvpInvalidBattleStatus:
+          case Result.ErrorBingoDataNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(406, writer);
             break;
-          case Result.ShopSoldOut:
+          case Result.ErrorCaptureFestivalNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(450, writer);
             break;
-          case Result.ShopNoGem:
+          case Result.ErrorUserCaptureFestivalNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(451, writer);
             break;
-          case Result.ShopNoGold:
+          case Result.ErrorInvalidCaptureFestivalSeason:
             ProtoBuf.ProtoWriter.WriteInt32(452, writer);
             break;
-          case Result.ShopNoFriendPoint:
+          case Result.ErrorInvalidCaptureFestivalFinaleSeason:
             ProtoBuf.ProtoWriter.WriteInt32(453, writer);
             break;
-          case Result.ShopNoArenaPoint:
+          case Result.ErrorLuckyTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(454, writer);
             break;
-          case Result.ShopNoColosseumPoint:
+          case Result.ErrorMaxLuckyTicket:
             ProtoBuf.ProtoWriter.WriteInt32(455, writer);
             break;
-          case Result.ShopNoBountyPoint:
+          case Result.ErrorLogRefreshCaptureFestivalNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(456, writer);
             break;
-          case Result.ShopNoDungeonPoint:
+          case Result.ErrorAlreadyGetRankReward:
             ProtoBuf.ProtoWriter.WriteInt32(457, writer);
             break;
-          case Result.ShopNoSkyTowerPoint:
+          case Result.ErrorAlreadyGetBonusLuckyTicket:
             ProtoBuf.ProtoWriter.WriteInt32(458, writer);
             break;
-          case Result.ShopNoWorldArenaPoint:
+          case Result.ErrorBonusLuckyTicketIsGone:
             ProtoBuf.ProtoWriter.WriteInt32(459, writer);
             break;
-          case Result.MonsterExpUpAtSameTime:
+          case Result.ErrorShopStockInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(500, writer);
             break;
-          case Result.MonsterExpUpNotPossibleState:
+          case Result.ErrorItemCountInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(501, writer);
             break;
-          case Result.MonsterExpUpSameMonster:
+          case Result.ErrorItemInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(502, writer);
             break;
-          case Result.MonsterExpUpLvFull:
+          case Result.ErrorItemRetainExceed:
             ProtoBuf.ProtoWriter.WriteInt32(503, writer);
             break;
-          case Result.MonsterExpUpNotMaxLevel:
+          case Result.ErrorBeyondStoneRetainExceed:
             ProtoBuf.ProtoWriter.WriteInt32(504, writer);
             break;
-          case Result.MonsterExpUpLimitMaxLv:
+          case Result.ErrorUserItemNotExist:
             ProtoBuf.ProtoWriter.WriteInt32(505, writer);
             break;
-          case Result.MonsterEvolutionLackMonster:
+          case Result.ErrorPurchase:
             ProtoBuf.ProtoWriter.WriteInt32(550, writer);
             break;
-          case Result.MonsterEvolutionNotPossibleState:
+          case Result.ErrorInvalidPurchaseItem:
             ProtoBuf.ProtoWriter.WriteInt32(551, writer);
             break;
-          case Result.MonsterEvolutionSameMonsters:
+          case Result.ErrorInvalidPurchaseId:
             ProtoBuf.ProtoWriter.WriteInt32(552, writer);
             break;
-          case Result.MonsterEvolutionNotFound:
+          case Result.ErrorInvalidPurchaseData:
             ProtoBuf.ProtoWriter.WriteInt32(553, writer);
             break;
-          case Result.MonsterEvolutionAtSameTime:
+          case Result.ErrorAlreadyCompletePurchase:
             ProtoBuf.ProtoWriter.WriteInt32(554, writer);
             break;
-          case Result.MonsterEvolutionAlreadyReceived:
+          case Result.ErrorAlreadyPurchasePackage:
             ProtoBuf.ProtoWriter.WriteInt32(555, writer);
             break;
-          case Result.FriendAlreadyAccepted:
+          case Result.ErrorClosedPackageItem:
             ProtoBuf.ProtoWriter.WriteInt32(556, writer);
             break;
-          case Result.FriendAlreadyRejected:
+          case Result.ErrorInvalidPackageItem:
             ProtoBuf.ProtoWriter.WriteInt32(557, writer);
             break;
-          case Result.FriendCancelYet:
+          case Result.ErrorInvalidPackageRewardIndex:
             ProtoBuf.ProtoWriter.WriteInt32(558, writer);
             break;
-          case Result.FriendAlreadyReceivedBonus:
+          case Result.ErrorAlreadyReceivePackageReward:
             ProtoBuf.ProtoWriter.WriteInt32(559, writer);
             break;
-          case Result.FriendInvitedToday:
+          case Result.ErrorAlreadyCompletePackage:
             ProtoBuf.ProtoWriter.WriteInt32(560, writer);
             break;
-          case Result.FriendAlreadyAccept:
+          case Result.ErrorInvalidPackageQuest:
             ProtoBuf.ProtoWriter.WriteInt32(561, writer);
             break;
-          case Result.FriendDuplicatedWork:
+          case Result.ErrorExpiredJojeShopItem:
             ProtoBuf.ProtoWriter.WriteInt32(562, writer);
             break;
-          case Result.FriendAlreadyRequest:
+          case Result.ErrorDuplicatedOrderID:
             ProtoBuf.ProtoWriter.WriteInt32(563, writer);
             break;
-          case Result.FriendAlreadyLock:
+          case Result.ErrorInvalidPackagePurchaseBonus:
             ProtoBuf.ProtoWriter.WriteInt32(564, writer);
             break;
-          case Result.FriendAlreadySended:
+          case Result.ErrorNotAvailableProductId:
             ProtoBuf.ProtoWriter.WriteInt32(565, writer);
             break;
-          case Result.FriendRequestLimit:
+          case Result.ErrorClosedShopItem:
             ProtoBuf.ProtoWriter.WriteInt32(566, writer);
             break;
-          case Result.FriendLackCash:
+          case Result.ErrorAlreadyPurchaseFestivalTicket:
             ProtoBuf.ProtoWriter.WriteInt32(567, writer);
             break;
-          case Result.FriendLackCoin:
+          case Result.ErrorNotAvailableHeroFestival:
             ProtoBuf.ProtoWriter.WriteInt32(568, writer);
             break;
-          case Result.FriendLackStamina:
+          case Result.ErrorUserFestivalTicketInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(569, writer);
             break;
-          case Result.FriendReceiveLimit:
+          case Result.ErrorNotAvailableTicketSalesDate:
             ProtoBuf.ProtoWriter.WriteInt32(570, writer);
             break;
-          case Result.FriendSendLimit:
+          case Result.ErrorExceedUserSkillBook:
             ProtoBuf.ProtoWriter.WriteInt32(571, writer);
             break;
-          case Result.FriendDuplicatedAdd:
+          case Result.ErrorNotInClanFestival:
             ProtoBuf.ProtoWriter.WriteInt32(572, writer);
             break;
-          case Result.FriendNotAcceptable:
+          case Result.ErrorInvalidClanFestivalGift:
             ProtoBuf.ProtoWriter.WriteInt32(573, writer);
             break;
-          case Result.FriendLimitByAcceptable:
+          case Result.ErrorHeroEssenceInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(574, writer);
             break;
-          case Result.FriendLimitByFriend:
+          case Result.ErrorGetMaxClanFestivalReward:
             ProtoBuf.ProtoWriter.WriteInt32(575, writer);
             break;
-          case Result.FriendInvalidPresentMailIid:
+          case Result.ErrorInvalidBoosterPackage:
             ProtoBuf.ProtoWriter.WriteInt32(576, writer);
             break;
-          case Result.FriendInvalidMailIid:
+          case ((global::Protocol.Result)577):
             ProtoBuf.ProtoWriter.WriteInt32(577, writer);
             break;
-          case Result.FriendNotFoundAcceptable:
+          case ((global::Protocol.Result)578):
             ProtoBuf.ProtoWriter.WriteInt32(578, writer);
             break;
-          case Result.UserAddFriendMailNotFound:
+          case Result.ErrorPurchaseDuplicatedPackage:
             ProtoBuf.ProtoWriter.WriteInt32(600, writer);
             break;
-          case Result.UserAlreadyReceivedAddFriendMail:
+          case Result.ErrorPurchaseAppleServerError:
             ProtoBuf.ProtoWriter.WriteInt32(601, writer);
             break;
-          case Result.UserUnknownAddFriendNid:
+          case Result.ErrorReservedCode3:
             ProtoBuf.ProtoWriter.WriteInt32(602, writer);
             break;
-          case Result.UserInvalidAddFriendNid:
+          case Result.ErrorReservedCode4:
             ProtoBuf.ProtoWriter.WriteInt32(603, writer);
             break;
-          case Result.UserInvalidAddFriendRecvDisable:
+          case Result.ErrorReservedCode5:
             ProtoBuf.ProtoWriter.WriteInt32(604, writer);
             break;
-          case Result.UserGiftNotFound:
+          case Result.ErrorItemBundleMaxPurchase:
             ProtoBuf.ProtoWriter.WriteInt32(650, writer);
             break;
-          case Result.UserGiftExpired:
+          case Result.ErrorItemBundleNotSalePeriod:
             ProtoBuf.ProtoWriter.WriteInt32(651, writer);
             break;
-          case Result.UserGiftReceived:
+          case Result.ErrorInvalidItemBundleReward:
             ProtoBuf.ProtoWriter.WriteInt32(652, writer);
             break;
-          case Result.UserGiftInvalidSection:
+          case Result.ErrorInvalidItemBundle:
             ProtoBuf.ProtoWriter.WriteInt32(653, writer);
             break;
-          case Result.UserGiftNotSelectedBonus:
+          case ((global::Protocol.Result)654):
             ProtoBuf.ProtoWriter.WriteInt32(654, writer);
             break;
-          case Result.UserNoticeNotFound:
+          case Result.ErrorAlreadyPurchaseLobbyShip:
             ProtoBuf.ProtoWriter.WriteInt32(660, writer);
             break;
-          case Result.UserAlreadyVote:
+          case Result.ErrorUserShipExpired:
             ProtoBuf.ProtoWriter.WriteInt32(661, writer);
             break;
-          case Result.UserPhoneVerifyNotFound:
+          case Result.ErrorInvalidUserShip:
             ProtoBuf.ProtoWriter.WriteInt32(662, writer);
             break;
-          case Result.UserInvalidPhoneVerifyHash:
+          case Result.ErrorUserShipNotUpdated:
             ProtoBuf.ProtoWriter.WriteInt32(663, writer);
             break;
-          case Result.UserPhoneVerifyFailOverConunt:
+          case Result.ErrorExistUnexpiredUserShip:
             ProtoBuf.ProtoWriter.WriteInt32(664, writer);
             break;
-          case Result.BeyondStoneNotFound:
+          case Result.ErrorQuestNotFound:
             ProtoBuf.ProtoWriter.WriteInt32(700, writer);
             break;
-          case Result.NotLockBeyondStone:
+          case Result.ErrorQuestIncomplete:
             ProtoBuf.ProtoWriter.WriteInt32(701, writer);
             break;
-          case Result.FailBeyondStoneCombind:
+          case Result.ErrorQuestAlreadyCompleted:
             ProtoBuf.ProtoWriter.WriteInt32(702, writer);
             break;
-          case Result.InvalidProfileChoosePackage:
+          case Result.ErrorInvalidContractMonsterUid:
             ProtoBuf.ProtoWriter.WriteInt32(750, writer);
             break;
-          case Result.ClanNotFound:
+          case Result.ErrorBattleFriendMonsterExpired:
             ProtoBuf.ProtoWriter.WriteInt32(801, writer);
             break;
-          case Result.LackClanMember:
+          case Result.ErrorBattleFriendMonsterNoMoreReprMonster:
             ProtoBuf.ProtoWriter.WriteInt32(802, writer);
             break;
-          case Result.NoPermisssion:
+          case Result.ErrorBattleFriendDeleted:
             ProtoBuf.ProtoWriter.WriteInt32(803, writer);
             break;
-          case Result.ClanNameDuplicated:
+          case Result.ErrorBattleAlreadyUsedBattleId:
             ProtoBuf.ProtoWriter.WriteInt32(804, writer);
             break;
-          case Result.ClanTotalFame:
+          case Result.ErrorArenaDuplicatedBattle:
             ProtoBuf.ProtoWriter.WriteInt32(805, writer);
             break;
           // These three codes (540–542) sit between the shop and monster-evolution groups in
           // number. They are listed here only by position in the switch, and the order of cases
           // doesn't matter.
-          case Result.LackColosseumPoint:
+          case ((global::Protocol.Result)540):
             ProtoBuf.ProtoWriter.WriteInt32(540, writer);
             break;
-          case Result.LockAccount:
+          case ((global::Protocol.Result)541):
             ProtoBuf.ProtoWriter.WriteInt32(541, writer);
             break;
-          case Result.UnregAccounted:
+          case ((global::Protocol.Result)542):
             ProtoBuf.ProtoWriter.WriteInt32(542, writer);
             break;
-          case Result.InvalidUnregAccessBoard:
+          case Result.ErrorClanApprentice:
             ProtoBuf.ProtoWriter.WriteInt32(849, writer);
             break;
-          case Result.InvalidPrice:
+          case Result.ErrorAlreadyJoinClan:
             ProtoBuf.ProtoWriter.WriteInt32(850, writer);
             break;
-          case Result.InvalidPushTime:
+          case Result.ErrorClanNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(851, writer);
             break;
-          case Result.InvalidFirstBonus:
+          case Result.ErrorInvalidClanName:
             ProtoBuf.ProtoWriter.WriteInt32(852, writer);
             break;
-          case Result.InvalidBounusDayCount:
+          case Result.ErrorInvalidClanDesc:
             ProtoBuf.ProtoWriter.WriteInt32(853, writer);
             break;
-          case Result.InvalidViewRewardedVideo:
+          case Result.ErrorAlreadyExistClanName:
             ProtoBuf.ProtoWriter.WriteInt32(854, writer);
             break;
-          case Result.NeedHigherProductVersion:
+          case Result.ErrorAlreadyApplyClan:
             ProtoBuf.ProtoWriter.WriteInt32(855, writer);
             break;
-          case Result.InvalidDataCorrupted:
+          case Result.ErrorTodayAlreadyApplyClan:
             ProtoBuf.ProtoWriter.WriteInt32(856, writer);
             break;
-          case Result.InvalidPayment:
+          case Result.ErrorMaxClanApply:
             ProtoBuf.ProtoWriter.WriteInt32(857, writer);
             break;
-          case Result.SuspendAccounted:
+          case Result.ErrorNotClanMember:
             ProtoBuf.ProtoWriter.WriteInt32(858, writer);
             break;
-          case Result.SuspendChatting:
+          case Result.ErrorNotClanManager:
             ProtoBuf.ProtoWriter.WriteInt32(859, writer);
             break;
-          case Result.UserGiftReceivedMonster:
+          case Result.ErrorNotClanMaster:
             ProtoBuf.ProtoWriter.WriteInt32(860, writer);
             break;
-          case Result.UserBingoIdNotFound:
+          case Result.ErrorClanJoinApplyNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(861, writer);
             break;
-          case Result.UserBingoInProgress:
+          case Result.ErrorAlreadyCanceledApply:
             ProtoBuf.ProtoWriter.WriteInt32(862, writer);
             break;
-          case Result.UserBingoShortageReward:
+          case Result.ErrorInvalidClanMemberGradeChange:
             ProtoBuf.ProtoWriter.WriteInt32(863, writer);
             break;
-          case Result.UserSpEventRewarded:
+          case Result.ErrorMaxClanMember:
             ProtoBuf.ProtoWriter.WriteInt32(864, writer);
             break;
-          case Result.UserBingoDisableWinningState:
+          case Result.ErrorClanMasterUnreg:
             ProtoBuf.ProtoWriter.WriteInt32(865, writer);
             break;
-          case Result.UserBingoDisableRewardState:
+          case Result.ErrorClanNameNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(866, writer);
             break;
-          case Result.UserBingoReceived:
+          case Result.ErrorClanSeasonNotOpenTime:
             ProtoBuf.ProtoWriter.WriteInt32(867, writer);
             break;
-          case Result.UserBingoShortageDabAndDob:
+          case Result.ErrorAlreadyJoinClanSeason:
             ProtoBuf.ProtoWriter.WriteInt32(868, writer);
             break;
-          case Result.InvalidBargainId:
+          case Result.ErrorMaxClanViceMaster:
             ProtoBuf.ProtoWriter.WriteInt32(869, writer);
             break;
-          case Result.InvalidBargainQuantity:
+          case Result.ErrorInvalidChangeClanMemberGrade:
             ProtoBuf.ProtoWriter.WriteInt32(870, writer);
             break;
-          case Result.InvalidBargainStatus:
+          case Result.ErrorNotFineClanMember:
             ProtoBuf.ProtoWriter.WriteInt32(871, writer);
             break;
-          case Result.LackBargainMoney:
+          case Result.ErrorClanGradeBeyondPower:
             ProtoBuf.ProtoWriter.WriteInt32(872, writer);
             break;
-          case Result.InvalidBargainPresentFormat:
+          case Result.ErrorDestroyClanExistMember:
             ProtoBuf.ProtoWriter.WriteInt32(873, writer);
             break;
-          case Result.NoVideoForSell:
+          case Result.ErrorKickClanMyself:
             ProtoBuf.ProtoWriter.WriteInt32(874, writer);
             break;
-          case Result.NoVideoForView:
+          case Result.ErrorNotClanViceMaster:
             ProtoBuf.ProtoWriter.WriteInt32(875, writer);
             break;
-          case Result.NoVideoForReward:
+          case Result.ErrorInvalidClanChattingNoticeLenth:
             ProtoBuf.ProtoWriter.WriteInt32(876, writer);
             break;
-          case Result.LimitMaxVideo:
+          case Result.ErrorInvalidClanChattingNotice:
             ProtoBuf.ProtoWriter.WriteInt32(877, writer);
             break;
-          case Result.AlreadyRecivedVideoForGift:
+          case Result.ErrorInvalidClanCommentLenth:
             ProtoBuf.ProtoWriter.WriteInt32(878, writer);
             break;
-          case Result.InvaildUserProfileIcon:
+          case Result.ErrorInvalidClanComment:
             ProtoBuf.ProtoWriter.WriteInt32(879, writer);
             break;
-          case Result.SpecialGuardianDungeonClearReward:
+          case Result.ErrorInvalidClanDescLenth:
             ProtoBuf.ProtoWriter.WriteInt32(880, writer);
             break;
-          case Result.InvalidConectedSnsType:
+          case Result.ErrorNotChangeClanData:
             ProtoBuf.ProtoWriter.WriteInt32(881, writer);
             break;
-          case Result.AlreadyConectedSns:
+          case Result.ErrorNotClanOpenConditon:
             ProtoBuf.ProtoWriter.WriteInt32(882, writer);
             break;
-          case Result.AlreadyConectedOtherSns:
+          case Result.ErrorInvalidClanSeason:
             ProtoBuf.ProtoWriter.WriteInt32(883, writer);
             break;
-          case Result.NotFoundSns:
+          case Result.ErrorInvalidClanPhase:
             ProtoBuf.ProtoWriter.WriteInt32(884, writer);
             break;
-          case Result.LackAvailableOcpts:
+          case Result.ErrorInvalidClanBattleCnt:
             ProtoBuf.ProtoWriter.WriteInt32(885, writer);
             break;
-          case Result.InvalidOcptsTarget:
+          case Result.ErrorClanBossAlreadyDead:
             ProtoBuf.ProtoWriter.WriteInt32(886, writer);
             break;
-          case Result.ProfileAlreadySetup:
+          case Result.ErrorTodayLeaveClan:
             ProtoBuf.ProtoWriter.WriteInt32(887, writer);
             break;
-          case Result.ArenaAlreadyReward:
+          case Result.ErrorNotEnoughMemberApplyClanWar:
             ProtoBuf.ProtoWriter.WriteInt32(888, writer);
             break;
-          case Result.ClanbattleAlreadyWon:
+          case Result.ErrorApplyClanWarOnPhase:
             ProtoBuf.ProtoWriter.WriteInt32(889, writer);
             break;
-          case Result.ClanbattleAlreadyReward:
+          case Result.ErrorSanctionedClanMember:
             ProtoBuf.ProtoWriter.WriteInt32(890, writer);
             break;
-          case Result.ClanbattleNoClan:
+          case Result.ErrorAcceptClanApplyOnPhase:
             ProtoBuf.ProtoWriter.WriteInt32(891, writer);
             break;
-          case Result.LimitNickname:
+          case Result.ErrorPickSameStage:
             ProtoBuf.ProtoWriter.WriteInt32(892, writer);
             break;
-          case Result.ArenaCandidateNotExist:
+          case Result.ErrorClanMemberCountInsufficient:
             ProtoBuf.ProtoWriter.WriteInt32(893, writer);
             break;
-          case Result.NoRewardFriendHasFriend:
+          case Result.ErrorMaxApprenticeMember:
             ProtoBuf.ProtoWriter.WriteInt32(894, writer);
             break;
-          case Result.SpRewaredAlready:
+          case Result.ErrorSendMaxScoutApply:
             ProtoBuf.ProtoWriter.WriteInt32(895, writer);
             break;
-          case Result.RecordEmptyAlready:
+          case Result.ErrorReceiveMaxScoutApply:
             ProtoBuf.ProtoWriter.WriteInt32(896, writer);
             break;
-          case Result.DupCostume:
+          case Result.ErrorInvalidCountryForScout:
             ProtoBuf.ProtoWriter.WriteInt32(897, writer);
             break;
-          case Result.ExpiredRefundable:
+          case Result.ErrorInvalidApplyClanMemberGrade:
             ProtoBuf.ProtoWriter.WriteInt32(898, writer);
             break;
-          case Result.MonsterCollectionLimit:
+          case Result.ErrorBattleSimulateInvalid:
             ProtoBuf.ProtoWriter.WriteInt32(899, writer);
             break;
-          case Result.FriendCollectionLimit:
+          case Result.ErrorNoticeRestrictInServiceCheck:
             ProtoBuf.ProtoWriter.WriteInt32(900, writer);
             break;
-          case Result.InboxCollectionLimit:
+          case Result.ErrorInvalidClanApprenticeTimeCondition:
             ProtoBuf.ProtoWriter.WriteInt32(901, writer);
             break;
-          case Result.MonsterAlreadyMaxLevel:
+          case Result.ErrorClanUserScoutNotExists:
             ProtoBuf.ProtoWriter.WriteInt32(902, writer);
             break;
-          case Result.MainAccountUserFriendship:
+          case Result.ErrorAlreadyScoutUser:
             ProtoBuf.ProtoWriter.WriteInt32(903, writer);
             break;
           // Result code 999 shares its number with reply field 999 further down. They live in
           // different spaces: this is a value inside field 3, and the other is a field number of
           // the Response.
-          case Result.NotFindDbMiss:
+          case Result.ErrorForceFinishTransaction:
             ProtoBuf.ProtoWriter.WriteInt32(999, writer);
             break;
-          case Result.LimitCompute:
+          case ((global::Protocol.Result)1000):
             ProtoBuf.ProtoWriter.WriteInt32(1000, writer);
             break;
-          case Result.LimitMainMonsterLevelupCount:
+          case ((global::Protocol.Result)1001):
             ProtoBuf.ProtoWriter.WriteInt32(1001, writer);
             break;
-          case Result.ExpUpFullLevel:
+          case ((global::Protocol.Result)1010):
             ProtoBuf.ProtoWriter.WriteInt32(1010, writer);
             break;
-          case Result.SkillFullLevel:
+          case ((global::Protocol.Result)1011):
             ProtoBuf.ProtoWriter.WriteInt32(1011, writer);
             break;
-          case Result.NotFullLevel:
+          case ((global::Protocol.Result)1012):
             ProtoBuf.ProtoWriter.WriteInt32(1012, writer);
             break;
-          case Result.NotFullLevelSkill:
+          case ((global::Protocol.Result)1013):
             ProtoBuf.ProtoWriter.WriteInt32(1013, writer);
             break;
-          case Result.NotOpenMonsterEvolution:
+          case ((global::Protocol.Result)1014):
             ProtoBuf.ProtoWriter.WriteInt32(1014, writer);
             break;
-          case Result.NotOpenMonsterEvolutionDay:
+          case ((global::Protocol.Result)1015):
             ProtoBuf.ProtoWriter.WriteInt32(1015, writer);
             break;
-          case Result.NotOpenColossus:
+          case ((global::Protocol.Result)1016):
             ProtoBuf.ProtoWriter.WriteInt32(1016, writer);
             break;
-          case Result.NotOpenArtifact:
+          case ((global::Protocol.Result)1017):
             ProtoBuf.ProtoWriter.WriteInt32(1017, writer);
             break;
-          case Result.FailStageClear:
+          case ((global::Protocol.Result)1018):
             ProtoBuf.ProtoWriter.WriteInt32(1018, writer);
             break;
-          case Result.FailEventFestivalOpen:
+          case ((global::Protocol.Result)1019):
             ProtoBuf.ProtoWriter.WriteInt32(1019, writer);
             break;
-          case Result.AlreadyUseRewardVideo:
+          case ((global::Protocol.Result)1020):
             ProtoBuf.ProtoWriter.WriteInt32(1020, writer);
             break;
-          case Result.LackEnterCostForLaguna:
+          case ((global::Protocol.Result)1030):
             ProtoBuf.ProtoWriter.WriteInt32(1030, writer);
             break;
-          case Result.DidntUnlockTerritory:
+          case ((global::Protocol.Result)1031):
             ProtoBuf.ProtoWriter.WriteInt32(1031, writer);
             break;
-          case Result.ExchangeRateChanged:
+          case ((global::Protocol.Result)1032):
             ProtoBuf.ProtoWriter.WriteInt32(1032, writer);
             break;
-          case Result.LackLivingTickets:
+          case ((global::Protocol.Result)1033):
             ProtoBuf.ProtoWriter.WriteInt32(1033, writer);
             break;
-          case Result.NotEnoughEnergyToFarm:
+          case ((global::Protocol.Result)1034):
             ProtoBuf.ProtoWriter.WriteInt32(1034, writer);
             break;
-          case Result.InvalidSiegeStatus:
+          case ((global::Protocol.Result)1035):
             ProtoBuf.ProtoWriter.WriteInt32(1035, writer);
             break;
-          case Result.TooManySiegeTicket:
+          case ((global::Protocol.Result)1036):
             ProtoBuf.ProtoWriter.WriteInt32(1036, writer);
             break;
-          case Result.TargetWasDeleted:
+          case ((global::Protocol.Result)1037):
             ProtoBuf.ProtoWriter.WriteInt32(1037, writer);
             break;
-          case Result.AlreadyApplied:
+          case ((global::Protocol.Result)1038):
             ProtoBuf.ProtoWriter.WriteInt32(1038, writer);
             break;
-          case Result.NotExistEquip:
+          case ((global::Protocol.Result)1050):
             ProtoBuf.ProtoWriter.WriteInt32(1050, writer);
             break;
-          case Result.MaxLevelEquip:
+          case ((global::Protocol.Result)1051):
             ProtoBuf.ProtoWriter.WriteInt32(1051, writer);
             break;
-          case Result.MaxEquipSlot:
+          case ((global::Protocol.Result)1100):
             ProtoBuf.ProtoWriter.WriteInt32(1100, writer);
             break;
-          case Result.EquipEquiped:
+          case ((global::Protocol.Result)1101):
             ProtoBuf.ProtoWriter.WriteInt32(1101, writer);
             break;
-          case Result.NotEnoughSkillBook:
+          case ((global::Protocol.Result)1200):
             ProtoBuf.ProtoWriter.WriteInt32(1200, writer);
             break;
           // A value with no named case is still accepted if it falls in 904–933, is 940 or 941, or

@@ -1,6 +1,6 @@
 namespace Protocol
 {
-	public sealed class Serializer : global::ProtoBuf.Meta.TypeModel
+	public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel
 	{
 	    /// <summary>
 	    /// Reads one Result value from the wire. The parameter x is never used; only the reader's
@@ -25,1024 +25,922 @@ namespace Protocol
 	        {
 	            // Success is just one case among the others. It gets no special handling in the
 	            // read path.
-	            case (int)global::Protocol.Result.SUCCESS:
-	                result = global::Protocol.Result.SUCCESS;
+	            case (int)global::Protocol.Result.ResultOk:
+	                result = global::Protocol.Result.ResultOk;
 	                break;
-	            case (int)global::Protocol.Result.CONNECT_FAIL:
-	                result = global::Protocol.Result.CONNECT_FAIL;
+	            case (int)global::Protocol.Result.ErrorUnknown:
+	                result = global::Protocol.Result.ErrorUnknown;
 	                break;
-	            case (int)global::Protocol.Result.ERR_VERSION:
-	                result = global::Protocol.Result.ERR_VERSION;
+	            case (int)global::Protocol.Result.ErrorInvalidProtocolVersion:
+	                result = global::Protocol.Result.ErrorInvalidProtocolVersion;
 	                break;
-	            case (int)global::Protocol.Result.INVALID_URI:
-	                result = global::Protocol.Result.INVALID_URI;
+	            case (int)global::Protocol.Result.ErrorCountLimit:
+	                result = global::Protocol.Result.ErrorCountLimit;
 	                break;
-	            case (int)global::Protocol.Result.INVALID_TOKEN:
-	                result = global::Protocol.Result.INVALID_TOKEN;
+	            case (int)global::Protocol.Result.ErrorTimeLimit:
+	                result = global::Protocol.Result.ErrorTimeLimit;
 	                break;
 	            // Some cases name Result without the global:: prefix. Inside namespace Protocol
 	            // both forms resolve to the same type, so the mixed spelling does not change the
 	            // mapping.
-	            case (int)Result.ERR_WORLD_FULL:
-	                result = Result.ERR_WORLD_FULL;
+	            case (int)Result.ErrorInternalServerError:
+	                result = Result.ErrorInternalServerError;
 	                break;
-	            case (int)global::Protocol.Result.ERR_ACCOUNT_ALREADY_EXIST:
-	                result = global::Protocol.Result.ERR_ACCOUNT_ALREADY_EXIST;
+	            case (int)global::Protocol.Result.ErrorDataInvalid:
+	                result = global::Protocol.Result.ErrorDataInvalid;
 	                break;
-	            case (int)Result.ERR_PASSWORD_MISSMATCH:
-	                result = Result.ERR_PASSWORD_MISSMATCH;
+	            case (int)Result.ErrorUserNameAlreadyExists:
+	                result = Result.ErrorUserNameAlreadyExists;
 	                break;
-	            case (int)Result.ERR_INVALID_ACCOUNT:
-	                result = Result.ERR_INVALID_ACCOUNT;
+	            case (int)Result.ErrorUserNameInvalid:
+	                result = Result.ErrorUserNameInvalid;
 	                break;
-	            case (int)global::Protocol.Result.ERR_INVALID_EMAIL:
-	                result = global::Protocol.Result.ERR_INVALID_EMAIL;
+	            case (int)global::Protocol.Result.ErrorUserNotRegistered:
+	                result = global::Protocol.Result.ErrorUserNotRegistered;
 	                break;
-	            case (int)Result.ERR_AUTHENTIFICATION_FAIL:
-	                result = Result.ERR_AUTHENTIFICATION_FAIL;
+	            case (int)Result.ErrorUserAlreadyRegistered:
+	                result = Result.ErrorUserAlreadyRegistered;
 	                break;
-	            case (int)Result.ERR_TUTORIAL_NOT_PASSED:
-	                result = Result.ERR_TUTORIAL_NOT_PASSED;
+	            case (int)Result.ErrorUserNameForbidden:
+	                result = Result.ErrorUserNameForbidden;
 	                break;
-	            case (int)global::Protocol.Result.ERR_TUTORIAL_CONFIRM_EXIST:
-	                result = global::Protocol.Result.ERR_TUTORIAL_CONFIRM_EXIST;
+	            case (int)global::Protocol.Result.ErrorUserNameRestrictLength:
+	                result = global::Protocol.Result.ErrorUserNameRestrictLength;
 	                break;
-	            case (int)Result.ERR_TUTORIAL_CONFIRM_FAIL:
-	                result = Result.ERR_TUTORIAL_CONFIRM_FAIL;
+	            case (int)Result.ErrorUserDuplicatedLogin:
+	                result = Result.ErrorUserDuplicatedLogin;
 	                break;
-	            case (int)Result.ERR_EXCEED_LIMIT_CHAR:
-	                result = Result.ERR_EXCEED_LIMIT_CHAR;
+	            case (int)Result.ErrorPlatformTypeNotFind:
+	                result = Result.ErrorPlatformTypeNotFind;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_DISP_NAME:
-	                result = Result.ERR_ALREADY_EXIST_DISP_NAME;
+	            case (int)Result.ErrorPlatformAccountIdNotExist:
+	                result = Result.ErrorPlatformAccountIdNotExist;
 	                break;
-	            case (int)Result.ERR_DENIED_CHARACTER_DELETE:
-	                result = Result.ERR_DENIED_CHARACTER_DELETE;
+	            case (int)Result.ErrorAccountNotExist:
+	                result = Result.ErrorAccountNotExist;
 	                break;
-	            case (int)Result.ERR_INVALID_CHARACTER:
-	                result = Result.ERR_INVALID_CHARACTER;
+	            case (int)Result.ErrorXigncodeCookie3:
+	                result = Result.ErrorXigncodeCookie3;
 	                break;
-	            case (int)Result.ERR_NOT_CHECK_AGREEMENT:
-	                result = Result.ERR_NOT_CHECK_AGREEMENT;
+	            case (int)Result.ErrorAccountWithdraw:
+	                result = Result.ErrorAccountWithdraw;
 	                break;
-	            case (int)global::Protocol.Result.ERR_CREATE_CHARACTER_FAIL:
-	                result = global::Protocol.Result.ERR_CREATE_CHARACTER_FAIL;
+	            case (int)global::Protocol.Result.ErrorAlreadyCreatedPlatformAccount:
+	                result = global::Protocol.Result.ErrorAlreadyCreatedPlatformAccount;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_COUPON:
-	                result = Result.ERR_NOT_EXIST_COUPON;
+	            case (int)Result.ErrorAbusing:
+	                result = Result.ErrorAbusing;
 	                break;
-	            case (int)Result.ERR_ALREADY_USED_COUPON:
-	                result = Result.ERR_ALREADY_USED_COUPON;
+	            case (int)Result.ErrorNearAbusing:
+	                result = Result.ErrorNearAbusing;
 	                break;
-	            case (int)Result.ERR_INVALID_COUPON:
-	                result = Result.ERR_INVALID_COUPON;
+	            case (int)Result.ErrorLoginOnMaintenance:
+	                result = Result.ErrorLoginOnMaintenance;
 	                break;
-	            case (int)Result.ERR_INVALID_STATE:
-	                result = Result.ERR_INVALID_STATE;
+	            case (int)Result.ErrorInvalidRequest:
+	                result = Result.ErrorInvalidRequest;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_GUILD:
-	                result = Result.ERR_NOT_EXIST_GUILD;
+	            case (int)Result.ErrorUserInvalid:
+	                result = Result.ErrorUserInvalid;
 	                break;
-	            case (int)Result.ERR_ALREADY_JOIN_GUILD:
-	                result = Result.ERR_ALREADY_JOIN_GUILD;
+	            case (int)Result.ErrorUserPasswordInvalid:
+	                result = Result.ErrorUserPasswordInvalid;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_GUILD_MEMBER:
-	                result = Result.ERR_NOT_EXIST_GUILD_MEMBER;
+	            case (int)Result.ErrorUserTokenInvalid:
+	                result = Result.ErrorUserTokenInvalid;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_GUILD_NAME:
-	                result = Result.ERR_ALREADY_EXIST_GUILD_NAME;
+	            case (int)Result.ErrorUserSeqNoInvalid:
+	                result = Result.ErrorUserSeqNoInvalid;
 	                break;
-	            case (int)Result.ERR_DUPLICATE_INVITE_USER:
-	                result = Result.ERR_DUPLICATE_INVITE_USER;
+	            case (int)Result.ErrorUserTicketInvalid:
+	                result = Result.ErrorUserTicketInvalid;
 	                break;
-	            case (int)Result.ERR_FULL_GUILD_MEMBER:
-	                result = Result.ERR_FULL_GUILD_MEMBER;
+	            case (int)Result.ErrorUserCacheInvalid:
+	                result = Result.ErrorUserCacheInvalid;
 	                break;
-	            case (int)Result.ERR_NOT_GUILD_MASTER:
-	                result = Result.ERR_NOT_GUILD_MASTER;
+	            case (int)Result.ErrorUserSanctioned:
+	                result = Result.ErrorUserSanctioned;
 	                break;
-	            case (int)Result.ERR_NO_EXIST_FRIEND_USER:
-	                result = Result.ERR_NO_EXIST_FRIEND_USER;
+	            case (int)Result.ErrorUserNickExists:
+	                result = Result.ErrorUserNickExists;
 	                break;
-	            case (int)Result.ERR_DUPLICATE_INVITE:
-	                result = Result.ERR_DUPLICATE_INVITE;
+	            case (int)Result.ErrorUserNickDenied:
+	                result = Result.ErrorUserNickDenied;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_CONTINENT:
-	                result = Result.ERR_NOT_ENOUGH_CONTINENT;
+	            case (int)Result.ErrorUserGemInsufficient:
+	                result = Result.ErrorUserGemInsufficient;
 	                break;
-	            case (int)Result.ERR_ALREADY_ACQUIRED_NATION:
-	                result = Result.ERR_ALREADY_ACQUIRED_NATION;
+	            case (int)Result.ErrorUserGoldInsufficient:
+	                result = Result.ErrorUserGoldInsufficient;
 	                break;
-	            case (int)Result.ERR_MAX_PRODUCTN_LEVEL:
-	                result = Result.ERR_MAX_PRODUCTN_LEVEL;
+	            case (int)Result.ErrorUserLevelInsufficient:
+	                result = Result.ErrorUserLevelInsufficient;
 	                break;
-	            case (int)Result.ERR_INVALID_BUILD_POINT:
-	                result = Result.ERR_INVALID_BUILD_POINT;
+	            case (int)Result.ErrorUserArenaPointInsufficient:
+	                result = Result.ErrorUserArenaPointInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_NATION:
-	                result = Result.ERR_NOT_ENOUGH_NATION;
+	            case (int)Result.ErrorUserArenaTicketInsufficient:
+	                result = Result.ErrorUserArenaTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_MINERAL:
-	                result = Result.ERR_NOT_ENOUGH_MINERAL;
+	            case (int)Result.ErrorUserDungeonPointInsufficient:
+	                result = Result.ErrorUserDungeonPointInsufficient;
 	                break;
-	            case (int)Result.ERR_ALREADY_BUILDED_PRODUCTION:
-	                result = Result.ERR_ALREADY_BUILDED_PRODUCTION;
+	            case (int)Result.ErrorUserLikeTicketInsufficient:
+	                result = Result.ErrorUserLikeTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_PRODUCTION:
-	                result = Result.ERR_INSUFFICIENT_PRODUCTION;
+	            case (int)Result.ErrorUserCrystalInsufficient:
+	                result = Result.ErrorUserCrystalInsufficient;
 	                break;
-	            case (int)Result.ERR_ALREADY_REGISTED_ADVANTAGE:
-	                result = Result.ERR_ALREADY_REGISTED_ADVANTAGE;
+	            case (int)Result.ErrorUserBeyondStoneInsufficient:
+	                result = Result.ErrorUserBeyondStoneInsufficient;
 	                break;
-	            case (int)Result.ERR_INVALID_ITEM:
-	                result = Result.ERR_INVALID_ITEM;
+	            case (int)Result.ErrorUserClanPointInsufficient:
+	                result = Result.ErrorUserClanPointInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_COMPLATE_ACQUIRE:
-	                result = Result.ERR_NOT_COMPLATE_ACQUIRE;
+	            case (int)Result.ErrorUserCostumeTicketInsufficient:
+	                result = Result.ErrorUserCostumeTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_ADVANTAGE:
-	                result = Result.ERR_NOT_EXIST_ADVANTAGE;
+	            case (int)Result.ErrorUserEventFestivalItemInsufficient:
+	                result = Result.ErrorUserEventFestivalItemInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_UNIT:
-	                result = Result.ERR_NOT_EXIST_UNIT;
+	            case (int)Result.ErrorFriendRequestMe:
+	                result = Result.ErrorFriendRequestMe;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_ASSET_UNIT:
-	                result = Result.ERR_NOT_EXIST_ASSET_UNIT;
+	            case (int)Result.ErrorFriendNotExists:
+	                result = Result.ErrorFriendNotExists;
 	                break;
-	            case (int)Result.ERR_NOT_MATCH_UNIT_TYPE:
-	                result = Result.ERR_NOT_MATCH_UNIT_TYPE;
+	            case (int)Result.ErrorFriendsFull:
+	                result = Result.ErrorFriendsFull;
 	                break;
-	            case (int)Result.ERR_UNIT_STATE_REVIVE:
-	                result = Result.ERR_UNIT_STATE_REVIVE;
+	            case (int)Result.ErrorFriendsBreakUpMax:
+	                result = Result.ErrorFriendsBreakUpMax;
 	                break;
-	            case (int)Result.ERR_UNIT_NOT_SOLDIER:
-	                result = Result.ERR_UNIT_NOT_SOLDIER;
+	            case (int)Result.ErrorFriendsReceiverFull:
+	                result = Result.ErrorFriendsReceiverFull;
 	                break;
-	            case (int)Result.ERR_NOT_MEET_LEADERSHIP:
-	                result = Result.ERR_NOT_MEET_LEADERSHIP;
+	            case (int)Result.ErrorFriendAlreadyRequested:
+	                result = Result.ErrorFriendAlreadyRequested;
 	                break;
-	            case (int)Result.ERR_DYING_EFFECT_BUFF:
-	                result = Result.ERR_DYING_EFFECT_BUFF;
+	            case (int)Result.ErrorFriendAlreadyAccepted:
+	                result = Result.ErrorFriendAlreadyAccepted;
 	                break;
-	            case (int)Result.ERR_UNIT_NOT_ATK_FORBIDDEN:
-	                result = Result.ERR_UNIT_NOT_ATK_FORBIDDEN;
+	            case (int)Result.ErrorFriendFindMe:
+	                result = Result.ErrorFriendFindMe;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_ASSIGN_SOLDIER:
-	                result = Result.ERR_ALREADY_EXIST_ASSIGN_SOLDIER;
+	            case (int)Result.ErrorMailAlreadyAccepted:
+	                result = Result.ErrorMailAlreadyAccepted;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_ASSET_SOLDIER:
-	                result = Result.ERR_ALREADY_EXIST_ASSET_SOLDIER;
+	            case (int)Result.ErrorMailInventoryFull:
+	                result = Result.ErrorMailInventoryFull;
 	                break;
-	            case (int)Result.ERR_NOT_RECRUIT_SOLDIER_TIME:
-	                result = Result.ERR_NOT_RECRUIT_SOLDIER_TIME;
+	            case (int)Result.ErrorMailBodyTooLong:
+	                result = Result.ErrorMailBodyTooLong;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_PRODUCTION_CAPACITY:
-	                result = Result.ERR_INSUFFICIENT_PRODUCTION_CAPACITY;
+	            case (int)Result.ErrorMailInvalid:
+	                result = Result.ErrorMailInvalid;
 	                break;
-	            case (int)Result.ERR_ALREADY_MAX_HAVE_SOLDIER:
-	                result = Result.ERR_ALREADY_MAX_HAVE_SOLDIER;
+	            case (int)Result.ErrorMailNotAccepted:
+	                result = Result.ErrorMailNotAccepted;
 	                break;
-	            case (int)Result.ERR_DOTATION_NOT_MATCH_COUNT:
-	                result = Result.ERR_DOTATION_NOT_MATCH_COUNT;
+	            case (int)Result.ErrorMailAlreadyDeleted:
+	                result = Result.ErrorMailAlreadyDeleted;
 	                break;
-	            case (int)Result.ERR_EXIST_RESERVED_RECRUIT:
-	                result = Result.ERR_EXIST_RESERVED_RECRUIT;
+	            case (int)Result.ErrorUserMonsterNotExists:
+	                result = Result.ErrorUserMonsterNotExists;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_ARMY:
-	                result = Result.ERR_NOT_EXIST_ARMY;
+	            case (int)Result.ErrorUserUnknownPayMethod:
+	                result = Result.ErrorUserUnknownPayMethod;
 	                break;
-	            case (int)Result.ERR_EXCEED_MAX_HAVED_COUNT:
-	                result = Result.ERR_EXCEED_MAX_HAVED_COUNT;
+	            case (int)Result.ErrorUserMonsterSummonableCountZero:
+	                result = Result.ErrorUserMonsterSummonableCountZero;
 	                break;
-	            case (int)Result.ERR_NOT_MATCH_SOLDIER:
-	                result = Result.ERR_NOT_MATCH_SOLDIER;
+	            case (int)Result.ErrorUserMonsterNotEnoughLev:
+	                result = Result.ErrorUserMonsterNotEnoughLev;
 	                break;
-	            case (int)Result.ERR_EXCEED_RESERVED_RECRUIT_COUNT:
-	                result = Result.ERR_EXCEED_RESERVED_RECRUIT_COUNT;
+	            case (int)Result.ErrorUserMonsterNotEnoughEvolution:
+	                result = Result.ErrorUserMonsterNotEnoughEvolution;
 	                break;
-	            case (int)Result.ERR_DOTATION_NOT_MATCH_COST:
-	                result = Result.ERR_DOTATION_NOT_MATCH_COST;
+	            case (int)Result.ErrorUserMonsterAlreadyMaxLevel:
+	                result = Result.ErrorUserMonsterAlreadyMaxLevel;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_SOLDIER_EXPERIENCE:
-	                result = Result.ERR_NOT_ENOUGH_SOLDIER_EXPERIENCE;
+	            case (int)Result.ErrorUserMonsterNotEnoughBeyondStone:
+	                result = Result.ErrorUserMonsterNotEnoughBeyondStone;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_CASH:
-	                result = Result.ERR_NOT_ENOUGH_CASH;
+	            case (int)Result.ErrorUserMonsterNotEnoughSoulstone:
+	                result = Result.ErrorUserMonsterNotEnoughSoulstone;
 	                break;
-	            case (int)Result.ERR_NOT_PREV_RESTORE_ARMY:
-	                result = Result.ERR_NOT_PREV_RESTORE_ARMY;
+	            case (int)Result.ErrorUserMonsterAlreadyMaxEvolution:
+	                result = Result.ErrorUserMonsterAlreadyMaxEvolution;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_HAVED_SOLDIER:
-	                result = Result.ERR_INSUFFICIENT_HAVED_SOLDIER;
+	            case (int)Result.ErrorUserMonsterNotEnoughBornGrade:
+	                result = Result.ErrorUserMonsterNotEnoughBornGrade;
 	                break;
-	            case (int)Result.ERR_INVALID_SOLDIER_EQUIP:
-	                result = Result.ERR_INVALID_SOLDIER_EQUIP;
+	            case (int)Result.ErrorUserMonsterAlreadySpecial:
+	                result = Result.ErrorUserMonsterAlreadySpecial;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_USABLE_UNIT_SLOT:
-	                result = Result.ERR_INSUFFICIENT_USABLE_UNIT_SLOT;
+	            case (int)Result.ErrorUserMonsterIncongruity:
+	                result = Result.ErrorUserMonsterIncongruity;
 	                break;
-	            case (int)Result.ERR_INVALID_ASSIGN_SLOT:
-	                result = Result.ERR_INVALID_ASSIGN_SLOT;
+	            case (int)Result.ErrorUserMonsterExceed:
+	                result = Result.ErrorUserMonsterExceed;
 	                break;
-	            case (int)Result.ERR_INVALID_ASSET_SLOT:
-	                result = Result.ERR_INVALID_ASSET_SLOT;
+	            case (int)Result.ErrorUserMonsterFullyWarmUp:
+	                result = Result.ErrorUserMonsterFullyWarmUp;
 	                break;
-	            case (int)Result.ERR_EXIST_UNITED_OFFICER:
-	                result = Result.ERR_EXIST_UNITED_OFFICER;
+	            case (int)Result.ErrorUserEnergyInsufficient:
+	                result = Result.ErrorUserEnergyInsufficient;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_RECRUIT:
-	                result = Result.ERR_ALREADY_EXIST_RECRUIT;
+	            case (int)Result.ErrorUserEnergyAlreadyMax:
+	                result = Result.ErrorUserEnergyAlreadyMax;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_RECRUIT:
-	                result = Result.ERR_INSUFFICIENT_RECRUIT;
+	            case (int)Result.ErrorUserArenaAlreadyMax:
+	                result = Result.ErrorUserArenaAlreadyMax;
 	                break;
-	            case (int)Result.ERR_INVALID_ARMY_NAME:
-	                result = Result.ERR_INVALID_ARMY_NAME;
+	            case (int)Result.ErrorShopMetaGunAlreadyMax:
+	                result = Result.ErrorShopMetaGunAlreadyMax;
 	                break;
-	            case (int)Result.ERR_EXCEED_MAX_USEABLE_TROOP:
-	                result = Result.ERR_EXCEED_MAX_USEABLE_TROOP;
+	            case (int)Result.ErrorShopMetaBulletAlreadyMax:
+	                result = Result.ErrorShopMetaBulletAlreadyMax;
 	                break;
-	            case (int)Result.ERR_KING_DEATH:
-	                result = Result.ERR_KING_DEATH;
+	            case (int)Result.ErrorUserMonsterLocked:
+	                result = Result.ErrorUserMonsterLocked;
 	                break;
-	            case (int)Result.ERR_UNIT_ACTION_COMMAND:
-	                result = Result.ERR_UNIT_ACTION_COMMAND;
+	            case (int)Result.ErrorUserMonsterRepresentationLocked:
+	                result = Result.ErrorUserMonsterRepresentationLocked;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_MILITARY:
-	                result = Result.ERR_INSUFFICIENT_MILITARY;
+	            case (int)Result.ErrorRuneMetaNoMileageItem:
+	                result = Result.ErrorRuneMetaNoMileageItem;
 	                break;
-	            case (int)Result.ERR_UNIT_SELF_HAVE_COOL_TIME:
-	                result = Result.ERR_UNIT_SELF_HAVE_COOL_TIME;
+	            case (int)Result.RuneMetaJustUsedMileage:
+	                result = Result.RuneMetaJustUsedMileage;
 	                break;
-	            case (int)Result.ERR_NOT_INCURSION_TARGET:
-	                result = Result.ERR_NOT_INCURSION_TARGET;
+	            case (int)Result.ErrorMonsterMetaNotAvailableTimestamp:
+	                result = Result.ErrorMonsterMetaNotAvailableTimestamp;
 	                break;
-	            case (int)Result.ERR_CANT_INCURSION:
-	                result = Result.ERR_CANT_INCURSION;
+	            case (int)Result.ErrorMonsterSlotAlreadyFull:
+	                result = Result.ErrorMonsterSlotAlreadyFull;
 	                break;
-	            case (int)Result.ERR_NOT_FIND_ALLIANCE_UNIT:
-	                result = Result.ERR_NOT_FIND_ALLIANCE_UNIT;
+	            case (int)Result.ErrorUserCaptureBulletNotEnough:
+	                result = Result.ErrorUserCaptureBulletNotEnough;
 	                break;
-	            case (int)Result.ERR_ALREADY_HOME_RESTORE:
-	                result = Result.ERR_ALREADY_HOME_RESTORE;
+	            case (int)Result.ErrorTimeLeft:
+	                result = Result.ErrorTimeLeft;
 	                break;
-	            case (int)Result.ERR_UNABLE_TERRITORY:
-	                result = Result.ERR_UNABLE_TERRITORY;
+	            case (int)Result.ErrorGiftNotExists:
+	                result = Result.ErrorGiftNotExists;
 	                break;
-	            case (int)Result.ERR_USE_COST:
-	                result = Result.ERR_USE_COST;
+	            case (int)Result.ErrorUserDungeonTicketInsufficient:
+	                result = Result.ErrorUserDungeonTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_CMD_SNIPE:
-	                result = Result.ERR_CMD_SNIPE;
+	            case (int)Result.ErrorDungeonTodayIsNotOpenDay:
+	                result = Result.ErrorDungeonTodayIsNotOpenDay;
 	                break;
-	            case (int)Result.ERR_KING_LEADERSHIP_CONDITIONS:
-	                result = Result.ERR_KING_LEADERSHIP_CONDITIONS;
+	            case (int)Result.ErrorUserMonsterSummonLimitExpired:
+	                result = Result.ErrorUserMonsterSummonLimitExpired;
 	                break;
-	            case (int)Result.ERR_CMD_SNIPE_SELF:
-	                result = Result.ERR_CMD_SNIPE_SELF;
+	            case (int)Result.ErrorArenaDefenseHasEmptySlot:
+	                result = Result.ErrorArenaDefenseHasEmptySlot;
 	                break;
-	            case (int)Result.ERR_CMD_SNIPE_ENEMY:
-	                result = Result.ERR_CMD_SNIPE_ENEMY;
+	            case (int)Result.ErrorRuneMetaNotAvailableTimestamp:
+	                result = Result.ErrorRuneMetaNotAvailableTimestamp;
 	                break;
-	            case (int)Result.ERR_ASSIGN_MINION:
-	                result = Result.ERR_ASSIGN_MINION;
+	            case (int)Result.ErrorSupportMonsterCanNotUseToday:
+	                result = Result.ErrorSupportMonsterCanNotUseToday;
 	                break;
-	            case (int)Result.ERR_NOT_ASSIGN_CASTLE:
-	                result = Result.ERR_NOT_ASSIGN_CASTLE;
+	            case (int)Result.ErrorSupportMonsterAlreadyUsed:
+	                result = Result.ErrorSupportMonsterAlreadyUsed;
 	                break;
-	            case (int)Result.ERR_NOT_ASSIGN_GUILD_STRONGHOLD:
-	                result = Result.ERR_NOT_ASSIGN_GUILD_STRONGHOLD;
+	            case (int)Result.ErrorNotEnoughSentCount:
+	                result = Result.ErrorNotEnoughSentCount;
 	                break;
-	            case (int)Result.ERR_NOT_OWN_STRONGHOLD:
-	                result = Result.ERR_NOT_OWN_STRONGHOLD;
+	            case (int)Result.ErrorArenaCandidatesIsNotAllClear:
+	                result = Result.ErrorArenaCandidatesIsNotAllClear;
 	                break;
-	            case (int)Result.ERR_NOT_ASSIGN_GUILD_STRONGHOLD_INSTALL_OBJ:
-	                result = Result.ERR_NOT_ASSIGN_GUILD_STRONGHOLD_INSTALL_OBJ;
+	            case (int)Result.ErrorSupportMonsterCanNotUseExcludeStory:
+	                result = Result.ErrorSupportMonsterCanNotUseExcludeStory;
 	                break;
-	            case (int)Result.ERR_HAVED_MAX_PERFORMED_COUNT:
-	                result = Result.ERR_HAVED_MAX_PERFORMED_COUNT;
+	            case (int)Result.ErrorArenaRankServerNoResponse:
+	                result = Result.ErrorArenaRankServerNoResponse;
 	                break;
-	            case (int)Result.ERR_NOT_HAVE_ADMIN_AUTHORITY:
-	                result = Result.ERR_NOT_HAVE_ADMIN_AUTHORITY;
+	            case (int)Result.ErrorRankingInReset:
+	                result = Result.ErrorRankingInReset;
 	                break;
-	            case (int)Result.ERR_ASSIGN_GUILD_STRONGHOLD_NOT_WORLD:
-	                result = Result.ERR_ASSIGN_GUILD_STRONGHOLD_NOT_WORLD;
+	            case (int)Result.ErrorIAPReceiptCheckInvalid:
+	                result = Result.ErrorIAPReceiptCheckInvalid;
 	                break;
-	            case (int)Result.ERR_INVALID_FORMATION:
-	                result = Result.ERR_INVALID_FORMATION;
+	            case (int)Result.ErrorIAPReceiptCheckFail:
+	                result = Result.ErrorIAPReceiptCheckFail;
 	                break;
-	            case (int)Result.ERR_ALREADY_DEPLOYED_FORMATION:
-	                result = Result.ERR_ALREADY_DEPLOYED_FORMATION;
+	            case (int)Result.ErrorLobbyRewardAlreadyRecved:
+	                result = Result.ErrorLobbyRewardAlreadyRecved;
 	                break;
-	            case (int)Result.ERR_NOT_DEPLOYED_FORMATION:
-	                result = Result.ERR_NOT_DEPLOYED_FORMATION;
+	            case (int)Result.ErrorLobbyRewardTimeExceed:
+	                result = Result.ErrorLobbyRewardTimeExceed;
 	                break;
-	            case (int)Result.ERR_BUSY_DEPLOYED_FORMATION:
-	                result = Result.ERR_BUSY_DEPLOYED_FORMATION;
+	            case (int)Result.ErrorLobbyRewardNotExist:
+	                result = Result.ErrorLobbyRewardNotExist;
 	                break;
-	            case (int)Result.ERR_NUM_AVAILABLE_INFILTRATION:
-	                result = Result.ERR_NUM_AVAILABLE_INFILTRATION;
+	            case (int)Result.ErrorArenaEnemyInvalid:
+	                result = Result.ErrorArenaEnemyInvalid;
 	                break;
-	            case (int)Result.ERR_WAIT_TIME:
-	                result = Result.ERR_WAIT_TIME;
+	            case (int)Result.ErrorUserMonsterOnArenaDefense:
+	                result = Result.ErrorUserMonsterOnArenaDefense;
 	                break;
-	            case (int)Result.ERR_WAIT_TIME_INFILTWAR:
-	                result = Result.ERR_WAIT_TIME_INFILTWAR;
+	            case (int)Result.ErrorUserMonsterOnForceLocked:
+	                result = Result.ErrorUserMonsterOnForceLocked;
 	                break;
-	            case (int)Result.ERR_CMD_FOCUSATTACK:
-	                result = Result.ERR_CMD_FOCUSATTACK;
+	            case (int)Result.ErrorUserMonsterMaxSoulStone:
+	                result = Result.ErrorUserMonsterMaxSoulStone;
 	                break;
-	            case (int)Result.ERR_OBJECT_NOT_FOUND:
-	                result = Result.ERR_OBJECT_NOT_FOUND;
+	            case (int)Result.ErrorUserMonsterSummonDataError:
+	                result = Result.ErrorUserMonsterSummonDataError;
 	                break;
-	            case (int)Result.ERR_RESERVE_OBJECT_NOT_FOUND:
-	                result = Result.ERR_RESERVE_OBJECT_NOT_FOUND;
+	            case (int)Result.ErrorUserMonsterSkillBookNotExistOrCountIsZero:
+	                result = Result.ErrorUserMonsterSkillBookNotExistOrCountIsZero;
 	                break;
-	            case (int)Result.ERR_NOT_FOUND_ASSET_UNIT:
-	                result = Result.ERR_NOT_FOUND_ASSET_UNIT;
+	            case (int)Result.ErrorMonsterNotUseSkillLevel:
+	                result = Result.ErrorMonsterNotUseSkillLevel;
 	                break;
-	            case (int)Result.ERR_ALREADY_USING_UNIT:
-	                result = Result.ERR_ALREADY_USING_UNIT;
+	            case (int)Result.ErrorSkillBookIsNotMatchedToUserMonster:
+	                result = Result.ErrorSkillBookIsNotMatchedToUserMonster;
 	                break;
-	            case (int)Result.ERR_LIMIT_WARCOMMAND:
-	                result = Result.ERR_LIMIT_WARCOMMAND;
+	            case (int)Result.ErrorUserMonsterSkillFullyUpgraded:
+	                result = Result.ErrorUserMonsterSkillFullyUpgraded;
 	                break;
-	            case (int)Result.ERR_ALREADY_USING_VILLAGE_UNIT:
-	                result = Result.ERR_ALREADY_USING_VILLAGE_UNIT;
+	            case (int)Result.ErrorUserMonsterNotEnoughGradeToUpgradeSkill:
+	                result = Result.ErrorUserMonsterNotEnoughGradeToUpgradeSkill;
 	                break;
-	            case (int)Result.ERR_ASSIGN_MINION_AI:
-	                result = Result.ERR_ASSIGN_MINION_AI;
+	            case (int)Result.ErrorDungeonOpenConditionNeedUserLevel:
+	                result = Result.ErrorDungeonOpenConditionNeedUserLevel;
 	                break;
-	            case (int)Result.ERR_ASSIGN_MINION_HOME:
-	                result = Result.ERR_ASSIGN_MINION_HOME;
+	            case (int)Result.ErrorDungeonOpenConditionNotClearedSubStage:
+	                result = Result.ErrorDungeonOpenConditionNotClearedSubStage;
 	                break;
-	            case (int)Result.ERR_INVALID_ALLIANCE_UNIT:
-	                result = Result.ERR_INVALID_ALLIANCE_UNIT;
+	            case (int)Result.ErrorUserRuneNotExist:
+	                result = Result.ErrorUserRuneNotExist;
 	                break;
-	            case (int)Result.ERR_PLAYING:
-	                result = Result.ERR_PLAYING;
+	            case (int)Result.ErrorUserRuneAlreadyMaxLevel:
+	                result = Result.ErrorUserRuneAlreadyMaxLevel;
 	                break;
-	            case (int)Result.ERR_NO_CITY:
-	                result = Result.ERR_NO_CITY;
+	            case (int)Result.ErrorRuneInvenExceed:
+	                result = Result.ErrorRuneInvenExceed;
 	                break;
-	            case (int)Result.ERR_NO_STRONGHOLD:
-	                result = Result.ERR_NO_STRONGHOLD;
+	            case (int)Result.ErrorUserMonsterLeaderSkillGradeLower:
+	                result = Result.ErrorUserMonsterLeaderSkillGradeLower;
 	                break;
-	            case (int)Result.ERR_HAVE_NOT_TOWER:
-	                result = Result.ERR_HAVE_NOT_TOWER;
+	            case (int)Result.ErrorUserRuneIsLocked:
+	                result = Result.ErrorUserRuneIsLocked;
 	                break;
-	            case (int)Result.ERR_ALREADY_COMPLATE_SAME_TOWER:
-	                result = Result.ERR_ALREADY_COMPLATE_SAME_TOWER;
+	            case (int)Result.ErrorAlreadyStoredUserMonster:
+	                result = Result.ErrorAlreadyStoredUserMonster;
 	                break;
-	            case (int)Result.ERR_ALREADY_REGIST_BUILD:
-	                result = Result.ERR_ALREADY_REGIST_BUILD;
+	            case (int)Result.ErrorUserMonsterIsLocked:
+	                result = Result.ErrorUserMonsterIsLocked;
 	                break;
-	            case (int)Result.ERR_EXCEED_TERRITORY_REGION:
-	                result = Result.ERR_EXCEED_TERRITORY_REGION;
+	            case (int)Result.ErrorExceedUserMonsterStore:
+	                result = Result.ErrorExceedUserMonsterStore;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_TERRITORY:
-	                result = Result.ERR_INSUFFICIENT_TERRITORY;
+	            case (int)Result.ErrorMonsterStorageAlreadyMax:
+	                result = Result.ErrorMonsterStorageAlreadyMax;
 	                break;
-	            case (int)Result.ERR_INVALID_BROKEN_BUILD_LIST:
-	                result = Result.ERR_INVALID_BROKEN_BUILD_LIST;
+	            case (int)Result.ErrorMonsterStorageInvalid:
+	                result = Result.ErrorMonsterStorageInvalid;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_SILVER:
-	                result = Result.ERR_NOT_ENOUGH_SILVER;
+	            case (int)Result.ErrorUserRuneNotMatchedShape:
+	                result = Result.ErrorUserRuneNotMatchedShape;
 	                break;
-	            case (int)Result.ERR_NOT_USABLE_BUILD:
-	                result = Result.ERR_NOT_USABLE_BUILD;
+	            case (int)Result.ErrorRuneSlotIsNotEmpty:
+	                result = Result.ErrorRuneSlotIsNotEmpty;
 	                break;
-	            case (int)Result.ERR_STATE_NOT_BUILD_COMPLATE:
-	                result = Result.ERR_STATE_NOT_BUILD_COMPLATE;
+	            case (int)Result.ErrorSameRuneSlotShape:
+	                result = Result.ErrorSameRuneSlotShape;
 	                break;
-	            case (int)Result.ERR_ALREADY_COMPLATE_BUILD:
-	                result = Result.ERR_ALREADY_COMPLATE_BUILD;
+	            case (int)Result.ErrorUserRuneChangeTicketInsufficient:
+	                result = Result.ErrorUserRuneChangeTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_STRUCTURE_NOT_CONTNRUCT:
-	                result = Result.ERR_STRUCTURE_NOT_CONTNRUCT;
+	            case (int)Result.ErrorUseSameRootMonster:
+	                result = Result.ErrorUseSameRootMonster;
 	                break;
-	            case (int)Result.ERR_OBJECT_INITIAL_STATE:
-	                result = Result.ERR_OBJECT_INITIAL_STATE;
+	            case (int)Result.ErrorColossusDungeonMonsterCountInvalid:
+	                result = Result.ErrorColossusDungeonMonsterCountInvalid;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_MATERIAL:
-	                result = Result.ERR_NOT_ENOUGH_MATERIAL;
+	            case (int)Result.ErrorColossusDungeonInsufficientForReward:
+	                result = Result.ErrorColossusDungeonInsufficientForReward;
 	                break;
-	            case (int)Result.ERR_ALREADY_ACQUIRED_EVENT:
-	                result = Result.ERR_ALREADY_ACQUIRED_EVENT;
+	            case (int)Result.ErrorMaxSpecialGuradianDungeonClearCount:
+	                result = Result.ErrorMaxSpecialGuradianDungeonClearCount;
 	                break;
 	            // This member name mixes case styles. It must match the enum declaration exactly
 	            // or the file will not compile.
-	            case (int)Result.ERR_MSIN_COMPLETE_MinionSpawnEvent:
-	                result = Result.ERR_MSIN_COMPLETE_MinionSpawnEvent;
+	            case (int)Result.ErrorMonsterInvenAlreadyMax:
+	                result = Result.ErrorMonsterInvenAlreadyMax;
 	                break;
-	            case (int)Result.ERR_ALREADY_OBJECT_SPAWNED:
-	                result = Result.ERR_ALREADY_OBJECT_SPAWNED;
+	            case (int)Result.ErrorMonsterInvenInvalidPrice:
+	                result = Result.ErrorMonsterInvenInvalidPrice;
 	                break;
-	            case (int)Result.ERR_NOT_FOUND_EVENT_REWARD:
-	                result = Result.ERR_NOT_FOUND_EVENT_REWARD;
+	            case (int)Result.ErrorMonsterInvenExceed:
+	                result = Result.ErrorMonsterInvenExceed;
 	                break;
-	            case (int)Result.ERR_MAX_CATAPULT_SLOT:
-	                result = Result.ERR_MAX_CATAPULT_SLOT;
+	            case (int)Result.ErrorMonsterInvenExceedLimitMaxExtend:
+	                result = Result.ErrorMonsterInvenExceedLimitMaxExtend;
 	                break;
-	            case (int)Result.ERR_MAX_TOWER_SLOT:
-	                result = Result.ERR_MAX_TOWER_SLOT;
+	            case (int)Result.ErrorBingoInsufficientForReward:
+	                result = Result.ErrorBingoInsufficientForReward;
 	                break;
-	            case (int)Result.ERR_NOT_ATTACK_OBJECT:
-	                result = Result.ERR_NOT_ATTACK_OBJECT;
+	            case (int)Result.ErrorBingoInvalidRequest:
+	                result = Result.ErrorBingoInvalidRequest;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_CATAPULT_SLOT:
-	                result = Result.ERR_NOT_ENOUGH_CATAPULT_SLOT;
+	            case (int)Result.ErrorBingoDataNotExist:
+	                result = Result.ErrorBingoDataNotExist;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_TOWER_SLOT:
-	                result = Result.ERR_NOT_ENOUGH_TOWER_SLOT;
+	            case (int)Result.ErrorCaptureFestivalNotExist:
+	                result = Result.ErrorCaptureFestivalNotExist;
 	                break;
-	            case (int)Result.ERR_EXIST_OCCUPY_CATAPULT_SLOT:
-	                result = Result.ERR_EXIST_OCCUPY_CATAPULT_SLOT;
+	            case (int)Result.ErrorUserCaptureFestivalNotExist:
+	                result = Result.ErrorUserCaptureFestivalNotExist;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_OCCUPY_CATAPULT_SLOT:
-	                result = Result.ERR_NOT_EXIST_OCCUPY_CATAPULT_SLOT;
+	            case (int)Result.ErrorInvalidCaptureFestivalSeason:
+	                result = Result.ErrorInvalidCaptureFestivalSeason;
 	                break;
-	            case (int)Result.ERR_INVALID_MISSION_OWNER:
-	                result = Result.ERR_INVALID_MISSION_OWNER;
+	            case (int)Result.ErrorInvalidCaptureFestivalFinaleSeason:
+	                result = Result.ErrorInvalidCaptureFestivalFinaleSeason;
 	                break;
-	            case (int)Result.ERR_NOT_COMPLATE_CONDITION:
-	                result = Result.ERR_NOT_COMPLATE_CONDITION;
+	            case (int)Result.ErrorLuckyTicketInsufficient:
+	                result = Result.ErrorLuckyTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_COMPLATE_DAILY_MISSION:
-	                result = Result.ERR_NOT_COMPLATE_DAILY_MISSION;
+	            case (int)Result.ErrorMaxLuckyTicket:
+	                result = Result.ErrorMaxLuckyTicket;
 	                break;
-	            case (int)Result.ERR_ACQUIRED_REWARD:
-	                result = Result.ERR_ACQUIRED_REWARD;
+	            case (int)Result.ErrorLogRefreshCaptureFestivalNotExist:
+	                result = Result.ErrorLogRefreshCaptureFestivalNotExist;
 	                break;
-	            case (int)Result.ERR_EXCEPTION_STORAGE_STATE:
-	                result = Result.ERR_EXCEPTION_STORAGE_STATE;
+	            case (int)Result.ErrorAlreadyGetRankReward:
+	                result = Result.ErrorAlreadyGetRankReward;
 	                break;
-	            case (int)Result.ERR_INVALID_MISSION_SECTOR:
-	                result = Result.ERR_INVALID_MISSION_SECTOR;
+	            case (int)Result.ErrorAlreadyGetBonusLuckyTicket:
+	                result = Result.ErrorAlreadyGetBonusLuckyTicket;
 	                break;
-	            case (int)Result.ERR_NOT_FOUND_COMPLATE_DAILY_MISSION:
-	                result = Result.ERR_NOT_FOUND_COMPLATE_DAILY_MISSION;
+	            case (int)Result.ErrorBonusLuckyTicketIsGone:
+	                result = Result.ErrorBonusLuckyTicketIsGone;
 	                break;
-	            case (int)Result.ERR_ALREADY_COMPLATE_DAILY_TUTORIAL:
-	                result = Result.ERR_ALREADY_COMPLATE_DAILY_TUTORIAL;
+	            case (int)Result.ErrorShopStockInvalid:
+	                result = Result.ErrorShopStockInvalid;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_PROC_MISSION:
-	                result = Result.ERR_NOT_EXIST_PROC_MISSION;
+	            case (int)Result.ErrorItemCountInsufficient:
+	                result = Result.ErrorItemCountInsufficient;
 	                break;
-	            case (int)Result.ERR_ALREADY_ACQUIRE_MISSION_TARGET_ITEM:
-	                result = Result.ERR_ALREADY_ACQUIRE_MISSION_TARGET_ITEM;
+	            case (int)Result.ErrorItemInvalid:
+	                result = Result.ErrorItemInvalid;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_MESSAGE:
-	                result = Result.ERR_ALREADY_EXIST_MESSAGE;
+	            case (int)Result.ErrorItemRetainExceed:
+	                result = Result.ErrorItemRetainExceed;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_MESSAGE:
-	                result = Result.ERR_NOT_EXIST_MESSAGE;
+	            case (int)Result.ErrorBeyondStoneRetainExceed:
+	                result = Result.ErrorBeyondStoneRetainExceed;
 	                break;
-	            case (int)Result.ERR_INVALID_MESSAGE:
-	                result = Result.ERR_INVALID_MESSAGE;
+	            case (int)Result.ErrorUserItemNotExist:
+	                result = Result.ErrorUserItemNotExist;
 	                break;
-	            case (int)Result.ERR_NOT_READ_MESSAGE:
-	                result = Result.ERR_NOT_READ_MESSAGE;
+	            case (int)Result.ErrorPurchase:
+	                result = Result.ErrorPurchase;
 	                break;
-	            case (int)Result.ERR_MISSMATCH_ADMIN_RESULT_MESSAGE:
-	                result = Result.ERR_MISSMATCH_ADMIN_RESULT_MESSAGE;
+	            case (int)Result.ErrorInvalidPurchaseItem:
+	                result = Result.ErrorInvalidPurchaseItem;
 	                break;
-	            case (int)Result.ERR_IGNORED_MESSAGE:
-	                result = Result.ERR_IGNORED_MESSAGE;
+	            case (int)Result.ErrorInvalidPurchaseId:
+	                result = Result.ErrorInvalidPurchaseId;
 	                break;
-	            case (int)Result.ERR_INVALID_ROOM:
-	                result = Result.ERR_INVALID_ROOM;
+	            case (int)Result.ErrorInvalidPurchaseData:
+	                result = Result.ErrorInvalidPurchaseData;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_ROOM:
-	                result = Result.ERR_NOT_EXIST_ROOM;
+	            case (int)Result.ErrorAlreadyCompletePurchase:
+	                result = Result.ErrorAlreadyCompletePurchase;
 	                break;
-	            case (int)Result.ERR_ALREADY_REGIST_ROOM:
-	                result = Result.ERR_ALREADY_REGIST_ROOM;
+	            case (int)Result.ErrorAlreadyPurchasePackage:
+	                result = Result.ErrorAlreadyPurchasePackage;
 	                break;
-	            case (int)Result.ERR_ALREADY_JOIN_ROOM:
-	                result = Result.ERR_ALREADY_JOIN_ROOM;
+	            case (int)Result.ErrorClosedPackageItem:
+	                result = Result.ErrorClosedPackageItem;
 	                break;
-	            case (int)Result.ERR_ALREADY_DIVISION:
-	                result = Result.ERR_ALREADY_DIVISION;
+	            case (int)Result.ErrorInvalidPackageItem:
+	                result = Result.ErrorInvalidPackageItem;
 	                break;
-	            case (int)Result.ERR_FULL_ROOM_MEMBER:
-	                result = Result.ERR_FULL_ROOM_MEMBER;
+	            case (int)Result.ErrorInvalidPackageRewardIndex:
+	                result = Result.ErrorInvalidPackageRewardIndex;
 	                break;
-	            case (int)Result.ERR_FULL_ROOM_OBSERVER:
-	                result = Result.ERR_FULL_ROOM_OBSERVER;
+	            case (int)Result.ErrorAlreadyReceivePackageReward:
+	                result = Result.ErrorAlreadyReceivePackageReward;
 	                break;
-	            case (int)Result.ERR_INVALID_ROOM_MEMBER:
-	                result = Result.ERR_INVALID_ROOM_MEMBER;
+	            case (int)Result.ErrorAlreadyCompletePackage:
+	                result = Result.ErrorAlreadyCompletePackage;
 	                break;
-	            case (int)Result.ERR_INVALID_ROOM_OBSERVER:
-	                result = Result.ERR_INVALID_ROOM_OBSERVER;
+	            case (int)Result.ErrorInvalidPackageQuest:
+	                result = Result.ErrorInvalidPackageQuest;
 	                break;
-	            case (int)Result.ERR_CANT_LEAVE_ROOM:
-	                result = Result.ERR_CANT_LEAVE_ROOM;
+	            case (int)Result.ErrorExpiredJojeShopItem:
+	                result = Result.ErrorExpiredJojeShopItem;
 	                break;
-	            case (int)Result.ERR_CANT_CHANGE_TEAM:
-	                result = Result.ERR_CANT_CHANGE_TEAM;
+	            case (int)Result.ErrorDuplicatedOrderID:
+	                result = Result.ErrorDuplicatedOrderID;
 	                break;
-	            case (int)Result.ERR_ALREADY_LENMIT_MATCH:
-	                result = Result.ERR_ALREADY_LENMIT_MATCH;
+	            case (int)Result.ErrorInvalidPackagePurchaseBonus:
+	                result = Result.ErrorInvalidPackagePurchaseBonus;
 	                break;
-	            case (int)Result.ERR_ALREADY_LOCK_FORMATION:
-	                result = Result.ERR_ALREADY_LOCK_FORMATION;
+	            case (int)Result.ErrorNotAvailableProductId:
+	                result = Result.ErrorNotAvailableProductId;
 	                break;
-	            case (int)Result.ERR_MISSING_FORMATION:
-	                result = Result.ERR_MISSING_FORMATION;
+	            case (int)Result.ErrorClosedShopItem:
+	                result = Result.ErrorClosedShopItem;
 	                break;
-	            case (int)Result.ERR_CANT_IN_ROOM:
-	                result = Result.ERR_CANT_IN_ROOM;
+	            case (int)Result.ErrorAlreadyPurchaseFestivalTicket:
+	                result = Result.ErrorAlreadyPurchaseFestivalTicket;
 	                break;
-	            case (int)Result.ERR_NOT_READY_GENERAL:
-	                result = Result.ERR_NOT_READY_GENERAL;
+	            case (int)Result.ErrorNotAvailableHeroFestival:
+	                result = Result.ErrorNotAvailableHeroFestival;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_START_POINT:
-	                result = Result.ERR_NOT_EXIST_START_POINT;
+	            case (int)Result.ErrorUserFestivalTicketInsufficient:
+	                result = Result.ErrorUserFestivalTicketInsufficient;
 	                break;
-	            case (int)Result.ERR_MISSING_TARGET:
-	                result = Result.ERR_MISSING_TARGET;
+	            case (int)Result.ErrorNotAvailableTicketSalesDate:
+	                result = Result.ErrorNotAvailableTicketSalesDate;
 	                break;
-	            case (int)Result.ERR_NOT_MATCH_MATCH_TYPE:
-	                result = Result.ERR_NOT_MATCH_MATCH_TYPE;
+	            case (int)Result.ErrorExceedUserSkillBook:
+	                result = Result.ErrorExceedUserSkillBook;
 	                break;
-	            case (int)Result.ERR_TOO_RECENTLY_DATE:
-	                result = Result.ERR_TOO_RECENTLY_DATE;
+	            case (int)Result.ErrorNotInClanFestival:
+	                result = Result.ErrorNotInClanFestival;
 	                break;
-	            case (int)Result.ERR_INVALID_MEMBER_LEVEL:
-	                result = Result.ERR_INVALID_MEMBER_LEVEL;
+	            case (int)Result.ErrorInvalidClanFestivalGift:
+	                result = Result.ErrorInvalidClanFestivalGift;
 	                break;
-	            case (int)Result.ERR_ROOM_LOCKED:
-	                result = Result.ERR_ROOM_LOCKED;
+	            case (int)Result.ErrorHeroEssenceInsufficient:
+	                result = Result.ErrorHeroEssenceInsufficient;
 	                break;
-	            case (int)Result.ERR_CANT_FIND_PASSWORD:
-	                result = Result.ERR_CANT_FIND_PASSWORD;
+	            case (int)Result.ErrorGetMaxClanFestivalReward:
+	                result = Result.ErrorGetMaxClanFestivalReward;
 	                break;
-	            case (int)Result.ERR_NOT_MASTER_TO_KICK:
-	                result = Result.ERR_NOT_MASTER_TO_KICK;
+	            case (int)Result.ErrorInvalidBoosterPackage:
+	                result = Result.ErrorInvalidBoosterPackage;
 	                break;
-	            case (int)Result.ERR_CANT_KICK:
-	                result = Result.ERR_CANT_KICK;
+	            case (int)Result.ErrorPurchaseDuplicatedPackage:
+	                result = Result.ErrorPurchaseDuplicatedPackage;
 	                break;
-	            case (int)Result.ERR_CANT_READY:
-	                result = Result.ERR_CANT_READY;
+	            case (int)Result.ErrorPurchaseAppleServerError:
+	                result = Result.ErrorPurchaseAppleServerError;
 	                break;
-	            case (int)Result.ERR_NOT_ALL_READY:
-	                result = Result.ERR_NOT_ALL_READY;
+	            case (int)Result.ErrorReservedCode3:
+	                result = Result.ErrorReservedCode3;
 	                break;
-	            case (int)Result.ERR_MISSING_REGIST_USER:
-	                result = Result.ERR_MISSING_REGIST_USER;
+	            case (int)Result.ErrorReservedCode4:
+	                result = Result.ErrorReservedCode4;
 	                break;
-	            case (int)Result.ERR_INVALID_PW:
-	                result = Result.ERR_INVALID_PW;
+	            case (int)Result.ErrorReservedCode5:
+	                result = Result.ErrorReservedCode5;
 	                break;
-	            case (int)Result.ERR_EXCEPTION_STATE_RESEARCH:
-	                result = Result.ERR_EXCEPTION_STATE_RESEARCH;
+	            case (int)Result.ErrorItemBundleMaxPurchase:
+	                result = Result.ErrorItemBundleMaxPurchase;
 	                break;
-	            case (int)Result.ERR_ALREADY_RESEARCH:
-	                result = Result.ERR_ALREADY_RESEARCH;
+	            case (int)Result.ErrorItemBundleNotSalePeriod:
+	                result = Result.ErrorItemBundleNotSalePeriod;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_RESEARCH_POINT:
-	                result = Result.ERR_NOT_ENOUGH_RESEARCH_POINT;
+	            case (int)Result.ErrorInvalidItemBundleReward:
+	                result = Result.ErrorInvalidItemBundleReward;
 	                break;
-	            case (int)Result.ERR_INVALID_PRE_UPGRADE:
-	                result = Result.ERR_INVALID_PRE_UPGRADE;
+	            case (int)Result.ErrorInvalidItemBundle:
+	                result = Result.ErrorInvalidItemBundle;
 	                break;
-	            case (int)Result.ERR_INVALID_OPEN:
-	                result = Result.ERR_INVALID_OPEN;
+	            case (int)Result.ErrorAlreadyPurchaseLobbyShip:
+	                result = Result.ErrorAlreadyPurchaseLobbyShip;
 	                break;
-	            case (int)Result.ERR_NOT_FOUND_IAP_RECEIPT:
-	                result = Result.ERR_NOT_FOUND_IAP_RECEIPT;
+	            case (int)Result.ErrorUserShipExpired:
+	                result = Result.ErrorUserShipExpired;
 	                break;
-	            case (int)Result.ERR_NOT_VERIFY_IAP_RECEIPT:
-	                result = Result.ERR_NOT_VERIFY_IAP_RECEIPT;
+	            case (int)Result.ErrorInvalidUserShip:
+	                result = Result.ErrorInvalidUserShip;
 	                break;
-	            case (int)Result.ERR_INVALID_RECEIPT:
-	                result = Result.ERR_INVALID_RECEIPT;
+	            case (int)Result.ErrorUserShipNotUpdated:
+	                result = Result.ErrorUserShipNotUpdated;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_IAP_PRODUCT:
-	                result = Result.ERR_NOT_EXIST_IAP_PRODUCT;
+	            case (int)Result.ErrorExistUnexpiredUserShip:
+	                result = Result.ErrorExistUnexpiredUserShip;
 	                break;
-	            case (int)Result.ERR_ACCESS_FAIL_GOOGLE_DB:
-	                result = Result.ERR_ACCESS_FAIL_GOOGLE_DB;
+	            case (int)Result.ErrorQuestNotFound:
+	                result = Result.ErrorQuestNotFound;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_IAP_PACKAGE:
-	                result = Result.ERR_NOT_EXIST_IAP_PACKAGE;
+	            case (int)Result.ErrorQuestIncomplete:
+	                result = Result.ErrorQuestIncomplete;
 	                break;
-	            case (int)Result.ERR_INVALID_IAP_PACKAGE_LIST:
-	                result = Result.ERR_INVALID_IAP_PACKAGE_LIST;
+	            case (int)Result.ErrorQuestAlreadyCompleted:
+	                result = Result.ErrorQuestAlreadyCompleted;
 	                break;
-	            case (int)Result.ERR_ONLY_NEW_USER_IAP_PACKAGE:
-	                result = Result.ERR_ONLY_NEW_USER_IAP_PACKAGE;
+	            case (int)Result.ErrorInvalidContractMonsterUid:
+	                result = Result.ErrorInvalidContractMonsterUid;
 	                break;
-	            case (int)Result.ERR_NOT_MATCH_NEW_MODIFIED_PACKAGE:
-	                result = Result.ERR_NOT_MATCH_NEW_MODIFIED_PACKAGE;
+	            case (int)Result.ErrorBattleFriendMonsterExpired:
+	                result = Result.ErrorBattleFriendMonsterExpired;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_VALID_IAP_PACKAGE:
-	                result = Result.ERR_NOT_EXIST_VALID_IAP_PACKAGE;
+	            case (int)Result.ErrorBattleFriendMonsterNoMoreReprMonster:
+	                result = Result.ErrorBattleFriendMonsterNoMoreReprMonster;
 	                break;
-	            case (int)Result.ERR_EXCEPTION_STATE_MERCHANT:
-	                result = Result.ERR_EXCEPTION_STATE_MERCHANT;
+	            case (int)Result.ErrorBattleFriendDeleted:
+	                result = Result.ErrorBattleFriendDeleted;
 	                break;
-	            case (int)Result.ERR_ACQUIRED_MERCHANT_TIME:
-	                result = Result.ERR_ACQUIRED_MERCHANT_TIME;
+	            case (int)Result.ErrorBattleAlreadyUsedBattleId:
+	                result = Result.ErrorBattleAlreadyUsedBattleId;
 	                break;
-	            case (int)Result.ERR_FIND_OVER_PRODUCT:
-	                result = Result.ERR_FIND_OVER_PRODUCT;
+	            case (int)Result.ErrorArenaDuplicatedBattle:
+	                result = Result.ErrorArenaDuplicatedBattle;
 	                break;
-	            case (int)Result.ERR_CHANGE_NICKNAME_LIMIT_COUNT:
-	                result = Result.ERR_CHANGE_NICKNAME_LIMIT_COUNT;
+	            case (int)Result.ErrorClanApprentice:
+	                result = Result.ErrorClanApprentice;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_HERO:
-	                result = Result.ERR_NOT_EXIST_HERO;
+	            case (int)Result.ErrorAlreadyJoinClan:
+	                result = Result.ErrorAlreadyJoinClan;
 	                break;
-	            case (int)Result.ERR_EXIST_BE_HIRE_HERO:
-	                result = Result.ERR_EXIST_BE_HIRE_HERO;
+	            case (int)Result.ErrorClanNotExists:
+	                result = Result.ErrorClanNotExists;
 	                break;
-	            case (int)Result.ERR_ALREADY_PURCHASE_HERO:
-	                result = Result.ERR_ALREADY_PURCHASE_HERO;
+	            case (int)Result.ErrorInvalidClanName:
+	                result = Result.ErrorInvalidClanName;
 	                break;
-	            case (int)Result.ERR_ACQUIRED_PURCHASE_HERO:
-	                result = Result.ERR_ACQUIRED_PURCHASE_HERO;
+	            case (int)Result.ErrorInvalidClanDesc:
+	                result = Result.ErrorInvalidClanDesc;
 	                break;
-	            case (int)Result.ERR_NOT_SETTING_HERO:
-	                result = Result.ERR_NOT_SETTING_HERO;
+	            case (int)Result.ErrorAlreadyExistClanName:
+	                result = Result.ErrorAlreadyExistClanName;
 	                break;
-	            case (int)Result.ERR_NOT_POSSIBLE_PLAY_CONTENT:
-	                result = Result.ERR_NOT_POSSIBLE_PLAY_CONTENT;
+	            case (int)Result.ErrorAlreadyApplyClan:
+	                result = Result.ErrorAlreadyApplyClan;
 	                break;
-	            case (int)Result.ERR_EPISODE_EVENT_NOT_PLAY_CONTENT:
-	                result = Result.ERR_EPISODE_EVENT_NOT_PLAY_CONTENT;
+	            case (int)Result.ErrorTodayAlreadyApplyClan:
+	                result = Result.ErrorTodayAlreadyApplyClan;
 	                break;
-	            case (int)Result.ERR_NULL_EPISODE_EVENT_MARK:
-	                result = Result.ERR_NULL_EPISODE_EVENT_MARK;
+	            case (int)Result.ErrorMaxClanApply:
+	                result = Result.ErrorMaxClanApply;
 	                break;
-	            case (int)Result.ERR_INVALID_UPDATE_MESSAGE:
-	                result = Result.ERR_INVALID_UPDATE_MESSAGE;
+	            case (int)Result.ErrorNotClanMember:
+	                result = Result.ErrorNotClanMember;
 	                break;
-	            case (int)Result.ERR_LACK_COUNT_LOGIN_MISSION:
-	                result = Result.ERR_LACK_COUNT_LOGIN_MISSION;
+	            case (int)Result.ErrorNotClanManager:
+	                result = Result.ErrorNotClanManager;
 	                break;
-	            case (int)Result.ERR_EXIST_BATTLE_MISSION:
-	                result = Result.ERR_EXIST_BATTLE_MISSION;
+	            case (int)Result.ErrorNotClanMaster:
+	                result = Result.ErrorNotClanMaster;
 	                break;
-	            case (int)Result.ERR_INVALID_PROCEEDING_MISSION:
-	                result = Result.ERR_INVALID_PROCEEDING_MISSION;
+	            case (int)Result.ErrorClanJoinApplyNotExists:
+	                result = Result.ErrorClanJoinApplyNotExists;
 	                break;
-	            case (int)Result.ERR_FINISH_BATTLE_MISSION:
-	                result = Result.ERR_FINISH_BATTLE_MISSION;
+	            case (int)Result.ErrorAlreadyCanceledApply:
+	                result = Result.ErrorAlreadyCanceledApply;
 	                break;
-	            case (int)Result.ERR_DIFFICULTY_CONDITIONS:
-	                result = Result.ERR_DIFFICULTY_CONDITIONS;
+	            case (int)Result.ErrorInvalidClanMemberGradeChange:
+	                result = Result.ErrorInvalidClanMemberGradeChange;
 	                break;
-	            case (int)Result.ERR_ALREADY_EXIST_TITLE:
-	                result = Result.ERR_ALREADY_EXIST_TITLE;
+	            case (int)Result.ErrorMaxClanMember:
+	                result = Result.ErrorMaxClanMember;
 	                break;
-	            case (int)Result.ERR_BREAK_TITLE_CONDITION:
-	                result = Result.ERR_BREAK_TITLE_CONDITION;
+	            case (int)Result.ErrorClanMasterUnreg:
+	                result = Result.ErrorClanMasterUnreg;
 	                break;
-	            case (int)Result.ERR_ALREADY_ACQUIRED_ACHIEVE_MISSION:
-	                result = Result.ERR_ALREADY_ACQUIRED_ACHIEVE_MISSION;
+	            case (int)Result.ErrorClanNameNotExists:
+	                result = Result.ErrorClanNameNotExists;
 	                break;
-	            case (int)Result.ERR_EXIST_TITLE:
-	                result = Result.ERR_EXIST_TITLE;
+	            case (int)Result.ErrorClanSeasonNotOpenTime:
+	                result = Result.ErrorClanSeasonNotOpenTime;
 	                break;
-	            case (int)Result.ERR_EXCEED_MAX_ARMY:
-	                result = Result.ERR_EXCEED_MAX_ARMY;
+	            case (int)Result.ErrorAlreadyJoinClanSeason:
+	                result = Result.ErrorAlreadyJoinClanSeason;
 	                break;
-	            case (int)Result.ERR_PENDING_MISSION_REWARD:
-	                result = Result.ERR_PENDING_MISSION_REWARD;
+	            case (int)Result.ErrorMaxClanViceMaster:
+	                result = Result.ErrorMaxClanViceMaster;
 	                break;
-	            case (int)Result.ERR_STAMINA_BURN_OUT:
-	                result = Result.ERR_STAMINA_BURN_OUT;
+	            case (int)Result.ErrorInvalidChangeClanMemberGrade:
+	                result = Result.ErrorInvalidChangeClanMemberGrade;
 	                break;
-	            case (int)Result.ERR_AGE_FOR_NOT_USER:
-	                result = Result.ERR_AGE_FOR_NOT_USER;
+	            case (int)Result.ErrorNotFineClanMember:
+	                result = Result.ErrorNotFineClanMember;
 	                break;
-	            case (int)Result.ERR_ALREADY_CUR_NICK_NAME:
-	                result = Result.ERR_ALREADY_CUR_NICK_NAME;
+	            case (int)Result.ErrorClanGradeBeyondPower:
+	                result = Result.ErrorClanGradeBeyondPower;
 	                break;
-	            case (int)Result.ERR_ALREADY_CUR_EMBLEM_ID:
-	                result = Result.ERR_ALREADY_CUR_EMBLEM_ID;
+	            case (int)Result.ErrorDestroyClanExistMember:
+	                result = Result.ErrorDestroyClanExistMember;
 	                break;
-	            case (int)Result.ERR_ALREADY_CUR_STRATEGY_ID:
-	                result = Result.ERR_ALREADY_CUR_STRATEGY_ID;
+	            case (int)Result.ErrorKickClanMyself:
+	                result = Result.ErrorKickClanMyself;
 	                break;
-	            case (int)Result.ERR_FINISHED_CASTLE:
-	                result = Result.ERR_FINISHED_CASTLE;
+	            case (int)Result.ErrorNotClanViceMaster:
+	                result = Result.ErrorNotClanViceMaster;
 	                break;
-	            case (int)Result.ERR_REVERSE_HOME_BATTLE_MODE:
-	                result = Result.ERR_REVERSE_HOME_BATTLE_MODE;
+	            case (int)Result.ErrorInvalidClanChattingNoticeLenth:
+	                result = Result.ErrorInvalidClanChattingNoticeLenth;
 	                break;
-	            case (int)Result.ERR_INSTALL_HOME_BATTLE_DEF:
-	                result = Result.ERR_INSTALL_HOME_BATTLE_DEF;
+	            case (int)Result.ErrorInvalidClanChattingNotice:
+	                result = Result.ErrorInvalidClanChattingNotice;
 	                break;
-	            case (int)Result.ERR_NON_ACQUIRED_DROP_ITEM:
-	                result = Result.ERR_NON_ACQUIRED_DROP_ITEM;
+	            case (int)Result.ErrorInvalidClanCommentLenth:
+	                result = Result.ErrorInvalidClanCommentLenth;
 	                break;
-	            case (int)Result.ERR_INVALID_ACCOUSTMENT_POINTS_DEDICATE:
-	                result = Result.ERR_INVALID_ACCOUSTMENT_POINTS_DEDICATE;
+	            case (int)Result.ErrorInvalidClanComment:
+	                result = Result.ErrorInvalidClanComment;
 	                break;
-	            case (int)Result.ERR_INVALID_SET_NATION:
-	                result = Result.ERR_INVALID_SET_NATION;
+	            case (int)Result.ErrorInvalidClanDescLenth:
+	                result = Result.ErrorInvalidClanDescLenth;
 	                break;
-	            case (int)Result.ERR_ALRAEDY_COMPLATE_PROACTIVE_TARGET:
-	                result = Result.ERR_ALRAEDY_COMPLATE_PROACTIVE_TARGET;
+	            case (int)Result.ErrorNotChangeClanData:
+	                result = Result.ErrorNotChangeClanData;
 	                break;
-	            case (int)Result.ERR_INVALID_COMPLATE_FIGHTING_MISSION_TYPE:
-	                result = Result.ERR_INVALID_COMPLATE_FIGHTING_MISSION_TYPE;
+	            case (int)Result.ErrorNotClanOpenConditon:
+	                result = Result.ErrorNotClanOpenConditon;
 	                break;
-	            case (int)Result.ERR_INVALID_COMPLATE_FIGHTING_MISSION_TARGET_COUNT:
-	                result = Result.ERR_INVALID_COMPLATE_FIGHTING_MISSION_TARGET_COUNT;
+	            case (int)Result.ErrorInvalidClanSeason:
+	                result = Result.ErrorInvalidClanSeason;
 	                break;
-	            case (int)Result.ERR_INVALID_HOME_DEF_VALUE:
-	                result = Result.ERR_INVALID_HOME_DEF_VALUE;
+	            case (int)Result.ErrorInvalidClanPhase:
+	                result = Result.ErrorInvalidClanPhase;
 	                break;
-	            case (int)Result.ERR_LIMITED_PATCH:
-	                result = Result.ERR_LIMITED_PATCH;
+	            case (int)Result.ErrorInvalidClanBattleCnt:
+	                result = Result.ErrorInvalidClanBattleCnt;
 	                break;
-	            case (int)Result.ERR_NOT_SHOW_POPUP_MAINTENANCE:
-	                result = Result.ERR_NOT_SHOW_POPUP_MAINTENANCE;
+	            case (int)Result.ErrorClanBossAlreadyDead:
+	                result = Result.ErrorClanBossAlreadyDead;
 	                break;
-	            case (int)Result.ERR_VERSION_INFO_ERROR:
-	                result = Result.ERR_VERSION_INFO_ERROR;
+	            case (int)Result.ErrorTodayLeaveClan:
+	                result = Result.ErrorTodayLeaveClan;
 	                break;
-	            case (int)Result.ERR_NOT_EQUIP_UNIT:
-	                result = Result.ERR_NOT_EQUIP_UNIT;
+	            case (int)Result.ErrorNotEnoughMemberApplyClanWar:
+	                result = Result.ErrorNotEnoughMemberApplyClanWar;
 	                break;
-	            case (int)Result.ERR_ACHIEVE_ARRIVAL_ERROR:
-	                result = Result.ERR_ACHIEVE_ARRIVAL_ERROR;
+	            case (int)Result.ErrorApplyClanWarOnPhase:
+	                result = Result.ErrorApplyClanWarOnPhase;
 	                break;
-	            case (int)Result.ERR_INVALID_ENEMY_UNREAD_TIME:
-	                result = Result.ERR_INVALID_ENEMY_UNREAD_TIME;
+	            case (int)Result.ErrorSanctionedClanMember:
+	                result = Result.ErrorSanctionedClanMember;
 	                break;
-	            case (int)Result.ERR_INVALID_ENEMY_PLAYER:
-	                result = Result.ERR_INVALID_ENEMY_PLAYER;
+	            case (int)Result.ErrorAcceptClanApplyOnPhase:
+	                result = Result.ErrorAcceptClanApplyOnPhase;
 	                break;
-	            case (int)Result.ERR_INVALID_COMPLETION_CONDITION:
-	                result = Result.ERR_INVALID_COMPLETION_CONDITION;
+	            case (int)Result.ErrorPickSameStage:
+	                result = Result.ErrorPickSameStage;
 	                break;
-	            case (int)Result.ERR_NOT_MATCH_USER_ABILITY:
-	                result = Result.ERR_NOT_MATCH_USER_ABILITY;
+	            case (int)Result.ErrorClanMemberCountInsufficient:
+	                result = Result.ErrorClanMemberCountInsufficient;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_ATTACKER_COUNT:
-	                result = Result.ERR_INSUFFICIENT_ATTACKER_COUNT;
+	            case (int)Result.ErrorMaxApprenticeMember:
+	                result = Result.ErrorMaxApprenticeMember;
 	                break;
-	            case (int)Result.ERR_SET_FORBIDDEN_OPTION:
-	                result = Result.ERR_SET_FORBIDDEN_OPTION;
+	            case (int)Result.ErrorSendMaxScoutApply:
+	                result = Result.ErrorSendMaxScoutApply;
 	                break;
-	            case (int)Result.ERR_CREATE_GUILD_NOT_SUITED_LEVEL:
-	                result = Result.ERR_CREATE_GUILD_NOT_SUITED_LEVEL;
+	            case (int)Result.ErrorReceiveMaxScoutApply:
+	                result = Result.ErrorReceiveMaxScoutApply;
 	                break;
-	            case (int)Result.ERR_CREATE_GUILD_NOT_SUITED_ACHIEVQ1:
-	                result = Result.ERR_CREATE_GUILD_NOT_SUITED_ACHIEVQ1;
+	            case (int)Result.ErrorInvalidCountryForScout:
+	                result = Result.ErrorInvalidCountryForScout;
 	                break;
-	            case (int)Result.ERR_CREATE_GUILD_NOT_SUITED_ACHIEVQ2:
-	                result = Result.ERR_CREATE_GUILD_NOT_SUITED_ACHIEVQ2;
+	            case (int)Result.ErrorInvalidApplyClanMemberGrade:
+	                result = Result.ErrorInvalidApplyClanMemberGrade;
 	                break;
-	            case (int)Result.ERR_HIDDENBOSSMISSION_NOT_OPENED:
-	                result = Result.ERR_HIDDENBOSSMISSION_NOT_OPENED;
+	            case (int)Result.ErrorBattleSimulateInvalid:
+	                result = Result.ErrorBattleSimulateInvalid;
 	                break;
-	            case (int)Result.ERR_HIDDENBOSS_CURSED_NOT_OPENED:
-	                result = Result.ERR_HIDDENBOSS_CURSED_NOT_OPENED;
+	            case (int)Result.ErrorNoticeRestrictInServiceCheck:
+	                result = Result.ErrorNoticeRestrictInServiceCheck;
 	                break;
-	            case (int)Result.ERR_INVALID_GUILD_CONTRIVUTION:
-	                result = Result.ERR_INVALID_GUILD_CONTRIVUTION;
+	            case (int)Result.ErrorInvalidClanApprenticeTimeCondition:
+	                result = Result.ErrorInvalidClanApprenticeTimeCondition;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_COMPETITIONINVITE:
-	                result = Result.ERR_INSUFFICIENT_COMPETITIONINVITE;
+	            case (int)Result.ErrorClanUserScoutNotExists:
+	                result = Result.ErrorClanUserScoutNotExists;
 	                break;
-	            case (int)Result.ERR_INVALID_INVESTIGATE_TARGET:
-	                result = Result.ERR_INVALID_INVESTIGATE_TARGET;
+	            case (int)Result.ErrorAlreadyScoutUser:
+	                result = Result.ErrorAlreadyScoutUser;
 	                break;
-	            case (int)Result.ERR_INSUFFICIENT_GUILD_CONTRIBUTION:
-	                result = Result.ERR_INSUFFICIENT_GUILD_CONTRIBUTION;
+	            case (int)Result.ErrorTodayAlreadyScoutUser:
+	                result = Result.ErrorTodayAlreadyScoutUser;
 	                break;
-	            case (int)Result.ERR_NOT_PROPOSAL_TIME:
-	                result = Result.ERR_NOT_PROPOSAL_TIME;
+	            case (int)Result.ErrorAlreadyClanAttend:
+	                result = Result.ErrorAlreadyClanAttend;
 	                break;
-	            case (int)Result.ERR_ALREADY_IN_PROPOSE:
-	                result = Result.ERR_ALREADY_IN_PROPOSE;
+	            case (int)Result.ErrorAlreadyReceivedClanJoinRequest:
+	                result = Result.ErrorAlreadyReceivedClanJoinRequest;
 	                break;
-	            case (int)Result.ERR_INVALID_GUILD_PROPOSE:
-	                result = Result.ERR_INVALID_GUILD_PROPOSE;
+	            case (int)Result.ErrorNotClearCVCApplyCondition:
+	                result = Result.ErrorNotClearCVCApplyCondition;
 	                break;
-	            case (int)Result.ERR_KICK_OUT_VOTE_TIME:
-	                result = Result.ERR_KICK_OUT_VOTE_TIME;
+	            case (int)Result.ErrorNotClearCVCApplyMemberCondition:
+	                result = Result.ErrorNotClearCVCApplyMemberCondition;
 	                break;
-	            case (int)Result.ERR_NOT_PLACABLE_ASSIGN_GUILD_STRONGHOLD:
-	                result = Result.ERR_NOT_PLACABLE_ASSIGN_GUILD_STRONGHOLD;
+	            case (int)Result.ErrorDisableApplyCVCTime:
+	                result = Result.ErrorDisableApplyCVCTime;
 	                break;
-	            case (int)Result.ERR_ALREADY_ASSIGN_OBJECT:
-	                result = Result.ERR_ALREADY_ASSIGN_OBJECT;
+	            case (int)Result.ErrorAlreadyApplyCVC:
+	                result = Result.ErrorAlreadyApplyCVC;
 	                break;
-	            case (int)Result.ERR_CMD_ATTACK_FORBIDDEN:
-	                result = Result.ERR_CMD_ATTACK_FORBIDDEN;
+	            case (int)Result.ErrorNotApplyCVC:
+	                result = Result.ErrorNotApplyCVC;
 	                break;
-	            case (int)Result.ERR_CMD_HEAL_WITHOUT_COMMANDER:
-	                result = Result.ERR_CMD_HEAL_WITHOUT_COMMANDER;
+	            case (int)Result.ErrorCVCMemberNotLeaveClan:
+	                result = Result.ErrorCVCMemberNotLeaveClan;
 	                break;
-	            case (int)Result.ERR_CMD_GUARD_FORBIDDEN:
-	                result = Result.ERR_CMD_GUARD_FORBIDDEN;
+	            case (int)Result.ErrorInvalidCVCMonsterDefenceSlot:
+	                result = Result.ErrorInvalidCVCMonsterDefenceSlot;
 	                break;
-	            case (int)Result.ERR_CANT_SELECT_UNIT:
-	                result = Result.ERR_CANT_SELECT_UNIT;
+	            case (int)Result.ErrorCannotChangeCVCMonsterSlotOnPhase:
+	                result = Result.ErrorCannotChangeCVCMonsterSlotOnPhase;
 	                break;
-	            case (int)Result.ERR_CANT_ASSEMBLE:
-	                result = Result.ERR_CANT_ASSEMBLE;
+	            case (int)Result.ErrorCVCMemberBattleIsNotFinished:
+	                result = Result.ErrorCVCMemberBattleIsNotFinished;
 	                break;
-	            case (int)Result.ERR_CANT_ARRIVAL_ASSEMBLE:
-	                result = Result.ERR_CANT_ARRIVAL_ASSEMBLE;
+	            case (int)Result.ErrorNotCVCMatching:
+	                result = Result.ErrorNotCVCMatching;
 	                break;
-	            case (int)Result.ERR_CANT_USE_SKILL:
-	                result = Result.ERR_CANT_USE_SKILL;
+	            case (int)Result.ErrorInvalidCVCEnemyMemberId:
+	                result = Result.ErrorInvalidCVCEnemyMemberId;
 	                break;
-	            case (int)Result.ERR_FULL_USE_SKILL:
-	                result = Result.ERR_FULL_USE_SKILL;
+	            case (int)Result.ErrorNotEnoughCVCMemberBattleCount:
+	                result = Result.ErrorNotEnoughCVCMemberBattleCount;
 	                break;
-	            case (int)Result.ERR_CANT_TRANSFER:
-	                result = Result.ERR_CANT_TRANSFER;
+	            case (int)Result.ErrorNotExistCVCMonsterSlot:
+	                result = Result.ErrorNotExistCVCMonsterSlot;
 	                break;
-	            case (int)Result.ERR_CMD_WIDEN_FORBIDDEN:
-	                result = Result.ERR_CMD_WIDEN_FORBIDDEN;
+	            case (int)Result.ErrorDestroyClanJoinCVC:
+	                result = Result.ErrorDestroyClanJoinCVC;
 	                break;
-	            case (int)Result.ERR_CMD_GO_MIDDLE_FORBIDDEN:
-	                result = Result.ERR_CMD_GO_MIDDLE_FORBIDDEN;
+	            case (int)Result.ErrorPromisePackageAlready:
+	                result = Result.ErrorPromisePackageAlready;
 	                break;
-	            case (int)Result.ERR_CMD_DEFENSE_FORBIDDEN:
-	                result = Result.ERR_CMD_DEFENSE_FORBIDDEN;
+	            case (int)Result.ErrorInvalidPromisePackage:
+	                result = Result.ErrorInvalidPromisePackage;
 	                break;
-	            case (int)Result.ERR_CMD_DREAM_FORBIDDEN:
-	                result = Result.ERR_CMD_DREAM_FORBIDDEN;
+	            case (int)Result.ErrorNotCVCMember:
+	                result = Result.ErrorNotCVCMember;
 	                break;
-	            case (int)Result.ERR_CMD_SLEEP_FORBIDDEN:
-	                result = Result.ERR_CMD_SLEEP_FORBIDDEN;
+	            case (int)Result.ErrorUserMonsterOnCVCDefense:
+	                result = Result.ErrorUserMonsterOnCVCDefense;
 	                break;
-	            case (int)Result.ERR_GET_PVP_REWARD:
-	                result = Result.ERR_GET_PVP_REWARD;
+	            case (int)Result.ErrorEnemyCVCEnergyIsZero:
+	                result = Result.ErrorEnemyCVCEnergyIsZero;
 	                break;
-	            case (int)Result.ERR_GET_PVP_REWARD_TIME:
-	                result = Result.ERR_GET_PVP_REWARD_TIME;
+	            case (int)Result.ErrorCVCPhaseEnd:
+	                result = Result.ErrorCVCPhaseEnd;
 	                break;
-	            case (int)Result.ERR_CANT_DO_ACTION:
-	                result = Result.ERR_CANT_DO_ACTION;
+	            case (int)Result.ErrorSuperStoneStuffsInsufficient:
+	                result = Result.ErrorSuperStoneStuffsInsufficient;
 	                break;
-	            case (int)Result.ERR_USE_CROSSBOW:
-	                result = Result.ERR_USE_CROSSBOW;
+	            case (int)Result.ErrorSuperStoneAlreadyMax:
+	                result = Result.ErrorSuperStoneAlreadyMax;
 	                break;
-	            case (int)Result.ERR_MISSIN_DEV_RESEARCH:
-	                result = Result.ERR_MISSIN_DEV_RESEARCH;
+	            case (int)Result.ErrorSuperStoneStuffsAlreadyMax:
+	                result = Result.ErrorSuperStoneStuffsAlreadyMax;
 	                break;
-	            case (int)Result.ERR_CMD_SQUAD_UNIT_CONDITIONS:
-	                result = Result.ERR_CMD_SQUAD_UNIT_CONDITIONS;
+	            case (int)Result.ErrorCombiningSuperStoneNotFinished:
+	                result = Result.ErrorCombiningSuperStoneNotFinished;
 	                break;
-	            case (int)Result.ERR_CMD_SQUAD_UNIT_BUFF:
-	                result = Result.ERR_CMD_SQUAD_UNIT_BUFF;
+	            case (int)Result.ErrorNotExistCombiningSuperStone:
+	                result = Result.ErrorNotExistCombiningSuperStone;
 	                break;
-	            case (int)Result.ERR_PRODUCTION_PROCESSING:
-	                result = Result.ERR_PRODUCTION_PROCESSING;
+	            case (int)Result.ErrorInvalidMonsterForSuperEvolution:
+	                result = Result.ErrorInvalidMonsterForSuperEvolution;
 	                break;
-	            case (int)Result.ERR_MISSING_MATCH_VERSION:
-	                result = Result.ERR_MISSING_MATCH_VERSION;
+	            case (int)Result.ErrorSuperStoneInsufficient:
+	                result = Result.ErrorSuperStoneInsufficient;
 	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_USING_PVPDECK:
-	                result = Result.ERR_NOT_ENOUGH_USING_PVPDECK;
+	            case (int)Result.ErrorInvalidCVCJoinMemberCount:
+	                result = Result.ErrorInvalidCVCJoinMemberCount;
 	                break;
-	            case (int)Result.ERR_NOT_EVENT_BATTLE_MISSING:
-	                result = Result.ERR_NOT_EVENT_BATTLE_MISSING;
+	            case (int)Result.ErrorRenewBeforeSeason:
+	                result = Result.ErrorRenewBeforeSeason;
 	                break;
-	            case (int)Result.ERR_NOT_EXIST_UNIT_USING_PVPDECK:
-	                result = Result.ERR_NOT_EXIST_UNIT_USING_PVPDECK;
+	            case (int)Result.ErrorNotMonthlyMonsterSeason:
+	                result = Result.ErrorNotMonthlyMonsterSeason;
 	                break;
-	            case (int)Result.ERR_MISSING_BATTLE_CONDITION:
-	                result = Result.ERR_MISSING_BATTLE_CONDITION;
+	            case (int)Result.ErrorMonthlyMonsterSeasonChange:
+	                result = Result.ErrorMonthlyMonsterSeasonChange;
 	                break;
-	            case (int)Result.ERR_MAX_OBJECT:
-	                result = Result.ERR_MAX_OBJECT;
+	            case (int)Result.ErrorSeasonIsOver:
+	                result = Result.ErrorSeasonIsOver;
 	                break;
-	            case (int)Result.ERR_INVALID_HERO:
-	                result = Result.ERR_INVALID_HERO;
+	            case (int)Result.ErrorInvalidMonsterCostume:
+	                result = Result.ErrorInvalidMonsterCostume;
 	                break;
-	            case (int)Result.ERR_INVALID_CORP:
-	                result = Result.ERR_INVALID_CORP;
+	            case (int)Result.ErrorAlreadyPurchase:
+	                result = Result.ErrorAlreadyPurchase;
 	                break;
-	            case (int)Result.ERR_MATCH_COUNT:
-	                result = Result.ERR_MATCH_COUNT;
+	            case (int)Result.ErrorAlreadyReachedMax:
+	                result = Result.ErrorAlreadyReachedMax;
 	                break;
-	            case (int)Result.ERR_INTERNAL_ERROR:
-	                result = Result.ERR_INTERNAL_ERROR;
+	            case (int)Result.ErrorInvalidFestival:
+	                result = Result.ErrorInvalidFestival;
 	                break;
-	            case (int)Result.ERR_UNIT_STATE_HEAL:
-	                result = Result.ERR_UNIT_STATE_HEAL;
+	            case (int)Result.ErrorInvalidShipModule:
+	                result = Result.ErrorInvalidShipModule;
 	                break;
-	            case (int)Result.ERR_INVALID_HEAL_OBJECT:
-	                result = Result.ERR_INVALID_HEAL_OBJECT;
+	            case (int)Result.ErrorShipModuleAlreadyMaxLevel:
+	                result = Result.ErrorShipModuleAlreadyMaxLevel;
 	                break;
-	            case (int)Result.ERR_MISSING_TARGET_OBJECT:
-	                result = Result.ERR_MISSING_TARGET_OBJECT;
-	                break;
-	            case (int)Result.ERR_MISMATCH_TARGET_OBJECT:
-	                result = Result.ERR_MISMATCH_TARGET_OBJECT;
-	                break;
-	            case (int)Result.ERR_MISSING_ATK_CAPABLE:
-	                result = Result.ERR_MISSING_ATK_CAPABLE;
-	                break;
-	            case (int)Result.ERR_INVALID_RETREAT_TIME:
-	                result = Result.ERR_INVALID_RETREAT_TIME;
-	                break;
-	            case (int)Result.ERR_INVALID_REGIST_BATTLE:
-	                result = Result.ERR_INVALID_REGIST_BATTLE;
-	                break;
-	            case (int)Result.ERR_NOT_MATCH_FORMATION_TARGET:
-	                result = Result.ERR_NOT_MATCH_FORMATION_TARGET;
-	                break;
-	            case (int)Result.ERR_INVALID_ROOM_STATE:
-	                result = Result.ERR_INVALID_ROOM_STATE;
-	                break;
-	            case (int)Result.ERR_INVALID_FORMATION_COUNT:
-	                result = Result.ERR_INVALID_FORMATION_COUNT;
-	                break;
-	            case (int)Result.ERR_NOT_INPUT_SQUAD:
-	                result = Result.ERR_NOT_INPUT_SQUAD;
-	                break;
-	            case (int)Result.ERR_ALREADY_USING_FORM_UNIT:
-	                result = Result.ERR_ALREADY_USING_FORM_UNIT;
-	                break;
-	            case (int)Result.ERR_AIRCRAFT_NOT_OPENED_UPGRADE:
-	                result = Result.ERR_AIRCRAFT_NOT_OPENED_UPGRADE;
-	                break;
-	            case (int)Result.ERR_EXCEPTION_STATE_AIRCRAFT:
-	                result = Result.ERR_EXCEPTION_STATE_AIRCRAFT;
-	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_HAVED_AIRCRAFT:
-	                result = Result.ERR_NOT_ENOUGH_HAVED_AIRCRAFT;
-	                break;
-	            case (int)Result.ERR_NOT_INPUT_AIRCRAFT:
-	                result = Result.ERR_NOT_INPUT_AIRCRAFT;
-	                break;
-	            case (int)Result.ERR_NOT_POSSIBLE_AIRSTRIKE:
-	                result = Result.ERR_NOT_POSSIBLE_AIRSTRIKE;
-	                break;
-	            case (int)Result.ERR_CAN_AIRSTRIKE_HOMELAND:
-	                result = Result.ERR_CAN_AIRSTRIKE_HOMELAND;
-	                break;
-	            case (int)Result.ERR_NOT_AIRSTRIKE_TARGET:
-	                result = Result.ERR_NOT_AIRSTRIKE_TARGET;
-	                break;
-	            case (int)Result.ERR_NOT_RETURN_AIRSTRIKE_TARGET:
-	                result = Result.ERR_NOT_RETURN_AIRSTRIKE_TARGET;
-	                break;
-	            case (int)Result.ERR_NOT_THAN_WAR_POINT:
-	                result = Result.ERR_NOT_THAN_WAR_POINT;
-	                break;
-	            case (int)Result.ERR_NOT_RETURN_STRATEGY_STRONGHOLD:
-	                result = Result.ERR_NOT_RETURN_STRATEGY_STRONGHOLD;
-	                break;
-	            case (int)Result.ERR_EQUAL_OWNER_NATION_STRONGHOLD:
-	                result = Result.ERR_EQUAL_OWNER_NATION_STRONGHOLD;
-	                break;
-	            case (int)Result.ERR_NOT_EMPTY_LIST:
-	                result = Result.ERR_NOT_EMPTY_LIST;
-	                break;
-	            case (int)Result.ERR_INVALID_RESERVE_INDEX_VALUE:
-	                result = Result.ERR_INVALID_RESERVE_INDEX_VALUE;
-	                break;
-	            case (int)Result.ERR_NOT_ENOUGH_RESERVE_DOTATION:
-	                result = Result.ERR_NOT_ENOUGH_RESERVE_DOTATION;
-	                break;
-	            case (int)Result.ERR_INVALID_RESERVE_DOTATION_LEVEL:
-	                result = Result.ERR_INVALID_RESERVE_DOTATION_LEVEL;
-	                break;
-	            case (int)Result.ERR_INVALID_CONSUME_RESERVE_ARMY_HISTORY_ID:
-	                result = Result.ERR_INVALID_CONSUME_RESERVE_ARMY_HISTORY_ID;
-	                break;
-	            case (int)Result.ERR_CAN_NOT_RESERVE_REVIVE_ARMY:
-	                result = Result.ERR_CAN_NOT_RESERVE_REVIVE_ARMY;
-	                break;
-	            case (int)Result.ERR_INVALID_RESERVE_ARMY_HISTORY_ID:
-	                result = Result.ERR_INVALID_RESERVE_ARMY_HISTORY_ID;
-	                break;
-	            case (int)Result.ERR_SELFUNIT_INVALID_TO_SET:
-	                result = Result.ERR_SELFUNIT_INVALID_TO_SET;
-	                break;
-	            case (int)Result.ERR_NOT_INCLUDE_MAX_COUNT_ARMY:
-	                result = Result.ERR_NOT_INCLUDE_MAX_COUNT_ARMY;
-	                break;
-	            case (int)Result.ERR_GATHER_HERO_VIALUE:
-	                result = Result.ERR_GATHER_HERO_VIALUE;
-	                break;
-	            case (int)Result.ERR_ARMY_COOL_TIME:
-	                result = Result.ERR_ARMY_COOL_TIME;
-	                break;
-	            case (int)Result.ERR_NOT_EXIST_GUILD_SHOP_PRODUCT:
-	                result = Result.ERR_NOT_EXIST_GUILD_SHOP_PRODUCT;
-	                break;
-	            case (int)Result.ERR_INSUFFICIENT_GUILD_SCORE:
-	                result = Result.ERR_INSUFFICIENT_GUILD_SCORE;
-	                break;
-	            case (int)Result.ERR_ALREADY_EXTEND_INVENTORY:
-	                result = Result.ERR_ALREADY_EXTEND_INVENTORY;
+	            case (int)Result.ErrorForceFinishTransaction:
+	                result = Result.ErrorForceFinishTransaction;
 	                break;
 	            // Any token with no matching case lands here. That includes negative numbers and
 	            // values that newer servers may send. The reader raises its enum error with the
@@ -1076,9 +974,9 @@ namespace Protocol
 			{
 				// Each case writes the member's own numeric value as a varint int32. Renumbering a
 				// member changes the wire format for existing peers.
-				case ReviveType.REVIVE_KEEP_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.REVIVE_KEEP_LEVEL, dest); break;
-				case ReviveType.REVIVE_RESET_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.REVIVE_RESET_LEVEL, dest); break;
-				case ReviveType.REVIVE_DEDUCT_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.REVIVE_DEDUCT_LEVEL, dest); break;
+				case ReviveType.RT_Revive: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.RT_Revive, dest); break;
+				case ReviveType.RT_Special_Revive: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.RT_Special_Revive, dest); break;
+				case ReviveType.RT_Legend_Revive: global::ProtoBuf.ProtoWriter.WriteInt32((int)ReviveType.RT_Legend_Revive, dest); break;
 				// The writer-side enum error receives the rejected value x. This matches the
 				// read-side rule that unknown numbers are errors rather than being passed through.
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, x); break;
@@ -1101,14 +999,14 @@ namespace Protocol
 	        // process writes itself would be rejected when it is read back.
 	        switch (token)
 	        {
-	            case (int)global::Protocol.ReviveType.REVIVE_KEEP_LEVEL:
-	                result = global::Protocol.ReviveType.REVIVE_KEEP_LEVEL;
+	            case (int)global::Protocol.ReviveType.RT_Revive:
+	                result = global::Protocol.ReviveType.RT_Revive;
 	                break;
-	            case (int)ReviveType.REVIVE_RESET_LEVEL:
-	                result = ReviveType.REVIVE_RESET_LEVEL;
+	            case (int)ReviveType.RT_Special_Revive:
+	                result = ReviveType.RT_Special_Revive;
 	                break;
-	            case (int)ReviveType.REVIVE_DEDUCT_LEVEL:
-	                result = ReviveType.REVIVE_DEDUCT_LEVEL;
+	            case (int)ReviveType.RT_Legend_Revive:
+	                result = ReviveType.RT_Legend_Revive;
 	                break;
 	            // Unknown numbers, including any member value added only on the other side, raise
 	            // the reader's enum error with the raw token.

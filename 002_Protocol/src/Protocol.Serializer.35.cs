@@ -54,27 +54,27 @@ namespace Protocol {
 if (message.GetType() != typeof(RspBattleEnd)) ThrowUnexpectedSubtype(typeof(RspBattleEnd), message.GetType());
 // SCENARIO is never written. A reader that finds no field 1 leaves battle_type as the instance
 // already holds it, so omitting SCENARIO only round-trips if that value is SCENARIO.
-if (message.battle_type != BattleType.SCENARIO) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+if (message.battle_type != BattleType.B_Story) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // The wire numbers are written as literals 1 to 16, but the reader matches them against (int)
 // casts of the enum. The enum's underlying values must stay equal to these numbers. Renumbering
 // the enum would make messages written here read back as a different mode or throw.
 switch ( message.battle_type ) {
-case BattleType.SCENARIO: ProtoWriter.WriteInt32(  1, writer); break;
-case BattleType.DUNGEON: ProtoWriter.WriteInt32(  2, writer); break;
-case BattleType.FRIEND_DUNGEON: ProtoWriter.WriteInt32(  3, writer); break;
-case BattleType.PVP_STORY: ProtoWriter.WriteInt32(  4, writer); break;
-case BattleType.PVP_PICKUP: ProtoWriter.WriteInt32(  5, writer); break;
-case BattleType.PVP_RANDOM: ProtoWriter.WriteInt32(  6, writer); break;
-case BattleType.PVP_POINT: ProtoWriter.WriteInt32(  7, writer); break;
-case BattleType.ARENA: ProtoWriter.WriteInt32(  8, writer); break;
-case BattleType.INFINITE: ProtoWriter.WriteInt32(  9, writer); break;
-case BattleType.CLAN: ProtoWriter.WriteInt32(  10, writer); break;
-case BattleType.COLOSSUS: ProtoWriter.WriteInt32(  11, writer); break;
-case BattleType.CVC: ProtoWriter.WriteInt32(  12, writer); break;
-case BattleType.TOWER: ProtoWriter.WriteInt32(  13, writer); break;
-case BattleType.RAID: ProtoWriter.WriteInt32(  14, writer); break;
-case BattleType.BONUS: ProtoWriter.WriteInt32(  15, writer); break;
-case BattleType.LUPIN_DUNGEON: ProtoWriter.WriteInt32(  16, writer); break;
+case BattleType.B_Story: ProtoWriter.WriteInt32(  1, writer); break;
+case BattleType.B_AllDayBeyondStoneDungeon: ProtoWriter.WriteInt32(  2, writer); break;
+case BattleType.B_DayBeyondStoneDungeon: ProtoWriter.WriteInt32(  3, writer); break;
+case BattleType.B_AllDayRuneDungeon: ProtoWriter.WriteInt32(  4, writer); break;
+case BattleType.B_DayRuneDungeon: ProtoWriter.WriteInt32(  5, writer); break;
+case BattleType.B_Arena: ProtoWriter.WriteInt32(  6, writer); break;
+case BattleType.B_Infinite: ProtoWriter.WriteInt32(  7, writer); break;
+case BattleType.B_FriendSoulStoneDungeon: ProtoWriter.WriteInt32(  8, writer); break;
+case BattleType.B_GoldDungeon: ProtoWriter.WriteInt32(  9, writer); break;
+case BattleType.B_Clan: ProtoWriter.WriteInt32(  10, writer); break;
+case BattleType.B_ColossusDungeon: ProtoWriter.WriteInt32(  11, writer); break;
+case BattleType.B_CVC: ProtoWriter.WriteInt32(  12, writer); break;
+case BattleType.B_LupinDungeon: ProtoWriter.WriteInt32(  13, writer); break;
+case BattleType.B_WorldBoss: ProtoWriter.WriteInt32(  14, writer); break;
+case ((global::Protocol.BattleType)15): ProtoWriter.WriteInt32(  15, writer); break;
+case ((global::Protocol.BattleType)16): ProtoWriter.WriteInt32(  16, writer); break;
 // An enum value outside this list cannot be encoded and aborts the whole write rather than
 // dropping the field.
 default: ProtoWriter.ThrowEnumException(writer, message.battle_type); break;
@@ -141,22 +141,22 @@ ProtoWriter.AppendExtensionData(message, writer);
 						if (message == null) { RspBattleEnd created = new RspBattleEnd(); ProtoReader.NoteObject(created, reader); message = created;}
 						int value = reader.ReadInt32();
 						switch (value) {
-							case (int) BattleType.SCENARIO: battleType = BattleType.SCENARIO; break;
-							case (int) BattleType.DUNGEON: battleType = BattleType.DUNGEON; break;
-							case (int) BattleType.FRIEND_DUNGEON: battleType = BattleType.FRIEND_DUNGEON; break;
-							case (int) BattleType.PVP_STORY: battleType = BattleType.PVP_STORY; break;
-							case (int) BattleType.PVP_PICKUP: battleType = BattleType.PVP_PICKUP; break;
-							case (int) BattleType.PVP_RANDOM: battleType = BattleType.PVP_RANDOM; break;
-							case (int) BattleType.PVP_POINT: battleType = BattleType.PVP_POINT; break;
-							case (int) BattleType.ARENA: battleType = BattleType.ARENA; break;
-							case (int) BattleType.INFINITE: battleType = BattleType.INFINITE; break;
-							case (int) BattleType.CLAN: battleType = BattleType.CLAN; break;
-							case (int) BattleType.COLOSSUS: battleType = BattleType.COLOSSUS; break;
-							case (int) BattleType.CVC: battleType = BattleType.CVC; break;
-							case (int) BattleType.TOWER: battleType = BattleType.TOWER; break;
-							case (int) BattleType.RAID: battleType = BattleType.RAID; break;
-							case (int) BattleType.BONUS: battleType = BattleType.BONUS; break;
-							case (int) BattleType.LUPIN_DUNGEON: battleType = BattleType.LUPIN_DUNGEON; break;
+							case (int) BattleType.B_Story: battleType = BattleType.B_Story; break;
+							case (int) BattleType.B_AllDayBeyondStoneDungeon: battleType = BattleType.B_AllDayBeyondStoneDungeon; break;
+							case (int) BattleType.B_DayBeyondStoneDungeon: battleType = BattleType.B_DayBeyondStoneDungeon; break;
+							case (int) BattleType.B_AllDayRuneDungeon: battleType = BattleType.B_AllDayRuneDungeon; break;
+							case (int) BattleType.B_DayRuneDungeon: battleType = BattleType.B_DayRuneDungeon; break;
+							case (int) BattleType.B_Arena: battleType = BattleType.B_Arena; break;
+							case (int) BattleType.B_Infinite: battleType = BattleType.B_Infinite; break;
+							case (int) BattleType.B_FriendSoulStoneDungeon: battleType = BattleType.B_FriendSoulStoneDungeon; break;
+							case (int) BattleType.B_GoldDungeon: battleType = BattleType.B_GoldDungeon; break;
+							case (int) BattleType.B_Clan: battleType = BattleType.B_Clan; break;
+							case (int) BattleType.B_ColossusDungeon: battleType = BattleType.B_ColossusDungeon; break;
+							case (int) BattleType.B_CVC: battleType = BattleType.B_CVC; break;
+							case (int) BattleType.B_LupinDungeon: battleType = BattleType.B_LupinDungeon; break;
+							case (int) BattleType.B_WorldBoss: battleType = BattleType.B_WorldBoss; break;
+							case (int) ((global::Protocol.BattleType)15): battleType = ((global::Protocol.BattleType)15); break;
+							case (int) ((global::Protocol.BattleType)16): battleType = ((global::Protocol.BattleType)16); break;
 							// An unknown mode number from the peer throws instead of being kept as
 							// extension data. A mode added on only one side makes the entire
 							// message unreadable.
@@ -309,24 +309,24 @@ if (message.battle_id != 0UL) { ProtoWriter.WriteFieldHeader(2, WireType.Variant
 ProtoWriter.WriteUInt64(message.battle_id, writer);
 }
 // As in RspBattleEnd, SCENARIO is omitted and the remaining modes go out as 2 to 16.
-if (message.battle_type != BattleType.SCENARIO) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+if (message.battle_type != BattleType.B_Story) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 switch ( message.battle_type ) {
-case BattleType.SCENARIO: ProtoWriter.WriteInt32(  1, writer); break;
-case BattleType.DUNGEON: ProtoWriter.WriteInt32(  2, writer); break;
-case BattleType.FRIEND_DUNGEON: ProtoWriter.WriteInt32(  3, writer); break;
-case BattleType.PVP_STORY: ProtoWriter.WriteInt32(  4, writer); break;
-case BattleType.PVP_PICKUP: ProtoWriter.WriteInt32(  5, writer); break;
-case BattleType.PVP_RANDOM: ProtoWriter.WriteInt32(  6, writer); break;
-case BattleType.PVP_POINT: ProtoWriter.WriteInt32(  7, writer); break;
-case BattleType.ARENA: ProtoWriter.WriteInt32(  8, writer); break;
-case BattleType.INFINITE: ProtoWriter.WriteInt32(  9, writer); break;
-case BattleType.CLAN: ProtoWriter.WriteInt32(  10, writer); break;
-case BattleType.COLOSSUS: ProtoWriter.WriteInt32(  11, writer); break;
-case BattleType.CVC: ProtoWriter.WriteInt32(  12, writer); break;
-case BattleType.TOWER: ProtoWriter.WriteInt32(  13, writer); break;
-case BattleType.RAID: ProtoWriter.WriteInt32(  14, writer); break;
-case BattleType.BONUS: ProtoWriter.WriteInt32(  15, writer); break;
-case BattleType.LUPIN_DUNGEON: ProtoWriter.WriteInt32(  16, writer); break;
+case BattleType.B_Story: ProtoWriter.WriteInt32(  1, writer); break;
+case BattleType.B_AllDayBeyondStoneDungeon: ProtoWriter.WriteInt32(  2, writer); break;
+case BattleType.B_DayBeyondStoneDungeon: ProtoWriter.WriteInt32(  3, writer); break;
+case BattleType.B_AllDayRuneDungeon: ProtoWriter.WriteInt32(  4, writer); break;
+case BattleType.B_DayRuneDungeon: ProtoWriter.WriteInt32(  5, writer); break;
+case BattleType.B_Arena: ProtoWriter.WriteInt32(  6, writer); break;
+case BattleType.B_Infinite: ProtoWriter.WriteInt32(  7, writer); break;
+case BattleType.B_FriendSoulStoneDungeon: ProtoWriter.WriteInt32(  8, writer); break;
+case BattleType.B_GoldDungeon: ProtoWriter.WriteInt32(  9, writer); break;
+case BattleType.B_Clan: ProtoWriter.WriteInt32(  10, writer); break;
+case BattleType.B_ColossusDungeon: ProtoWriter.WriteInt32(  11, writer); break;
+case BattleType.B_CVC: ProtoWriter.WriteInt32(  12, writer); break;
+case BattleType.B_LupinDungeon: ProtoWriter.WriteInt32(  13, writer); break;
+case BattleType.B_WorldBoss: ProtoWriter.WriteInt32(  14, writer); break;
+case ((global::Protocol.BattleType)15): ProtoWriter.WriteInt32(  15, writer); break;
+case ((global::Protocol.BattleType)16): ProtoWriter.WriteInt32(  16, writer); break;
 default: ProtoWriter.ThrowEnumException(writer, message.battle_type); break;
 }
 }

@@ -116,10 +116,10 @@ namespace Protocol
                 // makes ThrowEnumException fail the write, so no value goes out that Read would
                 // reject. A new enum member needs a case here and in Read.
                 switch (val_member_grade) {
-                    case ClanMemberGrade.Regular: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.Regular, dest);break;
-                    case ClanMemberGrade.SubMaster: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.SubMaster, dest);break;
-                    case ClanMemberGrade.Master: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.Master, dest);break;
-                    case ClanMemberGrade.JoinStandBy: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.JoinStandBy, dest);break;
+                    case ClanMemberGrade.CMG_Apprentice: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.CMG_Apprentice, dest);break;
+                    case ClanMemberGrade.CMG_Member: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.CMG_Member, dest);break;
+                    case ClanMemberGrade.CMG_ViceMaster: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.CMG_ViceMaster, dest);break;
+                    case ClanMemberGrade.CMG_Master: ProtoBuf.ProtoWriter.WriteInt32((int)ClanMemberGrade.CMG_Master, dest);break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val_member_grade); break;
                 }
             }
@@ -146,10 +146,10 @@ namespace Protocol
                     // the instance.
                     int raw_member_grade = source.ReadInt32();
                     switch (raw_member_grade) {
-                        case (int)ClanMemberGrade.Regular: val_responseMember_grade = ClanMemberGrade.Regular; break;
-                        case (int)ClanMemberGrade.SubMaster: val_responseMember_grade = ClanMemberGrade.SubMaster; break;
-                        case (int)ClanMemberGrade.Master: val_responseMember_grade = ClanMemberGrade.Master; break;
-                        case (int)ClanMemberGrade.JoinStandBy: val_responseMember_grade = ClanMemberGrade.JoinStandBy; break;
+                        case (int)ClanMemberGrade.CMG_Apprentice: val_responseMember_grade = ClanMemberGrade.CMG_Apprentice; break;
+                        case (int)ClanMemberGrade.CMG_Member: val_responseMember_grade = ClanMemberGrade.CMG_Member; break;
+                        case (int)ClanMemberGrade.CMG_ViceMaster: val_responseMember_grade = ClanMemberGrade.CMG_ViceMaster; break;
+                        case (int)ClanMemberGrade.CMG_Master: val_responseMember_grade = ClanMemberGrade.CMG_Master; break;
                         // The assignment after ThrowEnumException is there only to satisfy the
                         // compiler's definite-assignment rule for the local.
                         default: source.ThrowEnumException(typeof(ClanMemberGrade), raw_member_grade); val_responseMember_grade = default(ClanMemberGrade); break;
@@ -306,11 +306,11 @@ namespace Protocol
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch (val_select_ship_type) {
-                    case ShipLobbyType.Normal: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.Normal, dest);break;
-                    case ShipLobbyType.Ship2: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.Ship2, dest);break;
-                    case ShipLobbyType.Ship3: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.Ship3, dest);break;
-                    case ShipLobbyType.Ship4: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.Ship4, dest);break;
-                    case ShipLobbyType.Ship5: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.Ship5, dest);break;
+                    case ShipLobbyType.SLT_DEFAULT: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.SLT_DEFAULT, dest);break;
+                    case ShipLobbyType.SLT_SHIP_2: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.SLT_SHIP_2, dest);break;
+                    case ShipLobbyType.SLT_SHIP_3: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.SLT_SHIP_3, dest);break;
+                    case ShipLobbyType.SLT_SHIP_4: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.SLT_SHIP_4, dest);break;
+                    case ShipLobbyType.SLT_MAX_COUNT: ProtoBuf.ProtoWriter.WriteInt32((int)ShipLobbyType.SLT_MAX_COUNT, dest);break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val_select_ship_type); break;
                 }
             }
@@ -348,11 +348,11 @@ namespace Protocol
                     ShipLobbyType val_responseSelect_ship_type;
                     int raw_select_ship_type = source.ReadInt32();
                     switch (raw_select_ship_type) {
-                        case (int)ShipLobbyType.Normal: val_responseSelect_ship_type = ShipLobbyType.Normal; break;
-                        case (int)ShipLobbyType.Ship2: val_responseSelect_ship_type = ShipLobbyType.Ship2; break;
-                        case (int)ShipLobbyType.Ship3: val_responseSelect_ship_type = ShipLobbyType.Ship3; break;
-                        case (int)ShipLobbyType.Ship4: val_responseSelect_ship_type = ShipLobbyType.Ship4; break;
-                        case (int)ShipLobbyType.Ship5: val_responseSelect_ship_type = ShipLobbyType.Ship5; break;
+                        case (int)ShipLobbyType.SLT_DEFAULT: val_responseSelect_ship_type = ShipLobbyType.SLT_DEFAULT; break;
+                        case (int)ShipLobbyType.SLT_SHIP_2: val_responseSelect_ship_type = ShipLobbyType.SLT_SHIP_2; break;
+                        case (int)ShipLobbyType.SLT_SHIP_3: val_responseSelect_ship_type = ShipLobbyType.SLT_SHIP_3; break;
+                        case (int)ShipLobbyType.SLT_SHIP_4: val_responseSelect_ship_type = ShipLobbyType.SLT_SHIP_4; break;
+                        case (int)ShipLobbyType.SLT_MAX_COUNT: val_responseSelect_ship_type = ShipLobbyType.SLT_MAX_COUNT; break;
                         default: source.ThrowEnumException(typeof(ShipLobbyType), raw_select_ship_type); val_responseSelect_ship_type = default(ShipLobbyType); break;
                     }
                     instance.select_ship_type = val_responseSelect_ship_type;

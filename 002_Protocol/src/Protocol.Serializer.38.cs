@@ -650,19 +650,19 @@ namespace Protocol
 				// Wire numbers are fixed here rather than taken from the enum's own values. GRIND,
 				// for example, always goes out as 1, so reordering the enum members does not
 				// change the wire format as long as this mapping stays.
-				if (monsterStorageType == global::Protocol.MonsterStorageType.EXPLORATION)
+				if (monsterStorageType == global::Protocol.MonsterStorageType.MST_USER_INVEN)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				}
-				else if (monsterStorageType == global::Protocol.MonsterStorageType.GRIND)
+				else if (monsterStorageType == global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				}
-				else if (monsterStorageType == global::Protocol.MonsterStorageType.GRIND_SPECIAL)
+				else if (monsterStorageType == global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				}
-				else if (monsterStorageType == global::Protocol.MonsterStorageType.EXPIRE)
+				else if (monsterStorageType == global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3)
 				{
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				}
@@ -721,16 +721,16 @@ namespace Protocol
 					switch (storageValue)
 					{
 					case 0:
-						monsterStorageType2 = global::Protocol.MonsterStorageType.EXPLORATION;
+						monsterStorageType2 = global::Protocol.MonsterStorageType.MST_USER_INVEN;
 						break;
 					case 1:
-						monsterStorageType2 = global::Protocol.MonsterStorageType.GRIND;
+						monsterStorageType2 = global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1;
 						break;
 					case 2:
-						monsterStorageType2 = global::Protocol.MonsterStorageType.GRIND_SPECIAL;
+						monsterStorageType2 = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2;
 						break;
 					case 3:
-						monsterStorageType2 = global::Protocol.MonsterStorageType.EXPIRE;
+						monsterStorageType2 = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3;
 						break;
 					default:
 						// An unknown wire number throws. The assignment after it keeps the

@@ -32,9 +32,9 @@ namespace Protocol
 						// member needs its own case here.
 						switch (raw_contract_status)
 						{
-							case 0x00000000: _contract_status = MsgContract.Status.LIGHT_CONTRACT_FIRST_UNLOCK; break;
-							case 0x00000001: _contract_status = MsgContract.Status.MAIN_CONTRACT_COMPLETE; break;
-							case 0x00000002: _contract_status = MsgContract.Status.BANNED; break;
+							case 0x00000000: _contract_status = MsgContract.Status.CB_Unavailable; break;
+							case 0x00000001: _contract_status = MsgContract.Status.CB_Available; break;
+							case 0x00000002: _contract_status = MsgContract.Status.CB_OnContract; break;
 							default: reader.ThrowEnumException(typeof(MsgContract.Status), raw_contract_status); break;
 						}
 						instance.contract_status = _contract_status;
@@ -338,9 +338,8 @@ var val_user_items = instance.user_items;
 			// anyway, so the value still round-trips.
 			if (((ulong)instance.base_user_monster_id != 0UL))
 			{
-			    // Variant means varint encoding: an id of 300 takes two bytes, and the largest
-			    // ulong takes ten.
-			    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			    // Fixed64 (the contract's FixedSize): every id takes eight bytes.
+			    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
 			    ProtoWriter.WriteUInt64(instance.base_user_monster_id, writer);
 			}
 			if ((instance.user != null))
@@ -366,7 +365,7 @@ var val_user_items = instance.user_items;
 			}
 			if (((ulong)instance.material_user_monster_id != 0UL))
 			{
-			    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			    ProtoWriter.WriteFieldHeader(5, WireType.Fixed64, writer);
 			    ProtoWriter.WriteUInt64(instance.material_user_monster_id, writer);
 			}
 			ProtoWriter.AppendExtensionData(instance, writer);
@@ -437,7 +436,7 @@ var val_material_user_monster_id = reader.ReadUInt64();
 			SubItemToken token;
 			if (((ulong)instance.user_monster_id != 0UL))
 			{
-			    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
 			    ProtoWriter.WriteUInt64(instance.user_monster_id, writer);
 			}
 			if ((instance.user != null))

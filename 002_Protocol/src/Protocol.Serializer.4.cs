@@ -133,17 +133,17 @@ namespace Protocol
 				// male is treated as the default and is never sent. The reader sets char_type only
 				// when field 4 arrives, so male survives a round trip only if a new message
 				// already holds male.
-				if (val != global::Protocol.UserCharType.male)
+				if (val != global::Protocol.UserCharType.UC_Male)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 					// Wire values are fixed here: male is 1 and female is 2. Any other enum value
 					// throws rather than writing a number the reader would reject.
 					switch (val)
 					{
-						case global::Protocol.UserCharType.male:
+						case global::Protocol.UserCharType.UC_Male:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
-						case global::Protocol.UserCharType.female:
+						case global::Protocol.UserCharType.UC_Female:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
 						default:
@@ -156,18 +156,18 @@ namespace Protocol
 				global::Protocol.UserCharSkinType val = msgs.skin_type;
 				// free is omitted in the same way as male above. On the wire, free, two and three
 				// map to 1, 2 and 3.
-				if (val != global::Protocol.UserCharSkinType.free)
+				if (val != global::Protocol.UserCharSkinType.UCS_Skin1)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 					switch (val)
 					{
-						case global::Protocol.UserCharSkinType.free:
+						case global::Protocol.UserCharSkinType.UCS_Skin1:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
-						case global::Protocol.UserCharSkinType.two:
+						case global::Protocol.UserCharSkinType.UCS_Skin2:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
-						case global::Protocol.UserCharSkinType.three:
+						case global::Protocol.UserCharSkinType.UCS_Skin3:
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
 						default:
@@ -255,10 +255,10 @@ namespace Protocol
 						switch (charType)
 						{
 							case 1:
-								instance.char_type = global::Protocol.UserCharType.male;
+								instance.char_type = global::Protocol.UserCharType.UC_Male;
 								break;
 							case 2:
-								instance.char_type = global::Protocol.UserCharType.female;
+								instance.char_type = global::Protocol.UserCharType.UC_Female;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::Protocol.UserCharType), charType);
@@ -275,13 +275,13 @@ namespace Protocol
 						switch (skinType)
 						{
 							case 1:
-								instance.skin_type = global::Protocol.UserCharSkinType.free;
+								instance.skin_type = global::Protocol.UserCharSkinType.UCS_Skin1;
 								break;
 							case 2:
-								instance.skin_type = global::Protocol.UserCharSkinType.two;
+								instance.skin_type = global::Protocol.UserCharSkinType.UCS_Skin2;
 								break;
 							case 3:
-								instance.skin_type = global::Protocol.UserCharSkinType.three;
+								instance.skin_type = global::Protocol.UserCharSkinType.UCS_Skin3;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::Protocol.UserCharSkinType), skinType);
@@ -519,21 +519,21 @@ namespace Protocol
 			{
 				global::Protocol.ClanMemberGrade val = msgs.join_member_grade;
 				// leader, wire value 0, is the omitted default. The other grades go out as 1 to 3.
-				if (val != global::Protocol.ClanMemberGrade.leader)
+				if (val != global::Protocol.ClanMemberGrade.CMG_Apprentice)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 					switch (val)
 					{
-						case global::Protocol.ClanMemberGrade.leader:
+						case global::Protocol.ClanMemberGrade.CMG_Apprentice:
 							global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 							break;
-						case global::Protocol.ClanMemberGrade.commodore:
+						case global::Protocol.ClanMemberGrade.CMG_Member:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
-						case global::Protocol.ClanMemberGrade.officer:
+						case global::Protocol.ClanMemberGrade.CMG_ViceMaster:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
-						case global::Protocol.ClanMemberGrade.member:
+						case global::Protocol.ClanMemberGrade.CMG_Master:
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
 						default:
@@ -662,16 +662,16 @@ namespace Protocol
 						switch (grade)
 						{
 							case 0:
-								instance.join_member_grade = global::Protocol.ClanMemberGrade.leader;
+								instance.join_member_grade = global::Protocol.ClanMemberGrade.CMG_Apprentice;
 								break;
 							case 1:
-								instance.join_member_grade = global::Protocol.ClanMemberGrade.commodore;
+								instance.join_member_grade = global::Protocol.ClanMemberGrade.CMG_Member;
 								break;
 							case 2:
-								instance.join_member_grade = global::Protocol.ClanMemberGrade.officer;
+								instance.join_member_grade = global::Protocol.ClanMemberGrade.CMG_ViceMaster;
 								break;
 							case 3:
-								instance.join_member_grade = global::Protocol.ClanMemberGrade.member;
+								instance.join_member_grade = global::Protocol.ClanMemberGrade.CMG_Master;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::Protocol.ClanMemberGrade), grade);
@@ -706,45 +706,45 @@ namespace Protocol
 				// first_time_bonus, wire value 1, is the omitted default. The wire numbers 1 to 12
 				// follow the case order below, and changing any of them breaks compatibility with
 				// already-sent data.
-				if (val != global::Protocol.RewardDataType.first_time_bonus)
+				if (val != global::Protocol.RewardDataType.RDT_None)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					switch (val)
 					{
-						case global::Protocol.RewardDataType.first_time_bonus:
+						case global::Protocol.RewardDataType.RDT_None:
 							global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 							break;
-						case global::Protocol.RewardDataType.result_bonus:
+						case global::Protocol.RewardDataType.RDT_Gem:
 							global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 							break;
-						case global::Protocol.RewardDataType.season_reward:
+						case global::Protocol.RewardDataType.RDT_Gold:
 							global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 							break;
-						case global::Protocol.RewardDataType.earned_item:
+						case global::Protocol.RewardDataType.RDT_Energy:
 							global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 							break;
-						case global::Protocol.RewardDataType.season_att_up:
+						case global::Protocol.RewardDataType.RDT_ArenaTicket:
 							global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 							break;
-						case global::Protocol.RewardDataType.season_winning_streak:
+						case global::Protocol.RewardDataType.RDT_Uid:
 							global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 							break;
-						case global::Protocol.RewardDataType.festival_gift:
+						case global::Protocol.RewardDataType.RDT_ClanPoint:
 							global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 							break;
-						case global::Protocol.RewardDataType.winner_bonus:
+						case global::Protocol.RewardDataType.RDT_DungeonTicket:
 							global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 							break;
-						case global::Protocol.RewardDataType.loser_bonus:
+						case global::Protocol.RewardDataType.RDT_SoulStone:
 							global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 							break;
-						case global::Protocol.RewardDataType.active_reward:
+						case global::Protocol.RewardDataType.RDT_CostumeTicket:
 							global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 							break;
-						case global::Protocol.RewardDataType.member_contribution_point_reward:
+						case global::Protocol.RewardDataType.RDT_Costume:
 							global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 							break;
-						case global::Protocol.RewardDataType.action_guild_bonus:
+						case global::Protocol.RewardDataType.REWARD_ITEM_7:
 							global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 							break;
 						default:
@@ -800,40 +800,40 @@ namespace Protocol
 						switch (dataType)
 						{
 							case 1:
-								instance.data_type = global::Protocol.RewardDataType.first_time_bonus;
+								instance.data_type = global::Protocol.RewardDataType.RDT_None;
 								break;
 							case 2:
-								instance.data_type = global::Protocol.RewardDataType.result_bonus;
+								instance.data_type = global::Protocol.RewardDataType.RDT_Gem;
 								break;
 							case 3:
-								instance.data_type = global::Protocol.RewardDataType.season_reward;
+								instance.data_type = global::Protocol.RewardDataType.RDT_Gold;
 								break;
 							case 4:
-								instance.data_type = global::Protocol.RewardDataType.earned_item;
+								instance.data_type = global::Protocol.RewardDataType.RDT_Energy;
 								break;
 							case 5:
-								instance.data_type = global::Protocol.RewardDataType.season_att_up;
+								instance.data_type = global::Protocol.RewardDataType.RDT_ArenaTicket;
 								break;
 							case 6:
-								instance.data_type = global::Protocol.RewardDataType.season_winning_streak;
+								instance.data_type = global::Protocol.RewardDataType.RDT_Uid;
 								break;
 							case 7:
-								instance.data_type = global::Protocol.RewardDataType.festival_gift;
+								instance.data_type = global::Protocol.RewardDataType.RDT_ClanPoint;
 								break;
 							case 8:
-								instance.data_type = global::Protocol.RewardDataType.winner_bonus;
+								instance.data_type = global::Protocol.RewardDataType.RDT_DungeonTicket;
 								break;
 							case 9:
-								instance.data_type = global::Protocol.RewardDataType.loser_bonus;
+								instance.data_type = global::Protocol.RewardDataType.RDT_SoulStone;
 								break;
 							case 10:
-								instance.data_type = global::Protocol.RewardDataType.active_reward;
+								instance.data_type = global::Protocol.RewardDataType.RDT_CostumeTicket;
 								break;
 							case 11:
-								instance.data_type = global::Protocol.RewardDataType.member_contribution_point_reward;
+								instance.data_type = global::Protocol.RewardDataType.RDT_Costume;
 								break;
 							case 12:
-								instance.data_type = global::Protocol.RewardDataType.action_guild_bonus;
+								instance.data_type = global::Protocol.RewardDataType.REWARD_ITEM_7;
 								break;
 							default:
 								source.ThrowEnumException(typeof(global::Protocol.RewardDataType), dataType);

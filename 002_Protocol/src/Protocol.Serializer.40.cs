@@ -285,9 +285,9 @@ namespace Protocol
             // still round-trips.
             if (reviveUid != 0)
             {
-                // revive_uid is written as Fixed32, which is always four bytes. ReadUInt32 follows
-                // the wire type of the header, so the Read below decodes it correctly.
-                ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+                // revive_uid is written as a varint (the contract's TwosComplement). ReadUInt32
+                // follows the wire type of the header, so the Read below decodes it correctly.
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(reviveUid, writer);
             }
             List<ulong> monsters = message.resource_monsters;
@@ -299,7 +299,7 @@ namespace Protocol
                     // Values are written unpacked, one header per id. For example, ids 5, 9 and 12
                     // produce three field-3 entries, and the Read below accepts this form as well
                     // as the packed form.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
                     ProtoWriter.WriteUInt64(monsterId, writer);
                 }
             }

@@ -7,7 +7,7 @@ namespace Protocol {
         private static void Write(RspOpenClanFestivalGift a, global::ProtoBuf.ProtoWriter b) {
             // Only the exact type is accepted, and a subclass throws. This writer emits only this
             // class's own fields, so a subclass's extra members would be silently lost.
-            if (((object)(a).GetType()) != typeof(RspOpenClanFestivalGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspOpenClanFestivalGift), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspOpenClanFestivalGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspOpenClanFestivalGift), ((a).GetType()));
             {
                 MsgClanFestivalData field = a.my_clan_festival_data;
                 if (field != null) {
@@ -35,7 +35,7 @@ namespace Protocol {
                 // and both leave the property at zero. As a varint, a value of 300 takes two bytes
                 // and 5 takes one.
                 if (field != default(uint)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
                 }
             }
@@ -62,16 +62,16 @@ namespace Protocol {
                 UserCharType field = a.gift_sender_char_type;
                 // HERO is the default and is not written. The reader then leaves the field at its
                 // default, so HERO round-trips as an absent field.
-                if (field != UserCharType.HERO) {
+                if (field != UserCharType.UC_Male) {
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
                         UserCharType typedValue = (UserCharType)field;
                         switch (typedValue) {
-                            case UserCharType.HERO:
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.HERO, b);
+                            case UserCharType.UC_Male:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.UC_Male, b);
                                 break;
-                            case UserCharType.NILINA:
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.NILINA, b);
+                            case UserCharType.UC_Female:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharType.UC_Female, b);
                                 break;
                             default:
                                 // An enum value cast from an integer outside the declared members
@@ -86,19 +86,19 @@ namespace Protocol {
             {
                 UserCharSkinType field = a.gift_sender_skin_type;
                 // CHAR_SKIN_TYPE_BASIC is the default and is skipped, just as HERO is for field 6.
-                if (field != UserCharSkinType.CHAR_SKIN_TYPE_BASIC) {
+                if (field != UserCharSkinType.UCS_Skin1) {
                     {
-                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, b);
+                        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
                         UserCharSkinType typedValue = (UserCharSkinType)field;
                         switch (typedValue) {
-                            case UserCharSkinType.CHAR_SKIN_TYPE_BASIC:
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_BASIC, b);
+                            case UserCharSkinType.UCS_Skin1:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin1, b);
                                 break;
-                            case UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO:
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO, b);
+                            case UserCharSkinType.UCS_Skin2:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin2, b);
                                 break;
-                            case UserCharSkinType.CHAR_SKIN_TYPE_RIDER:
-                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.CHAR_SKIN_TYPE_RIDER, b);
+                            case UserCharSkinType.UCS_Skin3:
+                                global::ProtoBuf.ProtoWriter.WriteInt32((int)UserCharSkinType.UCS_Skin3, b);
                                 break;
                             default:
                                 global::ProtoBuf.ProtoWriter.ThrowEnumException(b, field);
@@ -110,7 +110,7 @@ namespace Protocol {
             {
                 uint field = a.gift_sender_user_profile_icon_uid;
                 if (field != default(uint)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(field, b);
                 }
             }
@@ -226,11 +226,11 @@ namespace Protocol {
                             UserCharType valueFinal = default(UserCharType);
                             int decodedEnum = b.ReadInt32();
                             switch (decodedEnum) {
-                                case (int)UserCharType.HERO:
-                                    valueFinal = UserCharType.HERO;
+                                case (int)UserCharType.UC_Male:
+                                    valueFinal = UserCharType.UC_Male;
                                     break;
-                                case (int)UserCharType.NILINA:
-                                    valueFinal = UserCharType.NILINA;
+                                case (int)UserCharType.UC_Female:
+                                    valueFinal = UserCharType.UC_Female;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(UserCharType), decodedEnum);
@@ -248,14 +248,14 @@ namespace Protocol {
                             UserCharSkinType valueFinal = default(UserCharSkinType);
                             int decodedEnum = b.ReadInt32();
                             switch (decodedEnum) {
-                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_BASIC:
-                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_BASIC;
+                                case (int)UserCharSkinType.UCS_Skin1:
+                                    valueFinal = UserCharSkinType.UCS_Skin1;
                                     break;
-                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO:
-                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_VESTIDO;
+                                case (int)UserCharSkinType.UCS_Skin2:
+                                    valueFinal = UserCharSkinType.UCS_Skin2;
                                     break;
-                                case (int)UserCharSkinType.CHAR_SKIN_TYPE_RIDER:
-                                    valueFinal = UserCharSkinType.CHAR_SKIN_TYPE_RIDER;
+                                case (int)UserCharSkinType.UCS_Skin3:
+                                    valueFinal = UserCharSkinType.UCS_Skin3;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(UserCharSkinType), decodedEnum);
@@ -307,7 +307,7 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspPackageItemData a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspPackageItemData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPackageItemData), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspPackageItemData)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPackageItemData), ((a).GetType()));
             {
                 List<PackageItemData> field = a.package_item_datas;
                 if (field != null) {
@@ -398,7 +398,7 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspPromisePackageCheck a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspPromisePackageCheck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPromisePackageCheck), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspPromisePackageCheck)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPromisePackageCheck), ((a).GetType()));
             {
                 uint field = a.shop_item_uid;
                 if (field != default(uint)) {
@@ -470,7 +470,7 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspPurchaseId a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspPurchaseId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPurchaseId), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspPurchaseId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPurchaseId), ((a).GetType()));
             {
                 uint field = a.shop_item_uid;
                 if (field != default(uint)) {
@@ -484,7 +484,7 @@ namespace Protocol {
                 // absent.
                 ulong field = a.purchase_id;
                 if (field != default(ulong)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(field, b);
                 }
             }
@@ -532,12 +532,12 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspPushSetting a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspPushSetting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPushSetting), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspPushSetting)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspPushSetting), ((a).GetType()));
             {
                 AccountPushSetting field = a.push_alarm;
                 // Zero is the default and is not written. Only 1 to 3 appear on the wire.
                 if (field != default(AccountPushSetting)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                     // The members are checked by number, not by name. Only 0 to 3 are accepted,
                     // and any other cast value throws before anything further is written.
                     switch ((int)field) {
@@ -556,7 +556,7 @@ namespace Protocol {
             {
                 AccountPushSetting field = a.sms_alarm;
                 if (field != default(AccountPushSetting)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
                     switch ((int)field) {
                         case 0:
                         case 1:
@@ -641,7 +641,7 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspQuestClientEvent a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspQuestClientEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestClientEvent), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspQuestClientEvent)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestClientEvent), ((a).GetType()));
             // This message has no known fields. Only captured extension data is written, so an
             // instance read from the wire is re-emitted unchanged.
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -667,7 +667,7 @@ namespace Protocol {
             return a;
         }
         private static void Write(RspQuestReward a, global::ProtoBuf.ProtoWriter b) {
-            if (((object)(a).GetType()) != typeof(RspQuestReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestReward), ((object)(a).GetType()));
+            if (((object)(a).GetType()) != typeof(RspQuestReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspQuestReward), ((a).GetType()));
             {
                 uint field = a.quest_uid;
                 if (field != default(uint)) {

@@ -4,7 +4,7 @@ namespace Protocol {
     /// Reads an RspSetRepresentativeMonster. The instance is created on the first field rather than
     /// up front, so a caller-supplied instance receives fields merged into it.
     /// </summary>
-    private static global::Dbg.RspSetRepresentativeMonster Read(global::Dbg.RspSetRepresentativeMonster instance, global::ProtoBuf.ProtoReader source) {
+    private static global::Protocol.RspSetRepresentativeMonster Read(global::Protocol.RspSetRepresentativeMonster instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
@@ -12,7 +12,7 @@ namespace Protocol {
             // Each case creates and registers the object only if no field has done so yet.
             // NoteObject must run before any nested Read so the reader knows the new object first.
             if(instance == null) {
-              instance = new global::Dbg.RspSetRepresentativeMonster();
+              instance = new global::Protocol.RspSetRepresentativeMonster();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             ulong x1 = source.ReadUInt64();
@@ -20,7 +20,7 @@ namespace Protocol {
             continue;
           case 2:
             if(instance == null) {
-              instance = new global::Dbg.RspSetRepresentativeMonster();
+              instance = new global::Protocol.RspSetRepresentativeMonster();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             ulong x2 = source.ReadUInt64();
@@ -28,19 +28,19 @@ namespace Protocol {
             continue;
           case 3:
             if(instance == null) {
-              instance = new global::Dbg.RspSetRepresentativeMonster();
+              instance = new global::Protocol.RspSetRepresentativeMonster();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
             // The current value goes into Read, so a second field-3 occurrence merges into the
             // monster already read instead of replacing it.
-            global::Dbg.MsgUserMonster x3 = instance.repr_user_monster;
+            global::Protocol.MsgUserMonster x3 = instance.repr_user_monster;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x3, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgUserMonster y3 = tmp;
+            global::Protocol.MsgUserMonster y3 = tmp;
             // A null result leaves the previous value in place.
             if(y3 != null) instance.repr_user_monster = y3;
             continue;
@@ -48,7 +48,7 @@ namespace Protocol {
           // The break only leaves the switch; the while loop goes on reading.
           default:
             if(instance == null) {
-              instance = new global::Dbg.RspSetRepresentativeMonster();
+              instance = new global::Protocol.RspSetRepresentativeMonster();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
@@ -58,7 +58,7 @@ namespace Protocol {
         // An empty message never enters the loop, so this yields a new default object. Read
         // therefore never returns null.
         if(instance == null) {
-          instance = new global::Dbg.RspSetRepresentativeMonster();
+          instance = new global::Protocol.RspSetRepresentativeMonster();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
@@ -67,12 +67,12 @@ namespace Protocol {
     /// <summary>
     /// Writes an RspSetUserMeta. A null instance throws at GetType.
     /// </summary>
-    private static void Write(global::Dbg.RspSetUserMeta instance, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(global::Protocol.RspSetUserMeta instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is written, because a derived type's extra members have no field
       // numbers here and would be lost silently.
-      if (instance.GetType() != typeof(global::Dbg.RspSetUserMeta)) ThrowUnexpectedSubtype(typeof(global::Dbg.RspSetUserMeta), instance.GetType());
+      if (instance.GetType() != typeof(global::Protocol.RspSetUserMeta)) ThrowUnexpectedSubtype(typeof(global::Protocol.RspSetUserMeta), instance.GetType());
 
-      global::Dbg.MsgUserMeta x1 = instance.user_meta;
+      global::Protocol.MsgUserMeta x1 = instance.user_meta;
       // A null sub-message writes nothing at all. The reader then keeps whatever user_meta it
       // already had.
       if(x1 != null) {
@@ -90,28 +90,28 @@ namespace Protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Dbg.RspSetUserMeta Read(global::Dbg.RspSetUserMeta instance, global::ProtoBuf.ProtoReader source) {
+    private static global::Protocol.RspSetUserMeta Read(global::Protocol.RspSetUserMeta instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:
             if(instance == null) {
-              instance = new global::Dbg.RspSetUserMeta();
+              instance = new global::Protocol.RspSetUserMeta();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.MsgUserMeta x1 = instance.user_meta;
+            global::Protocol.MsgUserMeta x1 = instance.user_meta;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x1, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgUserMeta y1 = tmp;
+            global::Protocol.MsgUserMeta y1 = tmp;
             if(y1 != null) instance.user_meta = y1;
             continue;
           default:
             if(instance == null) {
-              instance = new global::Dbg.RspSetUserMeta();
+              instance = new global::Protocol.RspSetUserMeta();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
@@ -119,16 +119,16 @@ namespace Protocol {
           }
         }
         if(instance == null) {
-          instance = new global::Dbg.RspSetUserMeta();
+          instance = new global::Protocol.RspSetUserMeta();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
       }
 
-    private static void Write(global::Dbg.RspShareCaptureFestival instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(global::Dbg.RspShareCaptureFestival)) ThrowUnexpectedSubtype(typeof(global::Dbg.RspShareCaptureFestival), instance.GetType());
+    private static void Write(global::Protocol.RspShareCaptureFestival instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::Protocol.RspShareCaptureFestival)) ThrowUnexpectedSubtype(typeof(global::Protocol.RspShareCaptureFestival), instance.GetType());
 
-      global::Dbg.MsgCaptureFestival x1 = instance.capture_festival;
+      global::Protocol.MsgCaptureFestival x1 = instance.capture_festival;
       if(x1 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -138,7 +138,7 @@ namespace Protocol {
 
       }
 
-      global::Dbg.MsgUserCaptureFestival x2 = instance.user_capture_festival;
+      global::Protocol.MsgUserCaptureFestival x2 = instance.user_capture_festival;
       if(x2 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -162,45 +162,45 @@ namespace Protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Dbg.RspShareCaptureFestival Read(global::Dbg.RspShareCaptureFestival instance, global::ProtoBuf.ProtoReader source) {
+    private static global::Protocol.RspShareCaptureFestival Read(global::Protocol.RspShareCaptureFestival instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareCaptureFestival();
+              instance = new global::Protocol.RspShareCaptureFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.MsgCaptureFestival x1 = instance.capture_festival;
+            global::Protocol.MsgCaptureFestival x1 = instance.capture_festival;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x1, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgCaptureFestival y1 = tmp;
+            global::Protocol.MsgCaptureFestival y1 = tmp;
             if(y1 != null) instance.capture_festival = y1;
             continue;
           }
           case 2: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareCaptureFestival();
+              instance = new global::Protocol.RspShareCaptureFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.MsgUserCaptureFestival x2 = instance.user_capture_festival;
+            global::Protocol.MsgUserCaptureFestival x2 = instance.user_capture_festival;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x2, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgUserCaptureFestival y2 = tmp;
+            global::Protocol.MsgUserCaptureFestival y2 = tmp;
             if(y2 != null) instance.user_capture_festival = y2;
             continue;
           }
           case 3: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareCaptureFestival();
+              instance = new global::Protocol.RspShareCaptureFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             System.Collections.Generic.List<uint> x3 = instance.reward_ticket_uids;
@@ -226,7 +226,7 @@ namespace Protocol {
           }
           default:
             if(instance == null) {
-              instance = new global::Dbg.RspShareCaptureFestival();
+              instance = new global::Protocol.RspShareCaptureFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
@@ -234,16 +234,16 @@ namespace Protocol {
           }
         }
         if(instance == null) {
-          instance = new global::Dbg.RspShareCaptureFestival();
+          instance = new global::Protocol.RspShareCaptureFestival();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
       }
 
-    private static void Write(global::Dbg.RspShareSuperEvolutionFestival instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(global::Dbg.RspShareSuperEvolutionFestival)) ThrowUnexpectedSubtype(typeof(global::Dbg.RspShareSuperEvolutionFestival), instance.GetType());
+    private static void Write(global::Protocol.RspShareSuperEvolutionFestival instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::Protocol.RspShareSuperEvolutionFestival)) ThrowUnexpectedSubtype(typeof(global::Protocol.RspShareSuperEvolutionFestival), instance.GetType());
 
-      global::Dbg.MsgSuperEvolutionFestival x1 = instance.super_evolution_festival;
+      global::Protocol.MsgSuperEvolutionFestival x1 = instance.super_evolution_festival;
       if(x1 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -253,7 +253,7 @@ namespace Protocol {
 
       }
 
-      global::Dbg.MsgUserSuperEvolutionFestival x2 = instance.user_super_evolution_festival;
+      global::Protocol.MsgUserSuperEvolutionFestival x2 = instance.user_super_evolution_festival;
       if(x2 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -263,7 +263,7 @@ namespace Protocol {
 
       }
 
-      global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward x3 = instance.self_share_gift;
+      global::Protocol.SuperEvolutionFestivalReward x3 = instance.self_share_gift;
       if(x3 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
@@ -274,11 +274,11 @@ namespace Protocol {
       }
       // One field-4 header is written per reward, and each reward is length-prefixed on its own. A
       // null element throws inside Write at GetType.
-      System.Collections.Generic.List<global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward> l4 = instance.all_share_gifts;
+      System.Collections.Generic.List<global::Protocol.SuperEvolutionFestivalReward> l4 = instance.all_share_gifts;
       if(l4 != null)
       if(l4 != null) {
 
-        foreach (global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward z3 in l4) {
+        foreach (global::Protocol.SuperEvolutionFestivalReward z3 in l4) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z3, dest);
         Write(z3, dest);
@@ -289,65 +289,65 @@ namespace Protocol {
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static global::Dbg.RspShareSuperEvolutionFestival Read(global::Dbg.RspShareSuperEvolutionFestival instance, global::ProtoBuf.ProtoReader source) {
+    private static global::Protocol.RspShareSuperEvolutionFestival Read(global::Protocol.RspShareSuperEvolutionFestival instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareSuperEvolutionFestival();
+              instance = new global::Protocol.RspShareSuperEvolutionFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.MsgSuperEvolutionFestival x1 = instance.super_evolution_festival;
+            global::Protocol.MsgSuperEvolutionFestival x1 = instance.super_evolution_festival;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x1, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgSuperEvolutionFestival y1 = tmp;
+            global::Protocol.MsgSuperEvolutionFestival y1 = tmp;
             if(y1 != null) instance.super_evolution_festival = y1;
             continue;
           }
           case 2: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareSuperEvolutionFestival();
+              instance = new global::Protocol.RspShareSuperEvolutionFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.MsgUserSuperEvolutionFestival x2 = instance.user_super_evolution_festival;
+            global::Protocol.MsgUserSuperEvolutionFestival x2 = instance.user_super_evolution_festival;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x2, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.MsgUserSuperEvolutionFestival y2 = tmp;
+            global::Protocol.MsgUserSuperEvolutionFestival y2 = tmp;
             if(y2 != null) instance.user_super_evolution_festival = y2;
             continue;
           }
           case 3: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareSuperEvolutionFestival();
+              instance = new global::Protocol.RspShareSuperEvolutionFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
 
-            global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward x3 = instance.self_share_gift;
+            global::Protocol.SuperEvolutionFestivalReward x3 = instance.self_share_gift;
 
             var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             var tmp = Read(x3, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
-            global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward y3 = tmp;
+            global::Protocol.SuperEvolutionFestivalReward y3 = tmp;
             if(y3 != null) instance.self_share_gift = y3;
             continue;
           }
           case 4: {
             if(instance == null) {
-              instance = new global::Dbg.RspShareSuperEvolutionFestival();
+              instance = new global::Protocol.RspShareSuperEvolutionFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            System.Collections.Generic.List<global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward> x3 = instance.all_share_gifts;
-            if(x3 == null) x3 = new System.Collections.Generic.List<global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward>();
+            System.Collections.Generic.List<global::Protocol.SuperEvolutionFestivalReward> x3 = instance.all_share_gifts;
+            if(x3 == null) x3 = new System.Collections.Generic.List<global::Protocol.SuperEvolutionFestivalReward>();
             // Consecutive field-4 entries are read in one pass, the same way as the uint list
             // above.
             int num3 = source.FieldNumber;
@@ -355,7 +355,7 @@ namespace Protocol {
               var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Passing null makes Read build a new reward for each element. No element merges
               // into another.
-              var z4 = Read((global::Dbg.RspShareSuperEvolutionFestival.SuperEvolutionFestivalReward)null, source);
+              var z4 = Read((global::Protocol.SuperEvolutionFestivalReward)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
               x3.Add(z4);
@@ -365,7 +365,7 @@ namespace Protocol {
           }
           default:
             if(instance == null) {
-              instance = new global::Dbg.RspShareSuperEvolutionFestival();
+              instance = new global::Protocol.RspShareSuperEvolutionFestival();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData(instance);
@@ -373,7 +373,7 @@ namespace Protocol {
           }
         }
         if(instance == null) {
-          instance = new global::Dbg.RspShareSuperEvolutionFestival();
+          instance = new global::Protocol.RspShareSuperEvolutionFestival();
           global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
@@ -383,10 +383,10 @@ namespace Protocol {
     /// Writes an RspShopPurchase. Fields go out in ascending number order, 1 to 24. Absent, null or
     /// default values are left out, and the reader leaves those members at their defaults.
     /// </summary>
-    private static void Write(global::Dbg.RspShopPurchase instance, global::ProtoBuf.ProtoWriter dest) {
-      if (instance.GetType() != typeof(global::Dbg.RspShopPurchase)) ThrowUnexpectedSubtype(typeof(global::Dbg.RspShopPurchase), instance.GetType());
+    private static void Write(global::Protocol.RspShopPurchase instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::Protocol.RspShopPurchase)) ThrowUnexpectedSubtype(typeof(global::Protocol.RspShopPurchase), instance.GetType());
 
-      global::Dbg.MsgUser x1 = instance.user;
+      global::Protocol.MsgUser x1 = instance.user;
       if(x1 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -397,11 +397,11 @@ namespace Protocol {
       }
       // For every list, a null list and an empty list both write nothing. The two are the same on
       // the wire.
-      System.Collections.Generic.List<global::Dbg.MsgUserItem> l2 = instance.user_items;
+      global::Protocol.MsgUserItem l2 = instance.user_item;
       if(l2 != null)
       if(l2 != null) {
 
-        foreach (global::Dbg.MsgUserItem z2 in l2) {
+        { global::Protocol.MsgUserItem z2 = l2;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z2, dest);
         Write(z2, dest);
@@ -409,11 +409,11 @@ namespace Protocol {
 
       }
     }
-      System.Collections.Generic.List<global::Dbg.MsgUserRune> l3 = instance.user_runes;
+      System.Collections.Generic.List<global::Protocol.MsgUserRune> l3 = instance.user_runes;
       if(l3 != null)
       if(l3 != null) {
 
-        foreach (global::Dbg.MsgUserRune z3 in l3) {
+        foreach (global::Protocol.MsgUserRune z3 in l3) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z3, dest);
         Write(z3, dest);
@@ -421,11 +421,11 @@ namespace Protocol {
 
       }
     }
-      System.Collections.Generic.List<global::Dbg.MsgUserMonster> l4 = instance.user_monsters;
+      System.Collections.Generic.List<global::Protocol.MsgUserMonster> l4 = instance.user_monsters;
       if(l4 != null)
       if(l4 != null) {
 
-        foreach (global::Dbg.MsgUserMonster z4 in l4) {
+        foreach (global::Protocol.MsgUserMonster z4 in l4) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z4, dest);
         Write(z4, dest);
@@ -434,7 +434,7 @@ namespace Protocol {
       }
     }
 
-      global::Dbg.MsgUserShopMeta x5 = instance.user_shop_meta;
+      global::Protocol.MsgUserShopMeta x5 = instance.user_shop_meta;
       if(x5 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
@@ -443,11 +443,11 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 
       }
-      System.Collections.Generic.List<global::Dbg.MsgUserMonsterDictData> l6 = instance.user_monster_dict;
+      System.Collections.Generic.List<global::Protocol.MsgUserMonsterDictData> l6 = instance.user_monster_dict;
       if(l6 != null)
       if(l6 != null) {
 
-        foreach (global::Dbg.MsgUserMonsterDictData z6 in l6) {
+        foreach (global::Protocol.MsgUserMonsterDictData z6 in l6) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z6, dest);
         Write(z6, dest);
@@ -461,11 +461,11 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.shop_item_uid, dest);
       }
-      System.Collections.Generic.List<global::Dbg.MsgUserGift> l8 = instance.user_gift;
+      System.Collections.Generic.List<global::Protocol.MsgUserGift> l8 = instance.user_gift;
       if(l8 != null)
       if(l8 != null) {
 
-        foreach (global::Dbg.MsgUserGift z8 in l8) {
+        foreach (global::Protocol.MsgUserGift z8 in l8) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z8, dest);
         Write(z8, dest);
@@ -474,7 +474,7 @@ namespace Protocol {
       }
       }
 
-      global::Dbg.MsgUserShopItemBundle x9 = instance.user_shop_item_bundle;
+      global::Protocol.MsgUserShopItemBundle x9 = instance.user_shop_item_bundle;
       if(x9 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
@@ -494,7 +494,7 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteUInt32(instance.purchase_count, dest);
       }
 
-      global::Dbg.MsgUidAndAmount x10 = instance.uid_and_amount;
+      global::Protocol.MsgUidAndAmount x10 = instance.uid_and_amount;
       if(x10 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
@@ -503,11 +503,11 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 
       }
-      System.Collections.Generic.List<global::Dbg.MsgUserGift> l11 = instance.festival_user_gift;
+      System.Collections.Generic.List<global::Protocol.MsgUserGift> l11 = instance.festival_user_gift;
       if(l11 != null)
       if(l11 != null) {
 
-        foreach (global::Dbg.MsgUserGift z11 in l11) {
+        foreach (global::Protocol.MsgUserGift z11 in l11) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z11, dest);
         Write(z11, dest);
@@ -525,11 +525,11 @@ namespace Protocol {
 
       }
     }
-      System.Collections.Generic.List<global::Dbg.MsgUserMonsterSkillBook> l13 = instance.skill_books;
+      System.Collections.Generic.List<global::Protocol.MsgUserMonsterSkillBook> l13 = instance.skill_books;
       if(l13 != null)
       if(l13 != null) {
 
-        foreach (global::Dbg.MsgUserMonsterSkillBook z13 in l13) {
+        foreach (global::Protocol.MsgUserMonsterSkillBook z13 in l13) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z13, dest);
         Write(z13, dest);
@@ -552,11 +552,11 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(instance.amazon_receipt_id, dest);
       }
-      System.Collections.Generic.List<global::Dbg.MsgUserGift> l19 = instance.user_monster_gacha_gifts;
+      System.Collections.Generic.List<global::Protocol.MsgUserGift> l19 = instance.user_monster_gacha_gifts;
       if(l19 != null)
       if(l19 != null) {
 
-        foreach (global::Dbg.MsgUserGift z19 in l19) {
+        foreach (global::Protocol.MsgUserGift z19 in l19) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z19, dest);
         Write(z19, dest);
@@ -565,7 +565,7 @@ namespace Protocol {
       }
     }
 
-      global::Dbg.MsgUserEventFestival x20 = instance.user_event_festival;
+      global::Protocol.MsgUserEventFestival x20 = instance.user_event_festival;
       if(x20 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, dest);
@@ -575,7 +575,7 @@ namespace Protocol {
 
       }
 
-      global::Dbg.MsgClan x21 = instance.clan;
+      global::Protocol.MsgClan x21 = instance.clan;
       if(x21 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.String, dest);
@@ -585,7 +585,7 @@ namespace Protocol {
 
       }
 
-      global::Dbg.MsgUserClanMember x22 = instance.user_clan_member;
+      global::Protocol.MsgUserClanMember x22 = instance.user_clan_member;
       if(x22 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, dest);
@@ -594,11 +594,11 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 
       }
-      System.Collections.Generic.List<global::Dbg.MsgEquipReward> l23 = instance.user_equip_rewards;
+      System.Collections.Generic.List<global::Protocol.MsgEquipReward> l23 = instance.user_equip_rewards;
       if(l23 != null)
       if(l23 != null) {
 
-        foreach (global::Dbg.MsgEquipReward z23 in l23) {
+        foreach (global::Protocol.MsgEquipReward z23 in l23) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.String, dest);
         var token = global::ProtoBuf.ProtoWriter.StartSubItem(z23, dest);
         Write(z23, dest);
@@ -607,7 +607,7 @@ namespace Protocol {
       }
     }
 
-      global::Dbg.MsgUserStorage x24 = instance.user_storage;
+      global::Protocol.MsgUserStorage x24 = instance.user_storage;
       if(x24 != null) {
 
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.String, dest);

@@ -127,7 +127,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
                 var __key = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Passing null makes every element a new instance instead of merging into an
                 // earlier one.
-                global::Protocol.MsgSuperEvolutionFestival __val = Read(null, reader);
+                global::Protocol.MsgSuperEvolutionFestival __val = Read((global::Protocol.MsgSuperEvolutionFestival)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__key, reader);
                 tmp2.Add((global::Protocol.MsgSuperEvolutionFestival)__val);
             } while (reader.TryReadFieldHeader(next));
@@ -239,7 +239,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             int next0 = reader.FieldNumber;
             do {
                 var __key1 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::Protocol.SuperEvolutionFestivalReward __val1 = Read(null, reader);
+                global::Protocol.SuperEvolutionFestivalReward __val1 = Read((global::Protocol.SuperEvolutionFestivalReward)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__key1, reader);
                 tmp5.Add((global::Protocol.SuperEvolutionFestivalReward)__val1);
             } while (reader.TryReadFieldHeader(next0));
@@ -257,7 +257,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             int next1 = reader.FieldNumber;
             do {
                 var __key2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::Protocol.SuperEvolutionFestivalReward __val2 = Read(null, reader);
+                global::Protocol.SuperEvolutionFestivalReward __val2 = Read((global::Protocol.SuperEvolutionFestivalReward)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__key2, reader);
                 tmp7.Add((global::Protocol.SuperEvolutionFestivalReward)__val2);
             } while (reader.TryReadFieldHeader(next1));
@@ -355,7 +355,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
             int next = reader.FieldNumber;
             do {
                 var __key0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                global::Protocol.MsgUserShopMeta __val0 = Read(null, reader);
+                global::Protocol.MsgUserShopMeta __val0 = Read((global::Protocol.MsgUserShopMeta)null, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(__key0, reader);
                 tmp4.Add((global::Protocol.MsgUserShopMeta)__val0);
             } while (reader.TryReadFieldHeader(next));

@@ -84,17 +84,17 @@ namespace Protocol
                         {
                             case 1:
                             {
-                                grade = RewardGrade.GOOD;
+                                grade = RewardGrade.RG_Normal;
                                 break;
                             }
                             case 2:
                             {
-                                grade = RewardGrade.EXCELLENT;
+                                grade = RewardGrade.RG_Rare;
                                 break;
                             }
                             case 3:
                             {
-                                grade = RewardGrade.SPECIAL;
+                                grade = RewardGrade.RG_SuperRare;
                                 break;
                             }
                             default:
@@ -150,7 +150,7 @@ namespace Protocol
             uint grade = instance.grade;
             if (grade != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(grade, dest);
             }
 
@@ -159,7 +159,7 @@ namespace Protocol
             // never reached from this method.
             if (rare != EquipRareType.NONE)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 // Each enum member is written as an explicit wire number. These must stay in step
                 // with the mapping in Read(MsgEquipSetting); for example, FAIRY goes out as 900
                 // and comes back as FAIRY only because 900 is listed there too. A value outside
@@ -242,21 +242,21 @@ namespace Protocol
             uint tier = instance.tier;
             if (tier != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(tier, dest);
             }
 
             uint needExp = instance.upgrade_need_exp;
             if (needExp != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(needExp, dest);
             }
 
             uint growupExp = instance.upgrade_growup_exp;
             if (growupExp != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(growupExp, dest);
             }
 
@@ -559,7 +559,7 @@ namespace Protocol
             // simply "non-zero".
             if (num != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
             }
 
@@ -574,14 +574,14 @@ namespace Protocol
             ulong num1 = instance.start_date;
             if (num1 != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num1, dest);
             }
 
             ulong num2 = instance.end_date;
             if (num2 != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
             }
 
@@ -711,7 +711,7 @@ namespace Protocol
             ulong num = instance.festival_id;
             if (num != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
             }
 
@@ -725,14 +725,14 @@ namespace Protocol
             ulong num2 = instance.start_date;
             if (num2 != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
             }
 
             ulong num3 = instance.end_date;
             if (num3 != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(num3, dest);
             }
 
@@ -850,7 +850,7 @@ namespace Protocol
             uint num1 = instance.index;
             if (num1 != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
             }
 

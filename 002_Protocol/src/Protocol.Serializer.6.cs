@@ -209,7 +209,7 @@ namespace Protocol
                 if (ulongValue != default(ulong))
                 {
                     // user_id 0 is omitted, so a reader sees it as missing rather than as zero.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -229,7 +229,7 @@ namespace Protocol
                 // omitted.
                 if (intValue != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
                 }
             }
@@ -237,7 +237,7 @@ namespace Protocol
                 ulong ulongValue = instance.repr_monster_id;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -256,7 +256,7 @@ namespace Protocol
                 uint uintValue = instance.repr_monster_lev;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -265,30 +265,30 @@ namespace Protocol
                 // The first enum member, MST_GRADE_COMMON, is treated as the default and omitted
                 // from the output, so a reader that finds no field 8 must fall back to COMMON, not
                 // to whatever value 0 maps to.
-                if (grade != global::Protocol.MonsterGrade.MST_GRADE_COMMON)
+                if (grade != global::Protocol.MonsterGrade.MG_1)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     // Grades go out as fixed protocol numbers from 1 to 6, not as the C# enum's
                     // underlying values, so reordering or renumbering the enum does not change the
                     // wire value. The COMMON case cannot be reached because of the check above.
                     switch (grade)
                     {
-                    case global::Protocol.MonsterGrade.MST_GRADE_COMMON:
+                    case global::Protocol.MonsterGrade.MG_1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.MonsterGrade.MST_GRADE_SUPER:
+                    case global::Protocol.MonsterGrade.MG_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.MonsterGrade.MST_GRADE_HERO:
+                    case global::Protocol.MonsterGrade.MG_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::Protocol.MonsterGrade.MST_GRADE_LEGEND:
+                    case global::Protocol.MonsterGrade.MG_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::Protocol.MonsterGrade.MST_GRADE_CELESTIAL:
+                    case global::Protocol.MonsterGrade.MG_5:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::Protocol.MonsterGrade.MST_GRADE_MISTIC:
+                    case global::Protocol.MonsterGrade.MG_6:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                         break;
                     // An out-of-range cast value, such as (MonsterGrade)99, throws through
@@ -304,15 +304,15 @@ namespace Protocol
                 global::Protocol.MonsterStatWeightType weightType = instance.repr_monster_type;
                 // MSWEIGHT_NORMAL is the value left out of the output. It goes on the wire as 1,
                 // so a reader has to treat a missing field 9 as NORMAL, not as 0.
-                if (weightType != global::Protocol.MonsterStatWeightType.MSWEIGHT_NORMAL)
+                if (weightType != global::Protocol.MonsterStatWeightType.MS_Normal)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                     switch (weightType)
                     {
-                    case global::Protocol.MonsterStatWeightType.MSWEIGHT_NORMAL:
+                    case global::Protocol.MonsterStatWeightType.MS_Normal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.MonsterStatWeightType.MSWEIGHT_AGILE:
+                    case global::Protocol.MonsterStatWeightType.MS_Special:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -325,27 +325,27 @@ namespace Protocol
                 global::Protocol.MonsterStatType statType = instance.repr_monster_stat_type;
                 // Here the omitted default, MST_NONE, is also wire value 0, unlike grade, weight
                 // type, char type and skin, whose defaults are 1.
-                if (statType != global::Protocol.MonsterStatType.MST_NONE)
+                if (statType != global::Protocol.MonsterStatType.MS_None)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                     switch (statType)
                     {
-                    case global::Protocol.MonsterStatType.MST_NONE:
+                    case global::Protocol.MonsterStatType.MS_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::Protocol.MonsterStatType.MST_HP:
+                    case global::Protocol.MonsterStatType.MS_Attack:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.MonsterStatType.MST_ATK:
+                    case global::Protocol.MonsterStatType.MS_Defence:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.MonsterStatType.MST_DEF:
+                    case global::Protocol.MonsterStatType.MS_Heal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::Protocol.MonsterStatType.MST_SPD:
+                    case global::Protocol.MonsterStatType.MS_Balance:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::Protocol.MonsterStatType.MST_CRI:
+                    case global::Protocol.MonsterStatType.MS_Hp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     default:
@@ -358,7 +358,7 @@ namespace Protocol
                 uint uintValue = instance.like_count;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -366,7 +366,7 @@ namespace Protocol
                 ulong ulongValue = instance.last_login;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -374,7 +374,7 @@ namespace Protocol
                 ulong ulongValue = instance.gift_date;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -382,7 +382,7 @@ namespace Protocol
                 uint uintValue = instance.gift_count;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -400,7 +400,7 @@ namespace Protocol
                 // Only true is written. False is the default and produces no bytes.
                 if (confirmed != default(bool))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(confirmed, dest);
                 }
             }
@@ -408,7 +408,7 @@ namespace Protocol
                 bool recommend = instance.recommend;
                 if (recommend != default(bool))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(recommend, dest);
                 }
             }
@@ -416,7 +416,7 @@ namespace Protocol
                 ulong ulongValue = instance.like_date;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -424,7 +424,7 @@ namespace Protocol
                 ulong ulongValue = instance.use_monster_date;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -432,7 +432,7 @@ namespace Protocol
                 uint uintValue = instance.user_profile_icon_uid;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -440,15 +440,15 @@ namespace Protocol
                 global::Protocol.UserCharType charType = instance.char_type;
                 // Char_Type_1 is omitted as the default. When present, the values are 1 and 2, so
                 // a missing field 21 has to decode as Char_Type_1.
-                if (charType != global::Protocol.UserCharType.Char_Type_1)
+                if (charType != global::Protocol.UserCharType.UC_Male)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                     switch (charType)
                     {
-                    case global::Protocol.UserCharType.Char_Type_1:
+                    case global::Protocol.UserCharType.UC_Male:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.UserCharType.Char_Type_2:
+                    case global::Protocol.UserCharType.UC_Female:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -460,18 +460,18 @@ namespace Protocol
             {
                 global::Protocol.UserCharSkinType skinType = instance.skin_type;
                 // Char_Type_Skin_1 is the omitted default. Skins go out as 1 to 3.
-                if (skinType != global::Protocol.UserCharSkinType.Char_Type_Skin_1)
+                if (skinType != global::Protocol.UserCharSkinType.UCS_Skin1)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                     switch (skinType)
                     {
-                    case global::Protocol.UserCharSkinType.Char_Type_Skin_1:
+                    case global::Protocol.UserCharSkinType.UCS_Skin1:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.UserCharSkinType.Char_Type_Skin_2:
+                    case global::Protocol.UserCharSkinType.UCS_Skin2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.UserCharSkinType.Char_Type_Skin_3:
+                    case global::Protocol.UserCharSkinType.UCS_Skin3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -484,7 +484,7 @@ namespace Protocol
                 uint uintValue = instance.repr_monster_pasted_count;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -492,7 +492,7 @@ namespace Protocol
                 uint uintValue = instance.arena_winning_point;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -510,7 +510,7 @@ namespace Protocol
                 uint uintValue = instance.arena_season_idx;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -548,24 +548,24 @@ namespace Protocol
                 global::Protocol.ShipLobbyType shipType = instance.ship_type;
                 // SLT_NONE is the omitted default, wire value 0. The wire numbers jump from 0 to
                 // 2, and THE_ELVES is 2, so 1 is never produced by this writer.
-                if (shipType != global::Protocol.ShipLobbyType.SLT_NONE)
+                if (shipType != global::Protocol.ShipLobbyType.SLT_DEFAULT)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);
                     switch (shipType)
                     {
-                    case global::Protocol.ShipLobbyType.SLT_NONE:
+                    case global::Protocol.ShipLobbyType.SLT_DEFAULT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::Protocol.ShipLobbyType.SLT_THE_ELVES:
+                    case global::Protocol.ShipLobbyType.SLT_SHIP_2:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.ShipLobbyType.SLT_DARK_DINO:
+                    case global::Protocol.ShipLobbyType.SLT_SHIP_3:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::Protocol.ShipLobbyType.SLT_BOUNTY_HUNTER:
+                    case global::Protocol.ShipLobbyType.SLT_SHIP_4:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::Protocol.ShipLobbyType.SLT_HANDS_OF_ATHENE:
+                    case global::Protocol.ShipLobbyType.SLT_MAX_COUNT:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     // Any ShipLobbyType member not listed above, or any out-of-range cast, throws
@@ -589,7 +589,7 @@ namespace Protocol
                 uint uintValue = instance.repr_monster_default_skill_level;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -597,7 +597,7 @@ namespace Protocol
                 uint uintValue = instance.repr_monster_active_skill_level;
                 if (uintValue != default(uint))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(uintValue, dest);
                 }
             }
@@ -605,7 +605,7 @@ namespace Protocol
                 ulong ulongValue = instance.user_create_date;
                 if (ulongValue != default(ulong))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(ulongValue, dest);
                 }
             }
@@ -615,7 +615,7 @@ namespace Protocol
                 int intValue = instance.timezone;
                 if (intValue != default(int))
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(intValue, dest);
                 }
             }

@@ -103,27 +103,27 @@ namespace Protocol {
                     // value throws, so a zeroed grade on the wire is rejected here instead of
                     // being read as a default.
                     if ((intValue == 1)) {
-                        grade = global::Protocol.MonsterGrade.GradeNormal;
+                        grade = global::Protocol.MonsterGrade.MG_1;
                     }
                     else {
                         if ((intValue == 2)) {
-                            grade = global::Protocol.MonsterGrade.GradeAwake;
+                            grade = global::Protocol.MonsterGrade.MG_2;
                         }
                         else {
                             if ((intValue == 3)) {
-                                grade = global::Protocol.MonsterGrade.GradeAwake2;
+                                grade = global::Protocol.MonsterGrade.MG_3;
                             }
                             else {
                                 if ((intValue == 4)) {
-                                    grade = global::Protocol.MonsterGrade.GradeAwake3;
+                                    grade = global::Protocol.MonsterGrade.MG_4;
                                 }
                                 else {
                                     if ((intValue == 5)) {
-                                        grade = global::Protocol.MonsterGrade.GradeAwake4;
+                                        grade = global::Protocol.MonsterGrade.MG_5;
                                     }
                                     else {
                                         if ((intValue == 6)) {
-                                            grade = global::Protocol.MonsterGrade.GradeEvolve;
+                                            grade = global::Protocol.MonsterGrade.MG_6;
                                         }
                                         else {
                                             // Throws on an unknown grade. The loop stops here, and
@@ -147,11 +147,11 @@ namespace Protocol {
                     intValue = reader.ReadInt32();
                     // Only 1 and 2 are accepted for the stat weight type. A 0 on the wire throws.
                     if ((intValue == 1)) {
-                        statWeightType = global::Protocol.MonsterStatWeightType.MonsterStatWeightTypeAttackPlayer;
+                        statWeightType = global::Protocol.MonsterStatWeightType.MS_Normal;
                     }
                     else {
                         if ((intValue == 2)) {
-                            statWeightType = global::Protocol.MonsterStatWeightType.MonsterStatWeightTypeHpPlayer;
+                            statWeightType = global::Protocol.MonsterStatWeightType.MS_Special;
                         }
                         else {
                             reader.ThrowEnumException(typeof(global::Protocol.MonsterStatWeightType), intValue);
@@ -170,27 +170,27 @@ namespace Protocol {
                     // Unlike the grade, the stat type starts at 0, so the accepted range is 0 to
                     // 5.
                     if ((intValue == 0)) {
-                        statType = global::Protocol.MonsterStatType.MonsterStatTypeHp;
+                        statType = global::Protocol.MonsterStatType.MS_None;
                     }
                     else {
                         if ((intValue == 1)) {
-                            statType = global::Protocol.MonsterStatType.MonsterStatTypeSpd;
+                            statType = global::Protocol.MonsterStatType.MS_Attack;
                         }
                         else {
                             if ((intValue == 2)) {
-                                statType = global::Protocol.MonsterStatType.MonsterStatTypeDef;
+                                statType = global::Protocol.MonsterStatType.MS_Defence;
                             }
                             else {
                                 if ((intValue == 3)) {
-                                    statType = global::Protocol.MonsterStatType.MonsterStatTypeAttack;
+                                    statType = global::Protocol.MonsterStatType.MS_Heal;
                                 }
                                 else {
                                     if ((intValue == 4)) {
-                                        statType = global::Protocol.MonsterStatType.MonsterStatTypeCriticalHit;
+                                        statType = global::Protocol.MonsterStatType.MS_Balance;
                                     }
                                     else {
                                         if ((intValue == 5)) {
-                                            statType = global::Protocol.MonsterStatType.MonsterStatTypeAccuracy;
+                                            statType = global::Protocol.MonsterStatType.MS_Hp;
                                         }
                                         else {
                                             reader.ThrowEnumException(typeof(global::Protocol.MonsterStatType), intValue);
@@ -316,11 +316,11 @@ namespace Protocol {
                     // Only 1 and 2 are accepted for the character type. Any other value, including
                     // 0, throws.
                     if ((intValue == 1)) {
-                        charType = global::Protocol.UserCharType.UserCharTypeHuman;
+                        charType = global::Protocol.UserCharType.UC_Male;
                     }
                     else {
                         if ((intValue == 2)) {
-                            charType = global::Protocol.UserCharType.UserCharTypeElf;
+                            charType = global::Protocol.UserCharType.UC_Female;
                         }
                         else {
                             reader.ThrowEnumException(typeof(global::Protocol.UserCharType), intValue);
@@ -338,15 +338,15 @@ namespace Protocol {
                     intValue = reader.ReadInt32();
                     // Only 1 to 3 are accepted for the skin type. Any other value throws.
                     if ((intValue == 1)) {
-                        skinType = global::Protocol.UserCharSkinType.UserCharSkinTypeNormal;
+                        skinType = global::Protocol.UserCharSkinType.UCS_Skin1;
                     }
                     else {
                         if ((intValue == 2)) {
-                            skinType = global::Protocol.UserCharSkinType.UserCharSkinTypeDark;
+                            skinType = global::Protocol.UserCharSkinType.UCS_Skin2;
                         }
                         else {
                             if ((intValue == 3)) {
-                                skinType = global::Protocol.UserCharSkinType.UserCharSkinTypeSilver;
+                                skinType = global::Protocol.UserCharSkinType.UCS_Skin3;
                             }
                             else {
                                 reader.ThrowEnumException(typeof(global::Protocol.UserCharSkinType), intValue);
@@ -486,23 +486,23 @@ namespace Protocol {
                     // The ship type accepts 0 and 2 to 5. A 1 on the wire throws along with any
                     // other unlisted value.
                     if ((intValue == 0)) {
-                        shipType = global::Protocol.ShipLobbyType.ShipTypeDefault;
+                        shipType = global::Protocol.ShipLobbyType.SLT_DEFAULT;
                     }
                     else {
                         if ((intValue == 2)) {
-                            shipType = global::Protocol.ShipLobbyType.ShipTypeMonster;
+                            shipType = global::Protocol.ShipLobbyType.SLT_SHIP_2;
                         }
                         else {
                             if ((intValue == 3)) {
-                                shipType = global::Protocol.ShipLobbyType.ShipTypeGem;
+                                shipType = global::Protocol.ShipLobbyType.SLT_SHIP_3;
                             }
                             else {
                                 if ((intValue == 4)) {
-                                    shipType = global::Protocol.ShipLobbyType.ShipTypePalladium;
+                                    shipType = global::Protocol.ShipLobbyType.SLT_SHIP_4;
                                 }
                                 else {
                                     if ((intValue == 5)) {
-                                        shipType = global::Protocol.ShipLobbyType.ShipTypeAdvPalladium;
+                                        shipType = global::Protocol.ShipLobbyType.SLT_MAX_COUNT;
                                     }
                                     else {
                                         reader.ThrowEnumException(typeof(global::Protocol.ShipLobbyType), intValue);
@@ -610,12 +610,12 @@ namespace Protocol {
             }
             ulong id = message.id;
             if ((id != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(id, writer);
             }
             ulong finderId = message.finder_id;
             if ((finderId != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(finderId, writer);
             }
             uint dungeonUid = message.dungeon_uid;
@@ -628,27 +628,27 @@ namespace Protocol {
             }
             ulong expiredDate = message.expired_date;
             if ((expiredDate != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(expiredDate, writer);
             }
             global::Protocol.FriendDungeonType type = message.type;
             // Daily maps to 0, the default, so it is never written. A reader that finds no field 5
             // gets Daily back.
-            if ((type != global::Protocol.FriendDungeonType.Daily)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+            if ((type != global::Protocol.FriendDungeonType.FDT_None)) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 // The enum-to-wire mapping must match the one in Read: Daily is 0, GuildDaily is 1
                 // and Guild is 2. Any other enum value throws instead of writing an undefined
                 // number.
                 global::Protocol.FriendDungeonType typeValue = type;
-                if ((typeValue == global::Protocol.FriendDungeonType.Daily)) {
+                if ((typeValue == global::Protocol.FriendDungeonType.FDT_None)) {
                     ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 }
                 else {
-                    if ((typeValue == global::Protocol.FriendDungeonType.GuildDaily)) {
+                    if ((typeValue == global::Protocol.FriendDungeonType.FDT_User)) {
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     }
                     else {
-                        if ((typeValue == global::Protocol.FriendDungeonType.Guild)) {
+                        if ((typeValue == global::Protocol.FriendDungeonType.FDT_Gm)) {
                             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         }
                         else {
@@ -660,22 +660,22 @@ namespace Protocol {
             // There is no field 6 in this message. Field numbers go 5, then 7.
             ulong sgdDateId = message.sgd_date_id;
             if ((sgdDateId != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(sgdDateId, writer);
             }
             ulong openDate = message.open_date;
             if ((openDate != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(openDate, writer);
             }
             uint goalCount = message.goal_count;
             if ((goalCount != ((uint)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(goalCount, writer);
             }
             uint clearCount = message.clear_count;
             if ((clearCount != ((uint)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(clearCount, writer);
             }
             // Unknown fields kept on read are written after the known fields.
@@ -742,15 +742,15 @@ namespace Protocol {
                     // Accepts only 0 to 2, the same mapping the writer uses. Any other value
                     // throws.
                     if ((intValue == 0)) {
-                        dungeonType = global::Protocol.FriendDungeonType.Daily;
+                        dungeonType = global::Protocol.FriendDungeonType.FDT_None;
                     }
                     else {
                         if ((intValue == 1)) {
-                            dungeonType = global::Protocol.FriendDungeonType.GuildDaily;
+                            dungeonType = global::Protocol.FriendDungeonType.FDT_User;
                         }
                         else {
                             if ((intValue == 2)) {
-                                dungeonType = global::Protocol.FriendDungeonType.Guild;
+                                dungeonType = global::Protocol.FriendDungeonType.FDT_Gm;
                             }
                             else {
                                 reader.ThrowEnumException(typeof(global::Protocol.FriendDungeonType), intValue);
@@ -841,22 +841,22 @@ namespace Protocol {
             }
             bool isGmDungeon = message.is_gm_dungeon;
             if ((isGmDungeon != false)) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(isGmDungeon, writer);
             }
             uint period = message.period;
             if ((period != ((uint)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(period, writer);
             }
             ulong startDate = message.start_date;
             if ((startDate != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(startDate, writer);
             }
             ulong endDate = message.end_date;
             if ((endDate != ((ulong)(0)))) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt64(endDate, writer);
             }
             string ownerName = message.owner_name;

@@ -168,17 +168,17 @@ namespace Protocol
       // SENDER_FIELD is the skipped default, so the SENDER_FIELD case inside this guard is never
       // reached here. When field 3 is absent, Read does not assign type, and the value is whatever
       // the instance already held.
-      if (__val_type != global::Protocol.MsgGiftSender.GiftSenderType.SENDER_FIELD)
+      if (__val_type != global::Protocol.MsgGiftSender.GiftSenderType.GM)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // Wire numbers are mapped by hand, so they do not follow the C# enum's numeric values. A
         // new enum member needs a case here and in Read, or both sides throw.
         switch (__val_type)
         {
-          case global::Protocol.MsgGiftSender.GiftSenderType.SENDER_FIELD:
+          case global::Protocol.MsgGiftSender.GiftSenderType.GM:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-          case global::Protocol.MsgGiftSender.GiftSenderType.SENDER_ECORP:
+          case global::Protocol.MsgGiftSender.GiftSenderType.NPC:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
           default:
@@ -272,10 +272,10 @@ namespace Protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (instance)
       {
-        case global::Protocol.MsgGiftSender.GiftSenderType.SENDER_FIELD:
+        case global::Protocol.MsgGiftSender.GiftSenderType.GM:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-        case global::Protocol.MsgGiftSender.GiftSenderType.SENDER_ECORP:
+        case global::Protocol.MsgGiftSender.GiftSenderType.NPC:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
         default:
@@ -293,8 +293,8 @@ namespace Protocol
       int __wireValue = reader.ReadInt32();
       switch (__wireValue)
       {
-        case (int)1: instance = global::Protocol.MsgGiftSender.GiftSenderType.SENDER_FIELD; break;
-        case (int)2: instance = global::Protocol.MsgGiftSender.GiftSenderType.SENDER_ECORP; break;
+        case (int)1: instance = global::Protocol.MsgGiftSender.GiftSenderType.GM; break;
+        case (int)2: instance = global::Protocol.MsgGiftSender.GiftSenderType.NPC; break;
         default: reader.ThrowEnumException(typeof(global::Protocol.MsgGiftSender.GiftSenderType), __wireValue); break;
       }
       return instance;
@@ -312,26 +312,26 @@ namespace Protocol
       global::Protocol.MsgGiftTemplate.GiftTemplateType __val_type = instance.type;
       // GTT_MSG is the default and is not written. Its wire value 1 therefore appears only through
       // the standalone Write below.
-      if (__val_type != global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MSG)
+      if (__val_type != global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerInspection)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         // The wire values have a gap: the message kinds are 1 and 2, and the item, rune and
         // monster kinds are 11 to 13. Values 3 to 10 are rejected on Read.
         switch (__val_type)
         {
-          case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MSG:
+          case global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerInspection:
             ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-          case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_PR_MSG:
+          case global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerFailure:
             ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-          case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_ITEM:
+          case global::Protocol.MsgGiftTemplate.GiftTemplateType.Event:
             ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
           break;
-          case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_RUNE:
+          case global::Protocol.MsgGiftTemplate.GiftTemplateType.Arena:
             ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
           break;
-          case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MONSTER:
+          case global::Protocol.MsgGiftTemplate.GiftTemplateType.Infinite:
             ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
           break;
           default:
@@ -409,19 +409,19 @@ namespace Protocol
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       switch (instance)
       {
-        case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MSG:
+        case global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerInspection:
           ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
         break;
-        case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_PR_MSG:
+        case global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerFailure:
           ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
         break;
-        case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_ITEM:
+        case global::Protocol.MsgGiftTemplate.GiftTemplateType.Event:
           ProtoBuf.ProtoWriter.WriteInt32((int)11, writer);
         break;
-        case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_RUNE:
+        case global::Protocol.MsgGiftTemplate.GiftTemplateType.Arena:
           ProtoBuf.ProtoWriter.WriteInt32((int)12, writer);
         break;
-        case global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MONSTER:
+        case global::Protocol.MsgGiftTemplate.GiftTemplateType.Infinite:
           ProtoBuf.ProtoWriter.WriteInt32((int)13, writer);
         break;
         default:
@@ -439,11 +439,11 @@ namespace Protocol
       int __wireValue = reader.ReadInt32();
       switch (__wireValue)
       {
-        case (int)1: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MSG; break;
-        case (int)2: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_PR_MSG; break;
-        case (int)11: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_ITEM; break;
-        case (int)12: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_RUNE; break;
-        case (int)13: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.GTT_MONSTER; break;
+        case (int)1: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerInspection; break;
+        case (int)2: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerFailure; break;
+        case (int)11: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.Event; break;
+        case (int)12: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.Arena; break;
+        case (int)13: instance = global::Protocol.MsgGiftTemplate.GiftTemplateType.Infinite; break;
         default: reader.ThrowEnumException(typeof(global::Protocol.MsgGiftTemplate.GiftTemplateType), __wireValue); break;
       }
       return instance;

@@ -15,20 +15,20 @@ namespace Protocol
 			BoosterType boosterType = message.booster_type;
 			// The default member is never written. If field 1 is absent, Read leaves booster_type
 			// as the receiving instance already holds it.
-			if ((boosterType != BoosterType.IT_BOOSTER_ATTACK)) {
+			if ((boosterType != BoosterType.NO_BOOSTER)) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				// Each member is written as its integer. Any value outside the named members
 				// throws, so no unnamed number reaches the wire.
 				switch (boosterType)
 				{
-					case (BoosterType.IT_BOOSTER_ATTACK): 
-						ProtoWriter.WriteInt32(((int) BoosterType.IT_BOOSTER_ATTACK), writer);
+					case (BoosterType.NO_BOOSTER): 
+						ProtoWriter.WriteInt32(((int) BoosterType.NO_BOOSTER), writer);
 						break;
-					case (BoosterType.IT_BOOSTER_DEF): 
-						ProtoWriter.WriteInt32(((int) BoosterType.IT_BOOSTER_DEF), writer);
+					case (BoosterType.EXP_BOOSTER): 
+						ProtoWriter.WriteInt32(((int) BoosterType.EXP_BOOSTER), writer);
 						break;
-					case (BoosterType.IT_BOOSTER_HP): 
-						ProtoWriter.WriteInt32(((int) BoosterType.IT_BOOSTER_HP), writer);
+					case (BoosterType.INCREASE_APPEAR_BOOSTER): 
+						ProtoWriter.WriteInt32(((int) BoosterType.INCREASE_APPEAR_BOOSTER), writer);
 						break;
 					default: 
 						ProtoWriter.ThrowEnumException(writer, boosterType);
@@ -82,14 +82,14 @@ namespace Protocol
 						field = reader.ReadInt32();
 						switch (field)
 						{
-							case (int) BoosterType.IT_BOOSTER_ATTACK:
-								boosterType = BoosterType.IT_BOOSTER_ATTACK;
+							case (int) BoosterType.NO_BOOSTER:
+								boosterType = BoosterType.NO_BOOSTER;
 								break;
-							case (int) BoosterType.IT_BOOSTER_DEF:
-								boosterType = BoosterType.IT_BOOSTER_DEF;
+							case (int) BoosterType.EXP_BOOSTER:
+								boosterType = BoosterType.EXP_BOOSTER;
 								break;
-							case (int) BoosterType.IT_BOOSTER_HP:
-								boosterType = BoosterType.IT_BOOSTER_HP;
+							case (int) BoosterType.INCREASE_APPEAR_BOOSTER:
+								boosterType = BoosterType.INCREASE_APPEAR_BOOSTER;
 								break;
 							default:
 								// An unknown enum number throws here. Unknown field numbers, by
@@ -226,27 +226,27 @@ namespace Protocol
 			MonsterElementType elementType = message.element_type;
 			// Fire is the default and is not written. Read leaves element_type untouched when
 			// field 1 is absent.
-			if ((elementType != MonsterElementType.IT_MON_FIRE)) {
+			if ((elementType != MonsterElementType.ME_None)) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch (elementType)
 				{
-					case (MonsterElementType.IT_MON_FIRE): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_FIRE), writer);
+					case (MonsterElementType.ME_None): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_None), writer);
 						break;
-					case (MonsterElementType.IT_MON_WATER): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_WATER), writer);
+					case (MonsterElementType.ME_Fire): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Fire), writer);
 						break;
-					case (MonsterElementType.IT_MON_WIND): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_WIND), writer);
+					case (MonsterElementType.ME_Water): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Water), writer);
 						break;
-					case (MonsterElementType.IT_MON_LIGHT): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_LIGHT), writer);
+					case (MonsterElementType.ME_Tree): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Tree), writer);
 						break;
-					case (MonsterElementType.IT_MON_DARK): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_DARK), writer);
+					case (MonsterElementType.ME_Light): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Light), writer);
 						break;
-					case (MonsterElementType.IT_MON_ELECTRIC): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_ELECTRIC), writer);
+					case (MonsterElementType.ME_Dark): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Dark), writer);
 						break;
 					default: 
 						ProtoWriter.ThrowEnumException(writer, elementType);
@@ -279,23 +279,23 @@ namespace Protocol
 						field = reader.ReadInt32();
 						switch (field)
 						{
-							case (int) MonsterElementType.IT_MON_FIRE:
-								elementType = MonsterElementType.IT_MON_FIRE;
+							case (int) MonsterElementType.ME_None:
+								elementType = MonsterElementType.ME_None;
 								break;
-							case (int) MonsterElementType.IT_MON_WATER:
-								elementType = MonsterElementType.IT_MON_WATER;
+							case (int) MonsterElementType.ME_Fire:
+								elementType = MonsterElementType.ME_Fire;
 								break;
-							case (int) MonsterElementType.IT_MON_WIND:
-								elementType = MonsterElementType.IT_MON_WIND;
+							case (int) MonsterElementType.ME_Water:
+								elementType = MonsterElementType.ME_Water;
 								break;
-							case (int) MonsterElementType.IT_MON_LIGHT:
-								elementType = MonsterElementType.IT_MON_LIGHT;
+							case (int) MonsterElementType.ME_Tree:
+								elementType = MonsterElementType.ME_Tree;
 								break;
-							case (int) MonsterElementType.IT_MON_DARK:
-								elementType = MonsterElementType.IT_MON_DARK;
+							case (int) MonsterElementType.ME_Light:
+								elementType = MonsterElementType.ME_Light;
 								break;
-							case (int) MonsterElementType.IT_MON_ELECTRIC:
-								elementType = MonsterElementType.IT_MON_ELECTRIC;
+							case (int) MonsterElementType.ME_Dark:
+								elementType = MonsterElementType.ME_Dark;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(MonsterElementType), field);
@@ -441,27 +441,27 @@ namespace Protocol
 			if ((message.GetType() != typeof(MsgItemTypeMonsterRelease))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgItemTypeMonsterRelease), message.GetType());
 			MonsterElementType elementType = message.element_type;
 			// Same rule as food: Fire is skipped, and values outside the six members throw.
-			if ((elementType != MonsterElementType.IT_MON_FIRE)) {
+			if ((elementType != MonsterElementType.ME_None)) {
 				ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch (elementType)
 				{
-					case (MonsterElementType.IT_MON_FIRE): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_FIRE), writer);
+					case (MonsterElementType.ME_None): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_None), writer);
 						break;
-					case (MonsterElementType.IT_MON_WATER): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_WATER), writer);
+					case (MonsterElementType.ME_Fire): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Fire), writer);
 						break;
-					case (MonsterElementType.IT_MON_WIND): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_WIND), writer);
+					case (MonsterElementType.ME_Water): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Water), writer);
 						break;
-					case (MonsterElementType.IT_MON_LIGHT): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_LIGHT), writer);
+					case (MonsterElementType.ME_Tree): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Tree), writer);
 						break;
-					case (MonsterElementType.IT_MON_DARK): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_DARK), writer);
+					case (MonsterElementType.ME_Light): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Light), writer);
 						break;
-					case (MonsterElementType.IT_MON_ELECTRIC): 
-						ProtoWriter.WriteInt32(((int) MonsterElementType.IT_MON_ELECTRIC), writer);
+					case (MonsterElementType.ME_Dark): 
+						ProtoWriter.WriteInt32(((int) MonsterElementType.ME_Dark), writer);
 						break;
 					default: 
 						ProtoWriter.ThrowEnumException(writer, elementType);
@@ -497,23 +497,23 @@ namespace Protocol
 						field = reader.ReadInt32();
 						switch (field)
 						{
-							case (int) MonsterElementType.IT_MON_FIRE:
-								elementType = MonsterElementType.IT_MON_FIRE;
+							case (int) MonsterElementType.ME_None:
+								elementType = MonsterElementType.ME_None;
 								break;
-							case (int) MonsterElementType.IT_MON_WATER:
-								elementType = MonsterElementType.IT_MON_WATER;
+							case (int) MonsterElementType.ME_Fire:
+								elementType = MonsterElementType.ME_Fire;
 								break;
-							case (int) MonsterElementType.IT_MON_WIND:
-								elementType = MonsterElementType.IT_MON_WIND;
+							case (int) MonsterElementType.ME_Water:
+								elementType = MonsterElementType.ME_Water;
 								break;
-							case (int) MonsterElementType.IT_MON_LIGHT:
-								elementType = MonsterElementType.IT_MON_LIGHT;
+							case (int) MonsterElementType.ME_Tree:
+								elementType = MonsterElementType.ME_Tree;
 								break;
-							case (int) MonsterElementType.IT_MON_DARK:
-								elementType = MonsterElementType.IT_MON_DARK;
+							case (int) MonsterElementType.ME_Light:
+								elementType = MonsterElementType.ME_Light;
 								break;
-							case (int) MonsterElementType.IT_MON_ELECTRIC:
-								elementType = MonsterElementType.IT_MON_ELECTRIC;
+							case (int) MonsterElementType.ME_Dark:
+								elementType = MonsterElementType.ME_Dark;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(MonsterElementType), field);
@@ -767,14 +767,14 @@ namespace Protocol
 					ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 					switch (value)
 					{
-						case (StageDifficultyType.SDT_NORMAL): 
-							ProtoWriter.WriteInt32(((int) StageDifficultyType.SDT_NORMAL), writer);
+						case (StageDifficultyType.SD_Normal): 
+							ProtoWriter.WriteInt32(((int) StageDifficultyType.SD_Normal), writer);
 							break;
-						case (StageDifficultyType.SDT_ELITE): 
-							ProtoWriter.WriteInt32(((int) StageDifficultyType.SDT_ELITE), writer);
+						case (StageDifficultyType.SD_Hard): 
+							ProtoWriter.WriteInt32(((int) StageDifficultyType.SD_Hard), writer);
 							break;
-						case (StageDifficultyType.SDT_HELL): 
-							ProtoWriter.WriteInt32(((int) StageDifficultyType.SDT_HELL), writer);
+						case (StageDifficultyType.SD_Hell): 
+							ProtoWriter.WriteInt32(((int) StageDifficultyType.SD_Hell), writer);
 							break;
 						default: 
 							ProtoWriter.ThrowEnumException(writer, value);

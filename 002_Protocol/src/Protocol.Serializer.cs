@@ -133,11 +133,11 @@ namespace Protocol {
           if (value != default(BattleEndResultType)) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             switch(value) {
-              case BattleEndResultType.ResultTypeNone: ProtoWriter.WriteInt32(0, dest); break;
-              case BattleEndResultType.ResultTypeWin: ProtoWriter.WriteInt32(1, dest); break;
-              case BattleEndResultType.ResultTypeLose: ProtoWriter.WriteInt32(2, dest); break;
-              case BattleEndResultType.ResultTypeAbandon: ProtoWriter.WriteInt32(3, dest); break;
-              case BattleEndResultType.ResultTypeDraw: ProtoWriter.WriteInt32(4, dest); break;
+              case BattleEndResultType.BERT_None: ProtoWriter.WriteInt32(0, dest); break;
+              case BattleEndResultType.BERT_Draw: ProtoWriter.WriteInt32(1, dest); break;
+              case BattleEndResultType.BERT_Lose: ProtoWriter.WriteInt32(2, dest); break;
+              case BattleEndResultType.BERT_Win: ProtoWriter.WriteInt32(3, dest); break;
+              case BattleEndResultType.BERT_GiveUp: ProtoWriter.WriteInt32(4, dest); break;
               // A value outside the listed members, such as a cast integer, throws here rather
               // than writing a number that Read would then reject.
               default: ProtoWriter.ThrowEnumException(dest, value); break;
@@ -187,11 +187,11 @@ namespace Protocol {
               // kept as an unknown value, so one result code outside this set makes the whole
               // message fail to read.
               BattleEndResultType val = default(BattleEndResultType); int raw = source.ReadInt32(); switch(raw) {
-                case 0: val = BattleEndResultType.ResultTypeNone; break;
-                case 1: val = BattleEndResultType.ResultTypeWin; break;
-                case 2: val = BattleEndResultType.ResultTypeLose; break;
-                case 3: val = BattleEndResultType.ResultTypeAbandon; break;
-                case 4: val = BattleEndResultType.ResultTypeDraw; break;
+                case 0: val = BattleEndResultType.BERT_None; break;
+                case 1: val = BattleEndResultType.BERT_Draw; break;
+                case 2: val = BattleEndResultType.BERT_Lose; break;
+                case 3: val = BattleEndResultType.BERT_Win; break;
+                case 4: val = BattleEndResultType.BERT_GiveUp; break;
                 default: source.ThrowEnumException(typeof(BattleEndResultType), raw); break;
               }
               obj.result = val;
@@ -228,11 +228,11 @@ namespace Protocol {
           if (value != default(BattleEndResultType)) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value) {
-              case BattleEndResultType.ResultTypeNone: ProtoWriter.WriteInt32(0, dest); break;
-              case BattleEndResultType.ResultTypeWin: ProtoWriter.WriteInt32(1, dest); break;
-              case BattleEndResultType.ResultTypeLose: ProtoWriter.WriteInt32(2, dest); break;
-              case BattleEndResultType.ResultTypeAbandon: ProtoWriter.WriteInt32(3, dest); break;
-              case BattleEndResultType.ResultTypeDraw: ProtoWriter.WriteInt32(4, dest); break;
+              case BattleEndResultType.BERT_None: ProtoWriter.WriteInt32(0, dest); break;
+              case BattleEndResultType.BERT_Draw: ProtoWriter.WriteInt32(1, dest); break;
+              case BattleEndResultType.BERT_Lose: ProtoWriter.WriteInt32(2, dest); break;
+              case BattleEndResultType.BERT_Win: ProtoWriter.WriteInt32(3, dest); break;
+              case BattleEndResultType.BERT_GiveUp: ProtoWriter.WriteInt32(4, dest); break;
               default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
           }
@@ -349,11 +349,11 @@ namespace Protocol {
           case 1:
             { if(obj == null) ProtoReader.NoteObject(obj = new MsgBattleEndBasicInfo(), source);
               BattleEndResultType val = default(BattleEndResultType); int raw = source.ReadInt32(); switch(raw) {
-                case 0: val = BattleEndResultType.ResultTypeNone; break;
-                case 1: val = BattleEndResultType.ResultTypeWin; break;
-                case 2: val = BattleEndResultType.ResultTypeLose; break;
-                case 3: val = BattleEndResultType.ResultTypeAbandon; break;
-                case 4: val = BattleEndResultType.ResultTypeDraw; break;
+                case 0: val = BattleEndResultType.BERT_None; break;
+                case 1: val = BattleEndResultType.BERT_Draw; break;
+                case 2: val = BattleEndResultType.BERT_Lose; break;
+                case 3: val = BattleEndResultType.BERT_Win; break;
+                case 4: val = BattleEndResultType.BERT_GiveUp; break;
                 default: source.ThrowEnumException(typeof(BattleEndResultType), raw); break;
               }
               obj.result = val;
@@ -445,11 +445,11 @@ namespace Protocol {
           if (value != default(BattleEndResultType)) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             switch(value) {
-              case BattleEndResultType.ResultTypeNone: ProtoWriter.WriteInt32(0, dest); break;
-              case BattleEndResultType.ResultTypeWin: ProtoWriter.WriteInt32(1, dest); break;
-              case BattleEndResultType.ResultTypeLose: ProtoWriter.WriteInt32(2, dest); break;
-              case BattleEndResultType.ResultTypeAbandon: ProtoWriter.WriteInt32(3, dest); break;
-              case BattleEndResultType.ResultTypeDraw: ProtoWriter.WriteInt32(4, dest); break;
+              case BattleEndResultType.BERT_None: ProtoWriter.WriteInt32(0, dest); break;
+              case BattleEndResultType.BERT_Draw: ProtoWriter.WriteInt32(1, dest); break;
+              case BattleEndResultType.BERT_Lose: ProtoWriter.WriteInt32(2, dest); break;
+              case BattleEndResultType.BERT_Win: ProtoWriter.WriteInt32(3, dest); break;
+              case BattleEndResultType.BERT_GiveUp: ProtoWriter.WriteInt32(4, dest); break;
               default: ProtoWriter.ThrowEnumException(dest, value); break;
         }
           }

@@ -17,7 +17,7 @@ namespace Protocol
 			val = obj.clan_battle_season_idx;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			val = obj.stage_uid;
@@ -31,19 +31,19 @@ namespace Protocol
 			val = obj.max_phase_count;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			val = obj.join_phase_count;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			val = obj.cur_boss_level;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			long r;
@@ -52,7 +52,7 @@ namespace Protocol
 			r = obj.cur_boss_hp;
 			if(r != 0L)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteInt64(r, writer);
 			}
 			// Unknown fields captured on read are written back after the known ones, so a relay
@@ -292,19 +292,19 @@ namespace Protocol
 			val = obj.uid;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			val = obj.stage_uid;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			val = obj.boss_lev;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			string s;
@@ -474,22 +474,22 @@ namespace Protocol
 			msg_type = obj.message_type;
 			// UNION is the zero value and is never written, so its case in the switch below cannot
 			// be reached from this path.
-			if(msg_type != (Protocol.MsgClanWallBoardMessage.MessageType.UNION))
+			if(msg_type != (Protocol.MsgClanWallBoardMessage.MessageType.MT_None))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				switch(msg_type)
 				{
-					case MsgClanWallBoardMessage.MessageType.UNION:
+					case MsgClanWallBoardMessage.MessageType.MT_None:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-					case MsgClanWallBoardMessage.MessageType.GREETING:
+					case MsgClanWallBoardMessage.MessageType.MT_User:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case MsgClanWallBoardMessage.MessageType.RECRUITING:
+					case MsgClanWallBoardMessage.MessageType.MT_System:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-					case MsgClanWallBoardMessage.MessageType.JOIN_MEMBER:
+					case MsgClanWallBoardMessage.MessageType.MT_KillBoss:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-					case MsgClanWallBoardMessage.MessageType.PROMOTION:
+					case MsgClanWallBoardMessage.MessageType.MT_Graduation:
 						global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-					case MsgClanWallBoardMessage.MessageType.FIRE_MEMBER:
+					case MsgClanWallBoardMessage.MessageType.MT_CVC_ApplyBattle:
 						global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
 					default:
 						// A value outside the declared members, such as a cast integer, throws
@@ -500,7 +500,7 @@ namespace Protocol
 			val = obj.serial;
 			if(val != 0u)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
 			}
 			string s;
@@ -517,18 +517,18 @@ namespace Protocol
 			}
 			ClanMemberGrade member_grade;
 			member_grade = obj.member_grade;
-			if(member_grade != (Protocol.ClanMemberGrade.EMPTY))
+			if(member_grade != (Protocol.ClanMemberGrade.CMG_Apprentice))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				switch(member_grade)
 				{
-					case ClanMemberGrade.EMPTY:
+					case ClanMemberGrade.CMG_Apprentice:
 						global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-					case ClanMemberGrade.ADVISER:
+					case ClanMemberGrade.CMG_Member:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case ClanMemberGrade.DEPUTY:
+					case ClanMemberGrade.CMG_ViceMaster:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-					case ClanMemberGrade.MASTER:
+					case ClanMemberGrade.CMG_Master:
 						global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, member_grade); break;
@@ -540,7 +540,7 @@ namespace Protocol
 			flag = obj.lev;
 			if(flag != 0UL)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(flag, writer);
 			}
 			string s2;
@@ -581,7 +581,7 @@ namespace Protocol
 			created_date = obj.created_date;
 			if(created_date != 0UL)
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 				global::ProtoBuf.ProtoWriter.WriteUInt64(created_date, writer);
 			}
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -611,40 +611,40 @@ namespace Protocol
 						read_field_number_5 = reader.ReadInt32();
 						// UNION is the fallback, which matches the writer skipping UNION; an
 						// absent field 2 therefore reads back as UNION.
-						MsgClanWallBoardMessage.MessageType message_type = MsgClanWallBoardMessage.MessageType.UNION;
+						MsgClanWallBoardMessage.MessageType message_type = MsgClanWallBoardMessage.MessageType.MT_None;
 						if(read_field_number_5 == 0)
 						{
-							message_type = MsgClanWallBoardMessage.MessageType.UNION;
+							message_type = MsgClanWallBoardMessage.MessageType.MT_None;
 						}
 						else
 						{
 							if(read_field_number_5 == 1)
 							{
-								message_type = MsgClanWallBoardMessage.MessageType.GREETING;
+								message_type = MsgClanWallBoardMessage.MessageType.MT_User;
 							}
 							else
 							{
 								if(read_field_number_5 == 2)
 								{
-									message_type = MsgClanWallBoardMessage.MessageType.RECRUITING;
+									message_type = MsgClanWallBoardMessage.MessageType.MT_System;
 								}
 								else
 								{
 									if(read_field_number_5 == 3)
 									{
-										message_type = MsgClanWallBoardMessage.MessageType.JOIN_MEMBER;
+										message_type = MsgClanWallBoardMessage.MessageType.MT_KillBoss;
 									}
 									else
 									{
 										if(read_field_number_5 == 4)
 										{
-											message_type = MsgClanWallBoardMessage.MessageType.PROMOTION;
+											message_type = MsgClanWallBoardMessage.MessageType.MT_Graduation;
 										}
 										else
 										{
 											if(read_field_number_5 == 5)
 											{
-												message_type = MsgClanWallBoardMessage.MessageType.FIRE_MEMBER;
+												message_type = MsgClanWallBoardMessage.MessageType.MT_CVC_ApplyBattle;
 											}
 											else
 											{
@@ -692,28 +692,28 @@ namespace Protocol
 						int read_field_number_17;
 						read_field_number_17 = reader.ReadInt32();
 						// EMPTY (0) is the default, matching the writer, which omits it.
-						ClanMemberGrade member_grade = ClanMemberGrade.EMPTY;
+						ClanMemberGrade member_grade = ClanMemberGrade.CMG_Apprentice;
 						if(read_field_number_17 == 0)
 						{
-							member_grade = ClanMemberGrade.EMPTY;
+							member_grade = ClanMemberGrade.CMG_Apprentice;
 						}
 						else
 						{
 							if(read_field_number_17 == 1)
 							{
-								member_grade = ClanMemberGrade.ADVISER;
+								member_grade = ClanMemberGrade.CMG_Member;
 							}
 							else
 							{
 								if(read_field_number_17 == 2)
 								{
-									member_grade = ClanMemberGrade.DEPUTY;
+									member_grade = ClanMemberGrade.CMG_ViceMaster;
 								}
 								else
 								{
 									if(read_field_number_17 == 3)
 									{
-										member_grade = ClanMemberGrade.MASTER;
+										member_grade = ClanMemberGrade.CMG_Master;
 									}
 									else
 									{
@@ -811,20 +811,20 @@ namespace Protocol
 		/// </summary>
 		private static void Write(Protocol.MsgClanWallBoardMessage.MessageType val, global::ProtoBuf.ProtoWriter writer)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(val)
 			{
-				case MsgClanWallBoardMessage.MessageType.UNION:
+				case MsgClanWallBoardMessage.MessageType.MT_None:
 					global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-				case MsgClanWallBoardMessage.MessageType.GREETING:
+				case MsgClanWallBoardMessage.MessageType.MT_User:
 					global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-				case MsgClanWallBoardMessage.MessageType.RECRUITING:
+				case MsgClanWallBoardMessage.MessageType.MT_System:
 					global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-				case MsgClanWallBoardMessage.MessageType.JOIN_MEMBER:
+				case MsgClanWallBoardMessage.MessageType.MT_KillBoss:
 					global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-				case MsgClanWallBoardMessage.MessageType.PROMOTION:
+				case MsgClanWallBoardMessage.MessageType.MT_Graduation:
 					global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
-				case MsgClanWallBoardMessage.MessageType.FIRE_MEMBER:
+				case MsgClanWallBoardMessage.MessageType.MT_CVC_ApplyBattle:
 					global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -836,42 +836,42 @@ namespace Protocol
 		/// </summary>
 		private static Protocol.MsgClanWallBoardMessage.MessageType Read(Protocol.MsgClanWallBoardMessage.MessageType val, global::ProtoBuf.ProtoReader reader)
 		{
-			Protocol.MsgClanWallBoardMessage.MessageType result = MsgClanWallBoardMessage.MessageType.UNION;
+			Protocol.MsgClanWallBoardMessage.MessageType result = MsgClanWallBoardMessage.MessageType.MT_None;
 			int read_1;
 			read_1 = reader.ReadInt32();
 			if(read_1 == 0)
 			{
-				result = MsgClanWallBoardMessage.MessageType.UNION;
+				result = MsgClanWallBoardMessage.MessageType.MT_None;
 			}
 			else
 			{
 				if(read_1 == 1)
 				{
-					result = MsgClanWallBoardMessage.MessageType.GREETING;
+					result = MsgClanWallBoardMessage.MessageType.MT_User;
 				}
 				else
 				{
 					if(read_1 == 2)
 					{
-						result = MsgClanWallBoardMessage.MessageType.RECRUITING;
+						result = MsgClanWallBoardMessage.MessageType.MT_System;
 					}
 					else
 					{
 						if(read_1 == 3)
 						{
-							result = MsgClanWallBoardMessage.MessageType.JOIN_MEMBER;
+							result = MsgClanWallBoardMessage.MessageType.MT_KillBoss;
 						}
 						else
 						{
 							if(read_1 == 4)
 							{
-								result = MsgClanWallBoardMessage.MessageType.PROMOTION;
+								result = MsgClanWallBoardMessage.MessageType.MT_Graduation;
 							}
 							else
 							{
 								if(read_1 == 5)
 								{
-									result = MsgClanWallBoardMessage.MessageType.FIRE_MEMBER;
+									result = MsgClanWallBoardMessage.MessageType.MT_CVC_ApplyBattle;
 								}
 								else
 								{
@@ -910,14 +910,14 @@ namespace Protocol
 			val = obj.os;
 			// Android counts as the default OS and is skipped, even though its wire value is 1,
 			// not 0; only IOS (wire value 2) ever reaches the stream.
-			if(val != (Protocol.AccountOSType.Android))
+			if(val != (Protocol.AccountOSType.AOT_iOS))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 				switch(val)
 				{
-					case AccountOSType.Android:
+					case AccountOSType.AOT_iOS:
 						global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-					case AccountOSType.IOS:
+					case AccountOSType.AOT_Android:
 						global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, val); break;
@@ -940,18 +940,18 @@ namespace Protocol
 			// OUYA is treated as the default market and is never written, so a reader that sees no
 			// field 4 must fall back to OUYA to round-trip; the wire values are not sequential:
 			// OUYA 11, PLAY_STORE 12, APP_STORE 13, ANDROID 31.
-			if(market_type != (Protocol.AccountMarketType.OUYA))
+			if(market_type != (Protocol.AccountMarketType.AMT_AppStore))
 			{
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 				switch(market_type)
 				{
-					case AccountMarketType.OUYA:
+					case AccountMarketType.AMT_AppStore:
 						global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-					case AccountMarketType.PLAY_STORE:
+					case AccountMarketType.AMT_PlayStore:
 						global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
-					case AccountMarketType.APP_STORE:
+					case AccountMarketType.AMT_ETC:
 						global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
-					case AccountMarketType.ANDROID:
+					case AccountMarketType.AMT_Amazon:
 						global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, market_type); break;

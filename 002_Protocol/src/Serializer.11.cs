@@ -56,10 +56,10 @@ namespace Protocol
             switch (value)
             {
               case 1:
-                accountOSType = AccountOSType.ios;
+                accountOSType = AccountOSType.AOT_iOS;
                 break;
               case 2:
-                accountOSType = AccountOSType.android;
+                accountOSType = AccountOSType.AOT_Android;
                 break;
               default:
                 b.ThrowEnumException(typeof (AccountOSType), value);
@@ -94,16 +94,16 @@ namespace Protocol
             switch (value)
             {
               case 11:
-                accountMarketType = AccountMarketType.openmarket;
+                accountMarketType = AccountMarketType.AMT_AppStore;
                 break;
               case 12:
-                accountMarketType = AccountMarketType.googleplay;
+                accountMarketType = AccountMarketType.AMT_PlayStore;
                 break;
               case 13:
-                accountMarketType = AccountMarketType.ios;
+                accountMarketType = AccountMarketType.AMT_ETC;
                 break;
               case 31:
-                accountMarketType = AccountMarketType.iosDemo;
+                accountMarketType = AccountMarketType.AMT_Amazon;
                 break;
               default:
                 b.ThrowEnumException(typeof (AccountMarketType), value);
@@ -457,20 +457,20 @@ namespace Protocol
       MsgContract.Type type = a.type;
       // Contractor is the default member and is left off the wire; the reader's local defaults to
       // that same member, so a missing field 7 reads back as contractor.
-      if (type != MsgContract.Type.contractor)
+      if (type != MsgContract.Type.Default)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         // The values written here must match the cases in Read, which throws on any other number,
         // so adding a member means changing both sides.
         switch (type)
         {
-          case MsgContract.Type.contractor:
+          case MsgContract.Type.Default:
             ProtoWriter.WriteInt32(0, b);
             break;
-          case MsgContract.Type.monster:
+          case MsgContract.Type.Light:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgContract.Type.daily_bonus:
+          case ((global::Protocol.MsgContract.Type)2):
             ProtoWriter.WriteInt32(2, b);
             break;
           default:
@@ -584,13 +584,13 @@ namespace Protocol
             switch (value)
             {
               case 0:
-                type = MsgContract.Type.contractor;
+                type = MsgContract.Type.Default;
                 break;
               case 1:
-                type = MsgContract.Type.monster;
+                type = MsgContract.Type.Light;
                 break;
               case 2:
-                type = MsgContract.Type.daily_bonus;
+                type = ((global::Protocol.MsgContract.Type)2);
                 break;
               default:
                 // ThrowEnumException throws, so an unknown wire value never reaches the assignment
@@ -639,13 +639,13 @@ namespace Protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       switch (a)
       {
-        case MsgContract.Status.none:
+        case MsgContract.Status.CB_Unavailable:
           ProtoWriter.WriteInt32(0, b);
           break;
-        case MsgContract.Status.block:
+        case MsgContract.Status.CB_Available:
           ProtoWriter.WriteInt32(1, b);
           break;
-        case MsgContract.Status.start:
+        case MsgContract.Status.CB_OnContract:
           ProtoWriter.WriteInt32(2, b);
           break;
         default:
@@ -664,13 +664,13 @@ namespace Protocol
       switch (value)
       {
         case 0:
-          status = MsgContract.Status.none;
+          status = MsgContract.Status.CB_Unavailable;
           break;
         case 1:
-          status = MsgContract.Status.block;
+          status = MsgContract.Status.CB_Available;
           break;
         case 2:
-          status = MsgContract.Status.start;
+          status = MsgContract.Status.CB_OnContract;
           break;
         default:
           b.ThrowEnumException(typeof (MsgContract.Status), value);
@@ -688,13 +688,13 @@ namespace Protocol
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       switch (a)
       {
-        case MsgContract.Type.contractor:
+        case MsgContract.Type.Default:
           ProtoWriter.WriteInt32(0, b);
           break;
-        case MsgContract.Type.monster:
+        case MsgContract.Type.Light:
           ProtoWriter.WriteInt32(1, b);
           break;
-        case MsgContract.Type.daily_bonus:
+        case ((global::Protocol.MsgContract.Type)2):
           ProtoWriter.WriteInt32(2, b);
           break;
         default:
@@ -713,13 +713,13 @@ namespace Protocol
       switch (value)
       {
         case 0:
-          type = MsgContract.Type.contractor;
+          type = MsgContract.Type.Default;
           break;
         case 1:
-          type = MsgContract.Type.monster;
+          type = MsgContract.Type.Light;
           break;
         case 2:
-          type = MsgContract.Type.daily_bonus;
+          type = ((global::Protocol.MsgContract.Type)2);
           break;
         default:
           b.ThrowEnumException(typeof (MsgContract.Type), value);

@@ -16,7 +16,7 @@ namespace Protocol {
         // zero and absent cannot be told apart.
         if (obj.uid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.uid, writer);
         }
         // A null department and an empty department are both left out. After a round trip either
@@ -97,12 +97,12 @@ namespace Protocol {
         if (((object)obj).GetType() != typeof(global::Protocol.MsgCrystalReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgCrystalReward), ((object)obj).GetType());
         if (obj.crystal_reward != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.crystal_reward, writer);
         }
         if (obj.crystal_bonus_reward != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.crystal_bonus_reward, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -202,25 +202,25 @@ namespace Protocol {
         // at its default.
         if (obj.battle_result != default(global::Protocol.BattleEndResultType))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::Protocol.BattleEndResultType bsbattle_result = obj.battle_result;
             // Enum values are mapped to explicit numbers (0 to 4). Renaming or reordering the C#
             // members does not change the wire, but changing these numbers does.
             switch (bsbattle_result)
             {
-                case global::Protocol.BattleEndResultType.MONSTER_WIN:
+                case global::Protocol.BattleEndResultType.BERT_None:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Protocol.BattleEndResultType.PLAYER_WIN:
+                case global::Protocol.BattleEndResultType.BERT_Draw:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Protocol.BattleEndResultType.DRAW:
+                case global::Protocol.BattleEndResultType.BERT_Lose:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Protocol.BattleEndResultType.PLAYER_ROUTE:
+                case global::Protocol.BattleEndResultType.BERT_Win:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Protocol.BattleEndResultType.BATTLE_ERROR:
+                case global::Protocol.BattleEndResultType.BERT_GiveUp:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
                 default:
@@ -258,12 +258,12 @@ namespace Protocol {
         }
         if (obj.reward_general != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.reward_general, writer);
         }
         if (obj.grade != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.grade, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -287,19 +287,19 @@ namespace Protocol {
                     switch (bsbattle_result)
                     {
                         case (int)0:
-                            obj.battle_result = global::Protocol.BattleEndResultType.MONSTER_WIN;
+                            obj.battle_result = global::Protocol.BattleEndResultType.BERT_None;
                             break;
                         case (int)1:
-                            obj.battle_result = global::Protocol.BattleEndResultType.PLAYER_WIN;
+                            obj.battle_result = global::Protocol.BattleEndResultType.BERT_Draw;
                             break;
                         case (int)2:
-                            obj.battle_result = global::Protocol.BattleEndResultType.DRAW;
+                            obj.battle_result = global::Protocol.BattleEndResultType.BERT_Lose;
                             break;
                         case (int)3:
-                            obj.battle_result = global::Protocol.BattleEndResultType.PLAYER_ROUTE;
+                            obj.battle_result = global::Protocol.BattleEndResultType.BERT_Win;
                             break;
                         case (int)4:
-                            obj.battle_result = global::Protocol.BattleEndResultType.BATTLE_ERROR;
+                            obj.battle_result = global::Protocol.BattleEndResultType.BERT_GiveUp;
                             break;
                         default:
                             // Unlike unknown fields, an unknown enum value is not kept in the
@@ -368,20 +368,20 @@ namespace Protocol {
         }
         if (obj.last_season_score != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             // A negative score is written as a varint of a sign-extended 64-bit value. For
             // example, -1 takes 10 bytes, while 1 takes 1 byte.
             ProtoBuf.ProtoWriter.WriteInt64(obj.last_season_score, writer);
         }
         if (obj.last_arena_winning_point != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.last_arena_winning_point, writer);
         }
         // False is not written, so an absent field 4 reads back as false.
         if (obj.pickable != default(bool))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(obj.pickable, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -448,34 +448,34 @@ namespace Protocol {
         }
         if (obj.battle_id != default(ulong))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // battle_id is a ulong varint. Values at or above 2^63 take the full 10 bytes.
             ProtoBuf.ProtoWriter.WriteUInt64(obj.battle_id, writer);
         }
         if (obj.user_ship_uid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.user_ship_uid, writer);
         }
         if (obj.result != default(global::Protocol.BattleEndResultType))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             global::Protocol.BattleEndResultType bsresult = obj.result;
             switch (bsresult)
             {
-                case global::Protocol.BattleEndResultType.MONSTER_WIN:
+                case global::Protocol.BattleEndResultType.BERT_None:
                     ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Protocol.BattleEndResultType.PLAYER_WIN:
+                case global::Protocol.BattleEndResultType.BERT_Draw:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Protocol.BattleEndResultType.DRAW:
+                case global::Protocol.BattleEndResultType.BERT_Lose:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Protocol.BattleEndResultType.PLAYER_ROUTE:
+                case global::Protocol.BattleEndResultType.BERT_Win:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Protocol.BattleEndResultType.BATTLE_ERROR:
+                case global::Protocol.BattleEndResultType.BERT_GiveUp:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
                 default:
@@ -485,14 +485,14 @@ namespace Protocol {
         }
         if (obj.battle_start_time != default(long))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             // battle_start_time is signed. Negative values cost 10 bytes, as with
             // last_season_score.
             ProtoBuf.ProtoWriter.WriteInt64(obj.battle_start_time, writer);
         }
         if (obj.gain_score != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(obj.gain_score, writer);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
@@ -546,19 +546,19 @@ namespace Protocol {
                     switch (bsresult)
                     {
                         case (int)0:
-                            obj.result = global::Protocol.BattleEndResultType.MONSTER_WIN;
+                            obj.result = global::Protocol.BattleEndResultType.BERT_None;
                             break;
                         case (int)1:
-                            obj.result = global::Protocol.BattleEndResultType.PLAYER_WIN;
+                            obj.result = global::Protocol.BattleEndResultType.BERT_Draw;
                             break;
                         case (int)2:
-                            obj.result = global::Protocol.BattleEndResultType.DRAW;
+                            obj.result = global::Protocol.BattleEndResultType.BERT_Lose;
                             break;
                         case (int)3:
-                            obj.result = global::Protocol.BattleEndResultType.PLAYER_ROUTE;
+                            obj.result = global::Protocol.BattleEndResultType.BERT_Win;
                             break;
                         case (int)4:
-                            obj.result = global::Protocol.BattleEndResultType.BATTLE_ERROR;
+                            obj.result = global::Protocol.BattleEndResultType.BERT_GiveUp;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), bsresult);
@@ -587,7 +587,7 @@ namespace Protocol {
         if (((object)obj).GetType() != typeof(global::Protocol.MsgCVCMemberSlotInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgCVCMemberSlotInfo), ((object)obj).GetType());
         if (obj.user_id != default(ulong))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt64(obj.user_id, writer);
         }
         // A null monster_slot is left out entirely. It is not written as an empty sub-message.

@@ -160,47 +160,47 @@ namespace Protocol {
       }
       uint num_3 = obj.member_count;
       if(num_3 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_3, writer);
       }
       uint num_4 = obj.point_win;
       if(num_4 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_4, writer);
       }
       uint num_5 = obj.point_draw;
       if(num_5 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_5, writer);
       }
       uint num_6 = obj.point_lose;
       if(num_6 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_6, writer);
       }
       uint num_7 = obj.point_unearned;
       if(num_7 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_7, writer);
       }
       uint num_8 = obj.winpoint_win;
       if(num_8 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_8, writer);
       }
       uint num_9 = obj.winpoint_draw;
       if(num_9 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_9, writer);
       }
       uint num_10 = obj.winpoint_lose;
       if(num_10 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_10, writer);
       }
       uint num_11 = obj.max_cvc_season_idx;
       if(num_11 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_11, writer);
       }
       // Unknown fields kept from an earlier read are appended after the known ones, so they
@@ -335,7 +335,7 @@ namespace Protocol {
       }
       ulong num_2 = obj.clan_id;
       if(num_2 != 0) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt64(num_2, writer);
       }
       string str_3 = obj.name;
@@ -347,7 +347,7 @@ namespace Protocol {
       }
       uint num_4 = obj.emblem_id;
       if(num_4 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_4, writer);
       }
       // timezone is a signed value written with WriteInt64 over a Varint header, not as a zigzag
@@ -355,61 +355,61 @@ namespace Protocol {
       // must use ReadInt64 to match.
       long num_5 = obj.timezone;
       if(num_5 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num_5, writer);
       }
       uint num_6 = obj.cvc_season_idx;
       if(num_6 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_6, writer);
       }
       uint num_7 = obj.phase;
       if(num_7 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_7, writer);
       }
       uint num_8 = obj.ship_score;
       if(num_8 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_8, writer);
       }
       uint num_9 = obj.score;
       if(num_9 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_9, writer);
       }
       uint num_10 = obj.battle_count;
       if(num_10 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_10, writer);
       }
       uint num_11 = obj.remain_cvc_energy;
       if(num_11 != 0u) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(num_11, writer);
       }
       global::Protocol.CVCPhaseResult enum_12 = obj.phase_result;
       // NONE is the zero value and is never written, so the NONE branch of the switch below is not
       // reached from this path.
-      if(enum_12 != global::Protocol.CVCPhaseResult.CVC_RESULT_NONE) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      if(enum_12 != global::Protocol.CVCPhaseResult.CVCPR_WIN_BY_DEFAULT) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         // Each enum member is mapped to an explicit wire number rather than cast. Renumbering the
         // C# enum does not change the wire format, but adding a member needs a case here and in
         // the reader, or the writer throws for it.
         switch (enum_12) {
-          case Protocol.CVCPhaseResult.CVC_RESULT_NONE: {
+          case Protocol.CVCPhaseResult.CVCPR_WIN_BY_DEFAULT: {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
           }
-          case Protocol.CVCPhaseResult.CVC_RESULT_WIN: {
+          case Protocol.CVCPhaseResult.CVCPR_WIN: {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
           }
-          case Protocol.CVCPhaseResult.CVC_RESULT_DRAW: {
+          case Protocol.CVCPhaseResult.CVCPR_LOSE: {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           }
-          case Protocol.CVCPhaseResult.CVC_RESULT_LOSE: {
+          case Protocol.CVCPhaseResult.CVCPR_DRAW: {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           }
@@ -424,7 +424,7 @@ namespace Protocol {
       // late_timezone follows the same signed varint encoding as timezone.
       long num_13 = obj.late_timezone;
       if(num_13 != 0L) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt64(num_13, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -541,19 +541,19 @@ namespace Protocol {
             int tmp6 = reader.ReadInt32();
             switch (tmp6) {
               case 0: {
-                tmp5 = Protocol.CVCPhaseResult.CVC_RESULT_NONE;
+                tmp5 = Protocol.CVCPhaseResult.CVCPR_WIN_BY_DEFAULT;
                 break;
               }
               case 1: {
-                tmp5 = Protocol.CVCPhaseResult.CVC_RESULT_WIN;
+                tmp5 = Protocol.CVCPhaseResult.CVCPR_WIN;
                 break;
               }
               case 2: {
-                tmp5 = Protocol.CVCPhaseResult.CVC_RESULT_DRAW;
+                tmp5 = Protocol.CVCPhaseResult.CVCPR_LOSE;
                 break;
               }
               case 3: {
-                tmp5 = Protocol.CVCPhaseResult.CVC_RESULT_LOSE;
+                tmp5 = Protocol.CVCPhaseResult.CVCPR_DRAW;
                 break;
               }
               default: {

@@ -18,7 +18,7 @@ namespace Protocol
             int val = item.day;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             MsgShopItem.ItemType val2 = item.item_type;
@@ -27,7 +27,7 @@ namespace Protocol
             // value, including 0, is written or rejected.
             if (itemTypeValue != 1)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // Only codes 1-31, 50-53, 55-81 and 90-93 are valid. Codes 32-49, 54, 82-89 and
                 // anything above 93 throw. Read uses the same ranges, so the two lists must change
                 // together.
@@ -63,13 +63,13 @@ namespace Protocol
             MsgDailyBonus.MsgDailyBonusItemShowType val0 = item.show_type;
             // MDBIST_NORMAL is the default and is omitted. The MDBIST_NORMAL case in the switch
             // below can therefore never be reached from this branch.
-            if (val0 != MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL)
+            if (val0 != MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 switch(val0)
                 {
-                    case MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL, dest); break;
-                    case MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS, dest); break;
+                    case MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal, dest); break;
+                    case MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val0); break;
                 }
             }
@@ -165,8 +165,8 @@ namespace Protocol
                             int showTypeValue = source.ReadInt32();
                             switch (showTypeValue)
                             {
-                                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL: endOfEnum = MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL; break;
-                                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS: endOfEnum = MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS; break;
+                                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal: endOfEnum = MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal; break;
+                                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special: endOfEnum = MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special; break;
                                 default: source.ThrowEnumException(typeof(MsgDailyBonus.MsgDailyBonusItemShowType), showTypeValue); break;
                             }
                             item.show_type = endOfEnum;
@@ -209,11 +209,11 @@ namespace Protocol
         /// </summary>
         static void Write(MsgDailyBonus.MsgDailyBonusItemShowType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL, dest); break;
-                case MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS, dest); break;
+                case MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal, dest); break;
+                case MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -225,8 +225,8 @@ namespace Protocol
             int rawValue = source.ReadInt32();
             switch (rawValue)
             {
-                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL: return MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_NORMAL;
-                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS: return MsgDailyBonus.MsgDailyBonusItemShowType.MDBIST_BECOME_GORGEOUS;
+                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal: return MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal;
+                case (int)MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special: return MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Special;
                 // The return after ThrowEnumException is there only to satisfy the compiler, since
                 // the throw ends the read.
                 default: source.ThrowEnumException(typeof(MsgDailyBonus.MsgDailyBonusItemShowType), rawValue); return default(MsgDailyBonus.MsgDailyBonusItemShowType);
@@ -238,13 +238,13 @@ namespace Protocol
         /// </summary>
         static void Write(MsgDailyBonus.MsgDailyBonusType value, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch(value)
             {
-                case MsgDailyBonus.MsgDailyBonusType.MDBT_DAILY_BONUS: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.MDBT_DAILY_BONUS, dest); break;
-                case MsgDailyBonus.MsgDailyBonusType.MDBT_DAY_BONUS: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.MDBT_DAY_BONUS, dest); break;
-                case MsgDailyBonus.MsgDailyBonusType.MDBT_EVENT_BONUS: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.MDBT_EVENT_BONUS, dest); break;
-                case MsgDailyBonus.MsgDailyBonusType.MDBT_PLUS_ACCUMULATE_SIGNIN: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.MDBT_PLUS_ACCUMULATE_SIGNIN, dest); break;
+                case MsgDailyBonus.MsgDailyBonusType.DBT_Daily: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.DBT_Daily, dest); break;
+                case MsgDailyBonus.MsgDailyBonusType.DBT_NewUser: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.DBT_NewUser, dest); break;
+                case MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser, dest); break;
+                case MsgDailyBonus.MsgDailyBonusType.DBT_Contract: ProtoWriter.WriteInt32((int)MsgDailyBonus.MsgDailyBonusType.DBT_Contract, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, value); break;
             }
         }
@@ -257,10 +257,10 @@ namespace Protocol
             int rawValue = source.ReadInt32();
             switch (rawValue)
             {
-                case (int)MsgDailyBonus.MsgDailyBonusType.MDBT_DAILY_BONUS: return MsgDailyBonus.MsgDailyBonusType.MDBT_DAILY_BONUS;
-                case (int)MsgDailyBonus.MsgDailyBonusType.MDBT_DAY_BONUS: return MsgDailyBonus.MsgDailyBonusType.MDBT_DAY_BONUS;
-                case (int)MsgDailyBonus.MsgDailyBonusType.MDBT_EVENT_BONUS: return MsgDailyBonus.MsgDailyBonusType.MDBT_EVENT_BONUS;
-                case (int)MsgDailyBonus.MsgDailyBonusType.MDBT_PLUS_ACCUMULATE_SIGNIN: return MsgDailyBonus.MsgDailyBonusType.MDBT_PLUS_ACCUMULATE_SIGNIN;
+                case (int)MsgDailyBonus.MsgDailyBonusType.DBT_Daily: return MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
+                case (int)MsgDailyBonus.MsgDailyBonusType.DBT_NewUser: return MsgDailyBonus.MsgDailyBonusType.DBT_NewUser;
+                case (int)MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser: return MsgDailyBonus.MsgDailyBonusType.DBT_ReturnUser;
+                case (int)MsgDailyBonus.MsgDailyBonusType.DBT_Contract: return MsgDailyBonus.MsgDailyBonusType.DBT_Contract;
                 default: source.ThrowEnumException(typeof(MsgDailyBonus.MsgDailyBonusType), rawValue); return default(MsgDailyBonus.MsgDailyBonusType);
             }
         }

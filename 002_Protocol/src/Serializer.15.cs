@@ -37,17 +37,17 @@ namespace Protocol
                 // The user value is never written; only return_user goes on the wire. A reader
                 // with no field 3 therefore leaves where at whatever the new instance starts with,
                 // so user has to stay that initial value or it will not survive a round trip.
-                if(num2 != MsgDailyBonusReturnUserSequence.Where.user)
+                if(num2 != MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                     MsgDailyBonusReturnUserSequence.Where value1 = num2;
                     switch (value1)
                     {
-                        case MsgDailyBonusReturnUserSequence.Where.user:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.user, dest);
+                        case MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby, dest);
                             break;
-                        case MsgDailyBonusReturnUserSequence.Where.return_user:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.return_user, dest);
+                        case MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap, dest);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(dest, value1);
@@ -61,7 +61,7 @@ namespace Protocol
                 // Same omission rule as for where: watcher_loads is never written. Any other value
                 // costs a header byte plus a varint. For example, friend_point is written as 0x20
                 // followed by 93.
-                if(num4 != MsgShopItem.ItemType.watcher_loads)
+                if(num4 != MsgShopItem.ItemType.IT_Gem)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                     MsgShopItem.ItemType value1 = num4;
@@ -70,203 +70,203 @@ namespace Protocol
                     // message is never written with an unmapped value.
                     switch (value1)
                     {
-                        case MsgShopItem.ItemType.watcher_loads:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.watcher_loads, dest);
+                        case MsgShopItem.ItemType.IT_Gem:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Gem, dest);
                             break;
-                        case MsgShopItem.ItemType.token:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.token, dest);
+                        case MsgShopItem.ItemType.IT_Gold:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Gold, dest);
                             break;
-                        case MsgShopItem.ItemType.ipu_use:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.ipu_use, dest);
+                        case MsgShopItem.ItemType.IT_Energy:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Energy, dest);
                             break;
-                        case MsgShopItem.ItemType.ipu_next:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.ipu_next, dest);
+                        case MsgShopItem.ItemType.IT_ArenaTicket:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ArenaTicket, dest);
                             break;
-                        case MsgShopItem.ItemType.ipu_cook_time:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.ipu_cook_time, dest);
+                        case MsgShopItem.ItemType.IT_Rune:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Rune, dest);
                             break;
-                        case MsgShopItem.ItemType.card_pack:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.card_pack, dest);
+                        case MsgShopItem.ItemType.IT_BeyondStone:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_BeyondStone, dest);
                             break;
-                        case MsgShopItem.ItemType.friendship_point:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.friendship_point, dest);
+                        case MsgShopItem.ItemType.IT_Monster:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Monster, dest);
                             break;
-                        case MsgShopItem.ItemType.instant_monster:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.instant_monster, dest);
+                        case MsgShopItem.ItemType.IT_Gun:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Gun, dest);
                             break;
-                        case MsgShopItem.ItemType.energy:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.energy, dest);
+                        case MsgShopItem.ItemType.IT_Bullet:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Bullet, dest);
                             break;
-                        case MsgShopItem.ItemType.cancel_resting:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.cancel_resting, dest);
+                        case MsgShopItem.ItemType.IT_InstantGold:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_InstantGold, dest);
                             break;
-                        case MsgShopItem.ItemType.secret_candy:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.secret_candy, dest);
+                        case MsgShopItem.ItemType.IT_SoulStone:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_SoulStone, dest);
                             break;
-                        case MsgShopItem.ItemType.skip_battle:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.skip_battle, dest);
+                        case MsgShopItem.ItemType.IT_ProfileIcon:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ProfileIcon, dest);
                             break;
-                        case MsgShopItem.ItemType.eat_alchemy_recipe:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.eat_alchemy_recipe, dest);
+                        case MsgShopItem.ItemType.IT_MonsterEgg:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_MonsterEgg, dest);
                             break;
-                        case MsgShopItem.ItemType.backbreaker:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.backbreaker, dest);
+                        case MsgShopItem.ItemType.IT_InstantMonster:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_InstantMonster, dest);
                             break;
-                        case MsgShopItem.ItemType.ep_point:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.ep_point, dest);
+                        case MsgShopItem.ItemType.IT_Food:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Food, dest);
                             break;
-                        case MsgShopItem.ItemType.bulk:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.bulk, dest);
+                        case MsgShopItem.ItemType.IT_MonsterPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_MonsterPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.refresh_event_gacha:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.refresh_event_gacha, dest);
+                        case MsgShopItem.ItemType.IT_30daysPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_30daysPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.power_up_instant_monster:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.power_up_instant_monster, dest);
+                        case MsgShopItem.ItemType.IT_LevelupPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_LevelupPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.zel:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.zel, dest);
+                        case MsgShopItem.ItemType.IT_AdventurePackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_AdventurePackage, dest);
                             break;
-                        case MsgShopItem.ItemType.multi_instant_monster:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.multi_instant_monster, dest);
+                        case MsgShopItem.ItemType.IT_StarEssence:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_StarEssence, dest);
                             break;
-                        case MsgShopItem.ItemType.powder:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.powder, dest);
+                        case MsgShopItem.ItemType.IT_ItemBundle:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ItemBundle, dest);
                             break;
-                        case MsgShopItem.ItemType.instant_monster_friendship_point:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.instant_monster_friendship_point, dest);
+                        case MsgShopItem.ItemType.IT_PremiumPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_PremiumPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.alchemy_recipe:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.alchemy_recipe, dest);
+                        case MsgShopItem.ItemType.IT_DungeonTicket:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_DungeonTicket, dest);
                             break;
-                        case MsgShopItem.ItemType.gacha_ticket:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.gacha_ticket, dest);
+                        case MsgShopItem.ItemType.IT_RandomGem:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_RandomGem, dest);
                             break;
-                        case MsgShopItem.ItemType.watcher_plus_ticket:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.watcher_plus_ticket, dest);
+                        case MsgShopItem.ItemType.IT_RandomGold:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_RandomGold, dest);
                             break;
-                        case MsgShopItem.ItemType.ep_boost:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.ep_boost, dest);
+                        case MsgShopItem.ItemType.IT_EggPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_EggPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.quick_silver_candy:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.quick_silver_candy, dest);
+                        case MsgShopItem.ItemType.IT_RandomRune:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_RandomRune, dest);
                             break;
-                        case MsgShopItem.ItemType.exchange_coin_set:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.exchange_coin_set, dest);
+                        case MsgShopItem.ItemType.IT_NewStorage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_NewStorage, dest);
                             break;
-                        case MsgShopItem.ItemType.achievement_fragment:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.achievement_fragment, dest);
+                        case MsgShopItem.ItemType.IT_MonsterEggHidden:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_MonsterEggHidden, dest);
                             break;
-                        case MsgShopItem.ItemType.princess_skill_fragment:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.princess_skill_fragment, dest);
+                        case MsgShopItem.ItemType.IT_AdventurePackage2:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_AdventurePackage2, dest);
                             break;
-                        case MsgShopItem.ItemType.mimic_monster:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.mimic_monster, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)31):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)31), dest);
                             break;
-                        case MsgShopItem.ItemType.watcher:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.watcher, dest);
+                        case MsgShopItem.ItemType.IT_JojeShopRefresh:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_JojeShopRefresh, dest);
                             break;
-                        case MsgShopItem.ItemType.mou_rou_candy:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.mou_rou_candy, dest);
+                        case MsgShopItem.ItemType.IT_BattleContinue:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_BattleContinue, dest);
                             break;
-                        case MsgShopItem.ItemType.equipment:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.equipment, dest);
+                        case MsgShopItem.ItemType.IT_ExtendMonsterSlot:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ExtendMonsterSlot, dest);
                             break;
-                        case MsgShopItem.ItemType.stamina:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.stamina, dest);
+                        case MsgShopItem.ItemType.IT_MaxExtendMonsterSlot:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_MaxExtendMonsterSlot, dest);
                             break;
-                        case MsgShopItem.ItemType.galaxy_wish_loads:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.galaxy_wish_loads, dest);
+                        case MsgShopItem.ItemType.IT_WinkyDisplay:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_WinkyDisplay, dest);
                             break;
-                        case MsgShopItem.ItemType.galaxy_wish_token:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.galaxy_wish_token, dest);
+                        case MsgShopItem.ItemType.IT_Winky:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Winky, dest);
                             break;
-                        case MsgShopItem.ItemType.fire_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.fire_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_MonsterDisplay:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_MonsterDisplay, dest);
                             break;
-                        case MsgShopItem.ItemType.water_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.water_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_ExtendMonsterStorage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ExtendMonsterStorage, dest);
                             break;
-                        case MsgShopItem.ItemType.earth_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.earth_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_FestivalTicket:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_FestivalTicket, dest);
                             break;
-                        case MsgShopItem.ItemType.wind_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.wind_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_SkillBook:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_SkillBook, dest);
                             break;
-                        case MsgShopItem.ItemType.light_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.light_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_Promise_Package:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Promise_Package, dest);
                             break;
-                        case MsgShopItem.ItemType.dark_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.dark_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_SuperStone:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_SuperStone, dest);
                             break;
-                        case MsgShopItem.ItemType.fire_star_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.fire_star_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_SuperStoneStuff:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_SuperStoneStuff, dest);
                             break;
-                        case MsgShopItem.ItemType.earch_star_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.earch_star_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_BoosterPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_BoosterPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.wind_star_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.wind_star_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_CostumeTicket:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_CostumeTicket, dest);
                             break;
-                        case MsgShopItem.ItemType.light_moon_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.light_moon_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_RandomSuperStoneStuff:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_RandomSuperStoneStuff, dest);
                             break;
-                        case MsgShopItem.ItemType.dark_moon_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.dark_moon_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_ExtendRuneSlot:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_ExtendRuneSlot, dest);
                             break;
-                        case MsgShopItem.ItemType.capped_xp_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.capped_xp_potion, dest);
+                        case MsgShopItem.ItemType.IT_StarterPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_StarterPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.main_quest_skip_ticket:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.main_quest_skip_ticket, dest);
+                        case MsgShopItem.ItemType.IT_JuniorPackage:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_JuniorPackage, dest);
                             break;
-                        case MsgShopItem.ItemType.heal_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.heal_potion, dest);
+                        case MsgShopItem.ItemType.IT_Costume:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.IT_Costume, dest);
                             break;
-                        case MsgShopItem.ItemType.full_heal_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.full_heal_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)71):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)71), dest);
                             break;
-                        case MsgShopItem.ItemType.attack_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.attack_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)72):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)72), dest);
                             break;
-                        case MsgShopItem.ItemType.defence_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.defence_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)73):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)73), dest);
                             break;
-                        case MsgShopItem.ItemType.critical_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.critical_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)74):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)74), dest);
                             break;
-                        case MsgShopItem.ItemType.critical_resist_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.critical_resist_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)75):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)75), dest);
                             break;
-                        case MsgShopItem.ItemType.speed_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.speed_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)76):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)76), dest);
                             break;
-                        case MsgShopItem.ItemType.accuracy_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.accuracy_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)77):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)77), dest);
                             break;
-                        case MsgShopItem.ItemType.evasion_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.evasion_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)78):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)78), dest);
                             break;
-                        case MsgShopItem.ItemType.drain_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.drain_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)79):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)79), dest);
                             break;
-                        case MsgShopItem.ItemType.drain_resist_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.drain_resist_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)80):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)80), dest);
                             break;
-                        case MsgShopItem.ItemType.paralysis_resist_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.paralysis_resist_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)81):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)81), dest);
                             break;
-                        case MsgShopItem.ItemType.confuse_resist_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.confuse_resist_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)90):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)90), dest);
                             break;
-                        case MsgShopItem.ItemType.sealed_resist_potion:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.sealed_resist_potion, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)91):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)91), dest);
                             break;
-                        case MsgShopItem.ItemType.galaxy_token:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.galaxy_token, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)92):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)92), dest);
                             break;
-                        case MsgShopItem.ItemType.friend_point:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)MsgShopItem.ItemType.friend_point, dest);
+                        case ((global::Protocol.MsgShopItem.ItemType)93):
+                            ProtoBuf.ProtoWriter.WriteInt32((int)((global::Protocol.MsgShopItem.ItemType)93), dest);
                             break;
                         default:
                             ProtoBuf.ProtoWriter.ThrowEnumException(dest, value1);
@@ -365,10 +365,10 @@ namespace Protocol
                             switch (num3)
                             {
                                 case 1:
-                                    num5 = MsgDailyBonusReturnUserSequence.Where.user;
+                                    num5 = MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby;
                                     break;
                                 case 2:
-                                    num5 = MsgDailyBonusReturnUserSequence.Where.return_user;
+                                    num5 = MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(MsgDailyBonusReturnUserSequence.Where), num3);
@@ -394,202 +394,202 @@ namespace Protocol
                             switch (num3)
                             {
                                 case 1:
-                                    num5 = MsgShopItem.ItemType.watcher_loads;
+                                    num5 = MsgShopItem.ItemType.IT_Gem;
                                     break;
                                 case 2:
-                                    num5 = MsgShopItem.ItemType.token;
+                                    num5 = MsgShopItem.ItemType.IT_Gold;
                                     break;
                                 case 3:
-                                    num5 = MsgShopItem.ItemType.ipu_use;
+                                    num5 = MsgShopItem.ItemType.IT_Energy;
                                     break;
                                 case 4:
-                                    num5 = MsgShopItem.ItemType.ipu_next;
+                                    num5 = MsgShopItem.ItemType.IT_ArenaTicket;
                                     break;
                                 case 5:
-                                    num5 = MsgShopItem.ItemType.ipu_cook_time;
+                                    num5 = MsgShopItem.ItemType.IT_Rune;
                                     break;
                                 case 6:
-                                    num5 = MsgShopItem.ItemType.card_pack;
+                                    num5 = MsgShopItem.ItemType.IT_BeyondStone;
                                     break;
                                 case 7:
-                                    num5 = MsgShopItem.ItemType.friendship_point;
+                                    num5 = MsgShopItem.ItemType.IT_Monster;
                                     break;
                                 case 8:
-                                    num5 = MsgShopItem.ItemType.instant_monster;
+                                    num5 = MsgShopItem.ItemType.IT_Gun;
                                     break;
                                 case 9:
-                                    num5 = MsgShopItem.ItemType.energy;
+                                    num5 = MsgShopItem.ItemType.IT_Bullet;
                                     break;
                                 case 10:
-                                    num5 = MsgShopItem.ItemType.cancel_resting;
+                                    num5 = MsgShopItem.ItemType.IT_InstantGold;
                                     break;
                                 case 11:
-                                    num5 = MsgShopItem.ItemType.secret_candy;
+                                    num5 = MsgShopItem.ItemType.IT_SoulStone;
                                     break;
                                 case 12:
-                                    num5 = MsgShopItem.ItemType.skip_battle;
+                                    num5 = MsgShopItem.ItemType.IT_ProfileIcon;
                                     break;
                                 case 13:
-                                    num5 = MsgShopItem.ItemType.eat_alchemy_recipe;
+                                    num5 = MsgShopItem.ItemType.IT_MonsterEgg;
                                     break;
                                 case 14:
-                                    num5 = MsgShopItem.ItemType.backbreaker;
+                                    num5 = MsgShopItem.ItemType.IT_InstantMonster;
                                     break;
                                 case 15:
-                                    num5 = MsgShopItem.ItemType.ep_point;
+                                    num5 = MsgShopItem.ItemType.IT_Food;
                                     break;
                                 case 16:
-                                    num5 = MsgShopItem.ItemType.bulk;
+                                    num5 = MsgShopItem.ItemType.IT_MonsterPackage;
                                     break;
                                 case 17:
-                                    num5 = MsgShopItem.ItemType.refresh_event_gacha;
+                                    num5 = MsgShopItem.ItemType.IT_30daysPackage;
                                     break;
                                 case 18:
-                                    num5 = MsgShopItem.ItemType.power_up_instant_monster;
+                                    num5 = MsgShopItem.ItemType.IT_LevelupPackage;
                                     break;
                                 case 19:
-                                    num5 = MsgShopItem.ItemType.zel;
+                                    num5 = MsgShopItem.ItemType.IT_AdventurePackage;
                                     break;
                                 case 20:
-                                    num5 = MsgShopItem.ItemType.multi_instant_monster;
+                                    num5 = MsgShopItem.ItemType.IT_StarEssence;
                                     break;
                                 case 21:
-                                    num5 = MsgShopItem.ItemType.powder;
+                                    num5 = MsgShopItem.ItemType.IT_ItemBundle;
                                     break;
                                 case 22:
-                                    num5 = MsgShopItem.ItemType.instant_monster_friendship_point;
+                                    num5 = MsgShopItem.ItemType.IT_PremiumPackage;
                                     break;
                                 case 23:
-                                    num5 = MsgShopItem.ItemType.alchemy_recipe;
+                                    num5 = MsgShopItem.ItemType.IT_DungeonTicket;
                                     break;
                                 case 24:
-                                    num5 = MsgShopItem.ItemType.gacha_ticket;
+                                    num5 = MsgShopItem.ItemType.IT_RandomGem;
                                     break;
                                 case 25:
-                                    num5 = MsgShopItem.ItemType.watcher_plus_ticket;
+                                    num5 = MsgShopItem.ItemType.IT_RandomGold;
                                     break;
                                 case 26:
-                                    num5 = MsgShopItem.ItemType.ep_boost;
+                                    num5 = MsgShopItem.ItemType.IT_EggPackage;
                                     break;
                                 case 27:
-                                    num5 = MsgShopItem.ItemType.quick_silver_candy;
+                                    num5 = MsgShopItem.ItemType.IT_RandomRune;
                                     break;
                                 case 28:
-                                    num5 = MsgShopItem.ItemType.exchange_coin_set;
+                                    num5 = MsgShopItem.ItemType.IT_NewStorage;
                                     break;
                                 case 29:
-                                    num5 = MsgShopItem.ItemType.achievement_fragment;
+                                    num5 = MsgShopItem.ItemType.IT_MonsterEggHidden;
                                     break;
                                 case 30:
-                                    num5 = MsgShopItem.ItemType.princess_skill_fragment;
+                                    num5 = MsgShopItem.ItemType.IT_AdventurePackage2;
                                     break;
                                 case 31:
-                                    num5 = MsgShopItem.ItemType.mimic_monster;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)31);
                                     break;
                                 case 50:
-                                    num5 = MsgShopItem.ItemType.watcher;
+                                    num5 = MsgShopItem.ItemType.IT_JojeShopRefresh;
                                     break;
                                 case 51:
-                                    num5 = MsgShopItem.ItemType.mou_rou_candy;
+                                    num5 = MsgShopItem.ItemType.IT_BattleContinue;
                                     break;
                                 case 52:
-                                    num5 = MsgShopItem.ItemType.equipment;
+                                    num5 = MsgShopItem.ItemType.IT_ExtendMonsterSlot;
                                     break;
                                 case 53:
-                                    num5 = MsgShopItem.ItemType.stamina;
+                                    num5 = MsgShopItem.ItemType.IT_MaxExtendMonsterSlot;
                                     break;
                                 case 55:
-                                    num5 = MsgShopItem.ItemType.galaxy_wish_loads;
+                                    num5 = MsgShopItem.ItemType.IT_WinkyDisplay;
                                     break;
                                 case 56:
-                                    num5 = MsgShopItem.ItemType.galaxy_wish_token;
+                                    num5 = MsgShopItem.ItemType.IT_Winky;
                                     break;
                                 case 57:
-                                    num5 = MsgShopItem.ItemType.fire_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_MonsterDisplay;
                                     break;
                                 case 58:
-                                    num5 = MsgShopItem.ItemType.water_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_ExtendMonsterStorage;
                                     break;
                                 case 59:
-                                    num5 = MsgShopItem.ItemType.earth_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_FestivalTicket;
                                     break;
                                 case 60:
-                                    num5 = MsgShopItem.ItemType.wind_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_SkillBook;
                                     break;
                                 case 61:
-                                    num5 = MsgShopItem.ItemType.light_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_Promise_Package;
                                     break;
                                 case 62:
-                                    num5 = MsgShopItem.ItemType.dark_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_SuperStone;
                                     break;
                                 case 63:
-                                    num5 = MsgShopItem.ItemType.fire_star_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_SuperStoneStuff;
                                     break;
                                 case 64:
-                                    num5 = MsgShopItem.ItemType.earch_star_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_BoosterPackage;
                                     break;
                                 case 65:
-                                    num5 = MsgShopItem.ItemType.wind_star_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_CostumeTicket;
                                     break;
                                 case 66:
-                                    num5 = MsgShopItem.ItemType.light_moon_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_RandomSuperStoneStuff;
                                     break;
                                 case 67:
-                                    num5 = MsgShopItem.ItemType.dark_moon_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_ExtendRuneSlot;
                                     break;
                                 case 68:
-                                    num5 = MsgShopItem.ItemType.capped_xp_potion;
+                                    num5 = MsgShopItem.ItemType.IT_StarterPackage;
                                     break;
                                 case 69:
-                                    num5 = MsgShopItem.ItemType.main_quest_skip_ticket;
+                                    num5 = MsgShopItem.ItemType.IT_JuniorPackage;
                                     break;
                                 case 70:
-                                    num5 = MsgShopItem.ItemType.heal_potion;
+                                    num5 = MsgShopItem.ItemType.IT_Costume;
                                     break;
                                 case 71:
-                                    num5 = MsgShopItem.ItemType.full_heal_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)71);
                                     break;
                                 case 72:
-                                    num5 = MsgShopItem.ItemType.attack_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)72);
                                     break;
                                 case 73:
-                                    num5 = MsgShopItem.ItemType.defence_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)73);
                                     break;
                                 case 74:
-                                    num5 = MsgShopItem.ItemType.critical_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)74);
                                     break;
                                 case 75:
-                                    num5 = MsgShopItem.ItemType.critical_resist_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)75);
                                     break;
                                 case 76:
-                                    num5 = MsgShopItem.ItemType.speed_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)76);
                                     break;
                                 case 77:
-                                    num5 = MsgShopItem.ItemType.accuracy_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)77);
                                     break;
                                 case 78:
-                                    num5 = MsgShopItem.ItemType.evasion_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)78);
                                     break;
                                 case 79:
-                                    num5 = MsgShopItem.ItemType.drain_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)79);
                                     break;
                                 case 80:
-                                    num5 = MsgShopItem.ItemType.drain_resist_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)80);
                                     break;
                                 case 81:
-                                    num5 = MsgShopItem.ItemType.paralysis_resist_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)81);
                                     break;
                                 case 90:
-                                    num5 = MsgShopItem.ItemType.confuse_resist_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)90);
                                     break;
                                 case 91:
-                                    num5 = MsgShopItem.ItemType.sealed_resist_potion;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)91);
                                     break;
                                 case 92:
-                                    num5 = MsgShopItem.ItemType.galaxy_token;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)92);
                                     break;
                                 case 93:
-                                    num5 = MsgShopItem.ItemType.friend_point;
+                                    num5 = ((global::Protocol.MsgShopItem.ItemType)93);
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(MsgShopItem.ItemType), num3);
@@ -667,11 +667,11 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (value1)
             {
-                case MsgDailyBonusReturnUserSequence.Where.user:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.user, dest);
+                case MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby, dest);
                     break;
-                case MsgDailyBonusReturnUserSequence.Where.return_user:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.return_user, dest);
+                case MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, value1);
@@ -688,9 +688,9 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    return MsgDailyBonusReturnUserSequence.Where.user;
+                    return MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby;
                 case 2:
-                    return MsgDailyBonusReturnUserSequence.Where.return_user;
+                    return MsgDailyBonusReturnUserSequence.Where.DBRUSW_WorldMap;
                 default:
                     source.ThrowEnumException(typeof(MsgDailyBonusReturnUserSequence.Where), num);
                     return default(MsgDailyBonusReturnUserSequence.Where);

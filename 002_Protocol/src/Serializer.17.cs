@@ -29,7 +29,7 @@ namespace Protocol {
             val = obj.stage_idx;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -65,9 +65,9 @@ namespace Protocol {
             // Zero-valued enum default is not assumed here: the field is skipped only when it
             // equals NewbieStage, so a reader that meets no field 6 must treat NewbieStage as the
             // missing value or the round trip changes the stage type.
-            if (battle_type != Protocol.BattleType.NewbieStage)
+            if (battle_type != Protocol.BattleType.B_Story)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 {
                     // hoisted: global::Protocol.BattleType
                     Protocol.BattleType tmpEnum = (Protocol.BattleType)battle_type;
@@ -79,52 +79,52 @@ namespace Protocol {
                     {
                         // Unreachable while the guard above excludes NewbieStage, but it keeps the
                         // table complete and matching the reader's list.
-                        case Protocol.BattleType.NewbieStage:
+                        case Protocol.BattleType.B_Story:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                             break;
-                        case Protocol.BattleType.NormalStage:
+                        case Protocol.BattleType.B_AllDayBeyondStoneDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                             break;
-                        case Protocol.BattleType.Vip01Stage1:
+                        case Protocol.BattleType.B_DayBeyondStoneDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                             break;
-                        case Protocol.BattleType.Vip01Stage2:
+                        case Protocol.BattleType.B_AllDayRuneDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                             break;
-                        case Protocol.BattleType.Vip01Stage3:
+                        case Protocol.BattleType.B_DayRuneDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                             break;
-                        case Protocol.BattleType.Vip02Stage1:
+                        case Protocol.BattleType.B_Arena:
                             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                             break;
-                        case Protocol.BattleType.Vip02Stage2:
+                        case Protocol.BattleType.B_Infinite:
                             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                             break;
-                        case Protocol.BattleType.Vip02Stage3:
+                        case Protocol.BattleType.B_FriendSoulStoneDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                             break;
-                        case Protocol.BattleType.Vip03Stage1:
+                        case Protocol.BattleType.B_GoldDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                             break;
-                        case Protocol.BattleType.Vip03Stage2:
+                        case Protocol.BattleType.B_Clan:
                             global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                             break;
-                        case Protocol.BattleType.Vip03Stage3:
+                        case Protocol.BattleType.B_ColossusDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                             break;
-                        case Protocol.BattleType.Vip04Stage1:
+                        case Protocol.BattleType.B_CVC:
                             global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                             break;
-                        case Protocol.BattleType.Vip04Stage2:
+                        case Protocol.BattleType.B_LupinDungeon:
                             global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                             break;
-                        case Protocol.BattleType.Vip04Stage3:
+                        case Protocol.BattleType.B_WorldBoss:
                             global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                             break;
-                        case Protocol.BattleType.Vip05Stage1:
+                        case ((global::Protocol.BattleType)15):
                             global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                             break;
-                        case Protocol.BattleType.Vip05Stage2:
+                        case ((global::Protocol.BattleType)16):
                             global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                             break;
                         default:
@@ -271,53 +271,53 @@ namespace Protocol {
                             // unknown data.
                             switch (typedVal)
                             {
-                                case Protocol.BattleType.NewbieStage:
-                                    typedVal = Protocol.BattleType.NewbieStage;
+                                case Protocol.BattleType.B_Story:
+                                    typedVal = Protocol.BattleType.B_Story;
                                     break;
-                                case Protocol.BattleType.NormalStage:
-                                    typedVal = Protocol.BattleType.NormalStage;
+                                case Protocol.BattleType.B_AllDayBeyondStoneDungeon:
+                                    typedVal = Protocol.BattleType.B_AllDayBeyondStoneDungeon;
                                     break;
-                                case Protocol.BattleType.Vip01Stage1:
-                                    typedVal = Protocol.BattleType.Vip01Stage1;
+                                case Protocol.BattleType.B_DayBeyondStoneDungeon:
+                                    typedVal = Protocol.BattleType.B_DayBeyondStoneDungeon;
                                     break;
-                                case Protocol.BattleType.Vip01Stage2:
-                                    typedVal = Protocol.BattleType.Vip01Stage2;
+                                case Protocol.BattleType.B_AllDayRuneDungeon:
+                                    typedVal = Protocol.BattleType.B_AllDayRuneDungeon;
                                     break;
-                                case Protocol.BattleType.Vip01Stage3:
-                                    typedVal = Protocol.BattleType.Vip01Stage3;
+                                case Protocol.BattleType.B_DayRuneDungeon:
+                                    typedVal = Protocol.BattleType.B_DayRuneDungeon;
                                     break;
-                                case Protocol.BattleType.Vip02Stage1:
-                                    typedVal = Protocol.BattleType.Vip02Stage1;
+                                case Protocol.BattleType.B_Arena:
+                                    typedVal = Protocol.BattleType.B_Arena;
                                     break;
-                                case Protocol.BattleType.Vip02Stage2:
-                                    typedVal = Protocol.BattleType.Vip02Stage2;
+                                case Protocol.BattleType.B_Infinite:
+                                    typedVal = Protocol.BattleType.B_Infinite;
                                     break;
-                                case Protocol.BattleType.Vip02Stage3:
-                                    typedVal = Protocol.BattleType.Vip02Stage3;
+                                case Protocol.BattleType.B_FriendSoulStoneDungeon:
+                                    typedVal = Protocol.BattleType.B_FriendSoulStoneDungeon;
                                     break;
-                                case Protocol.BattleType.Vip03Stage1:
-                                    typedVal = Protocol.BattleType.Vip03Stage1;
+                                case Protocol.BattleType.B_GoldDungeon:
+                                    typedVal = Protocol.BattleType.B_GoldDungeon;
                                     break;
-                                case Protocol.BattleType.Vip03Stage2:
-                                    typedVal = Protocol.BattleType.Vip03Stage2;
+                                case Protocol.BattleType.B_Clan:
+                                    typedVal = Protocol.BattleType.B_Clan;
                                     break;
-                                case Protocol.BattleType.Vip03Stage3:
-                                    typedVal = Protocol.BattleType.Vip03Stage3;
+                                case Protocol.BattleType.B_ColossusDungeon:
+                                    typedVal = Protocol.BattleType.B_ColossusDungeon;
                                     break;
-                                case Protocol.BattleType.Vip04Stage1:
-                                    typedVal = Protocol.BattleType.Vip04Stage1;
+                                case Protocol.BattleType.B_CVC:
+                                    typedVal = Protocol.BattleType.B_CVC;
                                     break;
-                                case Protocol.BattleType.Vip04Stage2:
-                                    typedVal = Protocol.BattleType.Vip04Stage2;
+                                case Protocol.BattleType.B_LupinDungeon:
+                                    typedVal = Protocol.BattleType.B_LupinDungeon;
                                     break;
-                                case Protocol.BattleType.Vip04Stage3:
-                                    typedVal = Protocol.BattleType.Vip04Stage3;
+                                case Protocol.BattleType.B_WorldBoss:
+                                    typedVal = Protocol.BattleType.B_WorldBoss;
                                     break;
-                                case Protocol.BattleType.Vip05Stage1:
-                                    typedVal = Protocol.BattleType.Vip05Stage1;
+                                case ((global::Protocol.BattleType)15):
+                                    typedVal = ((global::Protocol.BattleType)15);
                                     break;
-                                case Protocol.BattleType.Vip05Stage2:
-                                    typedVal = Protocol.BattleType.Vip05Stage2;
+                                case ((global::Protocol.BattleType)16):
+                                    typedVal = ((global::Protocol.BattleType)16);
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(global::Protocol.BattleType), (int)typedVal);
@@ -467,7 +467,7 @@ namespace Protocol {
             tmp = obj.boss_battle;
             if (tmp)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
 
@@ -475,7 +475,7 @@ namespace Protocol {
             val = obj.required_energy;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -483,7 +483,7 @@ namespace Protocol {
             val = obj.required_dungeon_ticket;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -491,7 +491,7 @@ namespace Protocol {
             val = obj.exp;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -499,7 +499,7 @@ namespace Protocol {
             val = obj.monster_exp;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -551,7 +551,7 @@ namespace Protocol {
             val = obj.tag_cool_turn;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -559,7 +559,7 @@ namespace Protocol {
             val = obj.tag_opportunity;
             if (val != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32( val, dest);
             }
 
@@ -870,7 +870,7 @@ namespace Protocol {
             ival = obj.drop_item_kill_index;
             if (ival != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 // WriteInt32 of a negative value as Varint takes ten bytes, because negatives are
                 // sign-extended to 64 bits; for example -1 becomes ten bytes instead of one.
                 global::ProtoBuf.ProtoWriter.WriteInt32( ival, dest);

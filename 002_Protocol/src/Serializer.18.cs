@@ -26,25 +26,25 @@ namespace Protocol
     		}
     		// EMPTY is the default and is skipped, so the EMPTY case inside the switch is never
     		// reached from here.
-    		if(instance.state != MsgEnforcementValue.MsgEnforcementValueState.EMPTY)
+    		if(instance.state != MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage)
     		{
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch(instance.state)
                 {
-                    case MsgEnforcementValue.MsgEnforcementValueState.EMPTY:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EMPTY, dest);
+                    case MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage, dest);
                         break;
-                    case MsgEnforcementValue.MsgEnforcementValueState.SUB:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.SUB, dest);
+                    case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop, dest);
                         break;
-                    case MsgEnforcementValue.MsgEnforcementValueState.CNT:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.CNT, dest);
+                    case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival, dest);
                         break;
-                    case MsgEnforcementValue.MsgEnforcementValueState.DIFF:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.DIFF, dest);
+                    case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival, dest);
                         break;
-                    case MsgEnforcementValue.MsgEnforcementValueState.SHOP:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.SHOP, dest);
+                    case MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival, dest);
                         break;
                     // Any value outside the five named states throws, for example a cast like
                     // (MsgEnforcementValueState)99. Undefined numbers never reach the wire.
@@ -127,20 +127,20 @@ namespace Protocol
                         // instead of storing an undefined enum value.
                         switch(value_state)
                         {
-                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EMPTY:
-                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EMPTY;
+                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage:
+                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage;
                                 break;
-                            case (int)MsgEnforcementValue.MsgEnforcementValueState.SUB:
-                                target_state = MsgEnforcementValue.MsgEnforcementValueState.SUB;
+                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop:
+                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop;
                                 break;
-                            case (int)MsgEnforcementValue.MsgEnforcementValueState.CNT:
-                                target_state = MsgEnforcementValue.MsgEnforcementValueState.CNT;
+                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival:
+                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival;
                                 break;
-                            case (int)MsgEnforcementValue.MsgEnforcementValueState.DIFF:
-                                target_state = MsgEnforcementValue.MsgEnforcementValueState.DIFF;
+                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival:
+                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival;
                                 break;
-                            case (int)MsgEnforcementValue.MsgEnforcementValueState.SHOP:
-                                target_state = MsgEnforcementValue.MsgEnforcementValueState.SHOP;
+                            case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival:
+                                target_state = MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MsgEnforcementValue.MsgEnforcementValueState), value_state);
@@ -236,20 +236,20 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch(instance)
             {
-                case MsgEnforcementValue.MsgEnforcementValueState.EMPTY:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EMPTY, dest);
+                case MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage, dest);
                     break;
-                case MsgEnforcementValue.MsgEnforcementValueState.SUB:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.SUB, dest);
+                case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop, dest);
                     break;
-                case MsgEnforcementValue.MsgEnforcementValueState.CNT:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.CNT, dest);
+                case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival, dest);
                     break;
-                case MsgEnforcementValue.MsgEnforcementValueState.DIFF:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.DIFF, dest);
+                case MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival, dest);
                     break;
-                case MsgEnforcementValue.MsgEnforcementValueState.SHOP:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.SHOP, dest);
+                case MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival, dest);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance);
@@ -266,16 +266,16 @@ namespace Protocol
             int value = source.ReadInt32();
             switch(value)
             {
-                case (int)MsgEnforcementValue.MsgEnforcementValueState.EMPTY:
-                    return MsgEnforcementValue.MsgEnforcementValueState.EMPTY;
-                case (int)MsgEnforcementValue.MsgEnforcementValueState.SUB:
-                    return MsgEnforcementValue.MsgEnforcementValueState.SUB;
-                case (int)MsgEnforcementValue.MsgEnforcementValueState.CNT:
-                    return MsgEnforcementValue.MsgEnforcementValueState.CNT;
-                case (int)MsgEnforcementValue.MsgEnforcementValueState.DIFF:
-                    return MsgEnforcementValue.MsgEnforcementValueState.DIFF;
-                case (int)MsgEnforcementValue.MsgEnforcementValueState.SHOP:
-                    return MsgEnforcementValue.MsgEnforcementValueState.SHOP;
+                case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage:
+                    return MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage;
+                case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop:
+                    return MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop;
+                case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival:
+                    return MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Festival;
+                case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival:
+                    return MsgEnforcementValue.MsgEnforcementValueState.EVS_Shop_Clan_Festival;
+                case (int)MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival:
+                    return MsgEnforcementValue.MsgEnforcementValueState.EVS_Capture_Festival;
                 default:
                     source.ThrowEnumException(typeof(MsgEnforcementValue.MsgEnforcementValueState), value);
                     break;
@@ -457,19 +457,19 @@ namespace Protocol
     		}
     		// SD_NORMAL is the skipped default, so a stage sent with normal difficulty carries no
     		// field 2.
-    		if(instance.difficulty != StageDifficultyType.SD_NORMAL)
+    		if(instance.difficulty != StageDifficultyType.SD_Normal)
     		{
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch(instance.difficulty)
                 {
-                    case StageDifficultyType.SD_NORMAL:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_NORMAL, dest);
+                    case StageDifficultyType.SD_Normal:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_Normal, dest);
                         break;
-                    case StageDifficultyType.SD_HARD:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_HARD, dest);
+                    case StageDifficultyType.SD_Hard:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_Hard, dest);
                         break;
-                    case StageDifficultyType.SD_SUPERHARD:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_SUPERHARD, dest);
+                    case StageDifficultyType.SD_Hell:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)StageDifficultyType.SD_Hell, dest);
                         break;
                     // Only the three named difficulties can be written. Anything else throws.
                     default:
@@ -515,14 +515,14 @@ namespace Protocol
                         // An unknown difficulty number throws rather than being stored.
                         switch(value_difficulty)
                         {
-                            case (int)StageDifficultyType.SD_NORMAL:
-                                target_difficulty = StageDifficultyType.SD_NORMAL;
+                            case (int)StageDifficultyType.SD_Normal:
+                                target_difficulty = StageDifficultyType.SD_Normal;
                                 break;
-                            case (int)StageDifficultyType.SD_HARD:
-                                target_difficulty = StageDifficultyType.SD_HARD;
+                            case (int)StageDifficultyType.SD_Hard:
+                                target_difficulty = StageDifficultyType.SD_Hard;
                                 break;
-                            case (int)StageDifficultyType.SD_SUPERHARD:
-                                target_difficulty = StageDifficultyType.SD_SUPERHARD;
+                            case (int)StageDifficultyType.SD_Hell:
+                                target_difficulty = StageDifficultyType.SD_Hell;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(StageDifficultyType), value_difficulty);
@@ -568,25 +568,25 @@ namespace Protocol
     		}
     		// EPT_None is the default slot and is omitted, so the EPT_None case below is
     		// unreachable from this path.
-    		if(instance.part != EquipPartType.EPT_None)
+    		if(instance.part != EquipPartType.WEAPON)
     		{
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch(instance.part)
                 {
-                    case EquipPartType.EPT_None:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.EPT_None, dest);
+                    case EquipPartType.WEAPON:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.WEAPON, dest);
                         break;
-                    case EquipPartType.EPT_Weapon:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.EPT_Weapon, dest);
+                    case EquipPartType.ARMOR:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.ARMOR, dest);
                         break;
-                    case EquipPartType.EPT_Armor:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.EPT_Armor, dest);
+                    case EquipPartType.BUMPER:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.BUMPER, dest);
                         break;
-                    case EquipPartType.EPT_Helm:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.EPT_Helm, dest);
+                    case EquipPartType.SHOES:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.SHOES, dest);
                         break;
-                    case EquipPartType.EPT_Ring:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.EPT_Ring, dest);
+                    case EquipPartType.AVATAR:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipPartType.AVATAR, dest);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.part);
@@ -595,49 +595,49 @@ namespace Protocol
     		}
     		// ERT_None is skipped like the other enum defaults. Every other named rarity is
     		// written as its number, and undefined values throw.
-    		if(instance.rare != EquipRareType.ERT_None)
+    		if(instance.rare != EquipRareType.NONE)
     		{
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 switch(instance.rare)
                 {
-                    case EquipRareType.ERT_None:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_None, dest);
+                    case EquipRareType.NONE:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.NONE, dest);
                         break;
-                    case EquipRareType.ERT_Normal:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_Normal, dest);
+                    case EquipRareType.FORCE_RARE:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.FORCE_RARE, dest);
                         break;
-                    case EquipRareType.ERT_Lite:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_Lite, dest);
+                    case EquipRareType.FORCE_SC:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.FORCE_SC, dest);
                         break;
-                    case EquipRareType.ERT_MagicNormal:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicNormal, dest);
+                    case EquipRareType.MAGIC_FORCE_R:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_R, dest);
                         break;
-                    case EquipRareType.ERT_MagicRare:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicRare, dest);
+                    case EquipRareType.MAGIC_FORCE_RR:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_RR, dest);
                         break;
-                    case EquipRareType.ERT_MagicEpic:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicEpic, dest);
+                    case EquipRareType.MAGIC_FORCE_RF:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_RF, dest);
                         break;
-                    case EquipRareType.ERT_MagicUnique:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicUnique, dest);
+                    case EquipRareType.MAGIC_FORCE_RFF:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_RFF, dest);
                         break;
-                    case EquipRareType.ERT_MagicLegend:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicLegend, dest);
+                    case EquipRareType.MAGIC_FORCE_H:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_H, dest);
                         break;
-                    case EquipRareType.ERT_MagicImmortal:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicImmortal, dest);
+                    case EquipRareType.MAGIC_FORCE_SC:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_SC, dest);
                         break;
-                    case EquipRareType.ERT_MagicMythic:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_MagicMythic, dest);
+                    case EquipRareType.MAGIC_FORCE_BR:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MAGIC_FORCE_BR, dest);
                         break;
-                    case EquipRareType.ERT_PolishedImmortal:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_PolishedImmortal, dest);
+                    case EquipRareType.MONSTER_W:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MONSTER_W, dest);
                         break;
-                    case EquipRareType.ERT_PolishedMythic:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_PolishedMythic, dest);
+                    case EquipRareType.MONSTER_D:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.MONSTER_D, dest);
                         break;
-                    case EquipRareType.ERT_Bless:
-                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.ERT_Bless, dest);
+                    case EquipRareType.FAIRY:
+                        ProtoBuf.ProtoWriter.WriteInt32((int)EquipRareType.FAIRY, dest);
                         break;
                     default:
                         ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.rare);

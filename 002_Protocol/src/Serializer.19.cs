@@ -17,7 +17,7 @@ namespace Protocol
 			// These are fallbacks for the enum branches when the enum exception does not throw.
 			// They match the enum defaults.
 			EquipPartType equipPartType = EquipPartType.WEAPON;
-			EquipRareType equipRareType = EquipRareType.USUAL;
+			EquipRareType equipRareType = EquipRareType.NONE;
 			int num;
 			// ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item, and
 			// that ends the loop.
@@ -160,43 +160,43 @@ namespace Protocol
 							switch (num4)
 							{
 							case 0:
-								equipRareType2 = EquipRareType.USUAL;
+								equipRareType2 = EquipRareType.NONE;
 								break;
 							case 100:
-								equipRareType2 = EquipRareType.MIDDLE;
+								equipRareType2 = EquipRareType.FORCE_RARE;
 								break;
 							case 101:
-								equipRareType2 = EquipRareType.BETTER;
+								equipRareType2 = EquipRareType.FORCE_SC;
 								break;
 							case 200:
-								equipRareType2 = EquipRareType.ADVANCE;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_R;
 								break;
 							case 201:
-								equipRareType2 = EquipRareType.ADVANCE_1;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_RR;
 								break;
 							case 202:
-								equipRareType2 = EquipRareType.ADVANCE_2;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_RF;
 								break;
 							case 203:
-								equipRareType2 = EquipRareType.ADVANCE_3;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_RFF;
 								break;
 							case 204:
-								equipRareType2 = EquipRareType.ADVANCE_4;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_H;
 								break;
 							case 205:
-								equipRareType2 = EquipRareType.ADVANCE_5;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_SC;
 								break;
 							case 206:
-								equipRareType2 = EquipRareType.ADVANCE_6;
+								equipRareType2 = EquipRareType.MAGIC_FORCE_BR;
 								break;
 							case 300:
-								equipRareType2 = EquipRareType.TOP;
+								equipRareType2 = EquipRareType.MONSTER_W;
 								break;
 							case 301:
-								equipRareType2 = EquipRareType.TOP_EXT;
+								equipRareType2 = EquipRareType.MONSTER_D;
 								break;
 							case 900:
-								equipRareType2 = EquipRareType.SPECIAL;
+								equipRareType2 = EquipRareType.FAIRY;
 								break;
 							default:
 								source.ThrowEnumException(typeof(EquipRareType), num4);
@@ -484,49 +484,49 @@ namespace Protocol
 			RuneEffectType runeEffectType = msgEquipOptionalEffect.type;
 			// RuneEffectType maps to wire values 0 through 12 in declaration order. An enum value
 			// outside that set throws while writing.
-			if (runeEffectType != RuneEffectType.NONE)
+			if (runeEffectType != RuneEffectType.RET_None)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				RuneEffectType runeEffectType2 = runeEffectType;
 				switch (runeEffectType2)
 				{
-				case RuneEffectType.NONE:
+				case RuneEffectType.RET_None:
 					ProtoWriter.WriteInt32(0, dest);
 					break;
-				case RuneEffectType.ATK_PHY_VAL:
+				case RuneEffectType.RET_AddAttack:
 					ProtoWriter.WriteInt32(1, dest);
 					break;
-				case RuneEffectType.DEF_PHY_VAL:
+				case RuneEffectType.RET_AddAttackPercent:
 					ProtoWriter.WriteInt32(2, dest);
 					break;
-				case RuneEffectType.DEF_MAG_VAL:
+				case RuneEffectType.RET_AddDefence:
 					ProtoWriter.WriteInt32(3, dest);
 					break;
-				case RuneEffectType.HP_MAX:
+				case RuneEffectType.RET_AddDefencePercent:
 					ProtoWriter.WriteInt32(4, dest);
 					break;
-				case RuneEffectType.ATK_PHY_HP_RATE:
+				case RuneEffectType.RET_AddHeal:
 					ProtoWriter.WriteInt32(5, dest);
 					break;
-				case RuneEffectType.ATK_PHY_SPEED_RATE:
+				case RuneEffectType.RET_AddHealPercent:
 					ProtoWriter.WriteInt32(6, dest);
 					break;
-				case RuneEffectType.MOVE_SPEED_RATE:
+				case RuneEffectType.RET_AddHp:
 					ProtoWriter.WriteInt32(7, dest);
 					break;
-				case RuneEffectType.DEF_PHY_HP_RATE:
+				case RuneEffectType.RET_AddHpPercent:
 					ProtoWriter.WriteInt32(8, dest);
 					break;
-				case RuneEffectType.DEF_MAG_HP_RATE:
+				case RuneEffectType.RET_AddCriticalDamagePercent:
 					ProtoWriter.WriteInt32(9, dest);
 					break;
-				case RuneEffectType.REGEN_EVERY_2SECOND_HP_RATE:
+				case RuneEffectType.RET_AddCriticalProbPercent:
 					ProtoWriter.WriteInt32(10, dest);
 					break;
-				case RuneEffectType.ATK_MAG_VAL:
+				case RuneEffectType.RET_AddStatusEffectResistancePercent:
 					ProtoWriter.WriteInt32(11, dest);
 					break;
-				case RuneEffectType.HP_MAX_RATE:
+				case ((global::Protocol.RuneEffectType)12):
 					ProtoWriter.WriteInt32(12, dest);
 					break;
 				default:
@@ -559,7 +559,7 @@ namespace Protocol
 
 		private static MsgEquipOptionalEffect Read(MsgEquipOptionalEffect msgEquipOptionalEffect, ProtoReader source)
 		{
-			RuneEffectType runeEffectType = RuneEffectType.NONE;
+			RuneEffectType runeEffectType = RuneEffectType.RET_None;
 			int num;
 			while ((num = source.ReadFieldHeader()) > 0)
 			{
@@ -662,43 +662,43 @@ namespace Protocol
 							switch (num2)
 							{
 							case 0:
-								runeEffectType2 = RuneEffectType.NONE;
+								runeEffectType2 = RuneEffectType.RET_None;
 								break;
 							case 1:
-								runeEffectType2 = RuneEffectType.ATK_PHY_VAL;
+								runeEffectType2 = RuneEffectType.RET_AddAttack;
 								break;
 							case 2:
-								runeEffectType2 = RuneEffectType.DEF_PHY_VAL;
+								runeEffectType2 = RuneEffectType.RET_AddAttackPercent;
 								break;
 							case 3:
-								runeEffectType2 = RuneEffectType.DEF_MAG_VAL;
+								runeEffectType2 = RuneEffectType.RET_AddDefence;
 								break;
 							case 4:
-								runeEffectType2 = RuneEffectType.HP_MAX;
+								runeEffectType2 = RuneEffectType.RET_AddDefencePercent;
 								break;
 							case 5:
-								runeEffectType2 = RuneEffectType.ATK_PHY_HP_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddHeal;
 								break;
 							case 6:
-								runeEffectType2 = RuneEffectType.ATK_PHY_SPEED_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddHealPercent;
 								break;
 							case 7:
-								runeEffectType2 = RuneEffectType.MOVE_SPEED_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddHp;
 								break;
 							case 8:
-								runeEffectType2 = RuneEffectType.DEF_PHY_HP_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddHpPercent;
 								break;
 							case 9:
-								runeEffectType2 = RuneEffectType.DEF_MAG_HP_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddCriticalDamagePercent;
 								break;
 							case 10:
-								runeEffectType2 = RuneEffectType.REGEN_EVERY_2SECOND_HP_RATE;
+								runeEffectType2 = RuneEffectType.RET_AddCriticalProbPercent;
 								break;
 							case 11:
-								runeEffectType2 = RuneEffectType.ATK_MAG_VAL;
+								runeEffectType2 = RuneEffectType.RET_AddStatusEffectResistancePercent;
 								break;
 							case 12:
-								runeEffectType2 = RuneEffectType.HP_MAX_RATE;
+								runeEffectType2 = ((global::Protocol.RuneEffectType)12);
 								break;
 							default:
 								source.ThrowEnumException(typeof(RuneEffectType), num2);
@@ -1095,22 +1095,22 @@ namespace Protocol
 				ProtoWriter.EndSubItem(token, dest);
 			}
 			RewardGrade rewardGrade = msgEquipReward.grade;
-			// RW_NORMAL is the skipped default, even though it maps to wire value 1 and not 0. A
-			// normal reward is therefore never written, and RW_GOOD and RW_EXCELLENT go out as 2
+			// RG_Normal is the skipped default, even though it maps to wire value 1 and not 0. A
+			// normal reward is therefore never written, and RG_Rare and RG_SuperRare go out as 2
 			// and 3.
-			if (rewardGrade != RewardGrade.RW_NORMAL)
+			if (rewardGrade != RewardGrade.RG_Normal)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				RewardGrade rewardGrade2 = rewardGrade;
-				if (rewardGrade2 == RewardGrade.RW_NORMAL)
+				if (rewardGrade2 == RewardGrade.RG_Normal)
 				{
 					ProtoWriter.WriteInt32(1, dest);
 				}
-				else if (rewardGrade2 == RewardGrade.RW_GOOD)
+				else if (rewardGrade2 == RewardGrade.RG_Rare)
 				{
 					ProtoWriter.WriteInt32(2, dest);
 				}
-				else if (rewardGrade2 == RewardGrade.RW_EXCELLENT)
+				else if (rewardGrade2 == RewardGrade.RG_SuperRare)
 				{
 					ProtoWriter.WriteInt32(3, dest);
 				}

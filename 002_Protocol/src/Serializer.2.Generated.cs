@@ -815,9 +815,9 @@ namespace Protocol{
                     int typeValue;
                     typeValue = reader.ReadInt32();
                     switch (typeValue) {
-                        case 0: dungeonType = FriendDungeonType.LocalNotification; break;
-                        case 1: dungeonType = FriendDungeonType.Push; break;
-                        case 2: dungeonType = FriendDungeonType.OnlyPush; break;
+                        case 0: dungeonType = FriendDungeonType.FDT_None; break;
+                        case 1: dungeonType = FriendDungeonType.FDT_User; break;
+                        case 2: dungeonType = FriendDungeonType.FDT_Gm; break;
                         // A type number outside 0 to 2 throws here rather than falling back to a
                         // default or to extension data. Adding a type therefore needs a matching
                         // case here and in the writer.
@@ -874,7 +874,7 @@ namespace Protocol{
             StageDifficultyType difficulty = obj.difficulty;
             // Normal is never written, so a reader sees it only as an absent field. Any other
             // value must be 1, 2 or 3, or the write throws.
-            if(difficulty != global::Protocol.StageDifficultyType.Normal)
+            if(difficulty != global::Protocol.StageDifficultyType.SD_Normal)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Cast to int for the range check, so an unnamed enum value reaches the throw

@@ -62,22 +62,22 @@ namespace Protocol
               }
               case 0:
               {
-                enum_property = AccountPushSetting.APSNONE;
+                enum_property = AccountPushSetting.APS_Block;
                 break;
               }
               case 1:
               {
-                enum_property = AccountPushSetting.APSALL;
+                enum_property = AccountPushSetting.APS_Night;
                 break;
               }
               case 2:
               {
-                enum_property = AccountPushSetting.APSDAY;
+                enum_property = AccountPushSetting.APS_Daylight;
                 break;
               }
               case 3:
               {
-                enum_property = AccountPushSetting.APSNIGHT;
+                enum_property = AccountPushSetting.APS_Always;
                 break;
               }
             }
@@ -106,22 +106,22 @@ namespace Protocol
               }
               case 0:
               {
-                enum_property = AccountPushSetting.APSNONE;
+                enum_property = AccountPushSetting.APS_Block;
                 break;
               }
               case 1:
               {
-                enum_property = AccountPushSetting.APSALL;
+                enum_property = AccountPushSetting.APS_Night;
                 break;
               }
               case 2:
               {
-                enum_property = AccountPushSetting.APSDAY;
+                enum_property = AccountPushSetting.APS_Daylight;
                 break;
               }
               case 3:
               {
-                enum_property = AccountPushSetting.APSNIGHT;
+                enum_property = AccountPushSetting.APS_Always;
                 break;
               }
             }
@@ -150,27 +150,27 @@ namespace Protocol
               }
               case 3:
               {
-                enum_type = AccountType.AT_FACEBOOK;
+                enum_type = AccountType.AT_User;
                 break;
               }
               case 5:
               {
-                enum_type = AccountType.AT_FBMESSENGER;
+                enum_type = AccountType.AT_QA;
                 break;
               }
               case 6:
               {
-                enum_type = AccountType.AT_TWITTER;
+                enum_type = AccountType.AT_GM;
                 break;
               }
               case 7:
               {
-                enum_type = AccountType.AT_LINE;
+                enum_type = AccountType.AT_Admin;
                 break;
               }
               case 9:
               {
-                enum_type = AccountType.AT_WECHAT;
+                enum_type = AccountType.AT_Bot;
                 break;
               }
             }
@@ -267,9 +267,9 @@ namespace Protocol
         TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackage), ((object) a).GetType());
       }
       // RT_NONE is not written, so a decoder cannot tell RT_NONE apart from a missing field.
-      if ((a.restrict_type != RestrictType.RT_NONE))
+      if ((a.restrict_type != RestrictType.RT_None))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a.restrict_type)
         {
           // A value outside the listed members throws instead of writing its raw number.
@@ -278,27 +278,27 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.restrict_type);
             break;
           }
-          case RestrictType.RT_NONE:
+          case RestrictType.RT_None:
           {
             ProtoWriter.WriteInt32((int) 0, b);
             break;
           }
-          case RestrictType.RT_COUNT:
+          case RestrictType.RT_Once:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
           }
-          case RestrictType.RT_BATTLE_CLEAR:
+          case RestrictType.RT_Period:
           {
             ProtoWriter.WriteInt32((int) 2, b);
             break;
           }
-          case RestrictType.RT_PERIOD:
+          case RestrictType.RT_Weekly:
           {
             ProtoWriter.WriteInt32((int) 3, b);
             break;
           }
-          case RestrictType.RT_CONTENT:
+          case RestrictType.RT_Monthly:
           {
             ProtoWriter.WriteInt32((int) 4, b);
             break;
@@ -367,27 +367,27 @@ namespace Protocol
               }
               case 0:
               {
-                enum_restrict_type = RestrictType.RT_NONE;
+                enum_restrict_type = RestrictType.RT_None;
                 break;
               }
               case 1:
               {
-                enum_restrict_type = RestrictType.RT_COUNT;
+                enum_restrict_type = RestrictType.RT_Once;
                 break;
               }
               case 2:
               {
-                enum_restrict_type = RestrictType.RT_BATTLE_CLEAR;
+                enum_restrict_type = RestrictType.RT_Period;
                 break;
               }
               case 3:
               {
-                enum_restrict_type = RestrictType.RT_PERIOD;
+                enum_restrict_type = RestrictType.RT_Weekly;
                 break;
               }
               case 4:
               {
-                enum_restrict_type = RestrictType.RT_CONTENT;
+                enum_restrict_type = RestrictType.RT_Monthly;
                 break;
               }
             }
@@ -451,9 +451,9 @@ namespace Protocol
       }
       // Type_Normal, written on the wire as 1, is the skipped default here, so a reward with
       // normal difficulty carries no field 1.
-      if ((a.difficulty != StageDifficultyType.Type_Normal))
+      if ((a.difficulty != StageDifficultyType.SD_Normal))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a.difficulty)
         {
           default:
@@ -461,17 +461,17 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.difficulty);
             break;
           }
-          case StageDifficultyType.Type_Normal:
+          case StageDifficultyType.SD_Normal:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
           }
-          case StageDifficultyType.Type_Hard:
+          case StageDifficultyType.SD_Hard:
           {
             ProtoWriter.WriteInt32((int) 2, b);
             break;
           }
-          case StageDifficultyType.Type_VeryHard:
+          case StageDifficultyType.SD_Hell:
           {
             ProtoWriter.WriteInt32((int) 3, b);
             break;
@@ -574,17 +574,17 @@ namespace Protocol
               }
               case 1:
               {
-                enum_difficulty = StageDifficultyType.Type_Normal;
+                enum_difficulty = StageDifficultyType.SD_Normal;
                 break;
               }
               case 2:
               {
-                enum_difficulty = StageDifficultyType.Type_Hard;
+                enum_difficulty = StageDifficultyType.SD_Hard;
                 break;
               }
               case 3:
               {
-                enum_difficulty = StageDifficultyType.Type_VeryHard;
+                enum_difficulty = StageDifficultyType.SD_Hell;
                 break;
               }
             }
@@ -709,13 +709,13 @@ namespace Protocol
       // to is_baned_user in field 9.
       if ((a.is_defense_battle != false))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteBoolean(a.is_defense_battle, b);
       }
       // BEType_None, wire value 0, is skipped. A record with no result therefore has no field 3.
-      if ((a.battle_result != BattleEndResultType.BEType_None))
+      if ((a.battle_result != BattleEndResultType.BERT_None))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         switch (a.battle_result)
         {
           default:
@@ -723,27 +723,27 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.battle_result);
             break;
           }
-          case BattleEndResultType.BEType_None:
+          case BattleEndResultType.BERT_None:
           {
             ProtoWriter.WriteInt32((int) 0, b);
             break;
           }
-          case BattleEndResultType.BEType_Win:
+          case BattleEndResultType.BERT_Draw:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
           }
-          case BattleEndResultType.BEType_Lose:
+          case BattleEndResultType.BERT_Lose:
           {
             ProtoWriter.WriteInt32((int) 2, b);
             break;
           }
-          case BattleEndResultType.BEType_Timeout:
+          case BattleEndResultType.BERT_Win:
           {
             ProtoWriter.WriteInt32((int) 3, b);
             break;
           }
-          case BattleEndResultType.BEType_Draw:
+          case BattleEndResultType.BERT_GiveUp:
           {
             ProtoWriter.WriteInt32((int) 4, b);
             break;
@@ -754,30 +754,30 @@ namespace Protocol
       // value is sign-extended to 10 bytes, so -1 takes 10 bytes while 1 takes 1 byte.
       if ((a.gain_winning_point != 0))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32((int) a.gain_winning_point, b);
       }
       if ((a.candidate_list_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.candidate_list_id, b);
       }
       if ((a.chunk_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.chunk_id, b);
       }
       // battle_date is written as an unsigned 64-bit varint. Zero means absent and is not sent.
       if ((a.battle_date != 0))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.battle_date, b);
       }
       // ACT_USER, wire value 0, is the skipped default. Only ACT_DEFENCE_COPY_USER, wire value 1,
       // is ever written.
-      if ((a.type != ArenaCandidateType.ACT_USER))
+      if ((a.type != ArenaCandidateType.ACT_Normal))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         switch (a.type)
         {
           default:
@@ -785,12 +785,12 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.type);
             break;
           }
-          case ArenaCandidateType.ACT_USER:
+          case ArenaCandidateType.ACT_Normal:
           {
             ProtoWriter.WriteInt32((int) 0, b);
             break;
           }
-          case ArenaCandidateType.ACT_DEFENCE_COPY_USER:
+          case ArenaCandidateType.ACT_Random:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
@@ -799,7 +799,7 @@ namespace Protocol
       }
       if ((a.is_baned_user != false))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoWriter.WriteBoolean(a.is_baned_user, b);
       }
       ProtoWriter.AppendExtensionData(a, b);
@@ -884,27 +884,27 @@ namespace Protocol
               }
               case 0:
               {
-                enum_battle_result = BattleEndResultType.BEType_None;
+                enum_battle_result = BattleEndResultType.BERT_None;
                 break;
               }
               case 1:
               {
-                enum_battle_result = BattleEndResultType.BEType_Win;
+                enum_battle_result = BattleEndResultType.BERT_Draw;
                 break;
               }
               case 2:
               {
-                enum_battle_result = BattleEndResultType.BEType_Lose;
+                enum_battle_result = BattleEndResultType.BERT_Lose;
                 break;
               }
               case 3:
               {
-                enum_battle_result = BattleEndResultType.BEType_Timeout;
+                enum_battle_result = BattleEndResultType.BERT_Win;
                 break;
               }
               case 4:
               {
-                enum_battle_result = BattleEndResultType.BEType_Draw;
+                enum_battle_result = BattleEndResultType.BERT_GiveUp;
                 break;
               }
             }
@@ -983,12 +983,12 @@ namespace Protocol
               }
               case 0:
               {
-                enum_type = ArenaCandidateType.ACT_USER;
+                enum_type = ArenaCandidateType.ACT_Normal;
                 break;
               }
               case 1:
               {
-                enum_type = ArenaCandidateType.ACT_DEFENCE_COPY_USER;
+                enum_type = ArenaCandidateType.ACT_Random;
                 break;
               }
             }
@@ -1032,17 +1032,17 @@ namespace Protocol
       }
       if ((a.list_chunk_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteUInt32((uint) a.list_chunk_id, b);
       }
       if ((a.user_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.user_id, b);
       }
       if ((a.lev != 0))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteUInt32((uint) a.lev, b);
       }
       // Both null and empty names are skipped, so an empty name reads back as absent. The same
@@ -1060,12 +1060,12 @@ namespace Protocol
       // winning_point is cast to uint, so it is always written as an unsigned varint.
       if ((a.winning_point != 0))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteUInt32((uint) a.winning_point, b);
       }
       if ((a.expired_time != 0))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.expired_time, b);
       }
       if ((a.monsters != null))
@@ -1084,14 +1084,14 @@ namespace Protocol
       }
       if ((a.user_profile_icon_uid != 0))
       {
-        ProtoWriter.WriteFieldHeader(30, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
         ProtoWriter.WriteUInt32((uint) a.user_profile_icon_uid, b);
       }
       // Both UserCharType and UserCharSkinType start at wire value 1. The skipped defaults,
       // UCT_NORMAL and UCST_NONE, are both encoded as 1.
-      if ((a.char_type != UserCharType.UCT_NORMAL))
+      if ((a.char_type != UserCharType.UC_Male))
       {
-        ProtoWriter.WriteFieldHeader(31, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
         switch (a.char_type)
         {
           default:
@@ -1099,21 +1099,21 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.char_type);
             break;
           }
-          case UserCharType.UCT_NORMAL:
+          case UserCharType.UC_Male:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
           }
-          case UserCharType.UCT_BABY:
+          case UserCharType.UC_Female:
           {
             ProtoWriter.WriteInt32((int) 2, b);
             break;
           }
         }
       }
-      if ((a.skin_type != UserCharSkinType.UCST_NONE))
+      if ((a.skin_type != UserCharSkinType.UCS_Skin1))
       {
-        ProtoWriter.WriteFieldHeader(32, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
         switch (a.skin_type)
         {
           default:
@@ -1121,17 +1121,17 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.skin_type);
             break;
           }
-          case UserCharSkinType.UCST_NONE:
+          case UserCharSkinType.UCS_Skin1:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
           }
-          case UserCharSkinType.UCST_FALL:
+          case UserCharSkinType.UCS_Skin2:
           {
             ProtoWriter.WriteInt32((int) 2, b);
             break;
           }
-          case UserCharSkinType.UCST_WINTER:
+          case UserCharSkinType.UCS_Skin3:
           {
             ProtoWriter.WriteInt32((int) 3, b);
             break;
@@ -1140,9 +1140,9 @@ namespace Protocol
       }
       // This uses the same ArenaCandidateType mapping as the battle record, but under field 33
       // instead of field 8.
-      if ((a.type != ArenaCandidateType.ACT_USER))
+      if ((a.type != ArenaCandidateType.ACT_Normal))
       {
-        ProtoWriter.WriteFieldHeader(33, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
         switch (a.type)
         {
           default:
@@ -1150,12 +1150,12 @@ namespace Protocol
             ProtoWriter.ThrowEnumException(b, a.type);
             break;
           }
-          case ArenaCandidateType.ACT_USER:
+          case ArenaCandidateType.ACT_Normal:
           {
             ProtoWriter.WriteInt32((int) 0, b);
             break;
           }
-          case ArenaCandidateType.ACT_DEFENCE_COPY_USER:
+          case ArenaCandidateType.ACT_Random:
           {
             ProtoWriter.WriteInt32((int) 1, b);
             break;
@@ -1164,7 +1164,7 @@ namespace Protocol
       }
       if ((a.arena_season_idx != 0))
       {
-        ProtoWriter.WriteFieldHeader(34, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(34, WireType.Variant, b);
         ProtoWriter.WriteUInt32((uint) a.arena_season_idx, b);
       }
       ProtoWriter.AppendExtensionData(a, b);

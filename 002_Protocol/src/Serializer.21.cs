@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Protocol
 {
-	public sealed class Serializer : ProtoBuf.Meta.TypeModel
+	public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 	{
 		private static void Write(MsgGachaShopEvent a, ProtoBuf.ProtoWriter b)
 		{
@@ -16,7 +16,7 @@ namespace Protocol
 			ulong id = a.id;
 			if (id != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt64(id, b);
 			}
 			uint banner_uid = a.banner_uid;
@@ -28,19 +28,19 @@ namespace Protocol
 			uint banner_index = a.banner_index;
 			if (banner_index != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt32(banner_index, b);
 			}
 			ulong start_date = a.start_date;
 			if (start_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt64(start_date, b);
 			}
 			ulong end_date = a.end_date;
 			if (end_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt64(end_date, b);
 			}
 			string message = a.message;
@@ -56,7 +56,7 @@ namespace Protocol
 			// field being absent.
 			if (festival_type != (MsgGachaShopEvent.GachaShopEventType)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
 				// Only kinds 1 to 3 have a wire value; any other number throws rather than sending
 				// a kind the peer could not read back.
 				if (festival_type == (MsgGachaShopEvent.GachaShopEventType)1)
@@ -119,13 +119,13 @@ namespace Protocol
 			uint reward_count = a.reward_count;
 			if (reward_count != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt32(reward_count, b);
 			}
 			ulong ticket_sales_start_date = a.ticket_sales_start_date;
 			if (ticket_sales_start_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt64(ticket_sales_start_date, b);
 			}
 			// Fields that Read did not recognise are written back after the known ones, so a
@@ -344,7 +344,7 @@ namespace Protocol
 		/// </summary>
 		private static void Write(MsgGachaShopEvent.GachaShopEventType a, ProtoBuf.ProtoWriter b)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			if (a == (MsgGachaShopEvent.GachaShopEventType)0)
 			{
 				ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -415,7 +415,7 @@ namespace Protocol
 			uint index = a.index;
 			if (index != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteUInt32(index, b);
 			}
 			uint event_title = a.event_title;

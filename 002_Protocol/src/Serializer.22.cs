@@ -147,15 +147,15 @@ namespace Protocol
             // kNoReset is the zero value and is not written at all, so an absent field 3 reads
             // back as kNoReset. Only kPriceNotCountPerDay, value 1, actually reaches the wire
             // here. Any other enum value throws instead of being sent as a raw number.
-            if (tmp8 != global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kNoReset)
+            if (tmp8 != global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 switch(tmp8)
                 {
-                    case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kNoReset:
+                    case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kPriceNotCountPerDay:
+                    case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_Day:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                         break;
                     default:
@@ -189,31 +189,31 @@ namespace Protocol
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     switch(i)
                     {
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayNone:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Mon:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay1:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Tue:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay2:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Wed:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay3:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Thu:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay4:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Fri:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay5:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sat:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay6:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sun:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay7:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_WeekEnd:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                             break;
-                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayEveryday:
+                        case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_All:
                             global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                             break;
                         default:
@@ -288,10 +288,10 @@ namespace Protocol
                     switch (tmp8)
                     {
                     case (int)0:
-                        tmp15 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kNoReset;
+                        tmp15 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None;
                         break;
                     case (int)1:
-                        tmp15 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kPriceNotCountPerDay;
+                        tmp15 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_Day;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod), tmp8);
@@ -338,31 +338,31 @@ namespace Protocol
                             switch (tmp19)
                             {
                             case (int)0:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayNone;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Mon;
                                 break;
                             case (int)1:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay1;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Tue;
                                 break;
                             case (int)2:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay2;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Wed;
                                 break;
                             case (int)3:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay3;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Thu;
                                 break;
                             case (int)4:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay4;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Fri;
                                 break;
                             case (int)5:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay5;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sat;
                                 break;
                             case (int)6:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay6;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sun;
                                 break;
                             case (int)7:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay7;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_WeekEnd;
                                 break;
                             case (int)8:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayEveryday;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_All;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.MsgGeneralDungeonStageInfo.OpenDay), tmp19);
@@ -385,31 +385,31 @@ namespace Protocol
                             switch (tmp22)
                             {
                             case (int)0:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayNone;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Mon;
                                 break;
                             case (int)1:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay1;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Tue;
                                 break;
                             case (int)2:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay2;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Wed;
                                 break;
                             case (int)3:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay3;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Thu;
                                 break;
                             case (int)4:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay4;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Fri;
                                 break;
                             case (int)5:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay5;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sat;
                                 break;
                             case (int)6:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay6;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sun;
                                 break;
                             case (int)7:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay7;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_WeekEnd;
                                 break;
                             case (int)8:
-                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayEveryday;
+                                tmp16 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_All;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.MsgGeneralDungeonStageInfo.OpenDay), tmp22);
@@ -540,31 +540,31 @@ namespace Protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayNone:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Mon:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay1:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Tue:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay2:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Wed:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay3:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Thu:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay4:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Fri:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay5:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sat:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay6:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sun:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay7:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_WeekEnd:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayEveryday:
+                case global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_All:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer);
                     break;
                 default:
@@ -581,31 +581,31 @@ namespace Protocol
             switch (tmp1)
             {
             case (int)0:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayNone;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Mon;
                 break;
             case (int)1:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay1;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Tue;
                 break;
             case (int)2:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay2;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Wed;
                 break;
             case (int)3:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay3;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Thu;
                 break;
             case (int)4:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay4;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Fri;
                 break;
             case (int)5:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay5;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sat;
                 break;
             case (int)6:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay6;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_Sun;
                 break;
             case (int)7:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDay7;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_WeekEnd;
                 break;
             case (int)8:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.kDayEveryday;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.OpenDay.OD_All;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::Protocol.MsgGeneralDungeonStageInfo.OpenDay), tmp1);
@@ -622,10 +622,10 @@ namespace Protocol
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)
             {
-                case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kNoReset:
+                case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kPriceNotCountPerDay:
+                case global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_Day:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
                     break;
                 default:
@@ -641,10 +641,10 @@ namespace Protocol
             switch (tmp1)
             {
             case (int)0:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kNoReset;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None;
                 break;
             case (int)1:
-                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.kPriceNotCountPerDay;
+                tmp0 = global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_Day;
                 break;
             default:
                 reader.ThrowEnumException(typeof(global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod), tmp1);

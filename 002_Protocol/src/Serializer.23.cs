@@ -695,9 +695,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.ClanChattingNotice obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.ClanChattingNotice.NORMAL)
+      if (obj == MsgInputLengthCondition.ClanChattingNotice.CCN_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-      else if (obj == MsgInputLengthCondition.ClanChattingNotice.MAX)
+      else if (obj == MsgInputLengthCondition.ClanChattingNotice.CCN_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -714,10 +714,10 @@ namespace Protocol
       switch (value)
       {
         case 2:
-          chattingNotice = MsgInputLengthCondition.ClanChattingNotice.NORMAL;
+          chattingNotice = MsgInputLengthCondition.ClanChattingNotice.CCN_MIN;
           break;
         case 40:
-          chattingNotice = MsgInputLengthCondition.ClanChattingNotice.MAX;
+          chattingNotice = MsgInputLengthCondition.ClanChattingNotice.CCN_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.ClanChattingNotice), value);
@@ -729,9 +729,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.ClanComment obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.ClanComment.NORMAL)
+      if (obj == MsgInputLengthCondition.ClanComment.CC_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-      else if (obj == MsgInputLengthCondition.ClanComment.MAX)
+      else if (obj == MsgInputLengthCondition.ClanComment.CC_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -744,10 +744,10 @@ namespace Protocol
       switch (value)
       {
         case 2:
-          clanComment = MsgInputLengthCondition.ClanComment.NORMAL;
+          clanComment = MsgInputLengthCondition.ClanComment.CC_MIN;
           break;
         case 40:
-          clanComment = MsgInputLengthCondition.ClanComment.MAX;
+          clanComment = MsgInputLengthCondition.ClanComment.CC_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.ClanComment), value);
@@ -763,9 +763,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.ClanDesc obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.ClanDesc.NORMAL)
+      if (obj == MsgInputLengthCondition.ClanDesc.CD_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
-      else if (obj == MsgInputLengthCondition.ClanDesc.MAX)
+      else if (obj == MsgInputLengthCondition.ClanDesc.CD_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -779,10 +779,10 @@ namespace Protocol
       {
         // These cases must match the writer's numbers exactly, or a value will fail to round-trip.
         case 20:
-          clanDesc = MsgInputLengthCondition.ClanDesc.NORMAL;
+          clanDesc = MsgInputLengthCondition.ClanDesc.CD_MIN;
           break;
         case 400:
-          clanDesc = MsgInputLengthCondition.ClanDesc.MAX;
+          clanDesc = MsgInputLengthCondition.ClanDesc.CD_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.ClanDesc), value);
@@ -794,9 +794,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.CVCComment obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.CVCComment.NORMAL)
+      if (obj == MsgInputLengthCondition.CVCComment.CVCC_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-      else if (obj == MsgInputLengthCondition.CVCComment.MAX)
+      else if (obj == MsgInputLengthCondition.CVCComment.CVCC_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -809,10 +809,10 @@ namespace Protocol
       switch (value)
       {
         case 2:
-          cvcComment = MsgInputLengthCondition.CVCComment.NORMAL;
+          cvcComment = MsgInputLengthCondition.CVCComment.CVCC_MIN;
           break;
         case 40:
-          cvcComment = MsgInputLengthCondition.CVCComment.MAX;
+          cvcComment = MsgInputLengthCondition.CVCComment.CVCC_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.CVCComment), value);
@@ -824,9 +824,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.SelfDesc obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.SelfDesc.NORMAL)
+      if (obj == MsgInputLengthCondition.SelfDesc.SD_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-      else if (obj == MsgInputLengthCondition.SelfDesc.MAX)
+      else if (obj == MsgInputLengthCondition.SelfDesc.SD_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(40, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -839,10 +839,10 @@ namespace Protocol
       switch (value)
       {
         case 2:
-          selfDesc = MsgInputLengthCondition.SelfDesc.NORMAL;
+          selfDesc = MsgInputLengthCondition.SelfDesc.SD_MIN;
           break;
         case 40:
-          selfDesc = MsgInputLengthCondition.SelfDesc.MAX;
+          selfDesc = MsgInputLengthCondition.SelfDesc.SD_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.SelfDesc), value);
@@ -857,9 +857,9 @@ namespace Protocol
     private static void Write(MsgInputLengthCondition.UserName obj, global::ProtoBuf.ProtoWriter writer)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      if (obj == MsgInputLengthCondition.UserName.KOREAN)
+      if (obj == MsgInputLengthCondition.UserName.UN_MIN)
         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-      else if (obj == MsgInputLengthCondition.UserName.ENGLISH)
+      else if (obj == MsgInputLengthCondition.UserName.UN_MAX)
         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
       else
         global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) obj);
@@ -873,10 +873,10 @@ namespace Protocol
       {
         // An unknown number throws here rather than yielding a default language.
         case 4:
-          userName = MsgInputLengthCondition.UserName.KOREAN;
+          userName = MsgInputLengthCondition.UserName.UN_MIN;
           break;
         case 12:
-          userName = MsgInputLengthCondition.UserName.ENGLISH;
+          userName = MsgInputLengthCondition.UserName.UN_MAX;
           break;
         default:
           reader.ThrowEnumException(typeof (MsgInputLengthCondition.UserName), value);

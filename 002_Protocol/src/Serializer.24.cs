@@ -92,13 +92,13 @@ namespace Protocol
                                 switch (enumValue)
                                 {
                                     case 1:
-                                        fieldValue = StageDifficultyType.Normal;
+                                        fieldValue = StageDifficultyType.SD_Normal;
                                         break;
                                     case 2:
-                                        fieldValue = StageDifficultyType.Hard;
+                                        fieldValue = StageDifficultyType.SD_Hard;
                                         break;
                                     case 3:
-                                        fieldValue = StageDifficultyType.NightMare;
+                                        fieldValue = StageDifficultyType.SD_Hell;
                                         break;
                                     default:
                                         b.ThrowEnumException(typeof(StageDifficultyType), enumValue);
@@ -119,13 +119,13 @@ namespace Protocol
                             switch (enumValue)
                             {
                                 case 1:
-                                    fieldValue = StageDifficultyType.Normal;
+                                    fieldValue = StageDifficultyType.SD_Normal;
                                     break;
                                 case 2:
-                                    fieldValue = StageDifficultyType.Hard;
+                                    fieldValue = StageDifficultyType.SD_Hard;
                                     break;
                                 case 3:
-                                    fieldValue = StageDifficultyType.NightMare;
+                                    fieldValue = StageDifficultyType.SD_Hell;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(StageDifficultyType), enumValue);
@@ -312,15 +312,15 @@ namespace Protocol
             // Standard is the default and is left off the wire. A reader that sees no field 2
             // leaves stat_weight_type untouched. Non-default values are encoded with Custom as
             // wire 2, so the wire numbers start at 1.
-            if ((fieldValue_1 != MonsterStatWeightType.Standard))
+            if ((fieldValue_1 != MonsterStatWeightType.MS_Normal))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
                 switch (fieldValue_1)
                 {
-                    case MonsterStatWeightType.Standard:
+                    case MonsterStatWeightType.MS_Normal:
                         ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
-                    case MonsterStatWeightType.Custom:
+                    case MonsterStatWeightType.MS_Special:
                         ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
                     default:
@@ -333,27 +333,27 @@ namespace Protocol
             MonsterStatType fieldValue_2 = a.stat_type;
             // HP is the default and is omitted. Unlike the weight type, the stat numbering starts
             // at 0, so HP would be wire 0 and BlockCooldown wire 5.
-            if ((fieldValue_2 != MonsterStatType.HP))
+            if ((fieldValue_2 != MonsterStatType.MS_None))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
                 switch (fieldValue_2)
                 {
-                    case MonsterStatType.HP:
+                    case MonsterStatType.MS_None:
                         ProtoBuf.ProtoWriter.WriteInt32(0, b);
                         break;
-                    case MonsterStatType.HPRegeneration:
+                    case MonsterStatType.MS_Attack:
                         ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
-                    case MonsterStatType.PDefRate:
+                    case MonsterStatType.MS_Defence:
                         ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
-                    case MonsterStatType.MDefRate:
+                    case MonsterStatType.MS_Heal:
                         ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
-                    case MonsterStatType.Dodge:
+                    case MonsterStatType.MS_Balance:
                         ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
-                    case MonsterStatType.BlockCooldown:
+                    case MonsterStatType.MS_Hp:
                         ProtoBuf.ProtoWriter.WriteInt32(5, b);
                         break;
                     default:
@@ -402,10 +402,10 @@ namespace Protocol
                         switch (fieldValue_2)
                         {
                             case 1:
-                                fieldValue = MonsterStatWeightType.Standard;
+                                fieldValue = MonsterStatWeightType.MS_Normal;
                                 break;
                             case 2:
-                                fieldValue = MonsterStatWeightType.Custom;
+                                fieldValue = MonsterStatWeightType.MS_Special;
                                 break;
                             default:
                                 b.ThrowEnumException(typeof(MonsterStatWeightType), fieldValue_2);
@@ -431,22 +431,22 @@ namespace Protocol
                             switch (fieldValue_2)
                             {
                                 case 0:
-                                    fieldValue_6 = MonsterStatType.HP;
+                                    fieldValue_6 = MonsterStatType.MS_None;
                                     break;
                                 case 1:
-                                    fieldValue_6 = MonsterStatType.HPRegeneration;
+                                    fieldValue_6 = MonsterStatType.MS_Attack;
                                     break;
                                 case 2:
-                                    fieldValue_6 = MonsterStatType.PDefRate;
+                                    fieldValue_6 = MonsterStatType.MS_Defence;
                                     break;
                                 case 3:
-                                    fieldValue_6 = MonsterStatType.MDefRate;
+                                    fieldValue_6 = MonsterStatType.MS_Heal;
                                     break;
                                 case 4:
-                                    fieldValue_6 = MonsterStatType.Dodge;
+                                    fieldValue_6 = MonsterStatType.MS_Balance;
                                     break;
                                 case 5:
-                                    fieldValue_6 = MonsterStatType.BlockCooldown;
+                                    fieldValue_6 = MonsterStatType.MS_Hp;
                                     break;
                                 default:
                                     b.ThrowEnumException(typeof(MonsterStatType), fieldValue_2);

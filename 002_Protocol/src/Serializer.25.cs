@@ -21,30 +21,30 @@ namespace Protocol {
         {
             // The header byte is (1 << 3) | 0 = 0x08. A varint uses 7 bits per byte, so an id of
             // 300 takes 2 bytes after the header.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.id, dest);
         }
         if(((ulong)obj.tid != (ulong)0))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.tid, dest);
         }
         if(((ulong)obj.owner_id != (ulong)0))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.owner_id, dest);
         }
         // slot is written as a 32-bit varint. A value below 128 fits in one byte after the header.
         if(((uint)obj.slot != (uint)0))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt32((uint)obj.slot, dest);
         }
         // The field number jumps from 4 to 6. Number 5 is not written by this method, and reusing
         // it would clash with any reader that still assigns it a meaning.
         if(((ulong)obj.create_date != (ulong)0))
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteUInt64((ulong)obj.create_date, dest);
         }
         if(((uint)obj.shop_item_uid != (uint)0))
@@ -69,80 +69,80 @@ namespace Protocol {
 
         // REWARDED is the default item kind and is left off the wire. A reader must therefore
         // treat an absent field 9 as REWARDED, or the value will not round-trip.
-        if (obj.item_type != global::Protocol.MsgShopItem.ItemType.REWARDED)
+        if (obj.item_type != global::Protocol.MsgShopItem.ItemType.IT_Gem)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             // Each kind maps to a fixed wire number, not its C# numeric value. The wire numbers
             // are the contract with the other side. For example, RAID_TREASURE_BOX goes out as 50.
             // The range jumps from 31 to 50, skips 54, and jumps from 81 to 90. A new enum member
             // needs its own case here with an unused wire number.
             switch (obj.item_type) {
-            case global::Protocol.MsgShopItem.ItemType.REWARDED: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.SOUL_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.RUNE: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.REWARD_FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_FOOD: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RUNE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ZEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MONSTER_SOUL_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MONSTER_SUMMON_STONE: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.ONE_DAY_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.TIME_LIMIT_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE_PACKAGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.IAP_BANNER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.PRINCIPAL_BONUS_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.LOTTERY_ROULETTE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.JEWEL_SHOP_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.JEWEL_SHOP_MEMORY_BUY_ITEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.IAP_RAGNAROK_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.IAP_REVIVAL_ENHANCE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.ZEN_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.FRIEND_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_SOUR_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_SUMMONER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RUNE_BOX_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.HOT_TIME_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.RAID_TREASURE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.CHOSUNGI_LUCKY_BAG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MINIGAME_LUCKY_BAG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.CARSALE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOOK_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_BOOK_GIFT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.BONUS_COUNTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.JACKPOT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.FRIEND_POINT_PLUS_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.SUPER_RUNE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.TRANSFORM_ITEM_BY_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.PRIVATE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.PURCHASE_CONFIRMED_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.UPGRADE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_SOUL_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.INSTANT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_DOUBLE_DROP_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.RUNE_DOUBLE_DROP_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.RELOCATE_MATERIAL_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.COLOR_RAGNAROK_OFFERING_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.MONSTER_EGG_GACHA_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.FOOD_2_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.INVINCIBLE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_ITEM_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.LOTTERY_FRIENDSHIP_POINT_ENHANCE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.GENERATE_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.SUPER_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.BEYOND_STONE_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.TIME_LIMIT_MONSTER_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_RELOCATE_MATERIAL_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_MAGNIFICATION_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ADVENTURE_POINT_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest); break;
-            case global::Protocol.MsgShopItem.ItemType.POINT_SHOP_ADVENTURE_POINT_STAMINA_BUY_BOX: global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Gem: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Gold: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Energy: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ArenaTicket: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Rune: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_BeyondStone: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Monster: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Gun: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Bullet: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_InstantGold: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_SoulStone: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ProfileIcon: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_MonsterEgg: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_InstantMonster: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Food: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_MonsterPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_30daysPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_LevelupPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_StarEssence: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ItemBundle: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_PremiumPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_DungeonTicket: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_RandomGem: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_RandomGold: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_EggPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_RandomRune: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_NewStorage: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_MonsterEggHidden: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage2: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)31): global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_BattleContinue: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterSlot: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_MaxExtendMonsterSlot: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Winky: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_MonsterDisplay: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterStorage: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_FestivalTicket: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_SkillBook: global::ProtoBuf.ProtoWriter.WriteInt32((int)60, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Promise_Package: global::ProtoBuf.ProtoWriter.WriteInt32((int)61, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_SuperStone: global::ProtoBuf.ProtoWriter.WriteInt32((int)62, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_SuperStoneStuff: global::ProtoBuf.ProtoWriter.WriteInt32((int)63, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_BoosterPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)64, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_CostumeTicket: global::ProtoBuf.ProtoWriter.WriteInt32((int)65, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_RandomSuperStoneStuff: global::ProtoBuf.ProtoWriter.WriteInt32((int)66, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_ExtendRuneSlot: global::ProtoBuf.ProtoWriter.WriteInt32((int)67, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_StarterPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)68, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_JuniorPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)69, dest); break;
+            case global::Protocol.MsgShopItem.ItemType.IT_Costume: global::ProtoBuf.ProtoWriter.WriteInt32((int)70, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)71): global::ProtoBuf.ProtoWriter.WriteInt32((int)71, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)72): global::ProtoBuf.ProtoWriter.WriteInt32((int)72, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)73): global::ProtoBuf.ProtoWriter.WriteInt32((int)73, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)74): global::ProtoBuf.ProtoWriter.WriteInt32((int)74, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)75): global::ProtoBuf.ProtoWriter.WriteInt32((int)75, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)76): global::ProtoBuf.ProtoWriter.WriteInt32((int)76, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)77): global::ProtoBuf.ProtoWriter.WriteInt32((int)77, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)78): global::ProtoBuf.ProtoWriter.WriteInt32((int)78, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)79): global::ProtoBuf.ProtoWriter.WriteInt32((int)79, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)80): global::ProtoBuf.ProtoWriter.WriteInt32((int)80, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)81): global::ProtoBuf.ProtoWriter.WriteInt32((int)81, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)90): global::ProtoBuf.ProtoWriter.WriteInt32((int)90, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)91): global::ProtoBuf.ProtoWriter.WriteInt32((int)91, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)92): global::ProtoBuf.ProtoWriter.WriteInt32((int)92, dest); break;
+            case ((global::Protocol.MsgShopItem.ItemType)93): global::ProtoBuf.ProtoWriter.WriteInt32((int)93, dest); break;
             // A kind with no case, such as an int cast to the enum, throws here. Field header 9
             // has already been written by then, so the partly written output cannot be used.
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.item_type); break;

@@ -72,202 +72,202 @@ namespace Protocol {
 switch (raw)
                     {
             case 1:
-                itemType = MsgShopItem.ItemType.NormalItem;
+                itemType = MsgShopItem.ItemType.IT_Gem;
                 break;
             case 2:
-                itemType = MsgShopItem.ItemType.Monster;
+                itemType = MsgShopItem.ItemType.IT_Gold;
                 break;
             case 3:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueOne;
+                itemType = MsgShopItem.ItemType.IT_Energy;
                 break;
             case 4:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueTwo;
+                itemType = MsgShopItem.ItemType.IT_ArenaTicket;
                 break;
             case 5:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueThree;
+                itemType = MsgShopItem.ItemType.IT_Rune;
                 break;
             case 6:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueFour;
+                itemType = MsgShopItem.ItemType.IT_BeyondStone;
                 break;
             case 7:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueFive;
+                itemType = MsgShopItem.ItemType.IT_Monster;
                 break;
             case 8:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueSix;
+                itemType = MsgShopItem.ItemType.IT_Gun;
                 break;
             case 9:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueSeven;
+                itemType = MsgShopItem.ItemType.IT_Bullet;
                 break;
             case 10:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueEight;
+                itemType = MsgShopItem.ItemType.IT_InstantGold;
                 break;
             case 11:
-                itemType = MsgShopItem.ItemType.RandomMonsteValueNine;
+                itemType = MsgShopItem.ItemType.IT_SoulStone;
                 break;
             case 12:
-                itemType = MsgShopItem.ItemType.RandomMonsterValueOne;
+                itemType = MsgShopItem.ItemType.IT_ProfileIcon;
                 break;
             case 13:
-                itemType = MsgShopItem.ItemType.RandomMonsterValueTwo;
+                itemType = MsgShopItem.ItemType.IT_MonsterEgg;
                 break;
             case 14:
-                itemType = MsgShopItem.ItemType.RandomMonsterValueThree;
+                itemType = MsgShopItem.ItemType.IT_InstantMonster;
                 break;
             case 15:
-                itemType = MsgShopItem.ItemType.EnhanceStone;
+                itemType = MsgShopItem.ItemType.IT_Food;
                 break;
             case 16:
-                itemType = MsgShopItem.ItemType.EvolutionStone;
+                itemType = MsgShopItem.ItemType.IT_MonsterPackage;
                 break;
             case 17:
-                itemType = MsgShopItem.ItemType.CombineRandomStone;
+                itemType = MsgShopItem.ItemType.IT_30daysPackage;
                 break;
             case 18:
-                itemType = MsgShopItem.ItemType.SuicideRandomStone;
+                itemType = MsgShopItem.ItemType.IT_LevelupPackage;
                 break;
             case 19:
-                itemType = MsgShopItem.ItemType.RandomStoneOne;
+                itemType = MsgShopItem.ItemType.IT_AdventurePackage;
                 break;
             case 20:
-                itemType = MsgShopItem.ItemType.RandomStonetTwo;
+                itemType = MsgShopItem.ItemType.IT_StarEssence;
                 break;
             case 21:
-                itemType = MsgShopItem.ItemType.RandomStonetThree;
+                itemType = MsgShopItem.ItemType.IT_ItemBundle;
                 break;
             case 22:
-                itemType = MsgShopItem.ItemType.RandomStonetFour;
+                itemType = MsgShopItem.ItemType.IT_PremiumPackage;
                 break;
             case 23:
-                itemType = MsgShopItem.ItemType.RandomStonetFive;
+                itemType = MsgShopItem.ItemType.IT_DungeonTicket;
                 break;
             case 24:
-                itemType = MsgShopItem.ItemType.RandomStonetSix;
+                itemType = MsgShopItem.ItemType.IT_RandomGem;
                 break;
             case 25:
-                itemType = MsgShopItem.ItemType.RandomStonetSeven;
+                itemType = MsgShopItem.ItemType.IT_RandomGold;
                 break;
             case 26:
-                itemType = MsgShopItem.ItemType.RandomStonetEight;
+                itemType = MsgShopItem.ItemType.IT_EggPackage;
                 break;
             case 27:
-                itemType = MsgShopItem.ItemType.RandomStonetNine;
+                itemType = MsgShopItem.ItemType.IT_RandomRune;
                 break;
             case 28:
-                itemType = MsgShopItem.ItemType.RandomStoneValueOne;
+                itemType = MsgShopItem.ItemType.IT_NewStorage;
                 break;
             case 29:
-                itemType = MsgShopItem.ItemType.RandomStoneValueTwo;
+                itemType = MsgShopItem.ItemType.IT_MonsterEggHidden;
                 break;
             case 30:
-                itemType = MsgShopItem.ItemType.RandomStoneValueThree;
+                itemType = MsgShopItem.ItemType.IT_AdventurePackage2;
                 break;
             case 31:
-                itemType = MsgShopItem.ItemType.SurprisePackage;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)31);
                 break;
             case 50:
-                itemType = MsgShopItem.ItemType.IncreaseTech;
+                itemType = MsgShopItem.ItemType.IT_JojeShopRefresh;
                 break;
             case 51:
-                itemType = MsgShopItem.ItemType.IncreasePlayerTeamLimit;
+                itemType = MsgShopItem.ItemType.IT_BattleContinue;
                 break;
             case 52:
-                itemType = MsgShopItem.ItemType.ItemJojeRandomSkin;
+                itemType = MsgShopItem.ItemType.IT_ExtendMonsterSlot;
                 break;
             case 53:
-                itemType = MsgShopItem.ItemType.MonthCard;
+                itemType = MsgShopItem.ItemType.IT_MaxExtendMonsterSlot;
                 break;
             case 55:
-                itemType = MsgShopItem.ItemType.GrowSoulStone;
+                itemType = MsgShopItem.ItemType.IT_WinkyDisplay;
                 break;
             case 56:
-                itemType = MsgShopItem.ItemType.GrowEggMonster;
+                itemType = MsgShopItem.ItemType.IT_Winky;
                 break;
             case 57:
-                itemType = MsgShopItem.ItemType.GrowRune;
+                itemType = MsgShopItem.ItemType.IT_MonsterDisplay;
                 break;
             case 58:
-                itemType = MsgShopItem.ItemType.GrowFood;
+                itemType = MsgShopItem.ItemType.IT_ExtendMonsterStorage;
                 break;
             case 59:
-                itemType = MsgShopItem.ItemType.GrowBeyondStone;
+                itemType = MsgShopItem.ItemType.IT_FestivalTicket;
                 break;
             case 60:
-                itemType = MsgShopItem.ItemType.GrowSuperStone;
+                itemType = MsgShopItem.ItemType.IT_SkillBook;
                 break;
             case 61:
-                itemType = MsgShopItem.ItemType.GrowSuprestStone;
+                itemType = MsgShopItem.ItemType.IT_Promise_Package;
                 break;
             case 62:
-                itemType = MsgShopItem.ItemType.GrowTech;
+                itemType = MsgShopItem.ItemType.IT_SuperStone;
                 break;
             case 63:
-                itemType = MsgShopItem.ItemType.GrowPlayerTeamLimit;
+                itemType = MsgShopItem.ItemType.IT_SuperStoneStuff;
                 break;
             case 64:
-                itemType = MsgShopItem.ItemType.GrowSkinRandom;
+                itemType = MsgShopItem.ItemType.IT_BoosterPackage;
                 break;
             case 65:
-                itemType = MsgShopItem.ItemType.GrowMonthCard;
+                itemType = MsgShopItem.ItemType.IT_CostumeTicket;
                 break;
             case 66:
-                itemType = MsgShopItem.ItemType.GrowMonoMonster;
+                itemType = MsgShopItem.ItemType.IT_RandomSuperStoneStuff;
                 break;
             case 67:
-                itemType = MsgShopItem.ItemType.GrowMonoMonsterEgg;
+                itemType = MsgShopItem.ItemType.IT_ExtendRuneSlot;
                 break;
             case 68:
-                itemType = MsgShopItem.ItemType.GrowMonoRune;
+                itemType = MsgShopItem.ItemType.IT_StarterPackage;
                 break;
             case 69:
-                itemType = MsgShopItem.ItemType.GrowMonoFood;
+                itemType = MsgShopItem.ItemType.IT_JuniorPackage;
                 break;
             case 70:
-                itemType = MsgShopItem.ItemType.GrowMonoBeyondStone;
+                itemType = MsgShopItem.ItemType.IT_Costume;
                 break;
             case 71:
-                itemType = MsgShopItem.ItemType.GrowMonoSuperStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)71);
                 break;
             case 72:
-                itemType = MsgShopItem.ItemType.GrowMonoSuprestStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)72);
                 break;
             case 73:
-                itemType = MsgShopItem.ItemType.GrowMonoSoulStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)73);
                 break;
             case 74:
-                itemType = MsgShopItem.ItemType.GrowRandomMonster;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)74);
                 break;
             case 75:
-                itemType = MsgShopItem.ItemType.GrowRandomMonsterEgg;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)75);
                 break;
             case 76:
-                itemType = MsgShopItem.ItemType.GrowRandomRune;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)76);
                 break;
             case 77:
-                itemType = MsgShopItem.ItemType.GrowRandomFood;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)77);
                 break;
             case 78:
-                itemType = MsgShopItem.ItemType.GrowRandomBeyondStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)78);
                 break;
             case 79:
-                itemType = MsgShopItem.ItemType.GrowRandomSuperStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)79);
                 break;
             case 80:
-                itemType = MsgShopItem.ItemType.GrowRandomSuprestStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)80);
                 break;
             case 81:
-                itemType = MsgShopItem.ItemType.GrowRandomSoulStone;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)81);
                 break;
             case 90:
-                itemType = MsgShopItem.ItemType.SkinMachineNewSkin;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)90);
                 break;
             case 91:
-                itemType = MsgShopItem.ItemType.SkinMachineNewArena;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)91);
                 break;
             case 92:
-                itemType = MsgShopItem.ItemType.SkinMachineNewAvatorPortrait;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)92);
                 break;
             case 93:
-                itemType = MsgShopItem.ItemType.SkinMachineNewAvatorBorder;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)93);
                 break;
             default:
                 // ThrowEnumException throws, so an unknown raw value aborts the whole read and

@@ -281,29 +281,29 @@ namespace Protocol
             {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgLevelupPackage), obj.GetType());
             }
-            Protocol.MsgLevelupPackage.RestrictType restrictType = obj.restrict_type;
+            Protocol.RestrictType restrictType = obj.restrict_type;
             // NOT is the default and is skipped. So the NOT case in the switch below is never
             // reached from this branch.
-            if (restrictType != Protocol.MsgLevelupPackage.RestrictType.NOT)
+            if (restrictType != Protocol.RestrictType.RT_None)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Enum members are mapped to explicit wire numbers, so reordering the enum does
                 // not change the bytes. NOT is 0 and FIRST_BOOST is 4.
                 switch (restrictType)
                 {
-                    case Protocol.MsgLevelupPackage.RestrictType.NOT:
+                    case Protocol.RestrictType.RT_None:
                         ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Protocol.MsgLevelupPackage.RestrictType.FIRST_CRASH:
+                    case Protocol.RestrictType.RT_Once:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.MsgLevelupPackage.RestrictType.ETERNITY:
+                    case Protocol.RestrictType.RT_Period:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.MsgLevelupPackage.RestrictType.FIRST_INVADE:
+                    case Protocol.RestrictType.RT_Weekly:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Protocol.MsgLevelupPackage.RestrictType.FIRST_BOOST:
+                    case Protocol.RestrictType.RT_Monthly:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:
@@ -354,7 +354,7 @@ namespace Protocol
                             obj = created;
                         }
                         int value = reader.ReadInt32();
-                        Protocol.MsgLevelupPackage.RestrictType restrict_type;
+                        Protocol.RestrictType restrict_type;
                         // Wire number to member: 0 is NOT, 1 is FIRST_CRASH, 2 is ETERNITY, 3 is
                         // FIRST_INVADE and 4 is FIRST_BOOST, matching Write.
                         if (value != 0)
@@ -370,32 +370,32 @@ namespace Protocol
                                             // ThrowEnumException throws. The default assignment
                                             // after it only gives the variable a value for the
                                             // compiler.
-                                            reader.ThrowEnumException(typeof(Protocol.MsgLevelupPackage.RestrictType), value);
-                                            restrict_type = default(Protocol.MsgLevelupPackage.RestrictType);
+                                            reader.ThrowEnumException(typeof(Protocol.RestrictType), value);
+                                            restrict_type = default(Protocol.RestrictType);
                                         }
                                         else
                                         {
-                                            restrict_type = Protocol.MsgLevelupPackage.RestrictType.FIRST_BOOST;
+                                            restrict_type = Protocol.RestrictType.RT_Monthly;
                                         }
                                     }
                                     else
                                     {
-                                        restrict_type = Protocol.MsgLevelupPackage.RestrictType.FIRST_INVADE;
+                                        restrict_type = Protocol.RestrictType.RT_Weekly;
                                     }
                                 }
                                 else
                                 {
-                                    restrict_type = Protocol.MsgLevelupPackage.RestrictType.ETERNITY;
+                                    restrict_type = Protocol.RestrictType.RT_Period;
                                 }
                             }
                             else
                             {
-                                restrict_type = Protocol.MsgLevelupPackage.RestrictType.FIRST_CRASH;
+                                restrict_type = Protocol.RestrictType.RT_Once;
                             }
                         }
                         else
                         {
-                            restrict_type = Protocol.MsgLevelupPackage.RestrictType.NOT;
+                            restrict_type = Protocol.RestrictType.RT_None;
                         }
                         obj.restrict_type = restrict_type;
                         break;
@@ -571,26 +571,26 @@ namespace Protocol
             Protocol.MsgLinkBonus.LinkBonusType linkBonusType = obj.link_bonus_type;
             // ATTACK is treated as the default and skipped, even though it maps to wire number 1
             // below. A reader that gets no field 5 restores its own default.
-            if (linkBonusType != Protocol.MsgLinkBonus.LinkBonusType.ATTACK)
+            if (linkBonusType != Protocol.MsgLinkBonus.LinkBonusType.LBT_Element)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 // Wire numbers start at 1: ATTACK is 1 and ATTACK_STEAL is 5. Zero is never
                 // written for this field.
                 switch (linkBonusType)
                 {
-                    case Protocol.MsgLinkBonus.LinkBonusType.ATTACK:
+                    case Protocol.MsgLinkBonus.LinkBonusType.LBT_Element:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusType.DEFENSE:
+                    case Protocol.MsgLinkBonus.LinkBonusType.LBT_Gender:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusType.HELP:
+                    case Protocol.MsgLinkBonus.LinkBonusType.LBT_StatType:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusType.STATUS:
+                    case Protocol.MsgLinkBonus.LinkBonusType.LBT_Evolution:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusType.ATTACK_STEAL:
+                    case Protocol.MsgLinkBonus.LinkBonusType.LBT_Hidden:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
                     default:
@@ -611,27 +611,27 @@ namespace Protocol
             Protocol.MsgStatusEffect.StatusEffectWhere statusEffectWhere = obj.@where;
             // IN_NORMAL_BATTLE is the skipped default. The other battle kinds map to 2 through 6
             // in the order listed.
-            if (statusEffectWhere != Protocol.MsgStatusEffect.StatusEffectWhere.IN_NORMAL_BATTLE)
+            if (statusEffectWhere != Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 switch (statusEffectWhere)
                 {
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_NORMAL_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_BOSS_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Story:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_RAID_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Dungeon:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_ARENA_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Infinite:
                         ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_GUILD_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Clan:
                         ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case Protocol.MsgStatusEffect.StatusEffectWhere.IN_CRASH_BATTLE:
+                    case Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Arena:
                         ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:
@@ -659,18 +659,18 @@ namespace Protocol
             }
             Protocol.MsgLinkBonus.LinkBonusTargetType target = obj.target;
             // ME is the skipped default. ALLY is written as 2 and ENEMY as 3.
-            if (target != Protocol.MsgLinkBonus.LinkBonusTargetType.ME)
+            if (target != Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Target)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 switch (target)
                 {
-                    case Protocol.MsgLinkBonus.LinkBonusTargetType.ME:
+                    case Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Target:
                         ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusTargetType.ALLY:
+                    case Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Party:
                         ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.MsgLinkBonus.LinkBonusTargetType.ENEMY:
+                    case Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Enemy:
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:

@@ -7,23 +7,23 @@ namespace Protocol {
         // FLAME is skipped as the default even though it goes out on the wire as 1, not 0. A
         // reader that finds field 1 absent keeps whatever the constructor set, so this only
         // round-trips if the constructor also starts element at FLAME.
-        if(obj.element != MonsterElementType.ELEMENT_TYPE_FLAME) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); switch(obj.element) {
-        case MonsterElementType.ELEMENT_TYPE_FLAME:
+        if(obj.element != MonsterElementType.ME_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); switch(obj.element) {
+        case MonsterElementType.ME_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MonsterElementType.ELEMENT_TYPE_OCEAN:
+        case MonsterElementType.ME_Fire:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case MonsterElementType.ELEMENT_TYPE_NATURE:
+        case MonsterElementType.ME_Water:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case MonsterElementType.ELEMENT_TYPE_COSMOS:
+        case MonsterElementType.ME_Tree:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
-        case MonsterElementType.ELEMENT_TYPE_ALL:
+        case MonsterElementType.ME_Light:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
           break;
-        case MonsterElementType.ELEMENT_TYPE_END:
+        case MonsterElementType.ME_Dark:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
           break;
         // A value outside the six listed members throws rather than writing an arbitrary number,
@@ -34,14 +34,14 @@ namespace Protocol {
         }
         // GENDER_TYPE_MALE is the default and maps to wire value 0, so an absent field 2 and an
         // explicit 0 both read back as male.
-        if(obj.gender != MonsterGenderType.GENDER_TYPE_MALE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); switch(obj.gender) {
-        case MonsterGenderType.GENDER_TYPE_MALE:
+        if(obj.gender != MonsterGenderType.Mon_Gender_Type_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); switch(obj.gender) {
+        case MonsterGenderType.Mon_Gender_Type_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
           break;
-        case MonsterGenderType.GENDER_TYPE_FEMALE:
+        case MonsterGenderType.Mon_Gender_Type_Male:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MonsterGenderType.GENDER_TYPE_GENDERLESS:
+        case MonsterGenderType.Mon_Gender_Type_Female:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.gender); break;
@@ -49,23 +49,23 @@ namespace Protocol {
         }
         // STAT_TYPE_NONE maps to wire value 0 and is never written; a missing field 3 reads back
         // as NONE only if the object's initial stat_type is NONE.
-        if(obj.stat_type != MonsterStatType.STAT_TYPE_NONE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer); switch(obj.stat_type) {
-        case MonsterStatType.STAT_TYPE_NONE:
+        if(obj.stat_type != MonsterStatType.MS_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); switch(obj.stat_type) {
+        case MonsterStatType.MS_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
           break;
-        case MonsterStatType.STAT_TYPE_ATTACK:
+        case MonsterStatType.MS_Attack:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MonsterStatType.STAT_TYPE_DEFENCE:
+        case MonsterStatType.MS_Defence:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case MonsterStatType.STAT_TYPE_MAGIC:
+        case MonsterStatType.MS_Heal:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case MonsterStatType.STAT_TYPE_SPEED:
+        case MonsterStatType.MS_Balance:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
-        case MonsterStatType.STAT_TYPE_HP:
+        case MonsterStatType.MS_Hp:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
           break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.stat_type); break;
@@ -74,17 +74,17 @@ namespace Protocol {
         // EGG is treated as the default but travels as 1, the same pattern as element. Adding a
         // member with wire value 0 here would need the reader's switch extended too, or it throws
         // on read.
-        if(obj.evolution != MonsterEvolution.EVOLUTION_TYPE_EGG) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer); switch(obj.evolution) {
-        case MonsterEvolution.EVOLUTION_TYPE_EGG:
+        if(obj.evolution != MonsterEvolution.ME_1) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); switch(obj.evolution) {
+        case MonsterEvolution.ME_1:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MonsterEvolution.EVOLUTION_TYPE_NORMAL:
+        case MonsterEvolution.ME_2:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case MonsterEvolution.EVOLUTION_TYPE_MARVEL:
+        case MonsterEvolution.ME_3:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case MonsterEvolution.EVOLUTION_TYPE_END:
+        case MonsterEvolution.ME_4:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.evolution); break;
@@ -105,15 +105,15 @@ namespace Protocol {
     /// header, even for the first member.
     /// </summary>
     private static void Write(MsgLinkBonus.LinkBonusTargetType value, global::ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value) {
-        case MsgLinkBonus.LinkBonusTargetType.MONSTER:
+        case MsgLinkBonus.LinkBonusTargetType.LBTT_Target:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MsgLinkBonus.LinkBonusTargetType.PLAYER:
+        case MsgLinkBonus.LinkBonusTargetType.LBTT_Party:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case MsgLinkBonus.LinkBonusTargetType.CONSTANT:
+        case MsgLinkBonus.LinkBonusTargetType.LBTT_Enemy:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
         // Only MONSTER=1, PLAYER=2 and CONSTANT=3 are legal; any other value throws instead of
@@ -126,21 +126,21 @@ namespace Protocol {
     /// keep the same table.
     /// </summary>
     private static void Write(MsgLinkBonus.LinkBonusType value, global::ProtoBuf.ProtoWriter writer) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch(value) {
-        case MsgLinkBonus.LinkBonusType.CREW_MEMBERS:
+        case MsgLinkBonus.LinkBonusType.LBT_Element:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MsgLinkBonus.LinkBonusType.FRIENDS_MEMBERS:
+        case MsgLinkBonus.LinkBonusType.LBT_Gender:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
-        case MsgLinkBonus.LinkBonusType.MONSTER:
+        case MsgLinkBonus.LinkBonusType.LBT_StatType:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        case MsgLinkBonus.LinkBonusType.ELEMENT_COUNT:
+        case MsgLinkBonus.LinkBonusType.LBT_Evolution:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
           break;
-        case MsgLinkBonus.LinkBonusType.SERVER_STATUS_EFFECT:
+        case MsgLinkBonus.LinkBonusType.LBT_Hidden:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
           break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
@@ -166,19 +166,19 @@ namespace Protocol {
         // count uses a plain Varint, so a negative count costs ten bytes on the wire. Zero is not
         // written.
         if(obj.count != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer);
         }
         // ONLY_ONE is wire value 0 and is the skipped default; RANDOM=1 and RANDOM_NO_REP=2 are
         // always written when set.
-        if(obj.option != MsgLoadingTemplate.TemplateOption.ONLY_ONE) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer); switch(obj.option) {
-        case MsgLoadingTemplate.TemplateOption.ONLY_ONE:
+        if(obj.option != MsgLoadingTemplate.TemplateOption.TO_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); switch(obj.option) {
+        case MsgLoadingTemplate.TemplateOption.TO_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
           break;
-        case MsgLoadingTemplate.TemplateOption.RANDOM:
+        case MsgLoadingTemplate.TemplateOption.TO_Social:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
           break;
-        case MsgLoadingTemplate.TemplateOption.RANDOM_NO_REP:
+        case MsgLoadingTemplate.TemplateOption.TO_SpecificScene:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
           break;
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.option); break;
@@ -221,22 +221,22 @@ namespace Protocol {
               int num1 = reader.ReadInt32();
               switch(num1) {
               case 1:
-                obj.element = MonsterElementType.ELEMENT_TYPE_FLAME;
+                obj.element = MonsterElementType.ME_None;
                 break;
               case 2:
-                obj.element = MonsterElementType.ELEMENT_TYPE_OCEAN;
+                obj.element = MonsterElementType.ME_Fire;
                 break;
               case 3:
-                obj.element = MonsterElementType.ELEMENT_TYPE_NATURE;
+                obj.element = MonsterElementType.ME_Water;
                 break;
               case 4:
-                obj.element = MonsterElementType.ELEMENT_TYPE_COSMOS;
+                obj.element = MonsterElementType.ME_Tree;
                 break;
               case 5:
-                obj.element = MonsterElementType.ELEMENT_TYPE_ALL;
+                obj.element = MonsterElementType.ME_Light;
                 break;
               case 6:
-                obj.element = MonsterElementType.ELEMENT_TYPE_END;
+                obj.element = MonsterElementType.ME_Dark;
                 break;
               default:
                 // The exception ends deserialization of the whole message; the unknown value is
@@ -256,13 +256,13 @@ namespace Protocol {
               // Gender and stat use 0-based wire values while element and evolution are 1-based.
               // Each switch must match its Write counterpart exactly.
               case 0:
-                obj.gender = MonsterGenderType.GENDER_TYPE_MALE;
+                obj.gender = MonsterGenderType.Mon_Gender_Type_None;
                 break;
               case 1:
-                obj.gender = MonsterGenderType.GENDER_TYPE_FEMALE;
+                obj.gender = MonsterGenderType.Mon_Gender_Type_Male;
                 break;
               case 2:
-                obj.gender = MonsterGenderType.GENDER_TYPE_GENDERLESS;
+                obj.gender = MonsterGenderType.Mon_Gender_Type_Female;
                 break;
               default:
                 reader.ThrowEnumException(typeof(MonsterGenderType), num2); break;
@@ -278,22 +278,22 @@ namespace Protocol {
               int num3 = reader.ReadInt32();
               switch(num3) {
               case 0:
-                obj.stat_type = MonsterStatType.STAT_TYPE_NONE;
+                obj.stat_type = MonsterStatType.MS_None;
                 break;
               case 1:
-                obj.stat_type = MonsterStatType.STAT_TYPE_ATTACK;
+                obj.stat_type = MonsterStatType.MS_Attack;
                 break;
               case 2:
-                obj.stat_type = MonsterStatType.STAT_TYPE_DEFENCE;
+                obj.stat_type = MonsterStatType.MS_Defence;
                 break;
               case 3:
-                obj.stat_type = MonsterStatType.STAT_TYPE_MAGIC;
+                obj.stat_type = MonsterStatType.MS_Heal;
                 break;
               case 4:
-                obj.stat_type = MonsterStatType.STAT_TYPE_SPEED;
+                obj.stat_type = MonsterStatType.MS_Balance;
                 break;
               case 5:
-                obj.stat_type = MonsterStatType.STAT_TYPE_HP;
+                obj.stat_type = MonsterStatType.MS_Hp;
                 break;
               default:
                 reader.ThrowEnumException(typeof(MonsterStatType), num3); break;
@@ -309,16 +309,16 @@ namespace Protocol {
               int num4 = reader.ReadInt32();
               switch(num4) {
               case 1:
-                obj.evolution = MonsterEvolution.EVOLUTION_TYPE_EGG;
+                obj.evolution = MonsterEvolution.ME_1;
                 break;
               case 2:
-                obj.evolution = MonsterEvolution.EVOLUTION_TYPE_NORMAL;
+                obj.evolution = MonsterEvolution.ME_2;
                 break;
               case 3:
-                obj.evolution = MonsterEvolution.EVOLUTION_TYPE_MARVEL;
+                obj.evolution = MonsterEvolution.ME_3;
                 break;
               case 4:
-                obj.evolution = MonsterEvolution.EVOLUTION_TYPE_END;
+                obj.evolution = MonsterEvolution.ME_4;
                 break;
               default:
                 reader.ThrowEnumException(typeof(MonsterEvolution), num4); break;
@@ -363,9 +363,9 @@ namespace Protocol {
         // MsgLinkBonus's Read, so these tables need to change together.
         int num = reader.ReadInt32();
         switch(num) {
-        case 1: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.MONSTER;
-        case 2: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.PLAYER;
-        case 3: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.CONSTANT;
+        case 1: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Target;
+        case 2: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Party;
+        case 3: return global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Enemy;
         // The return after the throw only satisfies the compiler; ThrowEnumException does not
         // return normally.
         default: reader.ThrowEnumException(typeof(global::Protocol.MsgLinkBonus.LinkBonusTargetType), num); return default(global::Protocol.MsgLinkBonus.LinkBonusTargetType);
@@ -374,11 +374,11 @@ namespace Protocol {
     private static global::Protocol.MsgLinkBonus.LinkBonusType Read(global::Protocol.MsgLinkBonus.LinkBonusType value, global::ProtoBuf.ProtoReader reader) {
         int num = reader.ReadInt32();
         switch(num) {
-        case 1: return global::Protocol.MsgLinkBonus.LinkBonusType.CREW_MEMBERS;
-        case 2: return global::Protocol.MsgLinkBonus.LinkBonusType.FRIENDS_MEMBERS;
-        case 3: return global::Protocol.MsgLinkBonus.LinkBonusType.MONSTER;
-        case 4: return global::Protocol.MsgLinkBonus.LinkBonusType.ELEMENT_COUNT;
-        case 5: return global::Protocol.MsgLinkBonus.LinkBonusType.SERVER_STATUS_EFFECT;
+        case 1: return global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Element;
+        case 2: return global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Gender;
+        case 3: return global::Protocol.MsgLinkBonus.LinkBonusType.LBT_StatType;
+        case 4: return global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Evolution;
+        case 5: return global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Hidden;
         default: reader.ThrowEnumException(typeof(global::Protocol.MsgLinkBonus.LinkBonusType), num); return default(global::Protocol.MsgLinkBonus.LinkBonusType);
         }
     }
@@ -435,19 +435,19 @@ namespace Protocol {
               int num1 = reader.ReadInt32();
               switch(num1) {
               case 1:
-                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.CREW_MEMBERS;
+                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Element;
                 break;
               case 2:
-                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.FRIENDS_MEMBERS;
+                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Gender;
                 break;
               case 3:
-                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.MONSTER;
+                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.LBT_StatType;
                 break;
               case 4:
-                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.ELEMENT_COUNT;
+                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Evolution;
                 break;
               case 5:
-                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.SERVER_STATUS_EFFECT;
+                obj.link_bonus_type = global::Protocol.MsgLinkBonus.LinkBonusType.LBT_Hidden;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::Protocol.MsgLinkBonus.LinkBonusType), num1); break;
@@ -487,22 +487,22 @@ namespace Protocol {
               int num2 = reader.ReadInt32();
               switch(num2) {
               case 1:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.BATTLE;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_All;
                 break;
               case 2:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.VIEW_WORLD;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_Story;
                 break;
               case 3:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.WALK_WORLD;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_Dungeon;
                 break;
               case 4:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.GUILD;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_Infinite;
                 break;
               case 5:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.EXPEDITION;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_Clan;
                 break;
               case 6:
-                obj.@where = MsgStatusEffect.StatusEffectWhere.QUEST;
+                obj.@where = MsgStatusEffect.StatusEffectWhere.SEW_Arena;
                 break;
               default:
                 reader.ThrowEnumException(typeof(MsgStatusEffect.StatusEffectWhere), num2); break;
@@ -548,13 +548,13 @@ namespace Protocol {
               int num3 = reader.ReadInt32();
               switch(num3) {
               case 1:
-                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.MONSTER;
+                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Target;
                 break;
               case 2:
-                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.PLAYER;
+                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Party;
                 break;
               case 3:
-                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.CONSTANT;
+                obj.target = global::Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Enemy;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::Protocol.MsgLinkBonus.LinkBonusTargetType), num3); break;
@@ -752,13 +752,13 @@ namespace Protocol {
               int num1 = reader.ReadInt32();
               switch(num1) {
               case 0:
-                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.ONLY_ONE;
+                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.TO_None;
                 break;
               case 1:
-                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.RANDOM;
+                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.TO_Social;
                 break;
               case 2:
-                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.RANDOM_NO_REP;
+                obj.option = global::Protocol.MsgLoadingTemplate.TemplateOption.TO_SpecificScene;
                 break;
               default:
                 reader.ThrowEnumException(typeof(global::Protocol.MsgLoadingTemplate.TemplateOption), num1); break;

@@ -14,17 +14,17 @@ namespace Protocol
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			MsgLoadingTemplate.TemplateOption result = value;
-			if (result == MsgLoadingTemplate.TemplateOption.NONE)
+			if (result == MsgLoadingTemplate.TemplateOption.TO_None)
 			{
 				ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (result == MsgLoadingTemplate.TemplateOption.GRID)
+			if (result == MsgLoadingTemplate.TemplateOption.TO_Social)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (result != MsgLoadingTemplate.TemplateOption.LARGE_STRING)
+			if (result != MsgLoadingTemplate.TemplateOption.TO_SpecificScene)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 				return;
@@ -42,15 +42,15 @@ namespace Protocol
 			int num = reader.ReadInt32();
 			if (num == 0)
 			{
-				result = MsgLoadingTemplate.TemplateOption.NONE;
+				result = MsgLoadingTemplate.TemplateOption.TO_None;
 			}
 			else if (num == 1)
 			{
-				result = MsgLoadingTemplate.TemplateOption.GRID;
+				result = MsgLoadingTemplate.TemplateOption.TO_Social;
 			}
 			else if (num == 2)
 			{
-				result = MsgLoadingTemplate.TemplateOption.LARGE_STRING;
+				result = MsgLoadingTemplate.TemplateOption.TO_SpecificScene;
 			}
 			else
 			{
@@ -79,15 +79,15 @@ namespace Protocol
 			MsgLobbyReward.LobbyRewardType lobbyRewardType = value.reward_type;
 			// ONLY_JP is treated as the default and is never written, so a reader that gets no
 			// field 2 must already hold ONLY_JP for the round trip to match.
-			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.ONLY_JP)
+			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				MsgLobbyReward.LobbyRewardType result = lobbyRewardType;
 				// Always true inside the outer check, so the ONLY_JP branch below cannot run here;
 				// it mirrors the standalone enum writer.
-				if (result != MsgLobbyReward.LobbyRewardType.ONLY_JP)
+				if (result != MsgLobbyReward.LobbyRewardType.Tree)
 				{
-					if (result != MsgLobbyReward.LobbyRewardType.EXCEPT_JP)
+					if (result != MsgLobbyReward.LobbyRewardType.Nezz)
 					{
 						ProtoWriter.ThrowEnumException(writer, lobbyRewardType);
 					}
@@ -151,23 +151,23 @@ namespace Protocol
 				{
 					ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 					ShipLobbyType shipLobbyType = result2;
-					if (shipLobbyType == ShipLobbyType.ALL)
+					if (shipLobbyType == ShipLobbyType.SLT_DEFAULT)
 					{
 						ProtoWriter.WriteInt32(0, writer);
 					}
-					else if (shipLobbyType == ShipLobbyType.EVERY_SPOT)
+					else if (shipLobbyType == ShipLobbyType.SLT_SHIP_2)
 					{
 						ProtoWriter.WriteInt32(2, writer);
 					}
-					else if (shipLobbyType == ShipLobbyType.BASEPORT)
+					else if (shipLobbyType == ShipLobbyType.SLT_SHIP_3)
 					{
 						ProtoWriter.WriteInt32(3, writer);
 					}
-					else if (shipLobbyType == ShipLobbyType.SORTI_PORT)
+					else if (shipLobbyType == ShipLobbyType.SLT_SHIP_4)
 					{
 						ProtoWriter.WriteInt32(4, writer);
 					}
-					else if (shipLobbyType == ShipLobbyType.ISLAND)
+					else if (shipLobbyType == ShipLobbyType.SLT_MAX_COUNT)
 					{
 						ProtoWriter.WriteInt32(5, writer);
 					}
@@ -257,23 +257,23 @@ namespace Protocol
 															// through 5.
 															if (num2 == 0)
 															{
-																shipLobbyType = ShipLobbyType.ALL;
+																shipLobbyType = ShipLobbyType.SLT_DEFAULT;
 															}
 															else if (num2 == 2)
 															{
-																shipLobbyType = ShipLobbyType.EVERY_SPOT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_2;
 															}
 															else if (num2 == 3)
 															{
-																shipLobbyType = ShipLobbyType.BASEPORT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_3;
 															}
 															else if (num2 == 4)
 															{
-																shipLobbyType = ShipLobbyType.SORTI_PORT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_4;
 															}
 															else if (num2 == 5)
 															{
-																shipLobbyType = ShipLobbyType.ISLAND;
+																shipLobbyType = ShipLobbyType.SLT_MAX_COUNT;
 															}
 															else
 															{
@@ -295,23 +295,23 @@ namespace Protocol
 															int num3 = reader.ReadInt32();
 															if (num3 == 0)
 															{
-																shipLobbyType = ShipLobbyType.ALL;
+																shipLobbyType = ShipLobbyType.SLT_DEFAULT;
 															}
 															else if (num3 == 2)
 															{
-																shipLobbyType = ShipLobbyType.EVERY_SPOT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_2;
 															}
 															else if (num3 == 3)
 															{
-																shipLobbyType = ShipLobbyType.BASEPORT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_3;
 															}
 															else if (num3 == 4)
 															{
-																shipLobbyType = ShipLobbyType.SORTI_PORT;
+																shipLobbyType = ShipLobbyType.SLT_SHIP_4;
 															}
 															else if (num3 == 5)
 															{
-																shipLobbyType = ShipLobbyType.ISLAND;
+																shipLobbyType = ShipLobbyType.SLT_MAX_COUNT;
 															}
 															else
 															{
@@ -426,11 +426,11 @@ namespace Protocol
 						MsgLobbyReward.LobbyRewardType lobbyRewardType;
 						if (num7 == 1)
 						{
-							lobbyRewardType = MsgLobbyReward.LobbyRewardType.ONLY_JP;
+							lobbyRewardType = MsgLobbyReward.LobbyRewardType.Tree;
 						}
 						else if (num7 == 2)
 						{
-							lobbyRewardType = MsgLobbyReward.LobbyRewardType.EXCEPT_JP;
+							lobbyRewardType = MsgLobbyReward.LobbyRewardType.Nezz;
 						}
 						else
 						{
@@ -470,12 +470,12 @@ namespace Protocol
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			MsgLobbyReward.LobbyRewardType result = value;
-			if (result == MsgLobbyReward.LobbyRewardType.ONLY_JP)
+			if (result == MsgLobbyReward.LobbyRewardType.Tree)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (result != MsgLobbyReward.LobbyRewardType.EXCEPT_JP)
+			if (result != MsgLobbyReward.LobbyRewardType.Nezz)
 			{
 				ProtoWriter.ThrowEnumException(writer, value);
 				return;
@@ -489,11 +489,11 @@ namespace Protocol
 			int num = reader.ReadInt32();
 			if (num == 1)
 			{
-				result = MsgLobbyReward.LobbyRewardType.ONLY_JP;
+				result = MsgLobbyReward.LobbyRewardType.Tree;
 			}
 			else if (num == 2)
 			{
-				result = MsgLobbyReward.LobbyRewardType.EXCEPT_JP;
+				result = MsgLobbyReward.LobbyRewardType.Nezz;
 			}
 			else
 			{

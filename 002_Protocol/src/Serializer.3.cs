@@ -177,10 +177,10 @@ namespace Protocol
                                 // number, 0 included, throws, so a sender using a new character
                                 // number makes the whole message fail to read.
                                 case 1:
-                                    char_type = UserCharType.CHAR_86;
+                                    char_type = UserCharType.UC_Male;
                                     break;
                                 case 2:
-                                    char_type = UserCharType.CHAR_JAOAH;
+                                    char_type = UserCharType.UC_Female;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(UserCharType), value);
@@ -204,13 +204,13 @@ namespace Protocol
                                 // Skin numbers run 1 to 3 with SKIN_NONE as 1. A wire 0 throws
                                 // rather than meaning "no skin".
                                 case 1:
-                                    skin_type = UserCharSkinType.SKIN_NONE;
+                                    skin_type = UserCharSkinType.UCS_Skin1;
                                     break;
                                 case 2:
-                                    skin_type = UserCharSkinType.SKIN_A;
+                                    skin_type = UserCharSkinType.UCS_Skin2;
                                     break;
                                 case 3:
-                                    skin_type = UserCharSkinType.SKIN_B;
+                                    skin_type = UserCharSkinType.UCS_Skin3;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(UserCharSkinType), value);
@@ -234,10 +234,10 @@ namespace Protocol
                                 // Unlike the other enums in this file, this one starts at 0: 0 is
                                 // NPC and 1 is USER. Any other number throws.
                                 case 0:
-                                    type = ArenaCandidateType.ARENA_TYPE_NPC;
+                                    type = ArenaCandidateType.ACT_Normal;
                                     break;
                                 case 1:
-                                    type = ArenaCandidateType.ARENA_TYPE_USER;
+                                    type = ArenaCandidateType.ACT_Random;
                                     break;
                                 default:
                                     protoReader.ThrowEnumException(typeof(ArenaCandidateType), value);

@@ -30,43 +30,43 @@ namespace Protocol {
                     number = reader.ReadInt32();
                     switch (number) {
                         case 0:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST;
+                            aiType = MsgMonsterAiItem.MonsterAiType.None;
                             break;
                         case 1:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP;
+                            aiType = MsgMonsterAiItem.MonsterAiType.Random;
                             break;
                         case 2:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE;
+                            aiType = MsgMonsterAiItem.MonsterAiType.OppositeElement;
                             break;
                         case 3:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK;
+                            aiType = MsgMonsterAiItem.MonsterAiType.EnemyStatusEffect;
                             break;
                         case 4:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE;
+                            aiType = MsgMonsterAiItem.MonsterAiType.OurStatusEffect;
                             break;
                         case 5:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH;
+                            aiType = MsgMonsterAiItem.MonsterAiType.EnemyHpOver;
                             break;
                         case 6:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE;
+                            aiType = MsgMonsterAiItem.MonsterAiType.EnemyHpUnder;
                             break;
                         case 7:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT;
+                            aiType = MsgMonsterAiItem.MonsterAiType.OurHpOver;
                             break;
                         case 8:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE;
+                            aiType = MsgMonsterAiItem.MonsterAiType.OurHpUnder;
                             break;
                         case 9:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW;
+                            aiType = MsgMonsterAiItem.MonsterAiType.EnemyCntOver;
                             break;
                         case 10:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW;
+                            aiType = MsgMonsterAiItem.MonsterAiType.EnemyCntUnder;
                             break;
                         case 11:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW;
+                            aiType = MsgMonsterAiItem.MonsterAiType.NoNextRound;
                             break;
                         case 12:
-                            aiType = MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW;
+                            aiType = MsgMonsterAiItem.MonsterAiType.DefaultSkill;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(MsgMonsterAiItem.MonsterAiType), number);
@@ -179,31 +179,31 @@ namespace Protocol {
         /// </summary>
         private static void Write(MsgMonsterAiItem.MonsterAiType aiType, ProtoWriter writer) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST) {
+            if (aiType == MsgMonsterAiItem.MonsterAiType.None) {
                 ProtoWriter.WriteInt32(0, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.Random) {
                 ProtoWriter.WriteInt32(1, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.OppositeElement) {
                 ProtoWriter.WriteInt32(2, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.EnemyStatusEffect) {
                 ProtoWriter.WriteInt32(3, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.OurStatusEffect) {
                 ProtoWriter.WriteInt32(4, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.EnemyHpOver) {
                 ProtoWriter.WriteInt32(5, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.EnemyHpUnder) {
                 ProtoWriter.WriteInt32(6, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.OurHpOver) {
                 ProtoWriter.WriteInt32(7, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.OurHpUnder) {
                 ProtoWriter.WriteInt32(8, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.EnemyCntOver) {
                 ProtoWriter.WriteInt32(9, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.EnemyCntUnder) {
                 ProtoWriter.WriteInt32(10, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.NoNextRound) {
                 ProtoWriter.WriteInt32(11, writer);
-            } else if (aiType == MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW) {
+            } else if (aiType == MsgMonsterAiItem.MonsterAiType.DefaultSkill) {
                 ProtoWriter.WriteInt32(12, writer);
             } else {
                 ProtoWriter.ThrowEnumException(writer, aiType);
@@ -218,31 +218,31 @@ namespace Protocol {
             MsgMonsterAiItem.MonsterAiType result = default(MsgMonsterAiItem.MonsterAiType);
             int number = reader.ReadInt32();
             if (number == 0) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_NEAREST;
+                result = MsgMonsterAiItem.MonsterAiType.None;
             } else if (number == 1) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP;
+                result = MsgMonsterAiItem.MonsterAiType.Random;
             } else if (number == 2) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LOWEST_HP_RATE;
+                result = MsgMonsterAiItem.MonsterAiType.OppositeElement;
             } else if (number == 3) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_HIGHEST_ATTACK;
+                result = MsgMonsterAiItem.MonsterAiType.EnemyStatusEffect;
             } else if (number == 4) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_LONGEST_RANGE;
+                result = MsgMonsterAiItem.MonsterAiType.OurStatusEffect;
             } else if (number == 5) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_EARTH;
+                result = MsgMonsterAiItem.MonsterAiType.EnemyHpOver;
             } else if (number == 6) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_FIRE;
+                result = MsgMonsterAiItem.MonsterAiType.EnemyHpUnder;
             } else if (number == 7) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_LIGHT;
+                result = MsgMonsterAiItem.MonsterAiType.OurHpOver;
             } else if (number == 8) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_ICE;
+                result = MsgMonsterAiItem.MonsterAiType.OurHpUnder;
             } else if (number == 9) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_ELEMENT_SHADOW;
+                result = MsgMonsterAiItem.MonsterAiType.EnemyCntOver;
             } else if (number == 10) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_FIRST_ROW;
+                result = MsgMonsterAiItem.MonsterAiType.EnemyCntUnder;
             } else if (number == 11) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_SECOND_ROW;
+                result = MsgMonsterAiItem.MonsterAiType.NoNextRound;
             } else if (number == 12) {
-                result = MsgMonsterAiItem.MonsterAiType.ATTACK_THIRD_ROW;
+                result = MsgMonsterAiItem.MonsterAiType.DefaultSkill;
             } else {
                 reader.ThrowEnumException(typeof(MsgMonsterAiItem.MonsterAiType), number);
             }
@@ -263,27 +263,27 @@ namespace Protocol {
             // Fields 1 and 2 are written only when they differ from N and NONE, so the cases for N
             // and NONE inside the switches never run; on read, an absent field leaves whatever
             // default the object gives.
-            if (grade != MonsterGrade.N) {
+            if (grade != MonsterGrade.MG_1) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Grades go out as 1 to 6, one above their order in the switch (N is 1, LR is 6).
                 // A matching read must map back the same way and must not cast the raw number.
                 switch (grade) {
-                    case MonsterGrade.N:
+                    case MonsterGrade.MG_1:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case MonsterGrade.R:
+                    case MonsterGrade.MG_2:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case MonsterGrade.SR:
+                    case MonsterGrade.MG_3:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case MonsterGrade.SSR:
+                    case MonsterGrade.MG_4:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case MonsterGrade.UR:
+                    case MonsterGrade.MG_5:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case MonsterGrade.LR:
+                    case MonsterGrade.MG_6:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:
@@ -293,27 +293,27 @@ namespace Protocol {
             }
 
             MonsterElementType element = beyond.element;
-            if (element != MonsterElementType.NONE) {
+            if (element != MonsterElementType.ME_None) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Elements go out as 1 to 6 in switch order, NONE as 1 and SHADOW as 6. There is
                 // no LIGHT here, though the AI type list has ATTACK_ELEMENT_LIGHT.
                 switch (element) {
-                    case MonsterElementType.NONE:
+                    case MonsterElementType.ME_None:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case MonsterElementType.EARTH:
+                    case MonsterElementType.ME_Fire:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case MonsterElementType.FIRE:
+                    case MonsterElementType.ME_Water:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case MonsterElementType.WIND:
+                    case MonsterElementType.ME_Tree:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case MonsterElementType.ICE:
+                    case MonsterElementType.ME_Light:
                         ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case MonsterElementType.SHADOW:
+                    case MonsterElementType.ME_Dark:
                         ProtoWriter.WriteInt32(6, writer);
                         break;
                     default:

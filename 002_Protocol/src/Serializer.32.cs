@@ -115,32 +115,32 @@ namespace Protocol
                                             }
                                             else
                                             {
-                                                fieldElement = MonsterElementType.MONSTER_ELEMENT_KIND;
+                                                fieldElement = MonsterElementType.ME_Dark;
                                             }
                                         }
                                         else
                                         {
-                                            fieldElement = MonsterElementType.MONSTER_ELEMENT_SOIL;
+                                            fieldElement = MonsterElementType.ME_Light;
                                         }
                                     }
                                     else
                                     {
-                                        fieldElement = MonsterElementType.MONSTER_ELEMENT_RIGID;
+                                        fieldElement = MonsterElementType.ME_Tree;
                                     }
                                 }
                                 else
                                 {
-                                    fieldElement = MonsterElementType.MONSTER_ELEMENT_PROGRESSIVE;
+                                    fieldElement = MonsterElementType.ME_Water;
                                 }
                             }
                             else
                             {
-                                fieldElement = MonsterElementType.MONSTER_ELEMENT_HONEST;
+                                fieldElement = MonsterElementType.ME_Fire;
                             }
                         }
                         else
                         {
-                            fieldElement = MonsterElementType.MONSTER_ELEMENT_PRECISION;
+                            fieldElement = MonsterElementType.ME_None;
                         }
                         obj.element = fieldElement;
                         continue;
@@ -172,32 +172,32 @@ namespace Protocol
                                         }
                                         else
                                         {
-                                            fieldGrade = MonsterGrade.MONSTER_GRADE_6;
+                                            fieldGrade = MonsterGrade.MG_6;
                                         }
                                     }
                                     else
                                     {
-                                        fieldGrade = MonsterGrade.MONSTER_GRADE_5;
+                                        fieldGrade = MonsterGrade.MG_5;
                                     }
                                 }
                                 else
                                 {
-                                    fieldGrade = MonsterGrade.MONSTER_GRADE_4;
+                                    fieldGrade = MonsterGrade.MG_4;
                                 }
                             }
                             else
                             {
-                                fieldGrade = MonsterGrade.MONSTER_GRADE_3;
+                                fieldGrade = MonsterGrade.MG_3;
                             }
                         }
                         else
                         {
-                            fieldGrade = MonsterGrade.MONSTER_GRADE_2;
+                            fieldGrade = MonsterGrade.MG_2;
                         }
                     }
                     else
                     {
-                        fieldGrade = MonsterGrade.MONSTER_GRADE_1;
+                        fieldGrade = MonsterGrade.MG_1;
                     }
                     obj.grade = fieldGrade;
                     continue;
@@ -411,19 +411,19 @@ namespace Protocol
             // NORMAL is treated as the default and omitted. The inner test therefore only ever
             // reaches HARD or VERYHARD, and the wire value 1 is written only if that outer check
             // changes.
-            if (fieldDifficulty != StageDifficultyType.STAGE_DIFFICULTY_NORMAL)
+            if (fieldDifficulty != StageDifficultyType.SD_Normal)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-                if (fieldDifficulty != StageDifficultyType.STAGE_DIFFICULTY_NORMAL)
+                if (fieldDifficulty != StageDifficultyType.SD_Normal)
                 {
                     // The wire numbers are fixed: HARD is 2 and VERYHARD is 3. They are chosen
                     // explicitly instead of casting, so the C# enum values may differ from the
                     // wire values.
-                    if (fieldDifficulty == StageDifficultyType.STAGE_DIFFICULTY_HARD)
+                    if (fieldDifficulty == StageDifficultyType.SD_Hard)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     }
-                    else if (fieldDifficulty == StageDifficultyType.STAGE_DIFFICULTY_VERYHARD)
+                    else if (fieldDifficulty == StageDifficultyType.SD_Hell)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     }
@@ -507,17 +507,17 @@ namespace Protocol
                                             }
                                             else
                                             {
-                                                fieldDifficulty = StageDifficultyType.STAGE_DIFFICULTY_VERYHARD;
+                                                fieldDifficulty = StageDifficultyType.SD_Hell;
                                             }
                                         }
                                         else
                                         {
-                                            fieldDifficulty = StageDifficultyType.STAGE_DIFFICULTY_HARD;
+                                            fieldDifficulty = StageDifficultyType.SD_Hard;
                                         }
                                     }
                                     else
                                     {
-                                        fieldDifficulty = StageDifficultyType.STAGE_DIFFICULTY_NORMAL;
+                                        fieldDifficulty = StageDifficultyType.SD_Normal;
                                     }
                                     obj.difficulty = fieldDifficulty;
                                 }
@@ -708,34 +708,34 @@ namespace Protocol
             MsgShopItem.MarkType fieldMark = obj.mark;
             // MARK_NONE is the default and is not sent. The remaining marks map explicitly to the
             // wire numbers 2 to 13, in declaration order from MARK_NEW to MARK_MILEAGE_ITEM4.
-            if (fieldMark != MsgShopItem.MarkType.MARK_NONE)
+            if (fieldMark != MsgShopItem.MarkType.MT_Common)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                if (fieldMark != MsgShopItem.MarkType.MARK_NONE)
+                if (fieldMark != MsgShopItem.MarkType.MT_Common)
                 {
-                    if (fieldMark != MsgShopItem.MarkType.MARK_NEW)
+                    if (fieldMark != MsgShopItem.MarkType.MT_Hot)
                     {
-                        if (fieldMark != MsgShopItem.MarkType.MARK_EXCLUSIVE)
+                        if (fieldMark != MsgShopItem.MarkType.MT_Sale)
                         {
-                            if (fieldMark != MsgShopItem.MarkType.MARK_LIMITED)
+                            if (fieldMark != MsgShopItem.MarkType.MT_New)
                             {
-                                if (fieldMark != MsgShopItem.MarkType.MARK_BUNDLE)
+                                if (fieldMark != MsgShopItem.MarkType.MT_Update)
                                 {
-                                    if (fieldMark != MsgShopItem.MarkType.MARK_SPECIAL)
+                                    if (fieldMark != MsgShopItem.MarkType.MT_Unavailable)
                                     {
-                                        if (fieldMark != MsgShopItem.MarkType.MARK_MOUNT)
+                                        if (fieldMark != MsgShopItem.MarkType.MT_Limited)
                                         {
-                                            if (fieldMark != MsgShopItem.MarkType.MARK_COSTUME)
+                                            if (fieldMark != MsgShopItem.MarkType.MT_Free)
                                             {
-                                                if (fieldMark != MsgShopItem.MarkType.MARK_MILEAGE_ITEM0)
+                                                if (fieldMark != MsgShopItem.MarkType.MT_Event)
                                                 {
-                                                    if (fieldMark != MsgShopItem.MarkType.MARK_MILEAGE_ITEM1)
+                                                    if (fieldMark != ((global::Protocol.MsgShopItem.MarkType)10))
                                                     {
-                                                        if (fieldMark != MsgShopItem.MarkType.MARK_MILEAGE_ITEM2)
+                                                        if (fieldMark != ((global::Protocol.MsgShopItem.MarkType)11))
                                                         {
-                                                            if (fieldMark != MsgShopItem.MarkType.MARK_MILEAGE_ITEM3)
+                                                            if (fieldMark != ((global::Protocol.MsgShopItem.MarkType)12))
                                                             {
-                                                                if (fieldMark != MsgShopItem.MarkType.MARK_MILEAGE_ITEM4)
+                                                                if (fieldMark != ((global::Protocol.MsgShopItem.MarkType)13))
                                                                 {
                                                                     // A mark without a wire number throws. Adding a new
                                                                     // enum member needs a matching branch here, or

@@ -66,19 +66,19 @@ namespace Protocol {
                             // ThrowEnumException throws, so mark is always assigned before it is
                             // stored below.
                             default: reader.ThrowEnumException(typeof(MsgShopItem.MarkType), tmp); break;
-                            case 1: mark = MsgShopItem.MarkType.released; break;
-                            case 2: mark = MsgShopItem.MarkType.popular; break;
-                            case 3: mark = MsgShopItem.MarkType.recommended; break;
-                            case 4: mark = MsgShopItem.MarkType.limited; break;
-                            case 5: mark = MsgShopItem.MarkType.sponsored; break;
-                            case 6: mark = MsgShopItem.MarkType.animated; break;
-                            case 7: mark = MsgShopItem.MarkType.enhanced; break;
-                            case 8: mark = MsgShopItem.MarkType.sale; break;
-                            case 9: mark = MsgShopItem.MarkType.maintenance; break;
-                            case 10: mark = MsgShopItem.MarkType.comingsoon; break;
-                            case 11: mark = MsgShopItem.MarkType.special; break;
-                            case 12: mark = MsgShopItem.MarkType.promotion; break;
-                            case 13: mark = MsgShopItem.MarkType.first_buy_bonus; break;
+                            case 1: mark = MsgShopItem.MarkType.MT_Common; break;
+                            case 2: mark = MsgShopItem.MarkType.MT_Hot; break;
+                            case 3: mark = MsgShopItem.MarkType.MT_Sale; break;
+                            case 4: mark = MsgShopItem.MarkType.MT_New; break;
+                            case 5: mark = MsgShopItem.MarkType.MT_Update; break;
+                            case 6: mark = MsgShopItem.MarkType.MT_Unavailable; break;
+                            case 7: mark = MsgShopItem.MarkType.MT_Limited; break;
+                            case 8: mark = MsgShopItem.MarkType.MT_Free; break;
+                            case 9: mark = MsgShopItem.MarkType.MT_Event; break;
+                            case 10: mark = ((global::Protocol.MsgShopItem.MarkType)10); break;
+                            case 11: mark = ((global::Protocol.MsgShopItem.MarkType)11); break;
+                            case 12: mark = ((global::Protocol.MsgShopItem.MarkType)12); break;
+                            case 13: mark = ((global::Protocol.MsgShopItem.MarkType)13); break;
                         }
                         obj.mark = mark;
                         break;

@@ -16,19 +16,19 @@ namespace Protocol {
       int raw = reader.ReadInt32();
       switch (raw) {
         case 1: {
-          result = MsgMonsterSkillTrigger.TriggerType.TriggerTypeTalk;
+          result = MsgMonsterSkillTrigger.TriggerType.None;
           break;
         }
         case 2: {
-          result = MsgMonsterSkillTrigger.TriggerType.TriggerTypeEvent;
+          result = MsgMonsterSkillTrigger.TriggerType.Turn;
           break;
         }
         case 3: {
-          result = MsgMonsterSkillTrigger.TriggerType.TriggerTypeSearch;
+          result = MsgMonsterSkillTrigger.TriggerType.Hp;
           break;
         }
         case 4: {
-          result = MsgMonsterSkillTrigger.TriggerType.TriggerTypeFight;
+          result = MsgMonsterSkillTrigger.TriggerType.ActiveSkillUsedCnt;
           break;
         }
         // Any raw value outside 1 to 4 ends here. The message does not keep it as extension data.
@@ -235,30 +235,30 @@ namespace Protocol {
       // field 1 stands for Attack. The Attack case inside the switch only keeps the mapping table
       // complete.
       MonsterStatType type_ = value.type;
-      if (type_ != MonsterStatType.MonsterStatTypeAttack) {
+      if (type_ != MonsterStatType.MS_None) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (type_) {
-          case MonsterStatType.MonsterStatTypeAttack: {
+          case MonsterStatType.MS_None: {
             ProtoWriter.WriteInt32(0, writer);
             break;
           }
-          case MonsterStatType.MonsterStatTypeDefence: {
+          case MonsterStatType.MS_Attack: {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-          case MonsterStatType.MonsterStatTypeHeal: {
+          case MonsterStatType.MS_Defence: {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-          case MonsterStatType.MonsterStatTypeHP: {
+          case MonsterStatType.MS_Heal: {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-          case MonsterStatType.MonsterStatTypeAll: {
+          case MonsterStatType.MS_Balance: {
             ProtoWriter.WriteInt32(4, writer);
             break;
           }
-          case MonsterStatType.MonsterStatTypeAttackHP: {
+          case MonsterStatType.MS_Hp: {
             ProtoWriter.WriteInt32(5, writer);
             break;
           }
@@ -272,14 +272,14 @@ namespace Protocol {
       // value. A reader that finds no field 2 keeps whatever weight_type the object held, so
       // Comprehend only round-trips if that is the object's starting value.
       MonsterStatWeightType weight_type = value.weight_type;
-      if (weight_type != MonsterStatWeightType.MonsterStatWeightTypeComprehend) {
+      if (weight_type != MonsterStatWeightType.MS_Normal) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (weight_type) {
-          case MonsterStatWeightType.MonsterStatWeightTypeComprehend: {
+          case MonsterStatWeightType.MS_Normal: {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-          case MonsterStatWeightType.MonsterStatWeightTypeDivide: {
+          case MonsterStatWeightType.MS_Special: {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
@@ -314,24 +314,24 @@ namespace Protocol {
       // Field numbers jump from 6 to 11. Fields 7 to 10 arriving on this message are not mapped
       // and go to extension data.
       MonsterEvolution evolution = value.evolution;
-      if (evolution != MonsterEvolution.MonsterEvolutionProleta) {
+      if (evolution != MonsterEvolution.ME_1) {
         // Example: MonsterEvolutionOfficer is sent as tag 0x58 (11 << 3 | 0) followed by varint
         // 0x03.
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         switch (evolution) {
-          case MonsterEvolution.MonsterEvolutionProleta: {
+          case MonsterEvolution.ME_1: {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-          case MonsterEvolution.MonsterEvolutionSoldier: {
+          case MonsterEvolution.ME_2: {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-          case MonsterEvolution.MonsterEvolutionOfficer: {
+          case MonsterEvolution.ME_3: {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-          case MonsterEvolution.MonsterEvolutionManagement: {
+          case MonsterEvolution.ME_4: {
             ProtoWriter.WriteInt32(4, writer);
             break;
           }
@@ -375,27 +375,27 @@ namespace Protocol {
             int raw = reader.ReadInt32();
             switch (raw) {
               case 0: {
-                monsterStatType = MonsterStatType.MonsterStatTypeAttack;
+                monsterStatType = MonsterStatType.MS_None;
                 break;
               }
               case 1: {
-                monsterStatType = MonsterStatType.MonsterStatTypeDefence;
+                monsterStatType = MonsterStatType.MS_Attack;
                 break;
               }
               case 2: {
-                monsterStatType = MonsterStatType.MonsterStatTypeHeal;
+                monsterStatType = MonsterStatType.MS_Defence;
                 break;
               }
               case 3: {
-                monsterStatType = MonsterStatType.MonsterStatTypeHP;
+                monsterStatType = MonsterStatType.MS_Heal;
                 break;
               }
               case 4: {
-                monsterStatType = MonsterStatType.MonsterStatTypeAll;
+                monsterStatType = MonsterStatType.MS_Balance;
                 break;
               }
               case 5: {
-                monsterStatType = MonsterStatType.MonsterStatTypeAttackHP;
+                monsterStatType = MonsterStatType.MS_Hp;
                 break;
               }
               default: {
@@ -415,11 +415,11 @@ namespace Protocol {
             int raw = reader.ReadInt32();
             switch (raw) {
               case 1: {
-                monsterStatWeightType = MonsterStatWeightType.MonsterStatWeightTypeComprehend;
+                monsterStatWeightType = MonsterStatWeightType.MS_Normal;
                 break;
               }
               case 2: {
-                monsterStatWeightType = MonsterStatWeightType.MonsterStatWeightTypeDivide;
+                monsterStatWeightType = MonsterStatWeightType.MS_Special;
                 break;
               }
               default: {
@@ -475,19 +475,19 @@ namespace Protocol {
             int raw = reader.ReadInt32();
             switch (raw) {
               case 1: {
-                monsterEvolution = MonsterEvolution.MonsterEvolutionProleta;
+                monsterEvolution = MonsterEvolution.ME_1;
                 break;
               }
               case 2: {
-                monsterEvolution = MonsterEvolution.MonsterEvolutionSoldier;
+                monsterEvolution = MonsterEvolution.ME_2;
                 break;
               }
               case 3: {
-                monsterEvolution = MonsterEvolution.MonsterEvolutionOfficer;
+                monsterEvolution = MonsterEvolution.ME_3;
                 break;
               }
               case 4: {
-                monsterEvolution = MonsterEvolution.MonsterEvolutionManagement;
+                monsterEvolution = MonsterEvolution.ME_4;
                 break;
               }
               default: {
@@ -648,30 +648,30 @@ namespace Protocol {
       MonsterGrade born_grade = value.born_grade;
       // MonsterGrade0Star is wire 1 and is omitted as the default. Grades 1 to 5 stars go out as 2
       // to 6, one above the star count, e.g. 3 stars is varint 4.
-      if (born_grade != MonsterGrade.MonsterGrade0Star) {
+      if (born_grade != MonsterGrade.MG_1) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         switch (born_grade) {
-          case MonsterGrade.MonsterGrade0Star: {
+          case MonsterGrade.MG_1: {
             ProtoWriter.WriteInt32(1, writer);
             break;
           }
-          case MonsterGrade.MonsterGrade1Star: {
+          case MonsterGrade.MG_2: {
             ProtoWriter.WriteInt32(2, writer);
             break;
           }
-          case MonsterGrade.MonsterGrade2Star: {
+          case MonsterGrade.MG_3: {
             ProtoWriter.WriteInt32(3, writer);
             break;
           }
-          case MonsterGrade.MonsterGrade3Star: {
+          case MonsterGrade.MG_4: {
             ProtoWriter.WriteInt32(4, writer);
             break;
           }
-          case MonsterGrade.MonsterGrade4Star: {
+          case MonsterGrade.MG_5: {
             ProtoWriter.WriteInt32(5, writer);
             break;
           }
-          case MonsterGrade.MonsterGrade5Star: {
+          case MonsterGrade.MG_6: {
             ProtoWriter.WriteInt32(6, writer);
             break;
           }
@@ -716,27 +716,27 @@ namespace Protocol {
             int raw = reader.ReadInt32();
             switch (raw) {
               case 1: {
-                born_grade = MonsterGrade.MonsterGrade0Star;
+                born_grade = MonsterGrade.MG_1;
                 break;
               }
               case 2: {
-                born_grade = MonsterGrade.MonsterGrade1Star;
+                born_grade = MonsterGrade.MG_2;
                 break;
               }
               case 3: {
-                born_grade = MonsterGrade.MonsterGrade2Star;
+                born_grade = MonsterGrade.MG_3;
                 break;
               }
               case 4: {
-                born_grade = MonsterGrade.MonsterGrade3Star;
+                born_grade = MonsterGrade.MG_4;
                 break;
               }
               case 5: {
-                born_grade = MonsterGrade.MonsterGrade4Star;
+                born_grade = MonsterGrade.MG_5;
                 break;
               }
               case 6: {
-                born_grade = MonsterGrade.MonsterGrade5Star;
+                born_grade = MonsterGrade.MG_6;
                 break;
               }
               default: {

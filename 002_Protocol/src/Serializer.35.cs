@@ -8,7 +8,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::Protocol.MsgPackageUidAndType value, ProtoWriter writer) {
 		// The type check is exact, so a subclass is rejected instead of being written with only
 		// this class's fields.
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPackageUidAndType))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPackageUidAndType), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPackageUidAndType))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPackageUidAndType), ((value).GetType()));
 		uint ____quest_uid__quest_uid = (value.quest_uid);
 		if(____quest_uid__quest_uid != 0) {
 			// Fixed32 always takes 4 bytes, even for a small uid. Switching this to Variant
@@ -22,9 +22,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		if(____reward_type__reward_type != default(global::Protocol.MsgPackageUidAndType.PackageRewardType)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch(____reward_type__reward_type) {
-				case Protocol.MsgPackageUidAndType.PackageRewardType.defaultReward: ProtoWriter.WriteInt32((int)(0), writer); break;
-				case Protocol.MsgPackageUidAndType.PackageRewardType.pickReward: ProtoWriter.WriteInt32((int)(1), writer); break;
-				case Protocol.MsgPackageUidAndType.PackageRewardType.randomReward: ProtoWriter.WriteInt32((int)(2), writer); break;
+				case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeNone: ProtoWriter.WriteInt32((int)(0), writer); break;
+				case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeFree: ProtoWriter.WriteInt32((int)(1), writer); break;
+				case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypePurchase: ProtoWriter.WriteInt32((int)(2), writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, (object)(____reward_type__reward_type)); break;
 			}
 		}
@@ -38,19 +38,19 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		while ((num = reader.ReadFieldHeader()) > 0) switch(num) {
 			// The object is created lazily and registered with NoteObject before any field is set,
 			// so the reader's object tracking sees the same instance that gets filled.
-			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPackageUidAndType(), reader); ((value.quest_uid) = (uint)reader.ReadUInt32()); break;
+			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPackageUidAndType(), reader); value.quest_uid = (uint)reader.ReadUInt32(); break;
 			case 2 : {
 				if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPackageUidAndType(), reader);
 				int v_raw = reader.ReadInt32();
 				// The mapping is explicit, so the enum's numeric values need not match the wire
 				// numbers. Any raw value outside 0 to 2 throws before reward_type is assigned.
 				switch(v_raw) {
-					case 0 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.defaultReward; break;
-					case 1 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.pickReward; break;
-					case 2 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.randomReward; break;
+					case 0 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeNone; break;
+					case 1 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeFree; break;
+					case 2 : v_reward_type = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypePurchase; break;
 					default : reader.ThrowEnumException(typeof(global::Protocol.MsgPackageUidAndType.PackageRewardType), v_raw); break;
 				}
-				((value.reward_type) = (global::Protocol.MsgPackageUidAndType.PackageRewardType)(v_reward_type));
+				value.reward_type = (global::Protocol.MsgPackageUidAndType.PackageRewardType)(v_reward_type);
 			} break;
 			// Unknown field numbers are stored as extension data rather than skipped, which keeps
 			// them for the write path.
@@ -65,9 +65,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		// the default value is written too.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(value) {
-			case Protocol.MsgPackageUidAndType.PackageRewardType.defaultReward: ProtoWriter.WriteInt32((int)(0), writer); break;
-			case Protocol.MsgPackageUidAndType.PackageRewardType.pickReward: ProtoWriter.WriteInt32((int)(1), writer); break;
-			case Protocol.MsgPackageUidAndType.PackageRewardType.randomReward: ProtoWriter.WriteInt32((int)(2), writer); break;
+			case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeNone: ProtoWriter.WriteInt32((int)(0), writer); break;
+			case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeFree: ProtoWriter.WriteInt32((int)(1), writer); break;
+			case Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypePurchase: ProtoWriter.WriteInt32((int)(2), writer); break;
 			default: ProtoWriter.ThrowEnumException(writer, (object)(value)); break;
 		}
 	}
@@ -78,15 +78,15 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		global::Protocol.MsgPackageUidAndType.PackageRewardType result = default(global::Protocol.MsgPackageUidAndType.PackageRewardType);
 		int raw = reader.ReadInt32();
 		switch(raw) {
-			case 0 : result = Protocol.MsgPackageUidAndType.PackageRewardType.defaultReward; break;
-			case 1 : result = Protocol.MsgPackageUidAndType.PackageRewardType.pickReward; break;
-			case 2 : result = Protocol.MsgPackageUidAndType.PackageRewardType.randomReward; break;
+			case 0 : result = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeNone; break;
+			case 1 : result = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypeFree; break;
+			case 2 : result = Protocol.MsgPackageUidAndType.PackageRewardType.RewardTypePurchase; break;
 			default : reader.ThrowEnumException(typeof(global::Protocol.MsgPackageUidAndType.PackageRewardType), raw); break;
 		}
 		return result;
 	}
 	private static void Write(global::Protocol.MsgPayBackConditionData value, ProtoWriter writer) {
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPayBackConditionData))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPayBackConditionData), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPayBackConditionData))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPayBackConditionData), ((value).GetType()));
 		uint ____reward__reward = (value.reward);
 		if(____reward__reward != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -125,19 +125,19 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static global::Protocol.MsgPayBackConditionData Read(global::Protocol.MsgPayBackConditionData value, ProtoReader reader) {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) switch(num) {
-			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.reward) = (uint)reader.ReadUInt32()); break;
-			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.count) = (uint)reader.ReadUInt32()); break;
-			case 3 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.is_monster) = (bool)reader.ReadBoolean()); break;
-			case 4 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.is_special) = (bool)reader.ReadBoolean()); break;
-			case 5 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.condition) = (float)reader.ReadSingle()); break;
-			case 6 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); ((value.condition_kr) = (uint)reader.ReadUInt32()); break;
+			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.reward = (uint)reader.ReadUInt32(); break;
+			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.count = (uint)reader.ReadUInt32(); break;
+			case 3 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.is_monster = (bool)reader.ReadBoolean(); break;
+			case 4 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.is_special = (bool)reader.ReadBoolean(); break;
+			case 5 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.condition = (float)reader.ReadSingle(); break;
+			case 6 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); value.condition_kr = (uint)reader.ReadUInt32(); break;
 			default : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader); reader.AppendExtensionData(value); break;
 		}
 		if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackConditionData(), reader);
 		return value;
 	}
 	private static void Write(global::Protocol.MsgPayBackData value, ProtoWriter writer) {
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPayBackData))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPayBackData), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPayBackData))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPayBackData), ((value).GetType()));
 		uint ____uid__uid = (value.uid);
 		if(____uid__uid != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -177,10 +177,10 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static global::Protocol.MsgPayBackData Read(global::Protocol.MsgPayBackData value, ProtoReader reader) {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) switch(num) {
-			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); ((value.uid) = (uint)reader.ReadUInt32()); break;
-			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); ((value.open_date) = (ulong)reader.ReadUInt64()); break;
-			case 3 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); ((value.close_date) = (ulong)reader.ReadUInt64()); break;
-			case 4 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); ((value.reward_date) = (ulong)reader.ReadUInt64()); break;
+			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); value.uid = (uint)reader.ReadUInt32(); break;
+			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); value.open_date = (ulong)reader.ReadUInt64(); break;
+			case 3 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); value.close_date = (ulong)reader.ReadUInt64(); break;
+			case 4 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); value.reward_date = (ulong)reader.ReadUInt64(); break;
 			case 5 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPayBackData(), reader); List<global::Protocol.MsgPayBackConditionData> _temp__a__rewards = (value.rewards);
 				if(_temp__a__rewards == null) _temp__a__rewards = new List<global::Protocol.MsgPayBackConditionData>();
 				int _fieldNumber = reader.FieldNumber;
@@ -200,7 +200,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::Protocol.MsgPlatformAchievement value, ProtoWriter writer) {
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPlatformAchievement))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPlatformAchievement), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPlatformAchievement))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPlatformAchievement), ((value).GetType()));
 		uint ____uid__uid = (value.uid);
 		if(____uid__uid != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
@@ -232,21 +232,21 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static global::Protocol.MsgPlatformAchievement Read(global::Protocol.MsgPlatformAchievement value, ProtoReader reader) {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) switch(num) {
-			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader); ((value.uid) = (uint)reader.ReadUInt32()); break;
-			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader); ((value.data) = (uint)reader.ReadUInt32()); break;
+			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader); value.uid = (uint)reader.ReadUInt32(); break;
+			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader); value.data = (uint)reader.ReadUInt32(); break;
 			case 3 : {
 				if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader);
 				// A null result keeps the existing ios_code rather than overwriting it.
 				string obj = (reader.ReadString());
 				if(obj != null) {
-					((value.ios_code) = (string)(obj));
+					value.ios_code = (string)(obj);
 				}
 			} break;
 			case 4 : {
 				if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader);
 				string obj = (reader.ReadString());
 				if(obj != null) {
-					((value.android_code) = (string)(obj));
+					value.android_code = (string)(obj);
 				}
 			} break;
 			default : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPlatformAchievement(), reader); reader.AppendExtensionData(value); break;
@@ -255,26 +255,26 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		return value;
 	}
 	private static void Write(global::Protocol.MsgPrice value, ProtoWriter writer) {
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPrice))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPrice), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPrice))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPrice), ((value).GetType()));
 		PriceType ____type__type = (value.type);
 		// Diamond is never written, even though it maps to wire value 1. A reader leaves type at
 		// the object's own default, so an explicit Diamond survives a round trip only if that
 		// default is Diamond.
-		if(____type__type != PriceType.Diamond) {
+		if(____type__type != PriceType.P_Gold) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch(____type__type) {
-				case PriceType.Diamond: ProtoWriter.WriteInt32((int)(1), writer); break;
-				case PriceType.Point: ProtoWriter.WriteInt32((int)(2), writer); break;
-				case PriceType.Gold: ProtoWriter.WriteInt32((int)(3), writer); break;
-				case PriceType.Medal: ProtoWriter.WriteInt32((int)(4), writer); break;
-				case PriceType.BloodPoint: ProtoWriter.WriteInt32((int)(5), writer); break;
-				case PriceType.EuroConstellationPoint: ProtoWriter.WriteInt32((int)(6), writer); break;
-				case PriceType.CountryConstellationPoint: ProtoWriter.WriteInt32((int)(7), writer); break;
-				case PriceType.BountyHunterMedalPoint: ProtoWriter.WriteInt32((int)(8), writer); break;
-				case PriceType.MatchDonutPoint: ProtoWriter.WriteInt32((int)(9), writer); break;
-				case PriceType.MatchCardPoint: ProtoWriter.WriteInt32((int)(10), writer); break;
-				case PriceType.WandCashPoint: ProtoWriter.WriteInt32((int)(11), writer); break;
-				case PriceType.CardSnatchPoint: ProtoWriter.WriteInt32((int)(12), writer); break;
+				case PriceType.P_Gold: ProtoWriter.WriteInt32((int)(1), writer); break;
+				case PriceType.P_Gem: ProtoWriter.WriteInt32((int)(2), writer); break;
+				case PriceType.P_Cash: ProtoWriter.WriteInt32((int)(3), writer); break;
+				case PriceType.P_ArenaPoint: ProtoWriter.WriteInt32((int)(4), writer); break;
+				case PriceType.P_FreeGem: ProtoWriter.WriteInt32((int)(5), writer); break;
+				case PriceType.P_PaidGem: ProtoWriter.WriteInt32((int)(6), writer); break;
+				case PriceType.P_Crystal: ProtoWriter.WriteInt32((int)(7), writer); break;
+				case PriceType.P_ClanPoint: ProtoWriter.WriteInt32((int)(8), writer); break;
+				case PriceType.P_CostumeTicket: ProtoWriter.WriteInt32((int)(9), writer); break;
+				case PriceType.P_EventFestival: ProtoWriter.WriteInt32((int)(10), writer); break;
+				case PriceType.P_Energy: ProtoWriter.WriteInt32((int)(11), writer); break;
+				case ((global::Protocol.PriceType)12): ProtoWriter.WriteInt32((int)(12), writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, (object)(____type__type)); break;
 			}
 		}
@@ -291,36 +291,36 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 			// The raw number is cast straight into type, so PriceType's numeric values must equal
 			// the wire numbers used in Write, from Diamond = 1 to CardSnatchPoint = 12.
 			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader);
-				((value.type) = (PriceType)reader.ReadInt32());
+				value.type = (PriceType)reader.ReadInt32();
 				{
 					PriceType ___a__type = (value.type);
 					// This switch only rejects unlisted numbers. An unknown number is already
 					// stored in type by the time the exception is thrown.
 					switch(___a__type) {
-						case PriceType.Diamond : ((value.type) = (Protocol.PriceType.Diamond)); break;
-						case PriceType.Point : ((value.type) = (Protocol.PriceType.Point)); break;
-						case PriceType.Gold : ((value.type) = (Protocol.PriceType.Gold)); break;
-						case PriceType.Medal : ((value.type) = (Protocol.PriceType.Medal)); break;
-						case PriceType.BloodPoint : ((value.type) = (Protocol.PriceType.BloodPoint)); break;
-						case PriceType.EuroConstellationPoint : ((value.type) = (Protocol.PriceType.EuroConstellationPoint)); break;
-						case PriceType.CountryConstellationPoint : ((value.type) = (Protocol.PriceType.CountryConstellationPoint)); break;
-						case PriceType.BountyHunterMedalPoint : ((value.type) = (Protocol.PriceType.BountyHunterMedalPoint)); break;
-						case PriceType.MatchDonutPoint : ((value.type) = (Protocol.PriceType.MatchDonutPoint)); break;
-						case PriceType.MatchCardPoint : ((value.type) = (Protocol.PriceType.MatchCardPoint)); break;
-						case PriceType.WandCashPoint : ((value.type) = (Protocol.PriceType.WandCashPoint)); break;
-						case PriceType.CardSnatchPoint : ((value.type) = (Protocol.PriceType.CardSnatchPoint)); break;
+						case PriceType.P_Gold : value.type = (Protocol.PriceType.P_Gold); break;
+						case PriceType.P_Gem : value.type = (Protocol.PriceType.P_Gem); break;
+						case PriceType.P_Cash : value.type = (Protocol.PriceType.P_Cash); break;
+						case PriceType.P_ArenaPoint : value.type = (Protocol.PriceType.P_ArenaPoint); break;
+						case PriceType.P_FreeGem : value.type = (Protocol.PriceType.P_FreeGem); break;
+						case PriceType.P_PaidGem : value.type = (Protocol.PriceType.P_PaidGem); break;
+						case PriceType.P_Crystal : value.type = (Protocol.PriceType.P_Crystal); break;
+						case PriceType.P_ClanPoint : value.type = (Protocol.PriceType.P_ClanPoint); break;
+						case PriceType.P_CostumeTicket : value.type = (Protocol.PriceType.P_CostumeTicket); break;
+						case PriceType.P_EventFestival : value.type = (Protocol.PriceType.P_EventFestival); break;
+						case PriceType.P_Energy : value.type = (Protocol.PriceType.P_Energy); break;
+						case ((global::Protocol.PriceType)12) : value.type = (((global::Protocol.PriceType)12)); break;
 						default : reader.ThrowEnumException(typeof(global::Protocol.PriceType), (int)___a__type); break;
 					}
 				}
 				break;
-			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader); ((value.price) = (uint)reader.ReadUInt32()); break;
+			case 2 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader); value.price = (uint)reader.ReadUInt32(); break;
 			default : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader); reader.AppendExtensionData(value); break;
 		}
 		if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader);
 		return value;
 	}
 	private static void Write(global::Protocol.MsgPromise value, ProtoWriter writer) {
-		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPromise))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPromise), ((object)(value).GetType()));
+		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPromise))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPromise), ((value).GetType()));
 		uint ____uid__uid = (value.uid);
 		if(____uid__uid != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
@@ -329,11 +329,11 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		MsgPromise.MsgPromiseType ____type__type = (value.type);
 		// N is never written, even though it maps to wire value 1. As with Diamond in MsgPrice, an
 		// explicit N survives a round trip only if it is the reader's default.
-		if(____type__type != MsgPromise.MsgPromiseType.N) {
+		if(____type__type != MsgPromise.MsgPromiseType.PT_Newbie) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch(____type__type) {
-				case MsgPromise.MsgPromiseType.N: ProtoWriter.WriteInt32((int)(1), writer); break;
-				case MsgPromise.MsgPromiseType.PicLover: ProtoWriter.WriteInt32((int)(2), writer); break;
+				case MsgPromise.MsgPromiseType.PT_Newbie: ProtoWriter.WriteInt32((int)(1), writer); break;
+				case MsgPromise.MsgPromiseType.PT_Return: ProtoWriter.WriteInt32((int)(2), writer); break;
 				default: ProtoWriter.ThrowEnumException(writer, (object)(____type__type)); break;
 			}
 		}

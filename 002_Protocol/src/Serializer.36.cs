@@ -46,8 +46,8 @@ namespace Protocol
 						var __pbn__type_value = reader.ReadInt32();
 						switch(__pbn__type_value)
 						{
-							case 1:__pbn__type = global::Protocol.MsgPromise.MsgPromiseType.MsgLogin; break;
-							case 2:__pbn__type = global::Protocol.MsgPromise.MsgPromiseType.MsgComment; break;
+							case 1:__pbn__type = global::Protocol.MsgPromise.MsgPromiseType.PT_Newbie; break;
+							case 2:__pbn__type = global::Protocol.MsgPromise.MsgPromiseType.PT_Return; break;
 							// An enum number other than 1 or 2 throws instead of being stored.
 							default: reader.ThrowEnumException(typeof(global::Protocol.MsgPromise.MsgPromiseType), __pbn__type_value); break;
 						}
@@ -177,8 +177,8 @@ namespace Protocol
 			{
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
-                case global::Protocol.MsgPromise.MsgPromiseType.MsgLogin: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case global::Protocol.MsgPromise.MsgPromiseType.MsgComment: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::Protocol.MsgPromise.MsgPromiseType.PT_Newbie: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::Protocol.MsgPromise.MsgPromiseType.PT_Return: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 			}
 		}
 
@@ -191,8 +191,8 @@ namespace Protocol
 			var token = reader.ReadInt32();
 			switch(token)
 			{
-				case 1: result = global::Protocol.MsgPromise.MsgPromiseType.MsgLogin; break;
-				case 2: result = global::Protocol.MsgPromise.MsgPromiseType.MsgComment; break;
+				case 1: result = global::Protocol.MsgPromise.MsgPromiseType.PT_Newbie; break;
+				case 2: result = global::Protocol.MsgPromise.MsgPromiseType.PT_Return; break;
 				default: reader.ThrowEnumException(typeof(global::Protocol.MsgPromise.MsgPromiseType), token); break;
 			}
 			return result;

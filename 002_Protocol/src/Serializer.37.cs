@@ -1,6 +1,6 @@
 namespace Protocol
 {
-  public sealed class Serializer : ProtoBuf.Meta.TypeModel
+  public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
   {
     /// <summary>
     /// Serializes one MsgQuestSubCondi in ascending field order, 1 to 18, then appends any
@@ -17,7 +17,7 @@ namespace Protocol
       MsgQuestSubCondi.SubCondi subCondi = a.sub_condi;
       // POWER_COST counts as the default for field 1, so a message carrying it writes no field 1
       // at all. The reader must treat a missing field 1 as POWER_COST.
-      if (subCondi != MsgQuestSubCondi.SubCondi.POWER_COST)
+      if (subCondi != MsgQuestSubCondi.SubCondi.BattleType)
       {
         // Field 1 as a varint has the header byte (1 << 3) | 0 = 8.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
@@ -26,135 +26,135 @@ namespace Protocol
         // or they fall to the default branch and throw.
         switch (subCondi)
         {
-          case MsgQuestSubCondi.SubCondi.POWER_COST:
+          case MsgQuestSubCondi.SubCondi.BattleType:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_BATTLE:
+          case MsgQuestSubCondi.SubCondi.RewardType:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_TRIAL:
+          case MsgQuestSubCondi.SubCondi.MonUid:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_SHOP:
+          case MsgQuestSubCondi.SubCondi.MonGrade:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_MONSTER:
+          case MsgQuestSubCondi.SubCondi.MonCount:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_LOBBY:
+          case MsgQuestSubCondi.SubCondi.MonDeath:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_PUZZLE:
+          case MsgQuestSubCondi.SubCondi.MonElem:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_EVOLUTION:
+          case MsgQuestSubCondi.SubCondi.MonWeight:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SP_LEADER_SKILL:
+          case MsgQuestSubCondi.SubCondi.Revival:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
           // Wire number 11 is never produced. The numbering jumps from 10 for SP_DUNGEON to 12 for
           // BATTLE_STAGE, so the gap must stay if the reader expects these numbers.
-          case MsgQuestSubCondi.SubCondi.SP_DUNGEON:
+          case MsgQuestSubCondi.SubCondi.Stage:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case MsgQuestSubCondi.SubCondi.BATTLE_STAGE:
+          case MsgQuestSubCondi.SubCondi.Dungeon:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-          case MsgQuestSubCondi.SubCondi.BATTLE_COMBO:
+          case MsgQuestSubCondi.SubCondi.DungeonFloor:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-          case MsgQuestSubCondi.SubCondi.BATTLE_DONE:
+          case MsgQuestSubCondi.SubCondi.DungeonElem:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-          case MsgQuestSubCondi.SubCondi.BATTLE_BOSS_DEAD:
+          case MsgQuestSubCondi.SubCondi.DungeonElemEqMonElem:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-          case MsgQuestSubCondi.SubCondi.BATTLE_REWARD:
+          case MsgQuestSubCondi.SubCondi.JoinFriend:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
-          case MsgQuestSubCondi.SubCondi.POWER_COST_GET:
+          case MsgQuestSubCondi.SubCondi.FoodElem:
             ProtoBuf.ProtoWriter.WriteInt32(17, b);
             break;
-          case MsgQuestSubCondi.SubCondi.LEADER_SKILL_USE:
+          case MsgQuestSubCondi.SubCondi.FoodGrade:
             ProtoBuf.ProtoWriter.WriteInt32(18, b);
             break;
-          case MsgQuestSubCondi.SubCondi.QUEST_CLEAR:
+          case MsgQuestSubCondi.SubCondi.BeyondStoneElem:
             ProtoBuf.ProtoWriter.WriteInt32(19, b);
             break;
-          case MsgQuestSubCondi.SubCondi.QUEST_DONE:
+          case MsgQuestSubCondi.SubCondi.BeyondStoneGrade:
             ProtoBuf.ProtoWriter.WriteInt32(20, b);
             break;
-          case MsgQuestSubCondi.SubCondi.WEEK_CLEAR:
+          case MsgQuestSubCondi.SubCondi.RuneGrade:
             ProtoBuf.ProtoWriter.WriteInt32(21, b);
             break;
-          case MsgQuestSubCondi.SubCondi.TRIAL_COPY_START:
+          case MsgQuestSubCondi.SubCondi.RuneSetEffect:
             ProtoBuf.ProtoWriter.WriteInt32(22, b);
             break;
-          case MsgQuestSubCondi.SubCondi.TRIAL_COPY_STAGE:
+          case MsgQuestSubCondi.SubCondi.RuneColor:
             ProtoBuf.ProtoWriter.WriteInt32(23, b);
             break;
-          case MsgQuestSubCondi.SubCondi.TRIAL_COPY_END:
+          case MsgQuestSubCondi.SubCondi.EvolutionMaterialMonWeight:
             ProtoBuf.ProtoWriter.WriteInt32(24, b);
             break;
-          case MsgQuestSubCondi.SubCondi.COIN_USE:
+          case MsgQuestSubCondi.SubCondi.Difficulty:
             ProtoBuf.ProtoWriter.WriteInt32(25, b);
             break;
-          case MsgQuestSubCondi.SubCondi.TROPHY_USE:
+          case MsgQuestSubCondi.SubCondi.Boss:
             ProtoBuf.ProtoWriter.WriteInt32(26, b);
             break;
-          case MsgQuestSubCondi.SubCondi.ITEM_USE:
+          case MsgQuestSubCondi.SubCondi.SummonMonStone:
             ProtoBuf.ProtoWriter.WriteInt32(27, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SEAL_USE:
+          case MsgQuestSubCondi.SubCondi.SummonMonEgg:
             ProtoBuf.ProtoWriter.WriteInt32(28, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SOCIAL_GUESS_ME:
+          case MsgQuestSubCondi.SubCondi.SeasonMon:
             ProtoBuf.ProtoWriter.WriteInt32(29, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SOCIAL_GUESS:
+          case MsgQuestSubCondi.SubCondi.CategoryType:
             ProtoBuf.ProtoWriter.WriteInt32(30, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SOCIAL_SEND_POWER:
+          case MsgQuestSubCondi.SubCondi.LeagueGrade:
             ProtoBuf.ProtoWriter.WriteInt32(31, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_KEY:
+          case MsgQuestSubCondi.SubCondi.MonMaxLev:
             ProtoBuf.ProtoWriter.WriteInt32(32, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_MONSTER:
+          case MsgQuestSubCondi.SubCondi.RuneTier:
             ProtoBuf.ProtoWriter.WriteInt32(33, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_TIME:
+          case MsgQuestSubCondi.SubCondi.NPCScene:
             ProtoBuf.ProtoWriter.WriteInt32(34, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_COMBO:
+          case MsgQuestSubCondi.SubCondi.PriceType:
             ProtoBuf.ProtoWriter.WriteInt32(35, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_DRAW:
+          case MsgQuestSubCondi.SubCondi.SubStage:
             ProtoBuf.ProtoWriter.WriteInt32(36, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_CLEAR:
+          case MsgQuestSubCondi.SubCondi.MonLev:
             ProtoBuf.ProtoWriter.WriteInt32(37, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MISSION_BATTLE_DONE:
+          case MsgQuestSubCondi.SubCondi.MonEvolution:
             ProtoBuf.ProtoWriter.WriteInt32(38, b);
             break;
-          case MsgQuestSubCondi.SubCondi.GACHA_POWER:
+          case MsgQuestSubCondi.SubCondi.SummonMonRevive:
             ProtoBuf.ProtoWriter.WriteInt32(39, b);
             break;
-          case MsgQuestSubCondi.SubCondi.POWER_BUY:
+          case MsgQuestSubCondi.SubCondi.JoinSupporter:
             ProtoBuf.ProtoWriter.WriteInt32(40, b);
             break;
-          case MsgQuestSubCondi.SubCondi.POWER_SELL:
+          case MsgQuestSubCondi.SubCondi.MonGradeGE:
             ProtoBuf.ProtoWriter.WriteInt32(41, b);
             break;
-          case MsgQuestSubCondi.SubCondi.MONSTER_COMBINE:
+          case MsgQuestSubCondi.SubCondi.LobbyRewardType:
             ProtoBuf.ProtoWriter.WriteInt32(42, b);
             break;
-          case MsgQuestSubCondi.SubCondi.SKILL_USE:
+          case MsgQuestSubCondi.SubCondi.UID:
             ProtoBuf.ProtoWriter.WriteInt32(43, b);
             break;
-          case MsgQuestSubCondi.SubCondi.STAGE_FACTOR:
+          case MsgQuestSubCondi.SubCondi.MonUidOr:
             ProtoBuf.ProtoWriter.WriteInt32(44, b);
             break;
           // Any value outside the known set, such as an unnamed integer cast to the enum, throws
@@ -211,57 +211,57 @@ namespace Protocol
       BattleType vBattleType = a.v_battle_type;
       // NORMAL is the default for field 7 and is omitted. NORMAL maps to wire 1, so wire 0 never
       // appears for this field.
-      if (vBattleType != BattleType.NORMAL)
+      if (vBattleType != BattleType.B_Story)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
         switch (vBattleType)
         {
-          case BattleType.NORMAL:
+          case BattleType.B_Story:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case BattleType.SP:
+          case BattleType.B_AllDayBeyondStoneDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case BattleType.TRIAL:
+          case BattleType.B_DayBeyondStoneDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case BattleType.TUTORIAL:
+          case BattleType.B_AllDayRuneDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case BattleType.CHAT:
+          case BattleType.B_DayRuneDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case BattleType.QUEST:
+          case BattleType.B_Arena:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case BattleType.ARENA_PVP:
+          case BattleType.B_Infinite:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case BattleType.ARENA_PVE:
+          case BattleType.B_FriendSoulStoneDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case BattleType.RAID_BOSS:
+          case BattleType.B_GoldDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          case BattleType.PRIVATE_RAID:
+          case BattleType.B_Clan:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case BattleType.GUILD_RAID:
+          case BattleType.B_ColossusDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-          case BattleType.FRIEND_RAID:
+          case BattleType.B_CVC:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-          case BattleType.REPEAT_RAID:
+          case BattleType.B_LupinDungeon:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-          case BattleType.MEDAL:
+          case BattleType.B_WorldBoss:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-          case BattleType.MONSTER_SUMMON:
+          case ((global::Protocol.BattleType)15):
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-          case BattleType.RAID_DEFENSE:
+          case ((global::Protocol.BattleType)16):
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
           default:
@@ -271,15 +271,15 @@ namespace Protocol
       }
       MonsterStatWeightType vWeightType = a.v_weight_type;
       // ACTIVE is the default and is omitted. Only OWN, as wire 2, is ever sent for field 8.
-      if (vWeightType != MonsterStatWeightType.ACTIVE)
+      if (vWeightType != MonsterStatWeightType.MS_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
         switch (vWeightType)
         {
-          case MonsterStatWeightType.ACTIVE:
+          case MonsterStatWeightType.MS_Normal:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MonsterStatWeightType.OWN:
+          case MonsterStatWeightType.MS_Special:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
           default:
@@ -289,27 +289,27 @@ namespace Protocol
       }
       MonsterElementType vElemType = a.v_elem_type;
       // FIRE is the default for field 9 and is omitted.
-      if (vElemType != MonsterElementType.FIRE)
+      if (vElemType != MonsterElementType.ME_None)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
         switch (vElemType)
         {
-          case MonsterElementType.FIRE:
+          case MonsterElementType.ME_None:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MonsterElementType.WATER:
+          case MonsterElementType.ME_Fire:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MonsterElementType.WIND:
+          case MonsterElementType.ME_Water:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MonsterElementType.LIGHT:
+          case MonsterElementType.ME_Tree:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case MonsterElementType.DARK:
+          case MonsterElementType.ME_Light:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MonsterElementType.HEART:
+          case MonsterElementType.ME_Dark:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
           default:
@@ -320,18 +320,18 @@ namespace Protocol
       StageDifficultyType vDifficulty = a.v_difficulty;
       // Field 10 and field 13 both carry StageDifficultyType with the same mapping and the same
       // EASY default. They are separate fields, so setting one does not set the other.
-      if (vDifficulty != StageDifficultyType.EASY)
+      if (vDifficulty != StageDifficultyType.SD_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
         switch (vDifficulty)
         {
-          case StageDifficultyType.EASY:
+          case StageDifficultyType.SD_Normal:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case StageDifficultyType.NORMAL:
+          case StageDifficultyType.SD_Hard:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case StageDifficultyType.HARD:
+          case StageDifficultyType.SD_Hell:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
           default:
@@ -341,30 +341,30 @@ namespace Protocol
       }
       MsgQuestSubCondi.BattleRewardType vRewardType = a.v_reward_type;
       // KEY is the default for field 11 and is omitted.
-      if (vRewardType != MsgQuestSubCondi.BattleRewardType.KEY)
+      if (vRewardType != MsgQuestSubCondi.BattleRewardType.Gold)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
         switch (vRewardType)
         {
-          case MsgQuestSubCondi.BattleRewardType.KEY:
+          case MsgQuestSubCondi.BattleRewardType.Gold:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.MONSTER:
+          case MsgQuestSubCondi.BattleRewardType.Gem:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.EQUIP:
+          case MsgQuestSubCondi.BattleRewardType.Energy:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.SOUL:
+          case MsgQuestSubCondi.BattleRewardType.Rune:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.COIN:
+          case MsgQuestSubCondi.BattleRewardType.Food:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.PIECE:
+          case MsgQuestSubCondi.BattleRewardType.BeyondStone:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case MsgQuestSubCondi.BattleRewardType.POWER:
+          case MsgQuestSubCondi.BattleRewardType.SoulStone:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
           default:
@@ -375,95 +375,95 @@ namespace Protocol
       MonsterRuneColor vRuneColor = a.v_rune_color;
       // NONE is the default for field 12. This table starts at wire 0 rather than 1, so the same
       // position means a different number here than in the tables that start at 1.
-      if (vRuneColor != MonsterRuneColor.NONE)
+      if (vRuneColor != MonsterRuneColor.MRC_None)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
         switch (vRuneColor)
         {
-          case MonsterRuneColor.NONE:
+          case MonsterRuneColor.MRC_None:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-          case MonsterRuneColor.SILVER:
+          case MonsterRuneColor.MRC_Red:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MonsterRuneColor.BRONZE:
+          case MonsterRuneColor.MRC_Orange:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MonsterRuneColor.GOLD:
+          case MonsterRuneColor.MRC_Yellow:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MonsterRuneColor.SPECIAL:
+          case MonsterRuneColor.MRC_Green:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
           // The U, E and L members run in blocks of eight wire numbers: U0 to U7 map to 5 to 12,
           // E0 to E7 map to 13 to 20, and L1 to L7 map to 21 to 27. L has no zero member.
-          case MonsterRuneColor.U0:
+          case MonsterRuneColor.MRC_Blue:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MonsterRuneColor.U1:
+          case MonsterRuneColor.MRC_Purple:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case MonsterRuneColor.U2:
+          case MonsterRuneColor.MRC_White:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case MonsterRuneColor.U3:
+          case MonsterRuneColor.MRC_Emarald:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case MonsterRuneColor.U4:
+          case MonsterRuneColor.MRC_Scarlet:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          case MonsterRuneColor.U5:
+          case MonsterRuneColor.MRC_Lightgreen:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case MonsterRuneColor.U6:
+          case MonsterRuneColor.MRC_Pink:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-          case MonsterRuneColor.U7:
+          case MonsterRuneColor.MRC_HealMyHp:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-          case MonsterRuneColor.E0:
+          case MonsterRuneColor.MRC_HealMyMp:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-          case MonsterRuneColor.E1:
+          case MonsterRuneColor.MRC_IncHp:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-          case MonsterRuneColor.E2:
+          case MonsterRuneColor.MRC_IncMp:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-          case MonsterRuneColor.E3:
+          case MonsterRuneColor.MRC_Shield:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
-          case MonsterRuneColor.E4:
+          case MonsterRuneColor.MRC_Stun:
             ProtoBuf.ProtoWriter.WriteInt32(17, b);
             break;
-          case MonsterRuneColor.E5:
+          case MonsterRuneColor.MRC_Inc_Blue_Dec_Orange:
             ProtoBuf.ProtoWriter.WriteInt32(18, b);
             break;
-          case MonsterRuneColor.E6:
+          case MonsterRuneColor.MRC_Inc_Orange_Dec_Blue:
             ProtoBuf.ProtoWriter.WriteInt32(19, b);
             break;
-          case MonsterRuneColor.E7:
+          case MonsterRuneColor.MRC_Inc_Green_Dec_Blue:
             ProtoBuf.ProtoWriter.WriteInt32(20, b);
             break;
-          case MonsterRuneColor.L1:
+          case MonsterRuneColor.MRC_Inc_Red_Dec_Yellow:
             ProtoBuf.ProtoWriter.WriteInt32(21, b);
             break;
-          case MonsterRuneColor.L2:
+          case MonsterRuneColor.MRC_Inc_Yellow_Dec_Red:
             ProtoBuf.ProtoWriter.WriteInt32(22, b);
             break;
-          case MonsterRuneColor.L3:
+          case MonsterRuneColor.MRC_Inc_Red_Inc_Green:
             ProtoBuf.ProtoWriter.WriteInt32(23, b);
             break;
-          case MonsterRuneColor.L4:
+          case MonsterRuneColor.MRC_Inc_Blue_Inc_Purple:
             ProtoBuf.ProtoWriter.WriteInt32(24, b);
             break;
-          case MonsterRuneColor.L5:
+          case MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow:
             ProtoBuf.ProtoWriter.WriteInt32(25, b);
             break;
-          case MonsterRuneColor.L6:
+          case MonsterRuneColor.MRC_Inc_White_Inc_Orange:
             ProtoBuf.ProtoWriter.WriteInt32(26, b);
             break;
-          case MonsterRuneColor.L7:
+          case MonsterRuneColor.MRC_Inc_Yellow_Inc_Red:
             ProtoBuf.ProtoWriter.WriteInt32(27, b);
             break;
           default:
@@ -473,18 +473,18 @@ namespace Protocol
       }
       StageDifficultyType vDifficultyType = a.v_difficulty_type;
       // Field 13 uses the same EASY default as field 10 and is omitted independently of it.
-      if (vDifficultyType != StageDifficultyType.EASY)
+      if (vDifficultyType != StageDifficultyType.SD_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
         switch (vDifficultyType)
         {
-          case StageDifficultyType.EASY:
+          case StageDifficultyType.SD_Normal:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case StageDifficultyType.NORMAL:
+          case StageDifficultyType.SD_Hard:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case StageDifficultyType.HARD:
+          case StageDifficultyType.SD_Hell:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
           default:
@@ -494,56 +494,56 @@ namespace Protocol
       }
       MsgShopItem.CategoryType vCategoryType = a.v_category_type;
       // ALL is the default for field 14 and is omitted.
-      if (vCategoryType != MsgShopItem.CategoryType.ALL)
+      if (vCategoryType != MsgShopItem.CategoryType.CT_Cash)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
         switch (vCategoryType)
         {
-          case MsgShopItem.CategoryType.ALL:
+          case MsgShopItem.CategoryType.CT_Cash:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgShopItem.CategoryType.GEM:
+          case MsgShopItem.CategoryType.CT_Rune:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MsgShopItem.CategoryType.SPECIAL:
+          case MsgShopItem.CategoryType.CT_BeyondStone:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MsgShopItem.CategoryType.ITEM:
+          case MsgShopItem.CategoryType.CT_Monster:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case MsgShopItem.CategoryType.ITEM_SALE:
+          case MsgShopItem.CategoryType.CT_Capture:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MsgShopItem.CategoryType.SEAL:
+          case MsgShopItem.CategoryType.CT_InstantGold:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case MsgShopItem.CategoryType.SEAL_SALE:
+          case MsgShopItem.CategoryType.CT_Joje:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case MsgShopItem.CategoryType.COIN_MONSTER:
+          case MsgShopItem.CategoryType.CT_ProfileIcon:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case MsgShopItem.CategoryType.COIN_ITEM:
+          case MsgShopItem.CategoryType.CT_Package:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          case MsgShopItem.CategoryType.EVOLUTION:
+          case MsgShopItem.CategoryType.CT_ItemBundle:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case MsgShopItem.CategoryType.EXTENSION:
+          case MsgShopItem.CategoryType.CT_Crystal:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-          case MsgShopItem.CategoryType.SP_TICKET:
+          case MsgShopItem.CategoryType.CT_Clan:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-          case MsgShopItem.CategoryType.SP_MATERIAL:
+          case MsgShopItem.CategoryType.CT_Festival:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-          case MsgShopItem.CategoryType.SP_POWER:
+          case ((global::Protocol.MsgShopItem.CategoryType)14):
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
           // SUMMON_SCROLL jumps to wire 50 instead of following 14. It still fits in a one-byte
           // varint, because values up to 127 take a single byte.
-          case MsgShopItem.CategoryType.SUMMON_SCROLL:
+          case MsgShopItem.CategoryType.CT_Etc:
             ProtoBuf.ProtoWriter.WriteInt32(50, b);
             break;
           default:
@@ -553,60 +553,60 @@ namespace Protocol
       }
       MsgNPCTalkTopic.Scene vNpcScene = a.v_npc_scene;
       // LOBBY is the default for field 15 and maps to wire 0, like the rune color table.
-      if (vNpcScene != MsgNPCTalkTopic.Scene.LOBBY)
+      if (vNpcScene != MsgNPCTalkTopic.Scene.Quest)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
         switch (vNpcScene)
         {
-          case MsgNPCTalkTopic.Scene.LOBBY:
+          case MsgNPCTalkTopic.Scene.Quest:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-          case MsgNPCTalkTopic.Scene.EVOLUTION:
+          case MsgNPCTalkTopic.Scene.Arena:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgNPCTalkTopic.Scene.MISSION:
+          case MsgNPCTalkTopic.Scene.Shop:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case MsgNPCTalkTopic.Scene.MONSTER:
+          case MsgNPCTalkTopic.Scene.JojeShop:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case MsgNPCTalkTopic.Scene.NORMAL_SEAL:
+          case MsgNPCTalkTopic.Scene.Summon:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case MsgNPCTalkTopic.Scene.NORMAL_SHARD:
+          case MsgNPCTalkTopic.Scene.Monster:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case MsgNPCTalkTopic.Scene.POWER_SHOP:
+          case MsgNPCTalkTopic.Scene.Lobby:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case MsgNPCTalkTopic.Scene.POWER_ARENA:
+          case MsgNPCTalkTopic.Scene.Battle:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case MsgNPCTalkTopic.Scene.SUMMON:
+          case MsgNPCTalkTopic.Scene.MonsterUpgradeRune:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case MsgNPCTalkTopic.Scene.SOCIAL:
+          case MsgNPCTalkTopic.Scene.GachaShop:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          case MsgNPCTalkTopic.Scene.RAREITY_SEAL:
+          case MsgNPCTalkTopic.Scene.StoneCombine:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case MsgNPCTalkTopic.Scene.RAID_DEFENSE:
+          case MsgNPCTalkTopic.Scene.Association:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-          case MsgNPCTalkTopic.Scene.RAID_GUILD:
+          case MsgNPCTalkTopic.Scene.ClanLobby:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-          case MsgNPCTalkTopic.Scene.SHOP:
+          case MsgNPCTalkTopic.Scene.ClanMain:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-          case MsgNPCTalkTopic.Scene.SP_ROAD:
+          case MsgNPCTalkTopic.Scene.ClanBattle:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-          case MsgNPCTalkTopic.Scene.StorySceneLocation:
+          case MsgNPCTalkTopic.Scene.ClanShop:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-          case MsgNPCTalkTopic.Scene.StorySceneEventPanel:
+          case MsgNPCTalkTopic.Scene.LinkSystemDictionary:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
           default:
@@ -617,45 +617,45 @@ namespace Protocol
       PriceType vPriceType = a.v_price_type;
       // NONE is the default for field 16 and is omitted, although its table entry maps to wire 1,
       // not 0.
-      if (vPriceType != PriceType.NONE)
+      if (vPriceType != PriceType.P_Gold)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, b);
         switch (vPriceType)
         {
-          case PriceType.NONE:
+          case PriceType.P_Gold:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case PriceType.INGAME_MONEY:
+          case PriceType.P_Gem:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-          case PriceType.FREE_ELECOIN:
+          case PriceType.P_Cash:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-          case PriceType.PAID_ELECOIN:
+          case PriceType.P_ArenaPoint:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          case PriceType.BOTH_ELECOIN:
+          case PriceType.P_FreeGem:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-          case PriceType.REAL_MONEY:
+          case PriceType.P_PaidGem:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-          case PriceType.TROPHY:
+          case PriceType.P_Crystal:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-          case PriceType.GREET_POINT:
+          case PriceType.P_ClanPoint:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-          case PriceType.BATTLE_BADGE:
+          case PriceType.P_CostumeTicket:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          case PriceType.SP_ROAD_BADGE:
+          case PriceType.P_EventFestival:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-          case PriceType.RAID_BADGE:
+          case PriceType.P_Energy:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-          case PriceType.ARENA_BADGE:
+          case ((global::Protocol.PriceType)12):
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
           default:
@@ -666,15 +666,15 @@ namespace Protocol
       MsgLobbyReward.LobbyRewardType vLobbyRewardType = a.v_lobby_reward_type;
       // GACHA_POWER is the default for field 17 and is omitted. Only POWER_SHOP, as wire 2, is
       // ever sent.
-      if (vLobbyRewardType != MsgLobbyReward.LobbyRewardType.GACHA_POWER)
+      if (vLobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, b);
         switch (vLobbyRewardType)
         {
-          case MsgLobbyReward.LobbyRewardType.GACHA_POWER:
+          case MsgLobbyReward.LobbyRewardType.Tree:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case MsgLobbyReward.LobbyRewardType.POWER_SHOP:
+          case MsgLobbyReward.LobbyRewardType.Nezz:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
           default:

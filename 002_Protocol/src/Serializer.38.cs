@@ -15,141 +15,141 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgQuestSubCondi.SubCondi a, ProtoBuf.ProtoWriter b)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Each member's wire number is fixed here and must match the reader's switch exactly.
             // Renumbering one side alone makes the other misread or throw.
             switch (a)
             {
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_Empty:
+                case Protocol.MsgQuestSubCondi.SubCondi.BattleType:
                     ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_Verify:
+                case Protocol.MsgQuestSubCondi.SubCondi.RewardType:
                     ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PlayerLevel:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonUid:
                     ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_Achivement:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonGrade:
                     ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PetFeelStage:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonCount:
                     ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PetFavouraticeStage:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonDeath:
                     ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_ExpPoolLevel:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonElem:
                     ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_FighterUnlockCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonWeight:
                     ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_FighterMaxStage:
+                case Protocol.MsgQuestSubCondi.SubCondi.Revival:
                     ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_DailyTrainQuality:
+                case Protocol.MsgQuestSubCondi.SubCondi.Stage:
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_VipLevel:
+                case Protocol.MsgQuestSubCondi.SubCondi.Dungeon:
                     // Wire value 11 is never produced: CS_DailyTrainQuality is 10 and CS_VipLevel
                     // jumps to 12. The reader has no case 11 either, so a stream carrying 11 for
                     // this field throws.
                     ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateWin:
+                case Protocol.MsgQuestSubCondi.SubCondi.DungeonFloor:
                     ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualWhosme:
+                case Protocol.MsgQuestSubCondi.SubCondi.DungeonElem:
                     ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_RefineFighterLevelup:
+                case Protocol.MsgQuestSubCondi.SubCondi.DungeonElemEqMonElem:
                     ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualBattleEvolve:
+                case Protocol.MsgQuestSubCondi.SubCondi.JoinFriend:
                     ProtoBuf.ProtoWriter.WriteInt32((int)16, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PetUnlockCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.FoodElem:
                     ProtoBuf.ProtoWriter.WriteInt32((int)17, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualJJCSucOnWeekends:
+                case Protocol.MsgQuestSubCondi.SubCondi.FoodGrade:
                     ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_RefineSkillLevelupCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.BeyondStoneElem:
                     ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualBattleLockPet:
+                case Protocol.MsgQuestSubCondi.SubCondi.BeyondStoneGrade:
                     ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PetTrainLevelupCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.RuneGrade:
                     ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_PetTrainLevelup:
+                case Protocol.MsgQuestSubCondi.SubCondi.RuneSetEffect:
                     ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_DoorNewRecord:
+                case Protocol.MsgQuestSubCondi.SubCondi.RuneColor:
                     ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TowerDiagramFin:
+                case Protocol.MsgQuestSubCondi.SubCondi.EvolutionMaterialMonWeight:
                     ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TowerDiagramCloseStar:
+                case Protocol.MsgQuestSubCondi.SubCondi.Difficulty:
                     ProtoBuf.ProtoWriter.WriteInt32((int)25, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumSingleRank:
+                case Protocol.MsgQuestSubCondi.SubCondi.Boss:
                     ProtoBuf.ProtoWriter.WriteInt32((int)26, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateHalfHero:
+                case Protocol.MsgQuestSubCondi.SubCondi.SummonMonStone:
                     ProtoBuf.ProtoWriter.WriteInt32((int)27, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateEnterTimes:
+                case Protocol.MsgQuestSubCondi.SubCondi.SummonMonEgg:
                     ProtoBuf.ProtoWriter.WriteInt32((int)28, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumConsecutive:
+                case Protocol.MsgQuestSubCondi.SubCondi.SeasonMon:
                     ProtoBuf.ProtoWriter.WriteInt32((int)29, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumContri:
+                case Protocol.MsgQuestSubCondi.SubCondi.CategoryType:
                     ProtoBuf.ProtoWriter.WriteInt32((int)30, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumExchange:
+                case Protocol.MsgQuestSubCondi.SubCondi.LeagueGrade:
                     ProtoBuf.ProtoWriter.WriteInt32((int)31, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_TollGateSweepingTimes:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonMaxLev:
                     ProtoBuf.ProtoWriter.WriteInt32((int)32, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_GuildIn:
+                case Protocol.MsgQuestSubCondi.SubCondi.RuneTier:
                     ProtoBuf.ProtoWriter.WriteInt32((int)33, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_WingLvUp:
+                case Protocol.MsgQuestSubCondi.SubCondi.NPCScene:
                     ProtoBuf.ProtoWriter.WriteInt32((int)34, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IsAllCritical:
+                case Protocol.MsgQuestSubCondi.SubCondi.PriceType:
                     ProtoBuf.ProtoWriter.WriteInt32((int)35, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IsNoFighterOut:
+                case Protocol.MsgQuestSubCondi.SubCondi.SubStage:
                     ProtoBuf.ProtoWriter.WriteInt32((int)36, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IsOnlyOneFighterOut:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonLev:
                     ProtoBuf.ProtoWriter.WriteInt32((int)37, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_CriticalCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonEvolution:
                     ProtoBuf.ProtoWriter.WriteInt32((int)38, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_MagicAttackEnemyFastDie:
+                case Protocol.MsgQuestSubCondi.SubCondi.SummonMonRevive:
                     ProtoBuf.ProtoWriter.WriteInt32((int)39, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_FighterCanAttack:
+                case Protocol.MsgQuestSubCondi.SubCondi.JoinSupporter:
                     ProtoBuf.ProtoWriter.WriteInt32((int)40, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_IsLoseOneHalfHP:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonGradeGE:
                     ProtoBuf.ProtoWriter.WriteInt32((int)41, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_MoneyClimbNum:
+                case Protocol.MsgQuestSubCondi.SubCondi.LobbyRewardType:
                     ProtoBuf.ProtoWriter.WriteInt32((int)42, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_MoneyClimbWin:
+                case Protocol.MsgQuestSubCondi.SubCondi.UID:
                     ProtoBuf.ProtoWriter.WriteInt32((int)43, b);
                     break;
-                case Protocol.MsgQuestSubCondi.SubCondi.CS_CreateFighterColorCount:
+                case Protocol.MsgQuestSubCondi.SubCondi.MonUidOr:
                     ProtoBuf.ProtoWriter.WriteInt32((int)44, b);
                     break;
                 default:
@@ -208,82 +208,82 @@ namespace Protocol
             // field 1, and the reader then leaves a.type untouched.
             if (e != (global::Protocol.MsgRandomItem.DataType)0)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
                 switch (e)
                 {
-                    case Protocol.MsgRandomItem.DataType.Item:
+                    case Protocol.MsgRandomItem.DataType.MONSTER:
                         ProtoBuf.ProtoWriter.WriteInt32((int)0, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Equip:
+                    case Protocol.MsgRandomItem.DataType.ITEM:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Fighter:
+                    case Protocol.MsgRandomItem.DataType.APPELLATION:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Pet:
+                    case Protocol.MsgRandomItem.DataType.ATTACK_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Skill:
+                    case Protocol.MsgRandomItem.DataType.DEFENCE_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)4, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Summon:
+                    case Protocol.MsgRandomItem.DataType.HP_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)5, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Page:
+                    case Protocol.MsgRandomItem.DataType.CURE_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)6, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.Book:
+                    case Protocol.MsgRandomItem.DataType.WALL_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)7, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.RandomItem:
+                    case Protocol.MsgRandomItem.DataType.MOVE_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)8, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.FighterGG:
+                    case Protocol.MsgRandomItem.DataType.LEADER_COST_DOWN:
                         ProtoBuf.ProtoWriter.WriteInt32((int)9, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.SkillGG:
+                    case Protocol.MsgRandomItem.DataType.ACTIVE_SKILL_COOL_TIME_DOWN:
                         ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.PetGG:
+                    case Protocol.MsgRandomItem.DataType.HEAL_STEP_DOWN:
                         ProtoBuf.ProtoWriter.WriteInt32((int)11, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.ItemGG:
+                    case Protocol.MsgRandomItem.DataType.FORTUNE_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.EquipGG:
+                    case Protocol.MsgRandomItem.DataType.SP_ATTACK_SAME_REINCARNATION_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)13, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.BookGG:
+                    case Protocol.MsgRandomItem.DataType.EVOLUTION_MATERIAL_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)14, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.FighterForPD:
+                    case Protocol.MsgRandomItem.DataType.SHOW_AREA_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)15, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.SkillForPD:
+                    case Protocol.MsgRandomItem.DataType.AGILITY_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)16, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.PetForPD:
+                    case Protocol.MsgRandomItem.DataType.EXP_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)17, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.ItemForPD:
+                    case Protocol.MsgRandomItem.DataType.INSTANT_CURE_ITEM_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)18, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.EquipForPD:
+                    case Protocol.MsgRandomItem.DataType.INSTANT_RECOVER_ITEM_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)19, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.BookForPD:
+                    case Protocol.MsgRandomItem.DataType.PAL_EVOLUTION_POINT_CHANGE:
                         ProtoBuf.ProtoWriter.WriteInt32((int)20, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.FighterForBF:
+                    case Protocol.MsgRandomItem.DataType.ATTACK_UP_WITH_COST_UP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)21, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.SkillForBF:
+                    case Protocol.MsgRandomItem.DataType.RARE_USE_COST_DOWN:
                         ProtoBuf.ProtoWriter.WriteInt32((int)22, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.PetForBF:
+                    case Protocol.MsgRandomItem.DataType.RADAR_TIME:
                         ProtoBuf.ProtoWriter.WriteInt32((int)23, b);
                         break;
-                    case Protocol.MsgRandomItem.DataType.ItemForBF:
+                    case Protocol.MsgRandomItem.DataType.ENCOUNT_STEP:
                         ProtoBuf.ProtoWriter.WriteInt32((int)24, b);
                         break;
                     case Protocol.MsgRandomItem.DataType.EquipForBF:
@@ -320,25 +320,25 @@ namespace Protocol
             // and 300 take 2.
             if (amount != 0u)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)amount, b);
             }
             RewardGrade grade = a.grade;
             // A grade of Hot writes nothing for field 5, so only NewRelease (2) and LightBrand (3)
             // reach the wire from here. When field 5 is absent, the reader leaves a.grade as the
             // constructor set it.
-            if (grade != RewardGrade.Hot)
+            if (grade != RewardGrade.RG_Normal)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 switch (grade)
                 {
-                    case RewardGrade.Hot:
+                    case RewardGrade.RG_Normal:
                         ProtoBuf.ProtoWriter.WriteInt32((int)1, b);
                         break;
-                    case RewardGrade.NewRelease:
+                    case RewardGrade.RG_Rare:
                         ProtoBuf.ProtoWriter.WriteInt32((int)2, b);
                         break;
-                    case RewardGrade.LightBrand:
+                    case RewardGrade.RG_SuperRare:
                         ProtoBuf.ProtoWriter.WriteInt32((int)3, b);
                         break;
                     default:
@@ -361,133 +361,133 @@ namespace Protocol
             switch (key)
             {
                 case 1:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_Empty;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.BattleType;
                     break;
                 case 2:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_Verify;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.RewardType;
                     break;
                 case 3:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PlayerLevel;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonUid;
                     break;
                 case 4:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_Achivement;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonGrade;
                     break;
                 case 5:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PetFeelStage;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonCount;
                     break;
                 case 6:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PetFavouraticeStage;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonDeath;
                     break;
                 case 7:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_ExpPoolLevel;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonElem;
                     break;
                 case 8:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_FighterUnlockCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonWeight;
                     break;
                 case 9:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_FighterMaxStage;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.Revival;
                     break;
                 case 10:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_DailyTrainQuality;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.Stage;
                     break;
                 case 12:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_VipLevel;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.Dungeon;
                     break;
                 case 13:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateWin;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.DungeonFloor;
                     break;
                 case 14:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualWhosme;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.DungeonElem;
                     break;
                 case 15:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_RefineFighterLevelup;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.DungeonElemEqMonElem;
                     break;
                 case 16:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualBattleEvolve;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.JoinFriend;
                     break;
                 case 17:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PetUnlockCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.FoodElem;
                     break;
                 case 18:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualJJCSucOnWeekends;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.FoodGrade;
                     break;
                 case 19:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_RefineSkillLevelupCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.BeyondStoneElem;
                     break;
                 case 20:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IndividualBattleLockPet;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.BeyondStoneGrade;
                     break;
                 case 21:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PetTrainLevelupCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.RuneGrade;
                     break;
                 case 22:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_PetTrainLevelup;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.RuneSetEffect;
                     break;
                 case 23:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_DoorNewRecord;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.RuneColor;
                     break;
                 case 24:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TowerDiagramFin;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.EvolutionMaterialMonWeight;
                     break;
                 case 25:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TowerDiagramCloseStar;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.Difficulty;
                     break;
                 case 26:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumSingleRank;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.Boss;
                     break;
                 case 27:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateHalfHero;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.SummonMonStone;
                     break;
                 case 28:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TollgateEnterTimes;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.SummonMonEgg;
                     break;
                 case 29:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumConsecutive;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.SeasonMon;
                     break;
                 case 30:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumContri;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.CategoryType;
                     break;
                 case 31:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_ColosseumExchange;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.LeagueGrade;
                     break;
                 case 32:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_TollGateSweepingTimes;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonMaxLev;
                     break;
                 case 33:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_GuildIn;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.RuneTier;
                     break;
                 case 34:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_WingLvUp;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.NPCScene;
                     break;
                 case 35:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IsAllCritical;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.PriceType;
                     break;
                 case 36:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IsNoFighterOut;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.SubStage;
                     break;
                 case 37:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IsOnlyOneFighterOut;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonLev;
                     break;
                 case 38:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_CriticalCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonEvolution;
                     break;
                 case 39:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_MagicAttackEnemyFastDie;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.SummonMonRevive;
                     break;
                 case 40:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_FighterCanAttack;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.JoinSupporter;
                     break;
                 case 41:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_IsLoseOneHalfHP;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonGradeGE;
                     break;
                 case 42:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_MoneyClimbNum;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.LobbyRewardType;
                     break;
                 case 43:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_MoneyClimbWin;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.UID;
                     break;
                 case 44:
-                    result = Protocol.MsgQuestSubCondi.SubCondi.CS_CreateFighterColorCount;
+                    result = Protocol.MsgQuestSubCondi.SubCondi.MonUidOr;
                     break;
                 default:
                     // Unmapped values throw rather than fall back, so default(SubCondi) is never
@@ -562,31 +562,31 @@ namespace Protocol
                         switch (key)
                         {
                             // Wire value 0 is accepted and read as Item.
-                            case 0: _type = Protocol.MsgRandomItem.DataType.Item; break;
-                            case 1: _type = Protocol.MsgRandomItem.DataType.Equip; break;
-                            case 2: _type = Protocol.MsgRandomItem.DataType.Fighter; break;
-                            case 3: _type = Protocol.MsgRandomItem.DataType.Pet; break;
-                            case 4: _type = Protocol.MsgRandomItem.DataType.Skill; break;
-                            case 5: _type = Protocol.MsgRandomItem.DataType.Summon; break;
-                            case 6: _type = Protocol.MsgRandomItem.DataType.Page; break;
-                            case 7: _type = Protocol.MsgRandomItem.DataType.Book; break;
-                            case 8: _type = Protocol.MsgRandomItem.DataType.RandomItem; break;
-                            case 9: _type = Protocol.MsgRandomItem.DataType.FighterGG; break;
-                            case 10: _type = Protocol.MsgRandomItem.DataType.SkillGG; break;
-                            case 11: _type = Protocol.MsgRandomItem.DataType.PetGG; break;
-                            case 12: _type = Protocol.MsgRandomItem.DataType.ItemGG; break;
-                            case 13: _type = Protocol.MsgRandomItem.DataType.EquipGG; break;
-                            case 14: _type = Protocol.MsgRandomItem.DataType.BookGG; break;
-                            case 15: _type = Protocol.MsgRandomItem.DataType.FighterForPD; break;
-                            case 16: _type = Protocol.MsgRandomItem.DataType.SkillForPD; break;
-                            case 17: _type = Protocol.MsgRandomItem.DataType.PetForPD; break;
-                            case 18: _type = Protocol.MsgRandomItem.DataType.ItemForPD; break;
-                            case 19: _type = Protocol.MsgRandomItem.DataType.EquipForPD; break;
-                            case 20: _type = Protocol.MsgRandomItem.DataType.BookForPD; break;
-                            case 21: _type = Protocol.MsgRandomItem.DataType.FighterForBF; break;
-                            case 22: _type = Protocol.MsgRandomItem.DataType.SkillForBF; break;
-                            case 23: _type = Protocol.MsgRandomItem.DataType.PetForBF; break;
-                            case 24: _type = Protocol.MsgRandomItem.DataType.ItemForBF; break;
+                            case 0: _type = Protocol.MsgRandomItem.DataType.MONSTER; break;
+                            case 1: _type = Protocol.MsgRandomItem.DataType.ITEM; break;
+                            case 2: _type = Protocol.MsgRandomItem.DataType.APPELLATION; break;
+                            case 3: _type = Protocol.MsgRandomItem.DataType.ATTACK_UP; break;
+                            case 4: _type = Protocol.MsgRandomItem.DataType.DEFENCE_UP; break;
+                            case 5: _type = Protocol.MsgRandomItem.DataType.HP_UP; break;
+                            case 6: _type = Protocol.MsgRandomItem.DataType.CURE_UP; break;
+                            case 7: _type = Protocol.MsgRandomItem.DataType.WALL_UP; break;
+                            case 8: _type = Protocol.MsgRandomItem.DataType.MOVE_UP; break;
+                            case 9: _type = Protocol.MsgRandomItem.DataType.LEADER_COST_DOWN; break;
+                            case 10: _type = Protocol.MsgRandomItem.DataType.ACTIVE_SKILL_COOL_TIME_DOWN; break;
+                            case 11: _type = Protocol.MsgRandomItem.DataType.HEAL_STEP_DOWN; break;
+                            case 12: _type = Protocol.MsgRandomItem.DataType.FORTUNE_UP; break;
+                            case 13: _type = Protocol.MsgRandomItem.DataType.SP_ATTACK_SAME_REINCARNATION_UP; break;
+                            case 14: _type = Protocol.MsgRandomItem.DataType.EVOLUTION_MATERIAL_UP; break;
+                            case 15: _type = Protocol.MsgRandomItem.DataType.SHOW_AREA_UP; break;
+                            case 16: _type = Protocol.MsgRandomItem.DataType.AGILITY_UP; break;
+                            case 17: _type = Protocol.MsgRandomItem.DataType.EXP_UP; break;
+                            case 18: _type = Protocol.MsgRandomItem.DataType.INSTANT_CURE_ITEM_UP; break;
+                            case 19: _type = Protocol.MsgRandomItem.DataType.INSTANT_RECOVER_ITEM_UP; break;
+                            case 20: _type = Protocol.MsgRandomItem.DataType.PAL_EVOLUTION_POINT_CHANGE; break;
+                            case 21: _type = Protocol.MsgRandomItem.DataType.ATTACK_UP_WITH_COST_UP; break;
+                            case 22: _type = Protocol.MsgRandomItem.DataType.RARE_USE_COST_DOWN; break;
+                            case 23: _type = Protocol.MsgRandomItem.DataType.RADAR_TIME; break;
+                            case 24: _type = Protocol.MsgRandomItem.DataType.ENCOUNT_STEP; break;
                             case 25: _type = Protocol.MsgRandomItem.DataType.EquipForBF; break;
                             case 99: _type = Protocol.MsgRandomItem.DataType.BookForBF; break;
                             default:
@@ -617,9 +617,9 @@ namespace Protocol
                         key = b.ReadInt32();
                         switch (key)
                         {
-                            case 1: grade = RewardGrade.Hot; break;
-                            case 2: grade = RewardGrade.NewRelease; break;
-                            case 3: grade = RewardGrade.LightBrand; break;
+                            case 1: grade = RewardGrade.RG_Normal; break;
+                            case 2: grade = RewardGrade.RG_Rare; break;
+                            case 3: grade = RewardGrade.RG_SuperRare; break;
                             default:
                                 b.ThrowEnumException(typeof(RewardGrade), key);
                                 break;

@@ -64,9 +64,9 @@ namespace Protocol
 																										{
 																											if (a != MsgRandomItem.DataType.ENCOUNT_STEP)
 																											{
-																												if (a != MsgRandomItem.DataType.EQUIP_COST_DOWN)
+																												if (a != MsgRandomItem.DataType.EquipForBF)
 																												{
-																													if (a != MsgRandomItem.DataType.NON_ALL_ATTACK_UP)
+																													if (a != MsgRandomItem.DataType.BookForBF)
 																													{
 																														// A value outside the table raises an enum error
 																														// instead of being written as a raw number.
@@ -269,11 +269,11 @@ namespace Protocol
 																														b.ThrowEnumException(typeof(MsgRandomItem.DataType), num);
 																														return MsgRandomItem.DataType.MONSTER;
 																													}
-																													result = MsgRandomItem.DataType.NON_ALL_ATTACK_UP;
+																													result = MsgRandomItem.DataType.BookForBF;
 																												}
 																												else
 																												{
-																													result = MsgRandomItem.DataType.EQUIP_COST_DOWN;
+																													result = MsgRandomItem.DataType.EquipForBF;
 																												}
 																											}
 																											else
@@ -424,21 +424,21 @@ namespace Protocol
 			MonsterElementType element = a.element;
 			// FIRE is skipped like a default even though its wire number is 1, not 0. A reader
 			// that gets no field 2 keeps whatever element the object already has.
-			if (element != MonsterElementType.FIRE)
+			if (element != MonsterElementType.ME_None)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				MonsterElementType monsterElementType = element;
-				if (monsterElementType != MonsterElementType.FIRE)
+				if (monsterElementType != MonsterElementType.ME_None)
 				{
-					if (monsterElementType != MonsterElementType.WATER)
+					if (monsterElementType != MonsterElementType.ME_Fire)
 					{
-						if (monsterElementType != MonsterElementType.WOOD)
+						if (monsterElementType != MonsterElementType.ME_Water)
 						{
-							if (monsterElementType != MonsterElementType.LIGHT)
+							if (monsterElementType != MonsterElementType.ME_Tree)
 							{
-								if (monsterElementType != MonsterElementType.DARK)
+								if (monsterElementType != MonsterElementType.ME_Light)
 								{
-									if (monsterElementType != MonsterElementType.NULL)
+									if (monsterElementType != MonsterElementType.ME_Dark)
 									{
 										ProtoWriter.ThrowEnumException(b, element);
 									}
@@ -544,32 +544,32 @@ namespace Protocol
 										}
 										else
 										{
-											monsterElementType = MonsterElementType.NULL;
+											monsterElementType = MonsterElementType.ME_Dark;
 										}
 									}
 									else
 									{
-										monsterElementType = MonsterElementType.DARK;
+										monsterElementType = MonsterElementType.ME_Light;
 									}
 								}
 								else
 								{
-									monsterElementType = MonsterElementType.LIGHT;
+									monsterElementType = MonsterElementType.ME_Tree;
 								}
 							}
 							else
 							{
-								monsterElementType = MonsterElementType.WOOD;
+								monsterElementType = MonsterElementType.ME_Water;
 							}
 						}
 						else
 						{
-							monsterElementType = MonsterElementType.WATER;
+							monsterElementType = MonsterElementType.ME_Fire;
 						}
 					}
 					else
 					{
-						monsterElementType = MonsterElementType.FIRE;
+						monsterElementType = MonsterElementType.ME_None;
 					}
 					MonsterElementType element = monsterElementType;
 					a.element = element;
@@ -664,9 +664,9 @@ namespace Protocol
 					MonsterStatWeightType monsterStatWeightType = current2;
 					// ATK maps to 1 and HP to 2. Nothing maps to 0, so every entry in the list is
 					// written.
-					if (monsterStatWeightType != MonsterStatWeightType.ATK)
+					if (monsterStatWeightType != MonsterStatWeightType.MS_Normal)
 					{
-						if (monsterStatWeightType != MonsterStatWeightType.HP)
+						if (monsterStatWeightType != MonsterStatWeightType.MS_Special)
 						{
 							ProtoWriter.ThrowEnumException(b, current2);
 						}
@@ -794,12 +794,12 @@ namespace Protocol
 								}
 								else
 								{
-									monsterStatWeightType = MonsterStatWeightType.HP;
+									monsterStatWeightType = MonsterStatWeightType.MS_Special;
 								}
 							}
 							else
 							{
-								monsterStatWeightType = MonsterStatWeightType.ATK;
+								monsterStatWeightType = MonsterStatWeightType.MS_Normal;
 							}
 							list2.Add(monsterStatWeightType);
 						}
@@ -821,12 +821,12 @@ namespace Protocol
 								}
 								else
 								{
-									monsterStatWeightType = MonsterStatWeightType.HP;
+									monsterStatWeightType = MonsterStatWeightType.MS_Special;
 								}
 							}
 							else
 							{
-								monsterStatWeightType = MonsterStatWeightType.ATK;
+								monsterStatWeightType = MonsterStatWeightType.MS_Normal;
 							}
 							list2.Add(monsterStatWeightType);
 						}

@@ -12,7 +12,7 @@ namespace Protocol
       global::Protocol.MsgShopItem.ItemType itemType = message.item_type;
       // Gold is treated as the default and is never put on the stream. A receiver that gets no
       // field 1 therefore cannot tell Gold apart from an unset item type.
-      if (itemType != global::Protocol.MsgShopItem.ItemType.Gold)
+      if (itemType != global::Protocol.MsgShopItem.ItemType.IT_Gem)
       {
         // The header is written once, before the value is chosen. Field 1 with the varint wire
         // type gives header byte 0x08, so MonsterBeta goes out as the two bytes 0x08 0x06.
@@ -22,202 +22,202 @@ namespace Protocol
         // default and throws instead of being written.
         switch (itemType)
         {
-          case global::Protocol.MsgShopItem.ItemType.Gold:
+          case global::Protocol.MsgShopItem.ItemType.IT_Gem:
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MedalWithdrawal:
+          case global::Protocol.MsgShopItem.ItemType.IT_Gold:
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Scroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_Energy:
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ScrollPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_ArenaTicket:
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MonsterAlpha:
+          case global::Protocol.MsgShopItem.ItemType.IT_Rune:
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MonsterBeta:
+          case global::Protocol.MsgShopItem.ItemType.IT_BeyondStone:
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MonsterGamma:
+          case global::Protocol.MsgShopItem.ItemType.IT_Monster:
             ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MonsterOmega:
+          case global::Protocol.MsgShopItem.ItemType.IT_Gun:
             ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SummonScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_Bullet:
             ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SummonScrollPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_InstantGold:
             ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MonsterPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_SoulStone:
             ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildContributionPoint:
+          case global::Protocol.MsgShopItem.ItemType.IT_ProfileIcon:
             ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.RaidInstantPieceScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_MonsterEgg:
             ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.RaidInstantPieceSummonScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_InstantMonster:
             ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ShopTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_Food:
             ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Energy:
+          case global::Protocol.MsgShopItem.ItemType.IT_MonsterPackage:
             ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.OptionalPieceScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_30daysPackage:
             ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.OptionalPieceSummonScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_LevelupPackage:
             ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.OneTimeOptionalPieceScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage:
             ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.OneTimeOptionalPieceSummonScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_StarEssence:
             ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.FieldItemBronze:
+          case global::Protocol.MsgShopItem.ItemType.IT_ItemBundle:
             ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.FieldItemSilver:
+          case global::Protocol.MsgShopItem.ItemType.IT_PremiumPackage:
             ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.FieldItemGold:
+          case global::Protocol.MsgShopItem.ItemType.IT_DungeonTicket:
             ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.InstantMonster:
+          case global::Protocol.MsgShopItem.ItemType.IT_RandomGem:
             ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.InstantMonsterFree:
+          case global::Protocol.MsgShopItem.ItemType.IT_RandomGold:
             ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ArenaTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_EggPackage:
             ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ChaosDungeonKey:
+          case global::Protocol.MsgShopItem.ItemType.IT_RandomRune:
             ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.WantedTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_NewStorage:
             ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MedalDeposit:
+          case global::Protocol.MsgShopItem.ItemType.IT_MonsterEggHidden:
             ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Compensation:
+          case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage2:
             ProtoBuf.ProtoWriter.WriteInt32(30, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Bundle:
+          case ((global::Protocol.MsgShopItem.ItemType)31):
             ProtoBuf.ProtoWriter.WriteInt32(31, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.EquipmentGoldCoin:
+          case global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh:
             ProtoBuf.ProtoWriter.WriteInt32(50, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.CraftScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_BattleContinue:
             ProtoBuf.ProtoWriter.WriteInt32(51, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildDungeonTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterSlot:
             ProtoBuf.ProtoWriter.WriteInt32(52, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildExp:
+          case global::Protocol.MsgShopItem.ItemType.IT_MaxExtendMonsterSlot:
             ProtoBuf.ProtoWriter.WriteInt32(53, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildFacilityPoint:
+          case global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay:
             ProtoBuf.ProtoWriter.WriteInt32(55, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.TimeOver:
+          case global::Protocol.MsgShopItem.ItemType.IT_Winky:
             ProtoBuf.ProtoWriter.WriteInt32(56, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildChatPoint:
+          case global::Protocol.MsgShopItem.ItemType.IT_MonsterDisplay:
             ProtoBuf.ProtoWriter.WriteInt32(57, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Equipment:
+          case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterStorage:
             ProtoBuf.ProtoWriter.WriteInt32(58, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MasterEquipment:
+          case global::Protocol.MsgShopItem.ItemType.IT_FestivalTicket:
             ProtoBuf.ProtoWriter.WriteInt32(59, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ToppaPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_SkillBook:
             ProtoBuf.ProtoWriter.WriteInt32(60, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ShardPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_Promise_Package:
             ProtoBuf.ProtoWriter.WriteInt32(61, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.RubyTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_SuperStone:
             ProtoBuf.ProtoWriter.WriteInt32(62, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ArenaChallengeCountTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_SuperStoneStuff:
             ProtoBuf.ProtoWriter.WriteInt32(63, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.TowerTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_BoosterPackage:
             ProtoBuf.ProtoWriter.WriteInt32(64, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.PurificationMaterial:
+          case global::Protocol.MsgShopItem.ItemType.IT_CostumeTicket:
             ProtoBuf.ProtoWriter.WriteInt32(65, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SecretSummonScroll:
+          case global::Protocol.MsgShopItem.ItemType.IT_RandomSuperStoneStuff:
             ProtoBuf.ProtoWriter.WriteInt32(66, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.CraftEssence:
+          case global::Protocol.MsgShopItem.ItemType.IT_ExtendRuneSlot:
             ProtoBuf.ProtoWriter.WriteInt32(67, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildRaidTicket:
+          case global::Protocol.MsgShopItem.ItemType.IT_StarterPackage:
             ProtoBuf.ProtoWriter.WriteInt32(68, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.ElementPiece:
+          case global::Protocol.MsgShopItem.ItemType.IT_JuniorPackage:
             ProtoBuf.ProtoWriter.WriteInt32(69, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildPeakPoint:
+          case global::Protocol.MsgShopItem.ItemType.IT_Costume:
             ProtoBuf.ProtoWriter.WriteInt32(70, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildPeakTicket:
+          case ((global::Protocol.MsgShopItem.ItemType)71):
             ProtoBuf.ProtoWriter.WriteInt32(71, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildArenaPoint:
+          case ((global::Protocol.MsgShopItem.ItemType)72):
             ProtoBuf.ProtoWriter.WriteInt32(72, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.Mileage:
+          case ((global::Protocol.MsgShopItem.ItemType)73):
             ProtoBuf.ProtoWriter.WriteInt32(73, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MileageCoin:
+          case ((global::Protocol.MsgShopItem.ItemType)74):
             ProtoBuf.ProtoWriter.WriteInt32(74, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.RubyEssence:
+          case ((global::Protocol.MsgShopItem.ItemType)75):
             ProtoBuf.ProtoWriter.WriteInt32(75, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.GuildChallengeChargePoint:
+          case ((global::Protocol.MsgShopItem.ItemType)76):
             ProtoBuf.ProtoWriter.WriteInt32(76, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MemoriaTicket:
+          case ((global::Protocol.MsgShopItem.ItemType)77):
             ProtoBuf.ProtoWriter.WriteInt32(77, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.MemoriaAggregatePoint:
+          case ((global::Protocol.MsgShopItem.ItemType)78):
             ProtoBuf.ProtoWriter.WriteInt32(78, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SpecialFormationTicket:
+          case ((global::Protocol.MsgShopItem.ItemType)79):
             ProtoBuf.ProtoWriter.WriteInt32(79, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.EquipMaterial:
+          case ((global::Protocol.MsgShopItem.ItemType)80):
             ProtoBuf.ProtoWriter.WriteInt32(80, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.EvolutionMaterial:
+          case ((global::Protocol.MsgShopItem.ItemType)81):
             ProtoBuf.ProtoWriter.WriteInt32(81, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SpecifiyMemoriaPieceScroll:
+          case ((global::Protocol.MsgShopItem.ItemType)90):
             ProtoBuf.ProtoWriter.WriteInt32(90, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SpecifiySummonScroll:
+          case ((global::Protocol.MsgShopItem.ItemType)91):
             ProtoBuf.ProtoWriter.WriteInt32(91, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SpecifiedOptionalPieceScroll:
+          case ((global::Protocol.MsgShopItem.ItemType)92):
             ProtoBuf.ProtoWriter.WriteInt32(92, writer);
             break;
-          case global::Protocol.MsgShopItem.ItemType.SpecifiedOptionalPieceSummonScroll:
+          case ((global::Protocol.MsgShopItem.ItemType)93):
             ProtoBuf.ProtoWriter.WriteInt32(93, writer);
             break;
           default:
@@ -286,208 +286,208 @@ namespace Protocol
             switch (rawValue)
             {
               case 1:
-                itemType = global::Protocol.MsgShopItem.ItemType.Gold;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Gem;
                 break;
               case 2:
-                itemType = global::Protocol.MsgShopItem.ItemType.MedalWithdrawal;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Gold;
                 break;
               case 3:
-                itemType = global::Protocol.MsgShopItem.ItemType.Scroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Energy;
                 break;
               case 4:
-                itemType = global::Protocol.MsgShopItem.ItemType.ScrollPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ArenaTicket;
                 break;
               case 5:
-                itemType = global::Protocol.MsgShopItem.ItemType.MonsterAlpha;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Rune;
                 break;
               case 6:
-                itemType = global::Protocol.MsgShopItem.ItemType.MonsterBeta;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_BeyondStone;
                 break;
               case 7:
-                itemType = global::Protocol.MsgShopItem.ItemType.MonsterGamma;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Monster;
                 break;
               case 8:
-                itemType = global::Protocol.MsgShopItem.ItemType.MonsterOmega;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Gun;
                 break;
               case 9:
-                itemType = global::Protocol.MsgShopItem.ItemType.SummonScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Bullet;
                 break;
               case 10:
-                itemType = global::Protocol.MsgShopItem.ItemType.SummonScrollPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_InstantGold;
                 break;
               case 11:
-                itemType = global::Protocol.MsgShopItem.ItemType.MonsterPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_SoulStone;
                 break;
               case 12:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildContributionPoint;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ProfileIcon;
                 break;
               case 13:
-                itemType = global::Protocol.MsgShopItem.ItemType.RaidInstantPieceScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_MonsterEgg;
                 break;
               case 14:
-                itemType = global::Protocol.MsgShopItem.ItemType.RaidInstantPieceSummonScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_InstantMonster;
                 break;
               case 15:
-                itemType = global::Protocol.MsgShopItem.ItemType.ShopTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Food;
                 break;
               case 16:
-                itemType = global::Protocol.MsgShopItem.ItemType.Energy;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_MonsterPackage;
                 break;
               case 17:
-                itemType = global::Protocol.MsgShopItem.ItemType.OptionalPieceScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_30daysPackage;
                 break;
               case 18:
-                itemType = global::Protocol.MsgShopItem.ItemType.OptionalPieceSummonScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_LevelupPackage;
                 break;
               case 19:
-                itemType = global::Protocol.MsgShopItem.ItemType.OneTimeOptionalPieceScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage;
                 break;
               case 20:
-                itemType = global::Protocol.MsgShopItem.ItemType.OneTimeOptionalPieceSummonScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_StarEssence;
                 break;
               case 21:
-                itemType = global::Protocol.MsgShopItem.ItemType.FieldItemBronze;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ItemBundle;
                 break;
               case 22:
-                itemType = global::Protocol.MsgShopItem.ItemType.FieldItemSilver;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_PremiumPackage;
                 break;
               case 23:
-                itemType = global::Protocol.MsgShopItem.ItemType.FieldItemGold;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_DungeonTicket;
                 break;
               case 24:
-                itemType = global::Protocol.MsgShopItem.ItemType.InstantMonster;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_RandomGem;
                 break;
               case 25:
-                itemType = global::Protocol.MsgShopItem.ItemType.InstantMonsterFree;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_RandomGold;
                 break;
               case 26:
-                itemType = global::Protocol.MsgShopItem.ItemType.ArenaTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_EggPackage;
                 break;
               case 27:
-                itemType = global::Protocol.MsgShopItem.ItemType.ChaosDungeonKey;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_RandomRune;
                 break;
               case 28:
-                itemType = global::Protocol.MsgShopItem.ItemType.WantedTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_NewStorage;
                 break;
               case 29:
-                itemType = global::Protocol.MsgShopItem.ItemType.MedalDeposit;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_MonsterEggHidden;
                 break;
               case 30:
-                itemType = global::Protocol.MsgShopItem.ItemType.Compensation;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage2;
                 break;
               case 31:
-                itemType = global::Protocol.MsgShopItem.ItemType.Bundle;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)31);
                 break;
               case 50:
-                itemType = global::Protocol.MsgShopItem.ItemType.EquipmentGoldCoin;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh;
                 break;
               case 51:
-                itemType = global::Protocol.MsgShopItem.ItemType.CraftScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_BattleContinue;
                 break;
               case 52:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildDungeonTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterSlot;
                 break;
               case 53:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildExp;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_MaxExtendMonsterSlot;
                 break;
               case 55:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildFacilityPoint;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay;
                 break;
               case 56:
-                itemType = global::Protocol.MsgShopItem.ItemType.TimeOver;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Winky;
                 break;
               case 57:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildChatPoint;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_MonsterDisplay;
                 break;
               case 58:
-                itemType = global::Protocol.MsgShopItem.ItemType.Equipment;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterStorage;
                 break;
               case 59:
-                itemType = global::Protocol.MsgShopItem.ItemType.MasterEquipment;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_FestivalTicket;
                 break;
               case 60:
-                itemType = global::Protocol.MsgShopItem.ItemType.ToppaPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_SkillBook;
                 break;
               case 61:
-                itemType = global::Protocol.MsgShopItem.ItemType.ShardPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Promise_Package;
                 break;
               case 62:
-                itemType = global::Protocol.MsgShopItem.ItemType.RubyTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_SuperStone;
                 break;
               case 63:
-                itemType = global::Protocol.MsgShopItem.ItemType.ArenaChallengeCountTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_SuperStoneStuff;
                 break;
               case 64:
-                itemType = global::Protocol.MsgShopItem.ItemType.TowerTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_BoosterPackage;
                 break;
               case 65:
-                itemType = global::Protocol.MsgShopItem.ItemType.PurificationMaterial;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_CostumeTicket;
                 break;
               case 66:
-                itemType = global::Protocol.MsgShopItem.ItemType.SecretSummonScroll;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_RandomSuperStoneStuff;
                 break;
               case 67:
-                itemType = global::Protocol.MsgShopItem.ItemType.CraftEssence;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_ExtendRuneSlot;
                 break;
               case 68:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildRaidTicket;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_StarterPackage;
                 break;
               case 69:
-                itemType = global::Protocol.MsgShopItem.ItemType.ElementPiece;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_JuniorPackage;
                 break;
               case 70:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildPeakPoint;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Costume;
                 break;
               case 71:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildPeakTicket;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)71);
                 break;
               case 72:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildArenaPoint;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)72);
                 break;
               case 73:
-                itemType = global::Protocol.MsgShopItem.ItemType.Mileage;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)73);
                 break;
               case 74:
-                itemType = global::Protocol.MsgShopItem.ItemType.MileageCoin;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)74);
                 break;
               case 75:
-                itemType = global::Protocol.MsgShopItem.ItemType.RubyEssence;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)75);
                 break;
               case 76:
-                itemType = global::Protocol.MsgShopItem.ItemType.GuildChallengeChargePoint;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)76);
                 break;
               case 77:
-                itemType = global::Protocol.MsgShopItem.ItemType.MemoriaTicket;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)77);
                 break;
               case 78:
-                itemType = global::Protocol.MsgShopItem.ItemType.MemoriaAggregatePoint;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)78);
                 break;
               case 79:
-                itemType = global::Protocol.MsgShopItem.ItemType.SpecialFormationTicket;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)79);
                 break;
               case 80:
-                itemType = global::Protocol.MsgShopItem.ItemType.EquipMaterial;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)80);
                 break;
               case 81:
-                itemType = global::Protocol.MsgShopItem.ItemType.EvolutionMaterial;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)81);
                 break;
               case 90:
-                itemType = global::Protocol.MsgShopItem.ItemType.SpecifiyMemoriaPieceScroll;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)90);
                 break;
               case 91:
-                itemType = global::Protocol.MsgShopItem.ItemType.SpecifiySummonScroll;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)91);
                 break;
               case 92:
-                itemType = global::Protocol.MsgShopItem.ItemType.SpecifiedOptionalPieceScroll;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)92);
                 break;
               case 93:
-                itemType = global::Protocol.MsgShopItem.ItemType.SpecifiedOptionalPieceSummonScroll;
+                itemType = ((global::Protocol.MsgShopItem.ItemType)93);
                 break;
               default:
                 reader.ThrowEnumException(typeof (global::Protocol.MsgShopItem.ItemType), rawValue);
                 // This assignment only satisfies the C# definite-assignment rule for itemType,
                 // because the compiler cannot see that ThrowEnumException throws.
-                itemType = global::Protocol.MsgShopItem.ItemType.Gold;
+                itemType = global::Protocol.MsgShopItem.ItemType.IT_Gem;
                 break;
             }
             // If field 1 appears more than once, the last value read wins.

@@ -83,89 +83,89 @@ namespace Protocol
             global::Protocol.ResourceType _val1 = obj.type;
             // Gold is treated as the default and is never written, although its wire number is 1.
             // On read, an absent field 1 leaves the object's type as it was created.
-            if (_val1 != ResourceType.Gold)
+            if (_val1 != ResourceType.RT_Exp)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // The wire numbers run in three ranges: 1 to 11, 100 to 101 and 200 to 212. The
                 // gaps are not valid values on either side.
                 switch (_val1)
                 {
-                    case ResourceType.Gold:
+                    case ResourceType.RT_Exp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case ResourceType.Gem:
+                    case ResourceType.RT_Gem:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case ResourceType.CabinetKey:
+                    case ResourceType.RT_Gold:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case ResourceType.PolyDust:
+                    case ResourceType.RT_Energy:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case ResourceType.SP:
+                    case ResourceType.RT_ArenaPoint:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case ResourceType.ClanDonationTicket:
+                    case ResourceType.RT_ArenaTicket:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case ResourceType.ClanDebt:
+                    case ResourceType.RT_DungeonPoint:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case ResourceType.ActionPoint:
+                    case ResourceType.RT_DungeonTicket:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case ResourceType.PeggleTicket:
+                    case ResourceType.RT_Crystal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case ResourceType.PrinceMedal:
+                    case ResourceType.RT_ClanPoint:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case ResourceType.GoldDungeonTicket:
+                    case ResourceType.RT_CostumeTicket:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case ResourceType.Monster:
+                    case ResourceType.RT_Monster:
                         global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
-                    case ResourceType.Relic:
+                    case ResourceType.RT_SoulStone:
                         global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
-                    case ResourceType.ActionPointGem:
+                    case ResourceType.RT_Item:
                         global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                         break;
-                    case ResourceType.GoldCoinRetentionCountGem:
+                    case ResourceType.RT_Food:
                         global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                         break;
-                    case ResourceType.AutoHealingGiftItem:
+                    case ResourceType.RT_BeyondStone:
                         global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                         break;
-                    case ResourceType.GoldDropGiftItem:
+                    case ResourceType.RT_MonsterEgg:
                         global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                         break;
-                    case ResourceType.HourlyExpDropGiftItem:
+                    case ResourceType.RT_StarEssence:
                         global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                         break;
-                    case ResourceType.MonsterLevelUpGiftItem:
+                    case ResourceType.RT_Rune:
                         global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                         break;
-                    case ResourceType.PackageTicketGiftItem:
+                    case ResourceType.RT_RandomRune:
                         global::ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                         break;
-                    case ResourceType.RandomMapTicketGiftItem:
+                    case ResourceType.RT_SkillBook:
                         global::ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                         break;
-                    case ResourceType.RelicSummonTicketGiftItem:
+                    case ResourceType.RT_RandomSkillBook:
                         global::ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                         break;
-                    case ResourceType.SkipWaitingGiftItem:
+                    case ResourceType.RT_SuperStone:
                         global::ProtoBuf.ProtoWriter.WriteInt32(209, writer);
                         break;
-                    case ResourceType.ChatBubbleGiftItem:
+                    case ResourceType.RT_SuperStoneStuff:
                         global::ProtoBuf.ProtoWriter.WriteInt32(210, writer);
                         break;
-                    case ResourceType.AutoHuntingGiftItem:
+                    case ResourceType.RT_Booster:
                         global::ProtoBuf.ProtoWriter.WriteInt32(211, writer);
                         break;
-                    case ResourceType.MultipleSkillActionGiftItem:
+                    case ResourceType.RT_HiddenEgg:
                         global::ProtoBuf.ProtoWriter.WriteInt32(212, writer);
                         break;
                     default:
@@ -191,15 +191,15 @@ namespace Protocol
             global::Protocol.MonsterStatWeightType _val4 = obj.stat_weight_type;
             // Hp is the skipped default here even though it maps to wire 1. An absent field 4
             // leaves stat_weight_type as the object was created.
-            if (_val4 != MonsterStatWeightType.Hp)
+            if (_val4 != MonsterStatWeightType.MS_Normal)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 switch (_val4)
                 {
-                    case MonsterStatWeightType.Hp:
+                    case MonsterStatWeightType.MS_Normal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case MonsterStatWeightType.Attack:
+                    case MonsterStatWeightType.MS_Special:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     default:
@@ -234,82 +234,82 @@ namespace Protocol
                         switch (_raw1)
                         {
                             case 1:
-                                _val1 = ResourceType.Gold;
+                                _val1 = ResourceType.RT_Exp;
                                 break;
                             case 2:
-                                _val1 = ResourceType.Gem;
+                                _val1 = ResourceType.RT_Gem;
                                 break;
                             case 3:
-                                _val1 = ResourceType.CabinetKey;
+                                _val1 = ResourceType.RT_Gold;
                                 break;
                             case 4:
-                                _val1 = ResourceType.PolyDust;
+                                _val1 = ResourceType.RT_Energy;
                                 break;
                             case 5:
-                                _val1 = ResourceType.SP;
+                                _val1 = ResourceType.RT_ArenaPoint;
                                 break;
                             case 6:
-                                _val1 = ResourceType.ClanDonationTicket;
+                                _val1 = ResourceType.RT_ArenaTicket;
                                 break;
                             case 7:
-                                _val1 = ResourceType.ClanDebt;
+                                _val1 = ResourceType.RT_DungeonPoint;
                                 break;
                             case 8:
-                                _val1 = ResourceType.ActionPoint;
+                                _val1 = ResourceType.RT_DungeonTicket;
                                 break;
                             case 9:
-                                _val1 = ResourceType.PeggleTicket;
+                                _val1 = ResourceType.RT_Crystal;
                                 break;
                             case 10:
-                                _val1 = ResourceType.PrinceMedal;
+                                _val1 = ResourceType.RT_ClanPoint;
                                 break;
                             case 11:
-                                _val1 = ResourceType.GoldDungeonTicket;
+                                _val1 = ResourceType.RT_CostumeTicket;
                                 break;
                             case 100:
-                                _val1 = ResourceType.Monster;
+                                _val1 = ResourceType.RT_Monster;
                                 break;
                             case 101:
-                                _val1 = ResourceType.Relic;
+                                _val1 = ResourceType.RT_SoulStone;
                                 break;
                             case 200:
-                                _val1 = ResourceType.ActionPointGem;
+                                _val1 = ResourceType.RT_Item;
                                 break;
                             case 201:
-                                _val1 = ResourceType.GoldCoinRetentionCountGem;
+                                _val1 = ResourceType.RT_Food;
                                 break;
                             case 202:
-                                _val1 = ResourceType.AutoHealingGiftItem;
+                                _val1 = ResourceType.RT_BeyondStone;
                                 break;
                             case 203:
-                                _val1 = ResourceType.GoldDropGiftItem;
+                                _val1 = ResourceType.RT_MonsterEgg;
                                 break;
                             case 204:
-                                _val1 = ResourceType.HourlyExpDropGiftItem;
+                                _val1 = ResourceType.RT_StarEssence;
                                 break;
                             case 205:
-                                _val1 = ResourceType.MonsterLevelUpGiftItem;
+                                _val1 = ResourceType.RT_Rune;
                                 break;
                             case 206:
-                                _val1 = ResourceType.PackageTicketGiftItem;
+                                _val1 = ResourceType.RT_RandomRune;
                                 break;
                             case 207:
-                                _val1 = ResourceType.RandomMapTicketGiftItem;
+                                _val1 = ResourceType.RT_SkillBook;
                                 break;
                             case 208:
-                                _val1 = ResourceType.RelicSummonTicketGiftItem;
+                                _val1 = ResourceType.RT_RandomSkillBook;
                                 break;
                             case 209:
-                                _val1 = ResourceType.SkipWaitingGiftItem;
+                                _val1 = ResourceType.RT_SuperStone;
                                 break;
                             case 210:
-                                _val1 = ResourceType.ChatBubbleGiftItem;
+                                _val1 = ResourceType.RT_SuperStoneStuff;
                                 break;
                             case 211:
-                                _val1 = ResourceType.AutoHuntingGiftItem;
+                                _val1 = ResourceType.RT_Booster;
                                 break;
                             case 212:
-                                _val1 = ResourceType.MultipleSkillActionGiftItem;
+                                _val1 = ResourceType.RT_HiddenEgg;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.ResourceType), _raw1);
@@ -334,10 +334,10 @@ namespace Protocol
                         switch (_raw4)
                         {
                             case 1:
-                                _val4 = MonsterStatWeightType.Hp;
+                                _val4 = MonsterStatWeightType.MS_Normal;
                                 break;
                             case 2:
-                                _val4 = MonsterStatWeightType.Attack;
+                                _val4 = MonsterStatWeightType.MS_Special;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.MonsterStatWeightType), _raw4);
@@ -376,24 +376,24 @@ namespace Protocol
             global::Protocol.BattleEndResultType _val2 = obj.result;
             // Victory maps to 0, so skipping it matches the wire default. A reader that sees no
             // field 2 keeps result at its initial value.
-            if (_val2 != BattleEndResultType.Victory)
+            if (_val2 != BattleEndResultType.BERT_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 switch (_val2)
                 {
-                    case BattleEndResultType.Victory:
+                    case BattleEndResultType.BERT_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case BattleEndResultType.Defeated:
+                    case BattleEndResultType.BERT_Draw:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case BattleEndResultType.Draw:
+                    case BattleEndResultType.BERT_Lose:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case BattleEndResultType.Retreat:
+                    case BattleEndResultType.BERT_Win:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case BattleEndResultType.Invalid:
+                    case BattleEndResultType.BERT_GiveUp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:
@@ -491,19 +491,19 @@ namespace Protocol
                         switch (_raw2)
                         {
                             case 0:
-                                _val2 = BattleEndResultType.Victory;
+                                _val2 = BattleEndResultType.BERT_None;
                                 break;
                             case 1:
-                                _val2 = BattleEndResultType.Defeated;
+                                _val2 = BattleEndResultType.BERT_Draw;
                                 break;
                             case 2:
-                                _val2 = BattleEndResultType.Draw;
+                                _val2 = BattleEndResultType.BERT_Lose;
                                 break;
                             case 3:
-                                _val2 = BattleEndResultType.Retreat;
+                                _val2 = BattleEndResultType.BERT_Win;
                                 break;
                             case 4:
-                                _val2 = BattleEndResultType.Invalid;
+                                _val2 = BattleEndResultType.BERT_GiveUp;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), _raw2);
@@ -565,24 +565,24 @@ namespace Protocol
             if (obj.GetType() != typeof(global::Protocol.MsgRspBattleEndClan)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgRspBattleEndClan), obj.GetType());
             global::Protocol.BattleEndResultType _val1 = obj.result;
             // Victory (wire 0) is the skipped default, as in the arena message.
-            if (_val1 != BattleEndResultType.Victory)
+            if (_val1 != BattleEndResultType.BERT_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (_val1)
                 {
-                    case BattleEndResultType.Victory:
+                    case BattleEndResultType.BERT_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case BattleEndResultType.Defeated:
+                    case BattleEndResultType.BERT_Draw:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case BattleEndResultType.Draw:
+                    case BattleEndResultType.BERT_Lose:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case BattleEndResultType.Retreat:
+                    case BattleEndResultType.BERT_Win:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case BattleEndResultType.Invalid:
+                    case BattleEndResultType.BERT_GiveUp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:

@@ -98,7 +98,7 @@ namespace Protocol
             // score or reward_grade of 0. A reader sees them as absent fields and keeps whatever
             // its target already held. A negative score still takes a ten-byte varint.
             if (((object)(a)).GetType() != typeof(global::Protocol.MsgRspBattleEndLupinDungeon)) { ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgRspBattleEndLupinDungeon), ((object)(a)).GetType()); }
-            {global::Protocol.BattleEndResultType val = a.result; if(val != default(global::Protocol.BattleEndResultType)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); switch (val) { case global::Protocol.BattleEndResultType.Victory: ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break; case global::Protocol.BattleEndResultType.GiveUp: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break; case global::Protocol.BattleEndResultType.TimeOver: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break; case global::Protocol.BattleEndResultType.TornadoNotSatisfied: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break; case global::Protocol.BattleEndResultType.ChangeAutoBattle: ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(b, val); break; }}}
+            {global::Protocol.BattleEndResultType val = a.result; if(val != default(global::Protocol.BattleEndResultType)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); switch (val) { case global::Protocol.BattleEndResultType.BERT_None: ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break; case global::Protocol.BattleEndResultType.BERT_Draw: ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break; case global::Protocol.BattleEndResultType.BERT_Lose: ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break; case global::Protocol.BattleEndResultType.BERT_Win: ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break; case global::Protocol.BattleEndResultType.BERT_GiveUp: ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(b, val); break; }}}
             { global::Protocol.MsgUser val4 = a.user; if (val4 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b); ProtoBuf.SubItemToken t_val4 = ProtoBuf.ProtoWriter.StartSubItem(val4, b); Write(val4, b); ProtoBuf.ProtoWriter.EndSubItem(t_val4, b); }}
             {long val7 = a.score; if(val7 != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteInt64(val7, b); }}
             {uint val8 = a.reward_grade; if(val8 != default(uint)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteUInt32(val8, b); }}
@@ -121,7 +121,7 @@ namespace Protocol
                     // last value wins.
                     case 1:
                         if (a == null) { object obj = new global::Protocol.MsgRspBattleEndLupinDungeon(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = (global::Protocol.MsgRspBattleEndLupinDungeon)obj; }
-                        {int tmp1 = b.ReadInt32(); switch (tmp1) { case 0: val0 = global::Protocol.BattleEndResultType.Victory; break; case 1: val0 = global::Protocol.BattleEndResultType.GiveUp; break; case 2: val0 = global::Protocol.BattleEndResultType.TimeOver; break; case 3: val0 = global::Protocol.BattleEndResultType.TornadoNotSatisfied; break; case 4: val0 = global::Protocol.BattleEndResultType.ChangeAutoBattle; break; default: b.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), tmp1); break; } }global::Protocol.BattleEndResultType val1 = val0; a.result = val1;
+                        {int tmp1 = b.ReadInt32(); switch (tmp1) { case 0: val0 = global::Protocol.BattleEndResultType.BERT_None; break; case 1: val0 = global::Protocol.BattleEndResultType.BERT_Draw; break; case 2: val0 = global::Protocol.BattleEndResultType.BERT_Lose; break; case 3: val0 = global::Protocol.BattleEndResultType.BERT_Win; break; case 4: val0 = global::Protocol.BattleEndResultType.BERT_GiveUp; break; default: b.ThrowEnumException(typeof(global::Protocol.BattleEndResultType), tmp1); break; } }global::Protocol.BattleEndResultType val1 = val0; a.result = val1;
                         break;
                     case 2:
                         if (a == null) { object obj = new global::Protocol.MsgRspBattleEndLupinDungeon(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = (global::Protocol.MsgRspBattleEndLupinDungeon)obj; }
@@ -228,6 +228,8 @@ namespace Protocol
             { List<global::Protocol.MsgArenaMonster> _list = a.arena_monsters; if (_list != null) { foreach (global::Protocol.MsgArenaMonster val4 in _list) {  ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.String, b); ProtoBuf.SubItemToken t_val4 = ProtoBuf.ProtoWriter.StartSubItem(val4, b); Write(val4, b); ProtoBuf.ProtoWriter.EndSubItem(t_val4, b); }}}
             { global::Protocol.MsgMonsterSlotData val5 = a.monster_slot; if (val5 != null) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.String, b); ProtoBuf.SubItemToken t_val5 = ProtoBuf.ProtoWriter.StartSubItem(val5, b); Write(val5, b); ProtoBuf.ProtoWriter.EndSubItem(t_val5, b); }}
             {ulong val6 = a.arena_battle_id; if(val6 != default(ulong)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b); ProtoBuf.ProtoWriter.WriteUInt64(val6, b); }}
+            // monthly_monster_uid (7) is a repeated Fixed32, one header per entry.
+            { List<uint> _list7 = a.monthly_monster_uid; if (_list7 != null) { foreach (uint val7 in _list7) { ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b); ProtoBuf.ProtoWriter.WriteUInt32(val7, b); }}}
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
         /// <summary>
@@ -268,6 +270,12 @@ namespace Protocol
                     case 6:
                         if (a == null) { object obj = new global::Protocol.MsgRspBattleStartArena(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = (global::Protocol.MsgRspBattleStartArena)obj; }
                         {ulong val20 = b.ReadUInt64(); a.arena_battle_id = val20;}
+                        break;
+                    // monthly_monster_uid entries come one per header, or packed in one block.
+                    case 7:
+                        if (a == null) { object obj = new global::Protocol.MsgRspBattleStartArena(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = (global::Protocol.MsgRspBattleStartArena)obj; }
+                        if (b.WireType == WireType.String) { ProtoBuf.SubItemToken t7 = ProtoBuf.ProtoReader.StartSubItem(b); while (ProtoBuf.ProtoReader.HasSubValue(WireType.Fixed32, b)) a.monthly_monster_uid.Add(b.ReadUInt32()); ProtoBuf.ProtoReader.EndSubItem(t7, b); }
+                        else { int field7 = b.FieldNumber; do { a.monthly_monster_uid.Add(b.ReadUInt32()); } while (b.TryReadFieldHeader(field7)); }
                         break;
                     default:
                         if (a == null) { object obj = new global::Protocol.MsgRspBattleStartArena(); ProtoBuf.ProtoReader.NoteObject(obj, b); a = (global::Protocol.MsgRspBattleStartArena)obj; }

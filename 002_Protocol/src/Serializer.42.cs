@@ -60,9 +60,9 @@ namespace Protocol
                         StageDifficultyType difficulty = (StageDifficultyType)b.ReadInt32();
                         switch (difficulty)
                         {
-                            case StageDifficultyType.StageDifficultyType_EASY:
-                            case StageDifficultyType.StageDifficultyType_NORMAL:
-                            case StageDifficultyType.StageDifficultyType_HARD:
+                            case StageDifficultyType.SD_Normal:
+                            case StageDifficultyType.SD_Hard:
+                            case StageDifficultyType.SD_Hell:
                                 break;
 
                             default:
@@ -114,7 +114,7 @@ namespace Protocol
             // back the same.
             if (battle_id != 0UL)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(battle_id, b);
             }
             uint substage_uid = a.substage_uid;
@@ -314,24 +314,24 @@ namespace Protocol
             // EASY counts as the default and is never written. A reader that sees no field 3
             // leaves difficulty at whatever the target object already held, so both sides have to
             // agree on what a missing difficulty means.
-            if (difficulty != StageDifficultyType.StageDifficultyType_EASY)
+            if (difficulty != StageDifficultyType.SD_Normal)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 // Only NORMAL and HARD get here, because EASY was filtered out just above. The
                 // reader casts the raw integer straight back to StageDifficultyType, so the
                 // literals 2 and 3 must equal the enum's numeric values, or a round trip changes
                 // the difficulty.
                 switch (difficulty)
                 {
-                    case StageDifficultyType.StageDifficultyType_EASY:
+                    case StageDifficultyType.SD_Normal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
 
-                    case StageDifficultyType.StageDifficultyType_NORMAL:
+                    case StageDifficultyType.SD_Hard:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
 
-                    case StageDifficultyType.StageDifficultyType_HARD:
+                    case StageDifficultyType.SD_Hell:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
 
@@ -353,7 +353,7 @@ namespace Protocol
             // field as the target already held it.
             if (enforcement_value_enabled)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(enforcement_value_enabled, b);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -417,9 +417,9 @@ namespace Protocol
                         StageDifficultyType difficulty = (StageDifficultyType)b.ReadInt32();
                         switch (difficulty)
                         {
-                            case StageDifficultyType.StageDifficultyType_EASY:
-                            case StageDifficultyType.StageDifficultyType_NORMAL:
-                            case StageDifficultyType.StageDifficultyType_HARD:
+                            case StageDifficultyType.SD_Normal:
+                            case StageDifficultyType.SD_Hard:
+                            case StageDifficultyType.SD_Hell:
                                 break;
 
                             default:
@@ -506,13 +506,13 @@ namespace Protocol
             uint shape = a.shape;
             if (shape != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(shape, b);
             }
             uint color = a.color;
             if (color != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(color, b);
             }
             string icon = a.icon;
@@ -528,13 +528,13 @@ namespace Protocol
             {
                 // A varint uses 7 bits per byte, so a tier count of 300 costs 2 bytes and anything
                 // under 128 costs 1.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(add_optional_effect_per_tier, b);
             }
             uint max_tier = a.max_tier;
             if (max_tier != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(max_tier, b);
             }
             List<MsgRuneEffect> rune_effects = a.rune_effects;
@@ -700,63 +700,63 @@ namespace Protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(MsgRuneEffect), a.GetType());
             }
             RuneEffectType type = a.type;
-            if (type != RuneEffectType.RUNE_EFFECT_TYPE_ATTACK)
+            if (type != RuneEffectType.RET_None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 // ATTACK was filtered out above, so only wire values 1 to 12 go out here. The
                 // reader casts the wire integer straight to RuneEffectType, so each literal must
                 // equal that member's numeric value for a round trip to keep the effect type.
                 switch (type)
                 {
-                    case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK:
+                    case RuneEffectType.RET_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK_CURRENT_HP:
+                    case RuneEffectType.RET_AddAttack:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK_CURSED_HP:
+                    case RuneEffectType.RET_AddAttackPercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_ATTCK_NEED_HP:
+                    case RuneEffectType.RET_AddDefence:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_DEFENSE:
+                    case RuneEffectType.RET_AddDefencePercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_FORTUNA_PROBABILITY:
+                    case RuneEffectType.RET_AddHeal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_HP:
+                    case RuneEffectType.RET_AddHealPercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_HP_RECOVERY_RATE:
+                    case RuneEffectType.RET_AddHp:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_TAP_ACCELERATION_RATE_WHEN_AUTO_BATTLE:
+                    case RuneEffectType.RET_AddHpPercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_CRITICAL:
+                    case RuneEffectType.RET_AddCriticalDamagePercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_CRITICAL_DAMAGE:
+                    case RuneEffectType.RET_AddCriticalProbPercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_SPEED:
+                    case RuneEffectType.RET_AddStatusEffectResistancePercent:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, b);
                         break;
 
-                    case RuneEffectType.RUNE_EFFECT_TYPE_EVASION:
+                    case ((global::Protocol.RuneEffectType)12):
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, b);
                         break;
 
@@ -766,35 +766,35 @@ namespace Protocol
                 }
             }
             MonsterElementType element = a.element;
-            if (element != MonsterElementType.MONSTER_ELEMENT_TYPE_FIRE)
+            if (element != MonsterElementType.ME_None)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 // FIRE was filtered out above, so only wire values 2 to 6 go out here. The reader
                 // casts straight to MonsterElementType, so each literal must equal that member's
                 // numeric value.
                 switch (element)
                 {
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_FIRE:
+                    case MonsterElementType.ME_None:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
 
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_WIND:
+                    case MonsterElementType.ME_Fire:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
 
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_EARTH:
+                    case MonsterElementType.ME_Water:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
 
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_LIGHT:
+                    case MonsterElementType.ME_Tree:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
 
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_DARK:
+                    case MonsterElementType.ME_Light:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                         break;
 
-                    case MonsterElementType.MONSTER_ELEMENT_TYPE_WATER:
+                    case MonsterElementType.ME_Dark:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                         break;
 
@@ -823,7 +823,7 @@ namespace Protocol
             // sign-extended to 64 bits, so -1 costs 10 bytes while 1 costs 1.
             if (v_int != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteInt32(v_int, b);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -852,19 +852,19 @@ namespace Protocol
                         RuneEffectType type = (RuneEffectType)b.ReadInt32();
                         switch (type)
                         {
-                            case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK_CURRENT_HP:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_ATTACK_CURSED_HP:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_ATTCK_NEED_HP:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_DEFENSE:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_FORTUNA_PROBABILITY:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_HP:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_HP_RECOVERY_RATE:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_TAP_ACCELERATION_RATE_WHEN_AUTO_BATTLE:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_CRITICAL:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_CRITICAL_DAMAGE:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_SPEED:
-                            case RuneEffectType.RUNE_EFFECT_TYPE_EVASION:
+                            case RuneEffectType.RET_None:
+                            case RuneEffectType.RET_AddAttack:
+                            case RuneEffectType.RET_AddAttackPercent:
+                            case RuneEffectType.RET_AddDefence:
+                            case RuneEffectType.RET_AddDefencePercent:
+                            case RuneEffectType.RET_AddHeal:
+                            case RuneEffectType.RET_AddHealPercent:
+                            case RuneEffectType.RET_AddHp:
+                            case RuneEffectType.RET_AddHpPercent:
+                            case RuneEffectType.RET_AddCriticalDamagePercent:
+                            case RuneEffectType.RET_AddCriticalProbPercent:
+                            case RuneEffectType.RET_AddStatusEffectResistancePercent:
+                            case ((global::Protocol.RuneEffectType)12):
                                 break;
 
                             default:
@@ -886,12 +886,12 @@ namespace Protocol
                         MonsterElementType element = (MonsterElementType)b.ReadInt32();
                         switch (element)
                         {
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_FIRE:
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_WIND:
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_EARTH:
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_LIGHT:
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_DARK:
-                            case MonsterElementType.MONSTER_ELEMENT_TYPE_WATER:
+                            case MonsterElementType.ME_None:
+                            case MonsterElementType.ME_Fire:
+                            case MonsterElementType.ME_Water:
+                            case MonsterElementType.ME_Tree:
+                            case MonsterElementType.ME_Light:
+                            case MonsterElementType.ME_Dark:
                                 break;
 
                             default:
@@ -965,13 +965,13 @@ namespace Protocol
             // max, so a range such as min 5 and max 2 is written as given.
             if (min != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(min, b);
             }
             uint max = a.max;
             if (max != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(max, b);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);

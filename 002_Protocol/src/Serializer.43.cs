@@ -455,93 +455,93 @@ namespace Protocol
             // NONE is skipped, so an absent field 3 leaves color unchanged on read rather than
             // resetting it. The 0–27 numbers below must stay identical to the reader's switch. A
             // new colour member needs a case in both places, or writing it throws.
-            if (monsterRuneColor != global::Protocol.MonsterRuneColor.NONE)
+            if (monsterRuneColor != global::Protocol.MonsterRuneColor.MRC_None)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 switch (monsterRuneColor)
                 {
-                    case global::Protocol.MonsterRuneColor.NONE:
+                    case global::Protocol.MonsterRuneColor.MRC_None:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.HONG:
+                    case global::Protocol.MonsterRuneColor.MRC_Red:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.HUANG:
+                    case global::Protocol.MonsterRuneColor.MRC_Orange:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.LAN:
+                    case global::Protocol.MonsterRuneColor.MRC_Yellow:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.LV:
+                    case global::Protocol.MonsterRuneColor.MRC_Green:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.JING:
+                    case global::Protocol.MonsterRuneColor.MRC_Blue:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.HUN:
+                    case global::Protocol.MonsterRuneColor.MRC_Purple:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.HAIMING:
+                    case global::Protocol.MonsterRuneColor.MRC_White:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.JINGAN:
+                    case global::Protocol.MonsterRuneColor.MRC_Emarald:
                         ProtoWriter.WriteInt32(8, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.BUDONG:
+                    case global::Protocol.MonsterRuneColor.MRC_Scarlet:
                         ProtoWriter.WriteInt32(9, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.QINGXU:
+                    case global::Protocol.MonsterRuneColor.MRC_Lightgreen:
                         ProtoWriter.WriteInt32(10, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.NIEZHANG:
+                    case global::Protocol.MonsterRuneColor.MRC_Pink:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.CHENGNUO:
+                    case global::Protocol.MonsterRuneColor.MRC_HealMyHp:
                         ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.ZHUANZHU:
+                    case global::Protocol.MonsterRuneColor.MRC_HealMyMp:
                         ProtoWriter.WriteInt32(13, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.BIANCHI:
+                    case global::Protocol.MonsterRuneColor.MRC_IncHp:
                         ProtoWriter.WriteInt32(14, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.YUANCHEN:
+                    case global::Protocol.MonsterRuneColor.MRC_IncMp:
                         ProtoWriter.WriteInt32(15, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.JINGHUI:
+                    case global::Protocol.MonsterRuneColor.MRC_Shield:
                         ProtoWriter.WriteInt32(16, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.NIE:
+                    case global::Protocol.MonsterRuneColor.MRC_Stun:
                         ProtoWriter.WriteInt32(17, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.YI:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Blue_Dec_Orange:
                         ProtoWriter.WriteInt32(18, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.CHAN:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Orange_Dec_Blue:
                         ProtoWriter.WriteInt32(19, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.YIN:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Green_Dec_Blue:
                         ProtoWriter.WriteInt32(20, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.XI:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Red_Dec_Yellow:
                         ProtoWriter.WriteInt32(21, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.AN:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Yellow_Dec_Red:
                         ProtoWriter.WriteInt32(22, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.SHUFFLE:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Red_Inc_Green:
                         ProtoWriter.WriteInt32(23, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.CONFOUND:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Blue_Inc_Purple:
                         ProtoWriter.WriteInt32(24, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.BIND:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow:
                         ProtoWriter.WriteInt32(25, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.INSTANT_DEATH:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_White_Inc_Orange:
                         ProtoWriter.WriteInt32(26, dest);
                         break;
-                    case global::Protocol.MonsterRuneColor.BURN:
+                    case global::Protocol.MonsterRuneColor.MRC_Inc_Yellow_Inc_Red:
                         ProtoWriter.WriteInt32(27, dest);
                         break;
 
@@ -587,7 +587,7 @@ namespace Protocol
             // ALWAYS is never written, so a reader leaves cond at whatever the instance already
             // holds for it. On the wire ALWAYS is 1 and ON_BATTLE is 2. A value of 0 is not a
             // member and makes the reader throw.
-            if (setEffectCond != global::Protocol.MsgRuneSetEffect.SetEffectCond.ALWAYS)
+            if (setEffectCond != global::Protocol.MsgRuneSetEffect.SetEffectCond.Always)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 // These numbers must match the cond switch in the MsgRuneSetEffect reader and in
@@ -595,10 +595,10 @@ namespace Protocol
                 // others breaks round-tripping.
                 switch (setEffectCond)
                 {
-                    case global::Protocol.MsgRuneSetEffect.SetEffectCond.ALWAYS:
+                    case global::Protocol.MsgRuneSetEffect.SetEffectCond.Always:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::Protocol.MsgRuneSetEffect.SetEffectCond.ON_BATTLE:
+                    case global::Protocol.MsgRuneSetEffect.SetEffectCond.EachRoundStart:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -619,7 +619,7 @@ namespace Protocol
 
             // Extension data goes last, after all known fields 1–7. Readers take fields in any
             // order, so placement affects only byte layout, not meaning.
-            ProtoWriter.AppendExtensionData((object)instance, dest);
+            ProtoWriter.AppendExtensionData(instance, dest);
         }
 
         /// <summary>
@@ -669,88 +669,88 @@ namespace Protocol
                         switch (num3)
                         {
                             case 0:
-                                instance.color = global::Protocol.MonsterRuneColor.NONE;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_None;
                                 break;
                             case 1:
-                                instance.color = global::Protocol.MonsterRuneColor.HONG;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Red;
                                 break;
                             case 2:
-                                instance.color = global::Protocol.MonsterRuneColor.HUANG;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Orange;
                                 break;
                             case 3:
-                                instance.color = global::Protocol.MonsterRuneColor.LAN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Yellow;
                                 break;
                             case 4:
-                                instance.color = global::Protocol.MonsterRuneColor.LV;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Green;
                                 break;
                             case 5:
-                                instance.color = global::Protocol.MonsterRuneColor.JING;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Blue;
                                 break;
                             case 6:
-                                instance.color = global::Protocol.MonsterRuneColor.HUN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Purple;
                                 break;
                             case 7:
-                                instance.color = global::Protocol.MonsterRuneColor.HAIMING;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_White;
                                 break;
                             case 8:
-                                instance.color = global::Protocol.MonsterRuneColor.JINGAN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Emarald;
                                 break;
                             case 9:
-                                instance.color = global::Protocol.MonsterRuneColor.BUDONG;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Scarlet;
                                 break;
                             case 10:
-                                instance.color = global::Protocol.MonsterRuneColor.QINGXU;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Lightgreen;
                                 break;
                             case 11:
-                                instance.color = global::Protocol.MonsterRuneColor.NIEZHANG;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Pink;
                                 break;
                             case 12:
-                                instance.color = global::Protocol.MonsterRuneColor.CHENGNUO;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_HealMyHp;
                                 break;
                             case 13:
-                                instance.color = global::Protocol.MonsterRuneColor.ZHUANZHU;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_HealMyMp;
                                 break;
                             case 14:
-                                instance.color = global::Protocol.MonsterRuneColor.BIANCHI;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_IncHp;
                                 break;
                             case 15:
-                                instance.color = global::Protocol.MonsterRuneColor.YUANCHEN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_IncMp;
                                 break;
                             case 16:
-                                instance.color = global::Protocol.MonsterRuneColor.JINGHUI;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Shield;
                                 break;
                             case 17:
-                                instance.color = global::Protocol.MonsterRuneColor.NIE;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Stun;
                                 break;
                             case 18:
-                                instance.color = global::Protocol.MonsterRuneColor.YI;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Blue_Dec_Orange;
                                 break;
                             case 19:
-                                instance.color = global::Protocol.MonsterRuneColor.CHAN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Orange_Dec_Blue;
                                 break;
                             case 20:
-                                instance.color = global::Protocol.MonsterRuneColor.YIN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Green_Dec_Blue;
                                 break;
                             case 21:
-                                instance.color = global::Protocol.MonsterRuneColor.XI;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Red_Dec_Yellow;
                                 break;
                             case 22:
-                                instance.color = global::Protocol.MonsterRuneColor.AN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Yellow_Dec_Red;
                                 break;
                             case 23:
-                                instance.color = global::Protocol.MonsterRuneColor.SHUFFLE;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Red_Inc_Green;
                                 break;
                             case 24:
-                                instance.color = global::Protocol.MonsterRuneColor.CONFOUND;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Blue_Inc_Purple;
                                 break;
                             case 25:
-                                instance.color = global::Protocol.MonsterRuneColor.BIND;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow;
                                 break;
                             case 26:
-                                instance.color = global::Protocol.MonsterRuneColor.INSTANT_DEATH;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_White_Inc_Orange;
                                 break;
                             case 27:
-                                instance.color = global::Protocol.MonsterRuneColor.BURN;
+                                instance.color = global::Protocol.MonsterRuneColor.MRC_Inc_Yellow_Inc_Red;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::Protocol.MonsterRuneColor), num3);
@@ -817,10 +817,10 @@ namespace Protocol
                         switch (num3)
                         {
                             case 1:
-                                instance.cond = global::Protocol.MsgRuneSetEffect.SetEffectCond.ALWAYS;
+                                instance.cond = global::Protocol.MsgRuneSetEffect.SetEffectCond.Always;
                                 break;
                             case 2:
-                                instance.cond = global::Protocol.MsgRuneSetEffect.SetEffectCond.ON_BATTLE;
+                                instance.cond = global::Protocol.MsgRuneSetEffect.SetEffectCond.EachRoundStart;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::Protocol.MsgRuneSetEffect.SetEffectCond), num3);
@@ -872,10 +872,10 @@ namespace Protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
-                case global::Protocol.MsgRuneSetEffect.SetEffectCond.ALWAYS:
+                case global::Protocol.MsgRuneSetEffect.SetEffectCond.Always:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgRuneSetEffect.SetEffectCond.ON_BATTLE:
+                case global::Protocol.MsgRuneSetEffect.SetEffectCond.EachRoundStart:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
                 default:
@@ -895,10 +895,10 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    instance = global::Protocol.MsgRuneSetEffect.SetEffectCond.ALWAYS;
+                    instance = global::Protocol.MsgRuneSetEffect.SetEffectCond.Always;
                     break;
                 case 2:
-                    instance = global::Protocol.MsgRuneSetEffect.SetEffectCond.ON_BATTLE;
+                    instance = global::Protocol.MsgRuneSetEffect.SetEffectCond.EachRoundStart;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgRuneSetEffect.SetEffectCond), num);

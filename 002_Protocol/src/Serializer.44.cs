@@ -191,16 +191,16 @@ namespace Protocol
             global::Protocol.ShipModuleType val = obj.type;
             // ENGINE is the omitted default, just as Bool is for MsgSetting; a missing field 2
             // leaves the reader's initial type in place.
-            if (val != global::Protocol.ShipModuleType.ENGINE)
+            if (val != global::Protocol.ShipModuleType.SMT_ENGINE)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (val)
                 {
-                    case global::Protocol.ShipModuleType.ENGINE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.ENGINE, dest); break;
-                    case global::Protocol.ShipModuleType.BULLET: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.BULLET, dest); break;
-                    case global::Protocol.ShipModuleType.SHIELD: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SHIELD, dest); break;
-                    case global::Protocol.ShipModuleType.ARMOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.ARMOR, dest); break;
-                    case global::Protocol.ShipModuleType.BATTERY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.BATTERY, dest); break;
+                    case global::Protocol.ShipModuleType.SMT_ENGINE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SMT_ENGINE, dest); break;
+                    case global::Protocol.ShipModuleType.SMT_ECOLOGY1: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SMT_ECOLOGY1, dest); break;
+                    case global::Protocol.ShipModuleType.SMT_ECOLOGY2: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SMT_ECOLOGY2, dest); break;
+                    case global::Protocol.ShipModuleType.SMT_NEZZ: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SMT_NEZZ, dest); break;
+                    case global::Protocol.ShipModuleType.SMT_MAX: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ShipModuleType.SMT_MAX, dest); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;
                 }
             }
@@ -241,7 +241,7 @@ namespace Protocol
                 switch (num)
                 {
                     case 1: if (obj == null) { global::Protocol.MsgShipModuleUpgrade object1 = obj = new global::Protocol.MsgShipModuleUpgrade(); global::ProtoBuf.ProtoReader.NoteObject(object1, source); } uint num1 = source.ReadUInt32(); obj.uid = num1; break;
-                    case 2: if (obj == null) { global::Protocol.MsgShipModuleUpgrade object1 = obj = new global::Protocol.MsgShipModuleUpgrade(); global::ProtoBuf.ProtoReader.NoteObject(object1, source); } int enumNumber = source.ReadInt32(); switch (enumNumber) { case (int)global::Protocol.ShipModuleType.ENGINE: obj.type = global::Protocol.ShipModuleType.ENGINE; break; case (int)global::Protocol.ShipModuleType.BULLET: obj.type = global::Protocol.ShipModuleType.BULLET; break; case (int)global::Protocol.ShipModuleType.SHIELD: obj.type = global::Protocol.ShipModuleType.SHIELD; break; case (int)global::Protocol.ShipModuleType.ARMOR: obj.type = global::Protocol.ShipModuleType.ARMOR; break; case (int)global::Protocol.ShipModuleType.BATTERY: obj.type = global::Protocol.ShipModuleType.BATTERY; break; default: source.ThrowEnumException(typeof(global::Protocol.ShipModuleType), enumNumber); break; } break;
+                    case 2: if (obj == null) { global::Protocol.MsgShipModuleUpgrade object1 = obj = new global::Protocol.MsgShipModuleUpgrade(); global::ProtoBuf.ProtoReader.NoteObject(object1, source); } int enumNumber = source.ReadInt32(); switch (enumNumber) { case (int)global::Protocol.ShipModuleType.SMT_ENGINE: obj.type = global::Protocol.ShipModuleType.SMT_ENGINE; break; case (int)global::Protocol.ShipModuleType.SMT_ECOLOGY1: obj.type = global::Protocol.ShipModuleType.SMT_ECOLOGY1; break; case (int)global::Protocol.ShipModuleType.SMT_ECOLOGY2: obj.type = global::Protocol.ShipModuleType.SMT_ECOLOGY2; break; case (int)global::Protocol.ShipModuleType.SMT_NEZZ: obj.type = global::Protocol.ShipModuleType.SMT_NEZZ; break; case (int)global::Protocol.ShipModuleType.SMT_MAX: obj.type = global::Protocol.ShipModuleType.SMT_MAX; break; default: source.ThrowEnumException(typeof(global::Protocol.ShipModuleType), enumNumber); break; } break;
                     case 3: if (obj == null) { global::Protocol.MsgShipModuleUpgrade object1 = obj = new global::Protocol.MsgShipModuleUpgrade(); global::ProtoBuf.ProtoReader.NoteObject(object1, source); } uint num3 = source.ReadUInt32(); obj.level = num3; break;
                     case 4: if (obj == null) { global::Protocol.MsgShipModuleUpgrade object1 = obj = new global::Protocol.MsgShipModuleUpgrade(); global::ProtoBuf.ProtoReader.NoteObject(object1, source); } uint num5= source.ReadUInt32(); obj.exp = num5; break;
                     // Field 5 is repeated and not packed, so each reward is its own

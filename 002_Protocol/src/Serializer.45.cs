@@ -48,7 +48,7 @@ namespace Protocol
 				// This switch fixes each member's wire number, not the enum's underlying C# value.
 				// For example, CATEGORY_SCROLL always goes out as 50, and the peer maps by these
 				// exact numbers.
-				if (val != MsgShopItem.CategoryType.CATEGORY_RUNE_BUY)
+				if (val != MsgShopItem.CategoryType.CT_Cash)
 				{
 					// The header is written before the value is matched. If the value is unmapped
 					// and throws, a header with no value is left in the output, and the whole
@@ -56,49 +56,49 @@ namespace Protocol
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 					switch (val)
 					{
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_BUY:
+						case MsgShopItem.CategoryType.CT_Cash:
 							ProtoWriter.WriteInt32((Int32)1, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_OPEN:
+						case MsgShopItem.CategoryType.CT_Rune:
 							ProtoWriter.WriteInt32((Int32)2, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_PROMISE:
+						case MsgShopItem.CategoryType.CT_BeyondStone:
 							ProtoWriter.WriteInt32((Int32)3, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_MONSTER:
+						case MsgShopItem.CategoryType.CT_Monster:
 							ProtoWriter.WriteInt32((Int32)4, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_CASH:
+						case MsgShopItem.CategoryType.CT_Capture:
 							ProtoWriter.WriteInt32((Int32)5, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_BULLET:
+						case MsgShopItem.CategoryType.CT_InstantGold:
 							ProtoWriter.WriteInt32((Int32)6, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_COIN_EXCHANGE:
+						case MsgShopItem.CategoryType.CT_Joje:
 							ProtoWriter.WriteInt32((Int32)7, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_DIAMOND_EXCHANGE:
+						case MsgShopItem.CategoryType.CT_ProfileIcon:
 							ProtoWriter.WriteInt32((Int32)8, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_SPECIAL_BUY:
+						case MsgShopItem.CategoryType.CT_Package:
 							ProtoWriter.WriteInt32((Int32)9, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_GOLD_EXCHANGE:
+						case MsgShopItem.CategoryType.CT_ItemBundle:
 							ProtoWriter.WriteInt32((Int32)10, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_RUNE_MATTER:
+						case MsgShopItem.CategoryType.CT_Crystal:
 							ProtoWriter.WriteInt32((Int32)11, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_ENERGY:
+						case MsgShopItem.CategoryType.CT_Clan:
 							ProtoWriter.WriteInt32((Int32)12, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_PRESENT:
+						case MsgShopItem.CategoryType.CT_Festival:
 							ProtoWriter.WriteInt32((Int32)13, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_GUN:
+						case ((global::Protocol.MsgShopItem.CategoryType)14):
 							ProtoWriter.WriteInt32((Int32)14, writer);
 							break;
-						case MsgShopItem.CategoryType.CATEGORY_SCROLL:
+						case MsgShopItem.CategoryType.CT_Etc:
 							ProtoWriter.WriteInt32((Int32)50, writer);
 							break;
 						default:
@@ -112,210 +112,210 @@ namespace Protocol
 			}
 			{
 				MsgShopItem.ItemType val = obj.item_type;
-				if (val != MsgShopItem.ItemType.ITEM_COLOR)
+				if (val != MsgShopItem.ItemType.IT_Gem)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 					switch (val)
 					{
-						case MsgShopItem.ItemType.ITEM_COLOR:
+						case MsgShopItem.ItemType.IT_Gem:
 							ProtoWriter.WriteInt32((Int32)1, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_PARTS:
+						case MsgShopItem.ItemType.IT_Gold:
 							ProtoWriter.WriteInt32((Int32)2, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_HP_UP:
+						case MsgShopItem.ItemType.IT_Energy:
 							ProtoWriter.WriteInt32((Int32)3, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_ATTACK_UP:
+						case MsgShopItem.ItemType.IT_ArenaTicket:
 							ProtoWriter.WriteInt32((Int32)4, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_SHIELD_UP:
+						case MsgShopItem.ItemType.IT_Rune:
 							ProtoWriter.WriteInt32((Int32)5, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_MATERIAL:
+						case MsgShopItem.ItemType.IT_BeyondStone:
 							ProtoWriter.WriteInt32((Int32)6, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR1:
+						case MsgShopItem.ItemType.IT_Monster:
 							ProtoWriter.WriteInt32((Int32)7, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR2:
+						case MsgShopItem.ItemType.IT_Gun:
 							ProtoWriter.WriteInt32((Int32)8, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR3:
+						case MsgShopItem.ItemType.IT_Bullet:
 							ProtoWriter.WriteInt32((Int32)9, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR4:
+						case MsgShopItem.ItemType.IT_InstantGold:
 							ProtoWriter.WriteInt32((Int32)10, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR5:
+						case MsgShopItem.ItemType.IT_SoulStone:
 							ProtoWriter.WriteInt32((Int32)11, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR6:
+						case MsgShopItem.ItemType.IT_ProfileIcon:
 							ProtoWriter.WriteInt32((Int32)12, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR7:
+						case MsgShopItem.ItemType.IT_MonsterEgg:
 							ProtoWriter.WriteInt32((Int32)13, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR8:
+						case MsgShopItem.ItemType.IT_InstantMonster:
 							ProtoWriter.WriteInt32((Int32)14, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR9:
+						case MsgShopItem.ItemType.IT_Food:
 							ProtoWriter.WriteInt32((Int32)15, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR10:
+						case MsgShopItem.ItemType.IT_MonsterPackage:
 							ProtoWriter.WriteInt32((Int32)16, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR11:
+						case MsgShopItem.ItemType.IT_30daysPackage:
 							ProtoWriter.WriteInt32((Int32)17, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR12:
+						case MsgShopItem.ItemType.IT_LevelupPackage:
 							ProtoWriter.WriteInt32((Int32)18, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR13:
+						case MsgShopItem.ItemType.IT_AdventurePackage:
 							ProtoWriter.WriteInt32((Int32)19, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR14:
+						case MsgShopItem.ItemType.IT_StarEssence:
 							ProtoWriter.WriteInt32((Int32)20, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR15:
+						case MsgShopItem.ItemType.IT_ItemBundle:
 							ProtoWriter.WriteInt32((Int32)21, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR16:
+						case MsgShopItem.ItemType.IT_PremiumPackage:
 							ProtoWriter.WriteInt32((Int32)22, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR17:
+						case MsgShopItem.ItemType.IT_DungeonTicket:
 							ProtoWriter.WriteInt32((Int32)23, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR18:
+						case MsgShopItem.ItemType.IT_RandomGem:
 							ProtoWriter.WriteInt32((Int32)24, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR19:
+						case MsgShopItem.ItemType.IT_RandomGold:
 							ProtoWriter.WriteInt32((Int32)25, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR20:
+						case MsgShopItem.ItemType.IT_EggPackage:
 							ProtoWriter.WriteInt32((Int32)26, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR21:
+						case MsgShopItem.ItemType.IT_RandomRune:
 							ProtoWriter.WriteInt32((Int32)27, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR22:
+						case MsgShopItem.ItemType.IT_NewStorage:
 							ProtoWriter.WriteInt32((Int32)28, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR23:
+						case MsgShopItem.ItemType.IT_MonsterEggHidden:
 							ProtoWriter.WriteInt32((Int32)29, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR24:
+						case MsgShopItem.ItemType.IT_AdventurePackage2:
 							ProtoWriter.WriteInt32((Int32)30, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_BODY_COLOR25:
+						case ((global::Protocol.MsgShopItem.ItemType)31):
 							ProtoWriter.WriteInt32((Int32)31, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_ACH_COUNT:
+						case MsgShopItem.ItemType.IT_JojeShopRefresh:
 							// The wire numbers jump from 31 to 50, and later from 53 to 55 and
 							// from 81 to 90. Each must match the peer's number for the same
 							// member.
 							ProtoWriter.WriteInt32((Int32)50, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_ALREADY_OWN:
+						case MsgShopItem.ItemType.IT_BattleContinue:
 							ProtoWriter.WriteInt32((Int32)51, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_CHARACTER_TYPE:
+						case MsgShopItem.ItemType.IT_ExtendMonsterSlot:
 							ProtoWriter.WriteInt32((Int32)52, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_TEXTURE_OFFSET_X:
+						case MsgShopItem.ItemType.IT_MaxExtendMonsterSlot:
 							ProtoWriter.WriteInt32((Int32)53, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_ITEM:
+						case MsgShopItem.ItemType.IT_WinkyDisplay:
 							ProtoWriter.WriteInt32((Int32)55, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_MONSTER_ATTACK_UP:
+						case MsgShopItem.ItemType.IT_Winky:
 							ProtoWriter.WriteInt32((Int32)56, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_MONSTER_SHIELD:
+						case MsgShopItem.ItemType.IT_MonsterDisplay:
 							ProtoWriter.WriteInt32((Int32)57, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_MONSTER_SLOW:
+						case MsgShopItem.ItemType.IT_ExtendMonsterStorage:
 							ProtoWriter.WriteInt32((Int32)58, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_MONSTER_SPEED:
+						case MsgShopItem.ItemType.IT_FestivalTicket:
 							ProtoWriter.WriteInt32((Int32)59, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_TRAINING:
+						case MsgShopItem.ItemType.IT_SkillBook:
 							ProtoWriter.WriteInt32((Int32)60, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_GRAVITY_FORCE:
+						case MsgShopItem.ItemType.IT_Promise_Package:
 							ProtoWriter.WriteInt32((Int32)61, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_NO_GRAVITY:
+						case MsgShopItem.ItemType.IT_SuperStone:
 							ProtoWriter.WriteInt32((Int32)62, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_NUMMIS_PARTY:
+						case MsgShopItem.ItemType.IT_SuperStoneStuff:
 							ProtoWriter.WriteInt32((Int32)63, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_HAPPY_MONSTER:
+						case MsgShopItem.ItemType.IT_BoosterPackage:
 							ProtoWriter.WriteInt32((Int32)64, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_HAPPY_AUTOMATIC:
+						case MsgShopItem.ItemType.IT_CostumeTicket:
 							ProtoWriter.WriteInt32((Int32)65, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_LUCKY_GAMBLE:
+						case MsgShopItem.ItemType.IT_RandomSuperStoneStuff:
 							ProtoWriter.WriteInt32((Int32)66, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_RARE_ITEM:
+						case MsgShopItem.ItemType.IT_ExtendRuneSlot:
 							ProtoWriter.WriteInt32((Int32)67, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_BOMB:
+						case MsgShopItem.ItemType.IT_StarterPackage:
 							ProtoWriter.WriteInt32((Int32)68, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_NUMMI:
+						case MsgShopItem.ItemType.IT_JuniorPackage:
 							ProtoWriter.WriteInt32((Int32)69, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_BLACKCAT:
+						case MsgShopItem.ItemType.IT_Costume:
 							ProtoWriter.WriteInt32((Int32)70, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_FAIRY:
+						case ((global::Protocol.MsgShopItem.ItemType)71):
 							ProtoWriter.WriteInt32((Int32)71, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_ROBOT:
+						case ((global::Protocol.MsgShopItem.ItemType)72):
 							ProtoWriter.WriteInt32((Int32)72, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_DING_DONG:
+						case ((global::Protocol.MsgShopItem.ItemType)73):
 							ProtoWriter.WriteInt32((Int32)73, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_TENGU:
+						case ((global::Protocol.MsgShopItem.ItemType)74):
 							ProtoWriter.WriteInt32((Int32)74, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_SWING:
+						case ((global::Protocol.MsgShopItem.ItemType)75):
 							ProtoWriter.WriteInt32((Int32)75, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_PIG:
+						case ((global::Protocol.MsgShopItem.ItemType)76):
 							ProtoWriter.WriteInt32((Int32)76, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_CAKE:
+						case ((global::Protocol.MsgShopItem.ItemType)77):
 							ProtoWriter.WriteInt32((Int32)77, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_MONDO:
+						case ((global::Protocol.MsgShopItem.ItemType)78):
 							ProtoWriter.WriteInt32((Int32)78, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_DOUBLE_SPIN:
+						case ((global::Protocol.MsgShopItem.ItemType)79):
 							ProtoWriter.WriteInt32((Int32)79, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_CHEMICA:
+						case ((global::Protocol.MsgShopItem.ItemType)80):
 							ProtoWriter.WriteInt32((Int32)80, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_RUNE_MONSTER_SPIRAL:
+						case ((global::Protocol.MsgShopItem.ItemType)81):
 							ProtoWriter.WriteInt32((Int32)81, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_USERSHIP_BUFF_ATTACK_POINT:
+						case ((global::Protocol.MsgShopItem.ItemType)90):
 							ProtoWriter.WriteInt32((Int32)90, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_USERSHIP_BUFF_DEFENSE_POINT:
+						case ((global::Protocol.MsgShopItem.ItemType)91):
 							ProtoWriter.WriteInt32((Int32)91, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_USERSHIP_BUFF_FASTCHARGE:
+						case ((global::Protocol.MsgShopItem.ItemType)92):
 							ProtoWriter.WriteInt32((Int32)92, writer);
 							break;
-						case MsgShopItem.ItemType.ITEM_USERSHIP_BUFF_ENERGYCONSUMPTION:
+						case ((global::Protocol.MsgShopItem.ItemType)93):
 							ProtoWriter.WriteInt32((Int32)93, writer);
 							break;
 						default:
@@ -328,45 +328,45 @@ namespace Protocol
 				RewardDataType val = obj.data_type;
 				// TYPE_UID is the skipped default, so a reward typed TYPE_UID leaves no field 6 on
 				// the wire.
-				if (val != RewardDataType.TYPE_UID)
+				if (val != RewardDataType.RDT_None)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 					switch (val)
 					{
-						case RewardDataType.TYPE_UID:
+						case RewardDataType.RDT_None:
 							ProtoWriter.WriteInt32((Int32)1, writer);
 							break;
-						case RewardDataType.TYPE_COIN:
+						case RewardDataType.RDT_Gem:
 							ProtoWriter.WriteInt32((Int32)2, writer);
 							break;
-						case RewardDataType.TYPE_ID:
+						case RewardDataType.RDT_Gold:
 							ProtoWriter.WriteInt32((Int32)3, writer);
 							break;
-						case RewardDataType.TYPE_DIAMOND:
+						case RewardDataType.RDT_Energy:
 							ProtoWriter.WriteInt32((Int32)4, writer);
 							break;
-						case RewardDataType.TYPE_ENERGY:
+						case RewardDataType.RDT_ArenaTicket:
 							ProtoWriter.WriteInt32((Int32)5, writer);
 							break;
-						case RewardDataType.TYPE_GOLD:
+						case RewardDataType.RDT_Uid:
 							ProtoWriter.WriteInt32((Int32)6, writer);
 							break;
-						case RewardDataType.TYPE_MATTER:
+						case RewardDataType.RDT_ClanPoint:
 							ProtoWriter.WriteInt32((Int32)7, writer);
 							break;
-						case RewardDataType.TYPE_CRYSTAL:
+						case RewardDataType.RDT_DungeonTicket:
 							ProtoWriter.WriteInt32((Int32)8, writer);
 							break;
-						case RewardDataType.TYPE_SKILL_LEVEL:
+						case RewardDataType.RDT_SoulStone:
 							ProtoWriter.WriteInt32((Int32)9, writer);
 							break;
-						case RewardDataType.TYPE_BOOSTER1:
+						case RewardDataType.RDT_CostumeTicket:
 							ProtoWriter.WriteInt32((Int32)10, writer);
 							break;
-						case RewardDataType.TYPE_BOOSTER2:
+						case RewardDataType.RDT_Costume:
 							ProtoWriter.WriteInt32((Int32)11, writer);
 							break;
-						case RewardDataType.TYPE_BOOSTER3:
+						case RewardDataType.REWARD_ITEM_7:
 							ProtoWriter.WriteInt32((Int32)12, writer);
 							break;
 						default:
@@ -407,48 +407,48 @@ namespace Protocol
 						global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 						switch (val)
 						{
-							case MsgShopItem.WhereType.WHERE_SHOP:
+							case MsgShopItem.WhereType.WT_Shop:
 								ProtoWriter.WriteInt32((Int32)1, writer);
 								break;
-							case MsgShopItem.WhereType.WHREE_SUPER:
+							case MsgShopItem.WhereType.WT_Popup:
 								ProtoWriter.WriteInt32((Int32)2, writer);
 								break;
-							case MsgShopItem.WhereType.WHREE_TOSS:
+							case MsgShopItem.WhereType.WT_GoldPopup:
 								ProtoWriter.WriteInt32((Int32)3, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_GUN:
+							case MsgShopItem.WhereType.WT_Joje:
 								ProtoWriter.WriteInt32((Int32)4, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_TSTORE:
+							case MsgShopItem.WhereType.WT_Setting:
 								ProtoWriter.WriteInt32((Int32)5, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_TLABORATORY:
+							case MsgShopItem.WhereType.WT_Gacha:
 								// No member here maps to 6. The numbers must follow the peer's
 								// definition, not the order of the C# members.
 								ProtoWriter.WriteInt32((Int32)7, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_SLABORATORY:
+							case MsgShopItem.WhereType.WT_Package:
 								ProtoWriter.WriteInt32((Int32)8, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_CCARE:
+							case MsgShopItem.WhereType.WT_Expired:
 								ProtoWriter.WriteInt32((Int32)9, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_PEG_RANK:
+							case MsgShopItem.WhereType.WT_Clan:
 								ProtoWriter.WriteInt32((Int32)10, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_PEG:
+							case MsgShopItem.WhereType.WT_Booster:
 								ProtoWriter.WriteInt32((Int32)11, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_EVENT:
+							case MsgShopItem.WhereType.WT_Festival:
 								ProtoWriter.WriteInt32((Int32)12, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_EVENT_TPASS:
+							case ((global::Protocol.MsgShopItem.WhereType)13):
 								ProtoWriter.WriteInt32((Int32)13, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_MAGNET:
+							case ((global::Protocol.MsgShopItem.WhereType)14):
 								ProtoWriter.WriteInt32((Int32)14, writer);
 								break;
-							case MsgShopItem.WhereType.WHERE_ETC:
+							case MsgShopItem.WhereType.WT_Etc:
 								ProtoWriter.WriteInt32((Int32)50, writer);
 								break;
 							default:
@@ -462,48 +462,48 @@ namespace Protocol
 			}
 			{
 				MsgShopItem.MarkType val = obj.mark;
-				if (val != MsgShopItem.MarkType.MARK_NEW)
+				if (val != MsgShopItem.MarkType.MT_Common)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 					switch (val)
 					{
-						case MsgShopItem.MarkType.MARK_NEW:
+						case MsgShopItem.MarkType.MT_Common:
 							ProtoWriter.WriteInt32((Int32)1, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_POPULAR:
+						case MsgShopItem.MarkType.MT_Hot:
 							ProtoWriter.WriteInt32((Int32)2, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_QUANTITY:
+						case MsgShopItem.MarkType.MT_Sale:
 							ProtoWriter.WriteInt32((Int32)3, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_SP:
+						case MsgShopItem.MarkType.MT_New:
 							ProtoWriter.WriteInt32((Int32)4, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_SALE:
+						case MsgShopItem.MarkType.MT_Update:
 							ProtoWriter.WriteInt32((Int32)5, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_MATTER:
+						case MsgShopItem.MarkType.MT_Unavailable:
 							ProtoWriter.WriteInt32((Int32)6, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK3:
+						case MsgShopItem.MarkType.MT_Limited:
 							ProtoWriter.WriteInt32((Int32)7, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK4:
+						case MsgShopItem.MarkType.MT_Free:
 							ProtoWriter.WriteInt32((Int32)8, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK5:
+						case MsgShopItem.MarkType.MT_Event:
 							ProtoWriter.WriteInt32((Int32)9, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK6:
+						case ((global::Protocol.MsgShopItem.MarkType)10):
 							ProtoWriter.WriteInt32((Int32)10, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK7:
+						case ((global::Protocol.MsgShopItem.MarkType)11):
 							ProtoWriter.WriteInt32((Int32)11, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK8:
+						case ((global::Protocol.MsgShopItem.MarkType)12):
 							ProtoWriter.WriteInt32((Int32)12, writer);
 							break;
-						case MsgShopItem.MarkType.MARK_BLANK9:
+						case ((global::Protocol.MsgShopItem.MarkType)13):
 							ProtoWriter.WriteInt32((Int32)13, writer);
 							break;
 						default:

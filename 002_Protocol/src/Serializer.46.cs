@@ -29,49 +29,49 @@ namespace Protocol
             // serialize. Every CategoryType member that is sent must appear in this switch.
             switch (obj)
             {
-                case global::Protocol.MsgShopItem.CategoryType.CategoryHuman:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Cash:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryEquipment:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Rune:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorySupply:
+                case global::Protocol.MsgShopItem.CategoryType.CT_BeyondStone:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryMaterial:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Monster:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryGift:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Capture:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorycostMoney:
+                case global::Protocol.MsgShopItem.CategoryType.CT_InstantGold:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorycostKongyAll:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Joje:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorycostKongy:
+                case global::Protocol.MsgShopItem.CategoryType.CT_ProfileIcon:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorycostRmbgift:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Package:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorycostStone:
+                case global::Protocol.MsgShopItem.CategoryType.CT_ItemBundle:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryMexpAll:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Crystal:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryMexp:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Clan:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryMexpRmb:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Festival:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategorySoul:
+                case ((global::Protocol.MsgShopItem.CategoryType)14):
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::Protocol.MsgShopItem.CategoryType.CategoryTest:
+                case global::Protocol.MsgShopItem.CategoryType.CT_Etc:
                     // CategoryTest sits at 50, apart from the 1–14 block. The same number 50 also
                     // stands for ItemType.Soul and WhereType.WhereTest, because codes are only
                     // unique within one enum. Which member a 50 becomes depends on which Read
@@ -106,52 +106,52 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryHuman;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Cash;
                     break;
                 case 2:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryEquipment;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Rune;
                     break;
                 case 3:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorySupply;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_BeyondStone;
                     break;
                 case 4:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryMaterial;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Monster;
                     break;
                 case 5:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryGift;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Capture;
                     break;
                 case 6:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorycostMoney;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_InstantGold;
                     break;
                 case 7:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorycostKongyAll;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Joje;
                     break;
                 case 8:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorycostKongy;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_ProfileIcon;
                     break;
                 case 9:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorycostRmbgift;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Package;
                     break;
                 case 10:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorycostStone;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_ItemBundle;
                     break;
                 case 11:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryMexpAll;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Crystal;
                     break;
                 case 12:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryMexp;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Clan;
                     break;
                 case 13:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryMexpRmb;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Festival;
                     break;
                 case 14:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategorySoul;
+                    result = ((global::Protocol.MsgShopItem.CategoryType)14);
                     break;
                 // This case must stay paired with the Write case for CategoryTest. If one side
                 // changes and the other does not, a value written by this serializer stops reading
                 // back as the same member.
                 case 50:
-                    result = global::Protocol.MsgShopItem.CategoryType.CategoryTest;
+                    result = global::Protocol.MsgShopItem.CategoryType.CT_Etc;
                     break;
                 default:
                     // Any code outside 1–14 and 50 is rejected, including 0, negative numbers and
@@ -172,209 +172,209 @@ namespace Protocol
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::Protocol.MsgShopItem.ItemType.Coin:
+                case global::Protocol.MsgShopItem.ItemType.IT_Gem:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Gold:
+                case global::Protocol.MsgShopItem.ItemType.IT_Gold:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GiftGold:
+                case global::Protocol.MsgShopItem.ItemType.IT_Energy:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Stamina:
+                case global::Protocol.MsgShopItem.ItemType.IT_ArenaTicket:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.VipLv:
+                case global::Protocol.MsgShopItem.ItemType.IT_Rune:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Mexp:
+                case global::Protocol.MsgShopItem.ItemType.IT_BeyondStone:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Human:
+                case global::Protocol.MsgShopItem.ItemType.IT_Monster:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Equipment:
+                case global::Protocol.MsgShopItem.ItemType.IT_Gun:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Formation:
+                case global::Protocol.MsgShopItem.ItemType.IT_Bullet:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.dengji:
+                case global::Protocol.MsgShopItem.ItemType.IT_InstantGold:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanExp:
+                case global::Protocol.MsgShopItem.ItemType.IT_SoulStone:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.EquipmentExp:
+                case global::Protocol.MsgShopItem.ItemType.IT_ProfileIcon:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanSkill:
+                case global::Protocol.MsgShopItem.ItemType.IT_MonsterEgg:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DrugAssist:
+                case global::Protocol.MsgShopItem.ItemType.IT_InstantMonster:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DrugExp:
+                case global::Protocol.MsgShopItem.ItemType.IT_Food:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.EquipmentPro:
+                case global::Protocol.MsgShopItem.ItemType.IT_MonsterPackage:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.ShanZi:
+                case global::Protocol.MsgShopItem.ItemType.IT_30daysPackage:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MeiRiXuanShang:
+                case global::Protocol.MsgShopItem.ItemType.IT_LevelupPackage:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MingSha:
+                case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.TianJi:
+                case global::Protocol.MsgShopItem.ItemType.IT_StarEssence:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.bingpo:
+                case global::Protocol.MsgShopItem.ItemType.IT_ItemBundle:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MoBing:
+                case global::Protocol.MsgShopItem.ItemType.IT_PremiumPackage:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.AoYi:
+                case global::Protocol.MsgShopItem.ItemType.IT_DungeonTicket:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Excavate:
+                case global::Protocol.MsgShopItem.ItemType.IT_RandomGem:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.renshigupiao:
+                case global::Protocol.MsgShopItem.ItemType.IT_RandomGold:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DayActivityProspectExp:
+                case global::Protocol.MsgShopItem.ItemType.IT_EggPackage:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DayActivityAmbush:
+                case global::Protocol.MsgShopItem.ItemType.IT_RandomRune:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.WilBorn:
+                case global::Protocol.MsgShopItem.ItemType.IT_NewStorage:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MrExtendPack:
+                case global::Protocol.MsgShopItem.ItemType.IT_MonsterEggHidden:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MrExtendSupplypack:
+                case global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage2:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MrExtendEquippack:
+                case ((global::Protocol.MsgShopItem.ItemType)31):
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Soul:
+                case global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh:
                     // Soul starts a second block at 50, and the codes from 32 to 49 have no
                     // member. Reading any of those numbers throws.
                     ProtoWriter.WriteInt32(50, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Chips:
+                case global::Protocol.MsgShopItem.ItemType.IT_BattleContinue:
                     ProtoWriter.WriteInt32(51, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.SoulRing:
+                case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterSlot:
                     ProtoWriter.WriteInt32(52, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanCallItem:
+                case global::Protocol.MsgShopItem.ItemType.IT_MaxExtendMonsterSlot:
                     ProtoWriter.WriteInt32(53, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GemOneLvup:
+                case global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay:
                     // Code 54 is skipped between HumanCallItem (53) and GemOneLvup (55). A member
                     // cannot be added at 54 here without also adding it to the Read switch.
                     ProtoWriter.WriteInt32(55, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GemTuyoOne:
+                case global::Protocol.MsgShopItem.ItemType.IT_Winky:
                     ProtoWriter.WriteInt32(56, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GemTenLvUp:
+                case global::Protocol.MsgShopItem.ItemType.IT_MonsterDisplay:
                     ProtoWriter.WriteInt32(57, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GemTuoyoTen:
+                case global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterStorage:
                     ProtoWriter.WriteInt32(58, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Wing:
+                case global::Protocol.MsgShopItem.ItemType.IT_FestivalTicket:
                     ProtoWriter.WriteInt32(59, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Fashion:
+                case global::Protocol.MsgShopItem.ItemType.IT_SkillBook:
                     ProtoWriter.WriteInt32(60, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.WingExp:
+                case global::Protocol.MsgShopItem.ItemType.IT_Promise_Package:
                     ProtoWriter.WriteInt32(61, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GeneralLuck:
+                case global::Protocol.MsgShopItem.ItemType.IT_SuperStone:
                     ProtoWriter.WriteInt32(62, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamGrid:
+                case global::Protocol.MsgShopItem.ItemType.IT_SuperStoneStuff:
                     ProtoWriter.WriteInt32(63, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamRedraw:
+                case global::Protocol.MsgShopItem.ItemType.IT_BoosterPackage:
                     ProtoWriter.WriteInt32(64, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamReset:
+                case global::Protocol.MsgShopItem.ItemType.IT_CostumeTicket:
                     ProtoWriter.WriteInt32(65, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamRandomEvent:
+                case global::Protocol.MsgShopItem.ItemType.IT_RandomSuperStoneStuff:
                     ProtoWriter.WriteInt32(66, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamTeamLuck:
+                case global::Protocol.MsgShopItem.ItemType.IT_ExtendRuneSlot:
                     ProtoWriter.WriteInt32(67, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.GemTransLevel:
+                case global::Protocol.MsgShopItem.ItemType.IT_StarterPackage:
                     ProtoWriter.WriteInt32(68, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.NextCampChallengeNum:
+                case global::Protocol.MsgShopItem.ItemType.IT_JuniorPackage:
                     ProtoWriter.WriteInt32(69, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.NextCampChallengeFree:
+                case global::Protocol.MsgShopItem.ItemType.IT_Costume:
                     ProtoWriter.WriteInt32(70, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.DreamTeamGridSpecial:
+                case ((global::Protocol.MsgShopItem.ItemType)71):
                     ProtoWriter.WriteInt32(71, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanEquipLevelUp:
+                case ((global::Protocol.MsgShopItem.ItemType)72):
                     ProtoWriter.WriteInt32(72, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanArtifactLevelUp:
+                case ((global::Protocol.MsgShopItem.ItemType)73):
                     ProtoWriter.WriteInt32(73, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.PetGet:
+                case ((global::Protocol.MsgShopItem.ItemType)74):
                     ProtoWriter.WriteInt32(74, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.HumanGradeItem:
+                case ((global::Protocol.MsgShopItem.ItemType)75):
                     ProtoWriter.WriteInt32(75, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Pada:
+                case ((global::Protocol.MsgShopItem.ItemType)76):
                     ProtoWriter.WriteInt32(76, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.AddWallMustHave:
+                case ((global::Protocol.MsgShopItem.ItemType)77):
                     ProtoWriter.WriteInt32(77, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.BirthdayCloth:
+                case ((global::Protocol.MsgShopItem.ItemType)78):
                     ProtoWriter.WriteInt32(78, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.KaiFuBuQian:
+                case ((global::Protocol.MsgShopItem.ItemType)79):
                     ProtoWriter.WriteInt32(79, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.Emoticon:
+                case ((global::Protocol.MsgShopItem.ItemType)80):
                     ProtoWriter.WriteInt32(80, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.EmoticonReset:
+                case ((global::Protocol.MsgShopItem.ItemType)81):
                     ProtoWriter.WriteInt32(81, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MysRelive:
+                case ((global::Protocol.MsgShopItem.ItemType)90):
                     // The Mys members start at 90, leaving 82–89 unassigned. 93 is the largest
                     // ItemType code and still fits in a single varint byte. A code of 128 or more
                     // would take two bytes.
                     ProtoWriter.WriteInt32(90, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MysRescue:
+                case ((global::Protocol.MsgShopItem.ItemType)91):
                     ProtoWriter.WriteInt32(91, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MysInformer:
+                case ((global::Protocol.MsgShopItem.ItemType)92):
                     ProtoWriter.WriteInt32(92, dest);
                     break;
-                case global::Protocol.MsgShopItem.ItemType.MysRefresh:
+                case ((global::Protocol.MsgShopItem.ItemType)93):
                     ProtoWriter.WriteInt32(93, dest);
                     break;
                 default:
@@ -401,202 +401,202 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    result = global::Protocol.MsgShopItem.ItemType.Coin;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Gem;
                     break;
                 case 2:
-                    result = global::Protocol.MsgShopItem.ItemType.Gold;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Gold;
                     break;
                 case 3:
-                    result = global::Protocol.MsgShopItem.ItemType.GiftGold;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Energy;
                     break;
                 case 4:
-                    result = global::Protocol.MsgShopItem.ItemType.Stamina;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ArenaTicket;
                     break;
                 case 5:
-                    result = global::Protocol.MsgShopItem.ItemType.VipLv;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Rune;
                     break;
                 case 6:
-                    result = global::Protocol.MsgShopItem.ItemType.Mexp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_BeyondStone;
                     break;
                 case 7:
-                    result = global::Protocol.MsgShopItem.ItemType.Human;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Monster;
                     break;
                 case 8:
-                    result = global::Protocol.MsgShopItem.ItemType.Equipment;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Gun;
                     break;
                 case 9:
-                    result = global::Protocol.MsgShopItem.ItemType.Formation;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Bullet;
                     break;
                 case 10:
-                    result = global::Protocol.MsgShopItem.ItemType.dengji;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_InstantGold;
                     break;
                 case 11:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanExp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_SoulStone;
                     break;
                 case 12:
-                    result = global::Protocol.MsgShopItem.ItemType.EquipmentExp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ProfileIcon;
                     break;
                 case 13:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanSkill;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_MonsterEgg;
                     break;
                 case 14:
-                    result = global::Protocol.MsgShopItem.ItemType.DrugAssist;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_InstantMonster;
                     break;
                 case 15:
-                    result = global::Protocol.MsgShopItem.ItemType.DrugExp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Food;
                     break;
                 case 16:
-                    result = global::Protocol.MsgShopItem.ItemType.EquipmentPro;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_MonsterPackage;
                     break;
                 case 17:
-                    result = global::Protocol.MsgShopItem.ItemType.ShanZi;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_30daysPackage;
                     break;
                 case 18:
-                    result = global::Protocol.MsgShopItem.ItemType.MeiRiXuanShang;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_LevelupPackage;
                     break;
                 case 19:
-                    result = global::Protocol.MsgShopItem.ItemType.MingSha;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage;
                     break;
                 case 20:
-                    result = global::Protocol.MsgShopItem.ItemType.TianJi;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_StarEssence;
                     break;
                 case 21:
-                    result = global::Protocol.MsgShopItem.ItemType.bingpo;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ItemBundle;
                     break;
                 case 22:
-                    result = global::Protocol.MsgShopItem.ItemType.MoBing;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_PremiumPackage;
                     break;
                 case 23:
-                    result = global::Protocol.MsgShopItem.ItemType.AoYi;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_DungeonTicket;
                     break;
                 case 24:
-                    result = global::Protocol.MsgShopItem.ItemType.Excavate;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_RandomGem;
                     break;
                 case 25:
-                    result = global::Protocol.MsgShopItem.ItemType.renshigupiao;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_RandomGold;
                     break;
                 case 26:
-                    result = global::Protocol.MsgShopItem.ItemType.DayActivityProspectExp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_EggPackage;
                     break;
                 case 27:
-                    result = global::Protocol.MsgShopItem.ItemType.DayActivityAmbush;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_RandomRune;
                     break;
                 case 28:
-                    result = global::Protocol.MsgShopItem.ItemType.WilBorn;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_NewStorage;
                     break;
                 case 29:
-                    result = global::Protocol.MsgShopItem.ItemType.MrExtendPack;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_MonsterEggHidden;
                     break;
                 case 30:
-                    result = global::Protocol.MsgShopItem.ItemType.MrExtendSupplypack;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_AdventurePackage2;
                     break;
                 case 31:
-                    result = global::Protocol.MsgShopItem.ItemType.MrExtendEquippack;
+                    result = ((global::Protocol.MsgShopItem.ItemType)31);
                     break;
                 case 50:
-                    result = global::Protocol.MsgShopItem.ItemType.Soul;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh;
                     break;
                 case 51:
-                    result = global::Protocol.MsgShopItem.ItemType.Chips;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_BattleContinue;
                     break;
                 case 52:
-                    result = global::Protocol.MsgShopItem.ItemType.SoulRing;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterSlot;
                     break;
                 case 53:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanCallItem;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_MaxExtendMonsterSlot;
                     break;
                 case 55:
-                    result = global::Protocol.MsgShopItem.ItemType.GemOneLvup;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay;
                     break;
                 case 56:
-                    result = global::Protocol.MsgShopItem.ItemType.GemTuyoOne;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Winky;
                     break;
                 case 57:
-                    result = global::Protocol.MsgShopItem.ItemType.GemTenLvUp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_MonsterDisplay;
                     break;
                 case 58:
-                    result = global::Protocol.MsgShopItem.ItemType.GemTuoyoTen;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ExtendMonsterStorage;
                     break;
                 case 59:
-                    result = global::Protocol.MsgShopItem.ItemType.Wing;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_FestivalTicket;
                     break;
                 case 60:
-                    result = global::Protocol.MsgShopItem.ItemType.Fashion;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_SkillBook;
                     break;
                 case 61:
-                    result = global::Protocol.MsgShopItem.ItemType.WingExp;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Promise_Package;
                     break;
                 case 62:
-                    result = global::Protocol.MsgShopItem.ItemType.GeneralLuck;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_SuperStone;
                     break;
                 case 63:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamGrid;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_SuperStoneStuff;
                     break;
                 case 64:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamRedraw;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_BoosterPackage;
                     break;
                 case 65:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamReset;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_CostumeTicket;
                     break;
                 case 66:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamRandomEvent;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_RandomSuperStoneStuff;
                     break;
                 case 67:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamTeamLuck;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_ExtendRuneSlot;
                     break;
                 case 68:
-                    result = global::Protocol.MsgShopItem.ItemType.GemTransLevel;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_StarterPackage;
                     break;
                 case 69:
-                    result = global::Protocol.MsgShopItem.ItemType.NextCampChallengeNum;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_JuniorPackage;
                     break;
                 case 70:
-                    result = global::Protocol.MsgShopItem.ItemType.NextCampChallengeFree;
+                    result = global::Protocol.MsgShopItem.ItemType.IT_Costume;
                     break;
                 case 71:
-                    result = global::Protocol.MsgShopItem.ItemType.DreamTeamGridSpecial;
+                    result = ((global::Protocol.MsgShopItem.ItemType)71);
                     break;
                 case 72:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanEquipLevelUp;
+                    result = ((global::Protocol.MsgShopItem.ItemType)72);
                     break;
                 case 73:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanArtifactLevelUp;
+                    result = ((global::Protocol.MsgShopItem.ItemType)73);
                     break;
                 case 74:
-                    result = global::Protocol.MsgShopItem.ItemType.PetGet;
+                    result = ((global::Protocol.MsgShopItem.ItemType)74);
                     break;
                 case 75:
-                    result = global::Protocol.MsgShopItem.ItemType.HumanGradeItem;
+                    result = ((global::Protocol.MsgShopItem.ItemType)75);
                     break;
                 case 76:
-                    result = global::Protocol.MsgShopItem.ItemType.Pada;
+                    result = ((global::Protocol.MsgShopItem.ItemType)76);
                     break;
                 case 77:
-                    result = global::Protocol.MsgShopItem.ItemType.AddWallMustHave;
+                    result = ((global::Protocol.MsgShopItem.ItemType)77);
                     break;
                 case 78:
-                    result = global::Protocol.MsgShopItem.ItemType.BirthdayCloth;
+                    result = ((global::Protocol.MsgShopItem.ItemType)78);
                     break;
                 case 79:
-                    result = global::Protocol.MsgShopItem.ItemType.KaiFuBuQian;
+                    result = ((global::Protocol.MsgShopItem.ItemType)79);
                     break;
                 case 80:
-                    result = global::Protocol.MsgShopItem.ItemType.Emoticon;
+                    result = ((global::Protocol.MsgShopItem.ItemType)80);
                     break;
                 case 81:
-                    result = global::Protocol.MsgShopItem.ItemType.EmoticonReset;
+                    result = ((global::Protocol.MsgShopItem.ItemType)81);
                     break;
                 case 90:
-                    result = global::Protocol.MsgShopItem.ItemType.MysRelive;
+                    result = ((global::Protocol.MsgShopItem.ItemType)90);
                     break;
                 case 91:
-                    result = global::Protocol.MsgShopItem.ItemType.MysRescue;
+                    result = ((global::Protocol.MsgShopItem.ItemType)91);
                     break;
                 case 92:
-                    result = global::Protocol.MsgShopItem.ItemType.MysInformer;
+                    result = ((global::Protocol.MsgShopItem.ItemType)92);
                     break;
                 case 93:
-                    result = global::Protocol.MsgShopItem.ItemType.MysRefresh;
+                    result = ((global::Protocol.MsgShopItem.ItemType)93);
                     break;
                 default:
                     // This rejects 0, negative numbers and every gap in the ItemType numbering:
@@ -618,43 +618,43 @@ namespace Protocol
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj)
             {
-                case global::Protocol.MsgShopItem.MarkType.NoMark:
+                case global::Protocol.MsgShopItem.MarkType.MT_Common:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.ClearPrice:
+                case global::Protocol.MsgShopItem.MarkType.MT_Hot:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.Hot:
+                case global::Protocol.MsgShopItem.MarkType.MT_Sale:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.New:
+                case global::Protocol.MsgShopItem.MarkType.MT_New:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.Recommond:
+                case global::Protocol.MsgShopItem.MarkType.MT_Update:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.OnceDailyBuy:
+                case global::Protocol.MsgShopItem.MarkType.MT_Unavailable:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.OnceWeeklyBuy:
+                case global::Protocol.MsgShopItem.MarkType.MT_Limited:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.OnceMonthlyBuy:
+                case global::Protocol.MsgShopItem.MarkType.MT_Free:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.OnceEverlengBuy:
+                case global::Protocol.MsgShopItem.MarkType.MT_Event:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.Discount:
+                case ((global::Protocol.MsgShopItem.MarkType)10):
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.preSell:
+                case ((global::Protocol.MsgShopItem.MarkType)11):
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.StepBuy:
+                case ((global::Protocol.MsgShopItem.MarkType)12):
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Protocol.MsgShopItem.MarkType.Limitedoffer:
+                case ((global::Protocol.MsgShopItem.MarkType)13):
                     ProtoWriter.WriteInt32(13, dest);
                     break;
                 default:
@@ -680,43 +680,43 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    result = global::Protocol.MsgShopItem.MarkType.NoMark;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Common;
                     break;
                 case 2:
-                    result = global::Protocol.MsgShopItem.MarkType.ClearPrice;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Hot;
                     break;
                 case 3:
-                    result = global::Protocol.MsgShopItem.MarkType.Hot;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Sale;
                     break;
                 case 4:
-                    result = global::Protocol.MsgShopItem.MarkType.New;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_New;
                     break;
                 case 5:
-                    result = global::Protocol.MsgShopItem.MarkType.Recommond;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Update;
                     break;
                 case 6:
-                    result = global::Protocol.MsgShopItem.MarkType.OnceDailyBuy;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Unavailable;
                     break;
                 case 7:
-                    result = global::Protocol.MsgShopItem.MarkType.OnceWeeklyBuy;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Limited;
                     break;
                 case 8:
-                    result = global::Protocol.MsgShopItem.MarkType.OnceMonthlyBuy;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Free;
                     break;
                 case 9:
-                    result = global::Protocol.MsgShopItem.MarkType.OnceEverlengBuy;
+                    result = global::Protocol.MsgShopItem.MarkType.MT_Event;
                     break;
                 case 10:
-                    result = global::Protocol.MsgShopItem.MarkType.Discount;
+                    result = ((global::Protocol.MsgShopItem.MarkType)10);
                     break;
                 case 11:
-                    result = global::Protocol.MsgShopItem.MarkType.preSell;
+                    result = ((global::Protocol.MsgShopItem.MarkType)11);
                     break;
                 case 12:
-                    result = global::Protocol.MsgShopItem.MarkType.StepBuy;
+                    result = ((global::Protocol.MsgShopItem.MarkType)12);
                     break;
                 case 13:
-                    result = global::Protocol.MsgShopItem.MarkType.Limitedoffer;
+                    result = ((global::Protocol.MsgShopItem.MarkType)13);
                     break;
                 default:
                     // A code of 0 is rejected even though NoMark exists. NoMark is only reached
@@ -737,48 +737,48 @@ namespace Protocol
             // change makes values fail to round-trip between client and server.
             switch (obj)
             {
-                case global::Protocol.MsgShopItem.WhereType.WhereShop:
+                case global::Protocol.MsgShopItem.WhereType.WT_Shop:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereConsume:
+                case global::Protocol.MsgShopItem.WhereType.WT_Popup:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereEudemon:
+                case global::Protocol.MsgShopItem.WhereType.WT_GoldPopup:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WherePartner:
+                case global::Protocol.MsgShopItem.WhereType.WT_Joje:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereEquip:
+                case global::Protocol.MsgShopItem.WhereType.WT_Setting:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
                 // WhereIntegral is 7, not 6. The number 6 belongs to no WhereType member, so
                 // writing never produces it and reading it throws.
-                case global::Protocol.MsgShopItem.WhereType.WhereIntegral:
+                case global::Protocol.MsgShopItem.WhereType.WT_Gacha:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereCampaign:
+                case global::Protocol.MsgShopItem.WhereType.WT_Package:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereLegion:
+                case global::Protocol.MsgShopItem.WhereType.WT_Expired:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereKongy:
+                case global::Protocol.MsgShopItem.WhereType.WT_Clan:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereXianYuan:
+                case global::Protocol.MsgShopItem.WhereType.WT_Booster:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereMedal:
+                case global::Protocol.MsgShopItem.WhereType.WT_Festival:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereWing:
+                case ((global::Protocol.MsgShopItem.WhereType)13):
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereFashion:
+                case ((global::Protocol.MsgShopItem.WhereType)14):
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::Protocol.MsgShopItem.WhereType.WhereTest:
+                case global::Protocol.MsgShopItem.WhereType.WT_Etc:
                     ProtoWriter.WriteInt32(50, dest);
                     break;
                 default:
@@ -805,46 +805,46 @@ namespace Protocol
             switch (num)
             {
                 case 1:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereShop;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Shop;
                     break;
                 case 2:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereConsume;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Popup;
                     break;
                 case 3:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereEudemon;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_GoldPopup;
                     break;
                 case 4:
-                    result = global::Protocol.MsgShopItem.WhereType.WherePartner;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Joje;
                     break;
                 case 5:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereEquip;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Setting;
                     break;
                 case 7:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereIntegral;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Gacha;
                     break;
                 case 8:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereCampaign;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Package;
                     break;
                 case 9:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereLegion;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Expired;
                     break;
                 case 10:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereKongy;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Clan;
                     break;
                 case 11:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereXianYuan;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Booster;
                     break;
                 case 12:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereMedal;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Festival;
                     break;
                 case 13:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereWing;
+                    result = ((global::Protocol.MsgShopItem.WhereType)13);
                     break;
                 case 14:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereFashion;
+                    result = ((global::Protocol.MsgShopItem.WhereType)14);
                     break;
                 case 50:
-                    result = global::Protocol.MsgShopItem.WhereType.WhereTest;
+                    result = global::Protocol.MsgShopItem.WhereType.WT_Etc;
                     break;
                 default:
                     // This rejects 0, 6, 15–49, numbers above 50 and negative numbers. Any of

@@ -34,27 +34,27 @@ namespace Protocol
 			Protocol.MsgShopItemBundle.ResetMethod resetMethod = a.reset_method;
 			// NONE (0) is never written because an absent field reads back as the enum default.
 			// That keeps a zero reset method off the wire.
-			if (resetMethod != Protocol.MsgShopItemBundle.ResetMethod.NONE)
+			if (resetMethod != Protocol.MsgShopItemBundle.ResetMethod.RM_None)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				switch (resetMethod)
 				{
-					case Protocol.MsgShopItemBundle.ResetMethod.NONE:
+					case Protocol.MsgShopItemBundle.ResetMethod.RM_None:
 						ProtoWriter.WriteInt32((int) 0, b);
 						break;
-					case Protocol.MsgShopItemBundle.ResetMethod.MONTHLY:
+					case Protocol.MsgShopItemBundle.ResetMethod.RM_Period:
 						ProtoWriter.WriteInt32((int) 1, b);
 						break;
-					case Protocol.MsgShopItemBundle.ResetMethod.WEEKLY:
+					case Protocol.MsgShopItemBundle.ResetMethod.RM_Week:
 						ProtoWriter.WriteInt32((int) 2, b);
 						break;
-					case Protocol.MsgShopItemBundle.ResetMethod.DAILY:
+					case Protocol.MsgShopItemBundle.ResetMethod.RM_Month:
 						ProtoWriter.WriteInt32((int) 3, b);
 						break;
-					case Protocol.MsgShopItemBundle.ResetMethod.TRIPLE:
+					case Protocol.MsgShopItemBundle.ResetMethod.RM_Period_Local:
 						ProtoWriter.WriteInt32((int) 4, b);
 						break;
-					case Protocol.MsgShopItemBundle.ResetMethod.INFINITE:
+					case ((global::Protocol.MsgShopItemBundle.ResetMethod)5):
 						ProtoWriter.WriteInt32((int) 5, b);
 						break;
 					default:
@@ -132,22 +132,22 @@ namespace Protocol
 						switch (value)
 						{
 							case 0:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.NONE;
+								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.RM_None;
 								break;
 							case 1:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.MONTHLY;
+								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.RM_Period;
 								break;
 							case 2:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.WEEKLY;
+								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.RM_Week;
 								break;
 							case 3:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.DAILY;
+								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.RM_Month;
 								break;
 							case 4:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.TRIPLE;
+								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.RM_Period_Local;
 								break;
 							case 5:
-								resetMethod = Protocol.MsgShopItemBundle.ResetMethod.INFINITE;
+								resetMethod = ((global::Protocol.MsgShopItemBundle.ResetMethod)5);
 								break;
 							default:
 								// A number outside 0..5 throws. A new enum value needs a case here
@@ -211,22 +211,22 @@ namespace Protocol
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			switch (a)
 			{
-				case Protocol.MsgShopItemBundle.ResetMethod.NONE:
+				case Protocol.MsgShopItemBundle.ResetMethod.RM_None:
 					ProtoWriter.WriteInt32((int) 0, b);
 					break;
-				case Protocol.MsgShopItemBundle.ResetMethod.MONTHLY:
+				case Protocol.MsgShopItemBundle.ResetMethod.RM_Period:
 					ProtoWriter.WriteInt32((int) 1, b);
 					break;
-				case Protocol.MsgShopItemBundle.ResetMethod.WEEKLY:
+				case Protocol.MsgShopItemBundle.ResetMethod.RM_Week:
 					ProtoWriter.WriteInt32((int) 2, b);
 					break;
-				case Protocol.MsgShopItemBundle.ResetMethod.DAILY:
+				case Protocol.MsgShopItemBundle.ResetMethod.RM_Month:
 					ProtoWriter.WriteInt32((int) 3, b);
 					break;
-				case Protocol.MsgShopItemBundle.ResetMethod.TRIPLE:
+				case Protocol.MsgShopItemBundle.ResetMethod.RM_Period_Local:
 					ProtoWriter.WriteInt32((int) 4, b);
 					break;
-				case Protocol.MsgShopItemBundle.ResetMethod.INFINITE:
+				case ((global::Protocol.MsgShopItemBundle.ResetMethod)5):
 					ProtoWriter.WriteInt32((int) 5, b);
 					break;
 				default:
@@ -246,22 +246,22 @@ namespace Protocol
 			switch (value)
 			{
 				case 0:
-					result = Protocol.MsgShopItemBundle.ResetMethod.NONE;
+					result = Protocol.MsgShopItemBundle.ResetMethod.RM_None;
 					break;
 				case 1:
-					result = Protocol.MsgShopItemBundle.ResetMethod.MONTHLY;
+					result = Protocol.MsgShopItemBundle.ResetMethod.RM_Period;
 					break;
 				case 2:
-					result = Protocol.MsgShopItemBundle.ResetMethod.WEEKLY;
+					result = Protocol.MsgShopItemBundle.ResetMethod.RM_Week;
 					break;
 				case 3:
-					result = Protocol.MsgShopItemBundle.ResetMethod.DAILY;
+					result = Protocol.MsgShopItemBundle.ResetMethod.RM_Month;
 					break;
 				case 4:
-					result = Protocol.MsgShopItemBundle.ResetMethod.TRIPLE;
+					result = Protocol.MsgShopItemBundle.ResetMethod.RM_Period_Local;
 					break;
 				case 5:
-					result = Protocol.MsgShopItemBundle.ResetMethod.INFINITE;
+					result = ((global::Protocol.MsgShopItemBundle.ResetMethod)5);
 					break;
 				default:
 					b.ThrowEnumException(typeof(Protocol.MsgShopItemBundle.ResetMethod), value);

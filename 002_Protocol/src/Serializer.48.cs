@@ -24,7 +24,7 @@ AppStore store;
 // store as the new instance holds it, so 1 round-trips only through that instance's initial value.
 if((store = obj.store) != (AppStore)(1))
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 switch(store)
 {
 case (AppStore)(1):
@@ -73,7 +73,7 @@ uint priceKr;
 // Varint size grows with the value: 1200 needs 11 bits and so takes 2 bytes.
 if((priceKr = obj.price_kr) != default(uint))
 {
-ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteUInt32(priceKr, writer);
 }
 // Unknown fields kept from an earlier read are re-emitted after the known ones, so data from a
@@ -337,7 +337,7 @@ uint count;
 // 300 → 2 bytes).
 if((count = obj.cnt) != default(uint))
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteUInt32(count, writer);
 }
 ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -386,7 +386,7 @@ int maxLevel;
 // A negative level is written as a sign-extended varint, so -1 takes 10 bytes of payload.
 if((maxLevel = obj.max_lev) != default(int))
 {
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 ProtoWriter.WriteInt32(maxLevel, writer);
 }
 #pragma warning disable 219
@@ -502,7 +502,7 @@ MonsterStatType statType;
 // writing.
 if((statType = obj.stat_type) != (MonsterStatType)0)
 {
-ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 switch(statType)
 {
 case (MonsterStatType)0:
@@ -534,7 +534,7 @@ MonsterStatWeightType statWeightType;
 // Weight type 1 is the default and is omitted. There is no 0 here: reading a 0 throws.
 if((statWeightType = obj.stat_weight_type) != (MonsterStatWeightType)(1))
 {
-ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 switch(statWeightType)
 {
 case (MonsterStatWeightType)1:

@@ -7,13 +7,13 @@ namespace Protocol
     /// length-prefixed sub-message. Null members are left out, so a reader keeps whatever it
     /// already holds for them.
     /// </summary>
-    private static void Write(global::MsgShopItemMetaMonster.MonsterPackage instanceObj, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::Protocol.MsgShopItemMetaMonster.MonsterPackage instanceObj, global::ProtoBuf.ProtoWriter dest)
     {
       // Only the exact type is accepted. A derived instance would lose its extra members on the
       // wire, so it fails here instead.
-      if (instanceObj.GetType() != typeof (global::MsgShopItemMetaMonster.MonsterPackage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MsgShopItemMetaMonster.MonsterPackage), instanceObj.GetType());
-      global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem1 = instanceObj.general;
+      if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaMonster.MonsterPackage))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaMonster.MonsterPackage), instanceObj.GetType());
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem1 = instanceObj.general;
       if (monsterPackageItem1 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -23,7 +23,7 @@ namespace Protocol
         global::Protocol.Serializer.Write(monsterPackageItem1, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
       }
-      global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem2 = instanceObj.must;
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem2 = instanceObj.must;
       if (monsterPackageItem2 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
@@ -31,7 +31,7 @@ namespace Protocol
         global::Protocol.Serializer.Write(monsterPackageItem2, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token2, dest);
       }
-      global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem3 = instanceObj.bonus;
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem3 = instanceObj.bonus;
       if (monsterPackageItem3 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
@@ -48,8 +48,8 @@ namespace Protocol
     /// Reads fields until ReadFieldHeader returns 0 at the end of the message or sub-item. When
     /// instanceObjOrNull is given, fields are merged into it rather than into a fresh object.
     /// </summary>
-    private static global::MsgShopItemMetaMonster.MonsterPackage Read(
-      global::MsgShopItemMetaMonster.MonsterPackage instanceObjOrNull,
+    private static global::Protocol.MsgShopItemMetaMonster.MonsterPackage Read(
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackage instanceObjOrNull,
       global::ProtoBuf.ProtoReader source)
     {
       int num1;
@@ -62,17 +62,17 @@ namespace Protocol
             // with the reader before any nested value is read.
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::MsgShopItemMetaMonster.MonsterPackage();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::Protocol.MsgShopItemMetaMonster.MonsterPackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackage, source);
               instanceObjOrNull = monsterPackage;
             }
             // The current value is passed into the nested Read, so a repeated field 1 merges into
             // the existing general item instead of replacing it, as protobuf merge rules require.
-            global::MsgShopItemMetaMonster.MonsterPackageItem general = instanceObjOrNull.general;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem general = instanceObjOrNull.general;
             global::ProtoBuf.SubItemToken num2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem obj1 = global::Protocol.Serializer.Read(general, source);
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem obj1 = global::Protocol.Serializer.Read(general, source);
             global::ProtoBuf.ProtoReader.EndSubItem(num2, source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem1 = obj1;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem1 = obj1;
             // A null result leaves the member as it was.
             if (monsterPackageItem1 != null)
             {
@@ -83,15 +83,15 @@ namespace Protocol
           case 2:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::MsgShopItemMetaMonster.MonsterPackage();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::Protocol.MsgShopItemMetaMonster.MonsterPackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackage, source);
               instanceObjOrNull = monsterPackage;
             }
-            global::MsgShopItemMetaMonster.MonsterPackageItem must = instanceObjOrNull.must;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem must = instanceObjOrNull.must;
             global::ProtoBuf.SubItemToken num3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem obj2 = global::Protocol.Serializer.Read(must, source);
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem obj2 = global::Protocol.Serializer.Read(must, source);
             global::ProtoBuf.ProtoReader.EndSubItem(num3, source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem2 = obj2;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem2 = obj2;
             if (monsterPackageItem2 != null)
             {
               instanceObjOrNull.must = monsterPackageItem2;
@@ -101,15 +101,15 @@ namespace Protocol
           case 3:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::MsgShopItemMetaMonster.MonsterPackage();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::Protocol.MsgShopItemMetaMonster.MonsterPackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackage, source);
               instanceObjOrNull = monsterPackage;
             }
-            global::MsgShopItemMetaMonster.MonsterPackageItem bonus = instanceObjOrNull.bonus;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem bonus = instanceObjOrNull.bonus;
             global::ProtoBuf.SubItemToken num4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem obj3 = global::Protocol.Serializer.Read(bonus, source);
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem obj3 = global::Protocol.Serializer.Read(bonus, source);
             global::ProtoBuf.ProtoReader.EndSubItem(num4, source);
-            global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem3 = obj3;
+            global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem3 = obj3;
             if (monsterPackageItem3 != null)
             {
               instanceObjOrNull.bonus = monsterPackageItem3;
@@ -119,7 +119,7 @@ namespace Protocol
           default:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::MsgShopItemMetaMonster.MonsterPackage();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::Protocol.MsgShopItemMetaMonster.MonsterPackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackage, source);
               instanceObjOrNull = monsterPackage;
             }
@@ -132,7 +132,7 @@ namespace Protocol
       // An empty message still yields a new instance, so callers never get null back.
       if (instanceObjOrNull == null)
       {
-        global::MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::MsgShopItemMetaMonster.MonsterPackage();
+        global::Protocol.MsgShopItemMetaMonster.MonsterPackage monsterPackage = new global::Protocol.MsgShopItemMetaMonster.MonsterPackage();
         global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackage, source);
         instanceObjOrNull = monsterPackage;
       }
@@ -144,11 +144,11 @@ namespace Protocol
     /// prob_list entry is its own field-3 sub-message.
     /// </summary>
     private static void Write(
-      global::MsgShopItemMetaMonster.MonsterPackageItem instanceObj,
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem instanceObj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      if (instanceObj.GetType() != typeof (global::MsgShopItemMetaMonster.MonsterPackageItem))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MsgShopItemMetaMonster.MonsterPackageItem), instanceObj.GetType());
+      if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem), instanceObj.GetType());
       uint uid = instanceObj.uid;
       // Zero is the default and is omitted. The int cast keeps every nonzero uint nonzero, e.g.
       // 0xFFFFFFFF becomes -1.
@@ -166,15 +166,15 @@ namespace Protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(cnt, dest);
       }
-      global::System.Collections.Generic.List<global::MsgShopItemMetaMonster.StatWeightTypeAndProb> probList = instanceObj.prob_list;
+      global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb> probList = instanceObj.prob_list;
       // Entries are written in list order and not packed. An empty list and a null list both write
       // nothing, so the two cannot be told apart after a read.
       if (probList != null)
       {
-        global::System.Collections.Generic.List<global::MsgShopItemMetaMonster.StatWeightTypeAndProb>.Enumerator enumerator = probList.GetEnumerator();
+        global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb>.Enumerator enumerator = probList.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          global::MsgShopItemMetaMonster.StatWeightTypeAndProb current = enumerator.Current;
+          global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb current = enumerator.Current;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
           global::Protocol.Serializer.Write(current, dest);
@@ -184,8 +184,8 @@ namespace Protocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instanceObj, dest);
     }
 
-    private static global::MsgShopItemMetaMonster.MonsterPackageItem Read(
-      global::MsgShopItemMetaMonster.MonsterPackageItem instanceObjOrNull,
+    private static global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem Read(
+      global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem instanceObjOrNull,
       global::ProtoBuf.ProtoReader source)
     {
       int num1;
@@ -196,7 +196,7 @@ namespace Protocol
           case 1:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::MsgShopItemMetaMonster.MonsterPackageItem();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackageItem, source);
               instanceObjOrNull = monsterPackageItem;
             }
@@ -208,7 +208,7 @@ namespace Protocol
           case 2:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::MsgShopItemMetaMonster.MonsterPackageItem();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackageItem, source);
               instanceObjOrNull = monsterPackageItem;
             }
@@ -218,24 +218,24 @@ namespace Protocol
           case 3:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::MsgShopItemMetaMonster.MonsterPackageItem();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackageItem, source);
               instanceObjOrNull = monsterPackageItem;
             }
-            global::System.Collections.Generic.List<global::MsgShopItemMetaMonster.StatWeightTypeAndProb> probList = instanceObjOrNull.prob_list;
+            global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb> probList = instanceObjOrNull.prob_list;
             if (probList == null)
-              probList = new global::System.Collections.Generic.List<global::MsgShopItemMetaMonster.StatWeightTypeAndProb>();
+              probList = new global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb>();
             // The field number is remembered so the do-while below drains consecutive field-3
             // records in one pass. TryReadFieldHeader consumes the next header only when it
             // matches; otherwise the outer loop sees it.
             int fieldNumber = source.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::MsgShopItemMetaMonster.StatWeightTypeAndProb> statWeightTypeAndProbList = probList;
+              global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb> statWeightTypeAndProbList = probList;
               global::ProtoBuf.SubItemToken num4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Each entry starts from null, so it is a new object and is never merged with an
               // earlier entry.
-              global::MsgShopItemMetaMonster.StatWeightTypeAndProb obj = global::Protocol.Serializer.Read((global::MsgShopItemMetaMonster.StatWeightTypeAndProb) null, source);
+              global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb obj = global::Protocol.Serializer.Read((global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(num4, source);
               statWeightTypeAndProbList.Add(obj);
             }
@@ -244,7 +244,7 @@ namespace Protocol
           default:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::MsgShopItemMetaMonster.MonsterPackageItem();
+              global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem();
               global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackageItem, source);
               instanceObjOrNull = monsterPackageItem;
             }
@@ -254,7 +254,7 @@ namespace Protocol
       }
       if (instanceObjOrNull == null)
       {
-        global::MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::MsgShopItemMetaMonster.MonsterPackageItem();
+        global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem monsterPackageItem = new global::Protocol.MsgShopItemMetaMonster.MonsterPackageItem();
         global::ProtoBuf.ProtoReader.NoteObject((object) monsterPackageItem, source);
         instanceObjOrNull = monsterPackageItem;
       }
@@ -267,23 +267,23 @@ namespace Protocol
     /// float.
     /// </summary>
     private static void Write(
-      global::MsgShopItemMetaMonster.StatWeightTypeAndProb instanceObj,
+      global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb instanceObj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      if (instanceObj.GetType() != typeof (global::MsgShopItemMetaMonster.StatWeightTypeAndProb))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MsgShopItemMetaMonster.StatWeightTypeAndProb), instanceObj.GetType());
-      global::MonsterStatWeightType statWeightType = instanceObj.stat_weight_type;
+      if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb), instanceObj.GetType());
+      global::Protocol.MonsterStatWeightType statWeightType = instanceObj.stat_weight_type;
       // RED counts as the default and is not written at all, so a reader ends up with whatever
       // stat_weight_type a new instance starts with.
-      if (statWeightType != MonsterStatWeightType.MONSTER_STAT_WEIGHT_TYPE_RED)
+      if (statWeightType != MonsterStatWeightType.MS_Normal)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (statWeightType)
         {
-          case MonsterStatWeightType.MONSTER_STAT_WEIGHT_TYPE_RED:
+          case MonsterStatWeightType.MS_Normal:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case MonsterStatWeightType.MONSTER_STAT_WEIGHT_TYPE_BLUE:
+          case MonsterStatWeightType.MS_Special:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
           default:
@@ -304,13 +304,13 @@ namespace Protocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instanceObj, dest);
     }
 
-    private static global::MsgShopItemMetaMonster.StatWeightTypeAndProb Read(
-      global::MsgShopItemMetaMonster.StatWeightTypeAndProb instanceObjOrNull,
+    private static global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb Read(
+      global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb instanceObjOrNull,
       global::ProtoBuf.ProtoReader source)
     {
       // Holds the decoded type. The throwing default branch below means an unmapped wire number is
       // never assigned.
-      global::MonsterStatWeightType statWeightType = default (global::MonsterStatWeightType);
+      global::Protocol.MonsterStatWeightType statWeightType = default (global::Protocol.MonsterStatWeightType);
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
       {
@@ -319,7 +319,7 @@ namespace Protocol
           case 1:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::MsgShopItemMetaMonster.StatWeightTypeAndProb();
+              global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb();
               global::ProtoBuf.ProtoReader.NoteObject((object) weightTypeAndProb, source);
               instanceObjOrNull = weightTypeAndProb;
             }
@@ -329,22 +329,22 @@ namespace Protocol
             switch (fieldValue)
             {
               case 1:
-                statWeightType = global::MonsterStatWeightType.MONSTER_STAT_WEIGHT_TYPE_RED;
+                statWeightType = global::Protocol.MonsterStatWeightType.MS_Normal;
                 break;
               case 2:
-                statWeightType = global::MonsterStatWeightType.MONSTER_STAT_WEIGHT_TYPE_BLUE;
+                statWeightType = global::Protocol.MonsterStatWeightType.MS_Special;
                 break;
               default:
-                source.ThrowEnumException(typeof (global::MonsterStatWeightType), fieldValue);
+                source.ThrowEnumException(typeof (global::Protocol.MonsterStatWeightType), fieldValue);
                 break;
             }
-            global::MonsterStatWeightType monsterStatWeightType = statWeightType;
+            global::Protocol.MonsterStatWeightType monsterStatWeightType = statWeightType;
             instanceObjOrNull.stat_weight_type = monsterStatWeightType;
             continue;
           case 2:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::MsgShopItemMetaMonster.StatWeightTypeAndProb();
+              global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb();
               global::ProtoBuf.ProtoReader.NoteObject((object) weightTypeAndProb, source);
               instanceObjOrNull = weightTypeAndProb;
             }
@@ -354,7 +354,7 @@ namespace Protocol
           default:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::MsgShopItemMetaMonster.StatWeightTypeAndProb();
+              global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb();
               global::ProtoBuf.ProtoReader.NoteObject((object) weightTypeAndProb, source);
               instanceObjOrNull = weightTypeAndProb;
             }
@@ -364,7 +364,7 @@ namespace Protocol
       }
       if (instanceObjOrNull == null)
       {
-        global::MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::MsgShopItemMetaMonster.StatWeightTypeAndProb();
+        global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb weightTypeAndProb = new global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb();
         global::ProtoBuf.ProtoReader.NoteObject((object) weightTypeAndProb, source);
         instanceObjOrNull = weightTypeAndProb;
       }
@@ -377,11 +377,11 @@ namespace Protocol
     /// repeated special_rewards sub-messages.
     /// </summary>
     private static void Write(
-      global::MsgShopItemMetaPromisePackage instanceObj,
+      global::Protocol.MsgShopItemMetaPromisePackage instanceObj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      if (instanceObj.GetType() != typeof (global::MsgShopItemMetaPromisePackage))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MsgShopItemMetaPromisePackage), instanceObj.GetType());
+      if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaPromisePackage))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaPromisePackage), instanceObj.GetType());
       uint salePeriodDay = instanceObj.sale_period_day;
       if ((int) salePeriodDay != 0)
       {
@@ -402,13 +402,13 @@ namespace Protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(npcImg, dest);
       }
-      global::System.Collections.Generic.List<global::MsgShopItemMetaPromisePackageReward> specialRewards = instanceObj.special_rewards;
+      global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaPromisePackageReward> specialRewards = instanceObj.special_rewards;
       if (specialRewards != null)
       {
-        global::System.Collections.Generic.List<global::MsgShopItemMetaPromisePackageReward>.Enumerator enumerator = specialRewards.GetEnumerator();
+        global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaPromisePackageReward>.Enumerator enumerator = specialRewards.GetEnumerator();
         while (enumerator.MoveNext())
         {
-          global::MsgShopItemMetaPromisePackageReward current = enumerator.Current;
+          global::Protocol.MsgShopItemMetaPromisePackageReward current = enumerator.Current;
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, dest);
           global::Protocol.Serializer.Write(current, dest);
@@ -418,8 +418,8 @@ namespace Protocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instanceObj, dest);
     }
 
-    private static global::MsgShopItemMetaPromisePackage Read(
-      global::MsgShopItemMetaPromisePackage instanceObjOrNull,
+    private static global::Protocol.MsgShopItemMetaPromisePackage Read(
+      global::Protocol.MsgShopItemMetaPromisePackage instanceObjOrNull,
       global::ProtoBuf.ProtoReader source)
     {
       int num1;
@@ -430,7 +430,7 @@ namespace Protocol
           case 1:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+              global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
               instanceObjOrNull = metaPromisePackage;
             }
@@ -440,7 +440,7 @@ namespace Protocol
           case 2:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+              global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
               instanceObjOrNull = metaPromisePackage;
             }
@@ -451,7 +451,7 @@ namespace Protocol
           case 3:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+              global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
               instanceObjOrNull = metaPromisePackage;
             }
@@ -466,21 +466,21 @@ namespace Protocol
           case 4:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+              global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
               instanceObjOrNull = metaPromisePackage;
             }
-            global::System.Collections.Generic.List<global::MsgShopItemMetaPromisePackageReward> specialRewards = instanceObjOrNull.special_rewards;
+            global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaPromisePackageReward> specialRewards = instanceObjOrNull.special_rewards;
             if (specialRewards == null)
-              specialRewards = new global::System.Collections.Generic.List<global::MsgShopItemMetaPromisePackageReward>();
+              specialRewards = new global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaPromisePackageReward>();
             // Uses the same consecutive-run reading as prob_list, and each reward is read into a
             // new object.
             int fieldNumber = source.FieldNumber;
             do
             {
-              global::System.Collections.Generic.List<global::MsgShopItemMetaPromisePackageReward> packageRewardList = specialRewards;
+              global::System.Collections.Generic.List<global::Protocol.MsgShopItemMetaPromisePackageReward> packageRewardList = specialRewards;
               global::ProtoBuf.SubItemToken num4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-              global::MsgShopItemMetaPromisePackageReward obj = global::Protocol.Serializer.Read((global::MsgShopItemMetaPromisePackageReward) null, source);
+              global::Protocol.MsgShopItemMetaPromisePackageReward obj = global::Protocol.Serializer.Read((global::Protocol.MsgShopItemMetaPromisePackageReward) null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(num4, source);
               packageRewardList.Add(obj);
             }
@@ -489,7 +489,7 @@ namespace Protocol
           default:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+              global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
               global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
               instanceObjOrNull = metaPromisePackage;
             }
@@ -499,7 +499,7 @@ namespace Protocol
       }
       if (instanceObjOrNull == null)
       {
-        global::MsgShopItemMetaPromisePackage metaPromisePackage = new global::MsgShopItemMetaPromisePackage();
+        global::Protocol.MsgShopItemMetaPromisePackage metaPromisePackage = new global::Protocol.MsgShopItemMetaPromisePackage();
         global::ProtoBuf.ProtoReader.NoteObject((object) metaPromisePackage, source);
         instanceObjOrNull = metaPromisePackage;
       }
@@ -511,52 +511,52 @@ namespace Protocol
     /// below, field 2 is value_data and field 3 is the uid_data sub-message.
     /// </summary>
     private static void Write(
-      global::MsgShopItemMetaPromisePackageReward instanceObj,
+      global::Protocol.MsgShopItemMetaPromisePackageReward instanceObj,
       global::ProtoBuf.ProtoWriter dest)
     {
-      if (instanceObj.GetType() != typeof (global::MsgShopItemMetaPromisePackageReward))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MsgShopItemMetaPromisePackageReward), instanceObj.GetType());
-      global::RewardDataType dataType = instanceObj.data_type;
+      if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaPromisePackageReward))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaPromisePackageReward), instanceObj.GetType());
+      global::Protocol.RewardDataType dataType = instanceObj.data_type;
       // RDT_NONE is the default and is omitted, just as RED is for stat weights.
-      if (dataType != RewardDataType.RDT_NONE)
+      if (dataType != RewardDataType.RDT_None)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (dataType)
         {
-          case RewardDataType.RDT_NONE:
+          case RewardDataType.RDT_None:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case RewardDataType.RDT_PC_ITEM:
+          case RewardDataType.RDT_Gem:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case RewardDataType.RDT_PET:
+          case RewardDataType.RDT_Gold:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case RewardDataType.RDT_ATTR_POINT:
+          case RewardDataType.RDT_Energy:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
-          case RewardDataType.RDT_STAMINA:
+          case RewardDataType.RDT_ArenaTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case RewardDataType.RDT_POTION:
+          case RewardDataType.RDT_Uid:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case RewardDataType.RDT_EXP:
+          case RewardDataType.RDT_ClanPoint:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-          case RewardDataType.RDT_CASH:
+          case RewardDataType.RDT_DungeonTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
             break;
-          case RewardDataType.RDT_BLUE:
+          case RewardDataType.RDT_SoulStone:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
-          case RewardDataType.RDT_GOLD:
+          case RewardDataType.RDT_CostumeTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
             break;
-          case RewardDataType.RDT_SKILL_POINT:
+          case RewardDataType.RDT_Costume:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
             break;
-          case RewardDataType.RDT_FRIEND_CNT:
+          case RewardDataType.REWARD_ITEM_7:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
             break;
           default:
@@ -573,7 +573,7 @@ namespace Protocol
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(valueData, dest);
       }
-      global::MsgUidAndAmount uidData = instanceObj.uid_data;
+      global::Protocol.MsgUidAndAmount uidData = instanceObj.uid_data;
       if (uidData != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
@@ -584,11 +584,11 @@ namespace Protocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instanceObj, dest);
     }
 
-    private static global::MsgShopItemMetaPromisePackageReward Read(
-      global::MsgShopItemMetaPromisePackageReward instanceObjOrNull,
+    private static global::Protocol.MsgShopItemMetaPromisePackageReward Read(
+      global::Protocol.MsgShopItemMetaPromisePackageReward instanceObjOrNull,
       global::ProtoBuf.ProtoReader source)
     {
-      global::RewardDataType rewardDataType = default (global::RewardDataType);
+      global::Protocol.RewardDataType rewardDataType = default (global::Protocol.RewardDataType);
       int num1;
       while ((num1 = source.ReadFieldHeader()) > 0)
       {
@@ -597,7 +597,7 @@ namespace Protocol
           case 1:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackageReward packageReward = new global::MsgShopItemMetaPromisePackageReward();
+              global::Protocol.MsgShopItemMetaPromisePackageReward packageReward = new global::Protocol.MsgShopItemMetaPromisePackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) packageReward, source);
               instanceObjOrNull = packageReward;
             }
@@ -607,52 +607,52 @@ namespace Protocol
             switch (fieldValue)
             {
               case 1:
-                rewardDataType = global::RewardDataType.RDT_NONE;
+                rewardDataType = global::Protocol.RewardDataType.RDT_None;
                 break;
               case 2:
-                rewardDataType = global::RewardDataType.RDT_PC_ITEM;
+                rewardDataType = global::Protocol.RewardDataType.RDT_Gem;
                 break;
               case 3:
-                rewardDataType = global::RewardDataType.RDT_PET;
+                rewardDataType = global::Protocol.RewardDataType.RDT_Gold;
                 break;
               case 4:
-                rewardDataType = global::RewardDataType.RDT_ATTR_POINT;
+                rewardDataType = global::Protocol.RewardDataType.RDT_Energy;
                 break;
               case 5:
-                rewardDataType = global::RewardDataType.RDT_STAMINA;
+                rewardDataType = global::Protocol.RewardDataType.RDT_ArenaTicket;
                 break;
               case 6:
-                rewardDataType = global::RewardDataType.RDT_POTION;
+                rewardDataType = global::Protocol.RewardDataType.RDT_Uid;
                 break;
               case 7:
-                rewardDataType = global::RewardDataType.RDT_EXP;
+                rewardDataType = global::Protocol.RewardDataType.RDT_ClanPoint;
                 break;
               case 8:
-                rewardDataType = global::RewardDataType.RDT_CASH;
+                rewardDataType = global::Protocol.RewardDataType.RDT_DungeonTicket;
                 break;
               case 9:
-                rewardDataType = global::RewardDataType.RDT_BLUE;
+                rewardDataType = global::Protocol.RewardDataType.RDT_SoulStone;
                 break;
               case 10:
-                rewardDataType = global::RewardDataType.RDT_GOLD;
+                rewardDataType = global::Protocol.RewardDataType.RDT_CostumeTicket;
                 break;
               case 11:
-                rewardDataType = global::RewardDataType.RDT_SKILL_POINT;
+                rewardDataType = global::Protocol.RewardDataType.RDT_Costume;
                 break;
               case 12:
-                rewardDataType = global::RewardDataType.RDT_FRIEND_CNT;
+                rewardDataType = global::Protocol.RewardDataType.REWARD_ITEM_7;
                 break;
               default:
-                source.ThrowEnumException(typeof (global::RewardDataType), fieldValue);
+                source.ThrowEnumException(typeof (global::Protocol.RewardDataType), fieldValue);
                 break;
             }
-            global::RewardDataType rewardDataType1 = rewardDataType;
+            global::Protocol.RewardDataType rewardDataType1 = rewardDataType;
             instanceObjOrNull.data_type = rewardDataType1;
             continue;
           case 2:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackageReward packageReward = new global::MsgShopItemMetaPromisePackageReward();
+              global::Protocol.MsgShopItemMetaPromisePackageReward packageReward = new global::Protocol.MsgShopItemMetaPromisePackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) packageReward, source);
               instanceObjOrNull = packageReward;
             }
@@ -662,16 +662,16 @@ namespace Protocol
           case 3:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackageReward packageReward = new global::MsgShopItemMetaPromisePackageReward();
+              global::Protocol.MsgShopItemMetaPromisePackageReward packageReward = new global::Protocol.MsgShopItemMetaPromisePackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) packageReward, source);
               instanceObjOrNull = packageReward;
             }
-            global::MsgUidAndAmount uidData = instanceObjOrNull.uid_data;
+            global::Protocol.MsgUidAndAmount uidData = instanceObjOrNull.uid_data;
             global::ProtoBuf.SubItemToken num3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             // Merges into any existing uid_data, as the package's sub-items do.
-            global::MsgUidAndAmount obj = global::Protocol.Serializer.Read(uidData, source);
+            global::Protocol.MsgUidAndAmount obj = global::Protocol.Serializer.Read(uidData, source);
             global::ProtoBuf.ProtoReader.EndSubItem(num3, source);
-            global::MsgUidAndAmount msgUidAndAmount = obj;
+            global::Protocol.MsgUidAndAmount msgUidAndAmount = obj;
             if (msgUidAndAmount != null)
             {
               instanceObjOrNull.uid_data = msgUidAndAmount;
@@ -681,7 +681,7 @@ namespace Protocol
           default:
             if (instanceObjOrNull == null)
             {
-              global::MsgShopItemMetaPromisePackageReward packageReward = new global::MsgShopItemMetaPromisePackageReward();
+              global::Protocol.MsgShopItemMetaPromisePackageReward packageReward = new global::Protocol.MsgShopItemMetaPromisePackageReward();
               global::ProtoBuf.ProtoReader.NoteObject((object) packageReward, source);
               instanceObjOrNull = packageReward;
             }
@@ -692,7 +692,7 @@ namespace Protocol
       // Never returns null, even for an empty message.
       if (instanceObjOrNull == null)
       {
-        global::MsgShopItemMetaPromisePackageReward packageReward = new global::MsgShopItemMetaPromisePackageReward();
+        global::Protocol.MsgShopItemMetaPromisePackageReward packageReward = new global::Protocol.MsgShopItemMetaPromisePackageReward();
         global::ProtoBuf.ProtoReader.NoteObject((object) packageReward, source);
         instanceObjOrNull = packageReward;
       }

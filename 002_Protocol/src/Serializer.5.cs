@@ -34,7 +34,7 @@ namespace Protocol
                 {
                     // Header byte for field 1 as a varint is (1 << 3) | 0 = 8, followed by the
                     // value in 7-bit groups, so 300 takes 2 bytes.
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -47,7 +47,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -60,14 +60,14 @@ namespace Protocol
 
                 // The default skipped here is ONE, not zero. A grade of ONE never reaches the
                 // wire, so a reader keeps whatever grade its target object already held.
-                if (val != RewardGrade.ONE)
+                if (val != RewardGrade.RG_Normal)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     switch (val)
                     {
-                        case RewardGrade.ONE: ProtoWriter.WriteInt32((int)val, dest); break;
-                        case RewardGrade.TWO: ProtoWriter.WriteInt32((int)val, dest); break;
-                        case RewardGrade.THREE: ProtoWriter.WriteInt32((int)val, dest); break;
+                        case RewardGrade.RG_Normal: ProtoWriter.WriteInt32((int)val, dest); break;
+                        case RewardGrade.RG_Rare: ProtoWriter.WriteInt32((int)val, dest); break;
+                        case RewardGrade.RG_SuperRare: ProtoWriter.WriteInt32((int)val, dest); break;
                         // Any value other than ONE, TWO or THREE, such as an undefined number cast
                         // to RewardGrade, fails the whole write instead of emitting a number the
                         // reader would reject.
@@ -141,7 +141,7 @@ namespace Protocol
                 // Only true is written, because false is the default and is left off the wire.
                 if (val)
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
                 }
             }
@@ -204,9 +204,9 @@ namespace Protocol
 
                     switch (rawValue)
                     {
-                        case 1: newVal = RewardGrade.ONE; break;
-                        case 2: newVal = RewardGrade.TWO; break;
-                        case 3: newVal = RewardGrade.THREE; break;
+                        case 1: newVal = RewardGrade.RG_Normal; break;
+                        case 2: newVal = RewardGrade.RG_Rare; break;
+                        case 3: newVal = RewardGrade.RG_SuperRare; break;
                         // A raw value other than 1, 2 or 3, zero included, throws. A peer that
                         // sends a grade outside these three makes the whole message fail to
                         // decode.
@@ -347,7 +347,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -362,7 +362,7 @@ namespace Protocol
 
                 if (val != default(ulong))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }
@@ -465,7 +465,7 @@ namespace Protocol
 
                 if (val != default(ulong))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }
@@ -493,7 +493,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -679,7 +679,7 @@ namespace Protocol
 
                 if (val != default(ulong))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }
@@ -692,7 +692,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -705,7 +705,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -718,7 +718,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -731,7 +731,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -954,7 +954,7 @@ namespace Protocol
 
                 if (val != default(ulong))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }
@@ -967,7 +967,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -980,7 +980,7 @@ namespace Protocol
 
                 if (val != default(uint))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt32(val, dest);
                 }
             }
@@ -993,7 +993,7 @@ namespace Protocol
 
                 if (val != default(ulong))
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(val, dest);
                 }
             }

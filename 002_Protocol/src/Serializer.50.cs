@@ -153,33 +153,33 @@ namespace Protocol {
             // DAILY is treated as the default and is not written. Read never sets rule when field
             // 1 is absent, so DAILY survives a round trip only if the object being read into
             // already holds DAILY.
-            if ((e != global::Protocol.MsgShopPurchaseCond.RuleType.DAILY)) {
+            if ((e != global::Protocol.MsgShopPurchaseCond.RuleType.RT_All)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Wire values start at 1 (DAILY=1 through ACCOUNT=6), so 0 is never a valid wire
                 // value and the reader throws on it. A member outside these six throws instead of
                 // being written.
                 switch (((int)(e))) {
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.DAILY)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_All)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.WEEKLY)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Day)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.MONTHLY)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Week)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.SPECIALCARD)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Month)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.CONTENTS_CLEAR)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Period)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.ACCOUNT)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_AccountLife)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                         break;
                     }
@@ -197,34 +197,34 @@ namespace Protocol {
             global::Protocol.MsgShopPurchaseCond.WeekValue g = ((global::Protocol.MsgShopPurchaseCond)(a)).week_value;
             // SUN is the skipped default. Unlike RuleType, week numbers start at 0 (SUN=0 through
             // SAT=6), matching the reader's mapping.
-            if ((g != global::Protocol.MsgShopPurchaseCond.WeekValue.SUN)) {
+            if ((g != global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 switch (((int)(g))) {
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.SUN)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.MON)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Tue)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.TUE)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Wed)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WED)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Thu)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.THU)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Fri)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.FRI)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sat)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                         break;
                     }
-                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.SAT)): {
+                    case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sun)): {
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                         break;
                     }
@@ -262,27 +262,27 @@ namespace Protocol {
                         e = b.ReadInt32();
                         switch (e) {
                             case 1: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.DAILY;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_All;
                                 break;
                             }
                             case 2: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.WEEKLY;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Day;
                                 break;
                             }
                             case 3: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.MONTHLY;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Week;
                                 break;
                             }
                             case 4: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.SPECIALCARD;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Month;
                                 break;
                             }
                             case 5: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.CONTENTS_CLEAR;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Period;
                                 break;
                             }
                             case 6: {
-                                d = global::Protocol.MsgShopPurchaseCond.RuleType.ACCOUNT;
+                                d = global::Protocol.MsgShopPurchaseCond.RuleType.RT_AccountLife;
                                 break;
                             }
                             default: b.ThrowEnumException(typeof(global::Protocol.MsgShopPurchaseCond.RuleType), e); break;
@@ -313,31 +313,31 @@ namespace Protocol {
                         e = b.ReadInt32();
                         switch (e) {
                             case 0: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.SUN;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon;
                                 break;
                             }
                             case 1: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.MON;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Tue;
                                 break;
                             }
                             case 2: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.TUE;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Wed;
                                 break;
                             }
                             case 3: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WED;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Thu;
                                 break;
                             }
                             case 4: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.THU;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Fri;
                                 break;
                             }
                             case 5: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.FRI;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sat;
                                 break;
                             }
                             case 6: {
-                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.SAT;
+                                f = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sun;
                                 break;
                             }
                             default: b.ThrowEnumException(typeof(global::Protocol.MsgShopPurchaseCond.WeekValue), e); break;
@@ -381,27 +381,27 @@ namespace Protocol {
         private static void Write(global::Protocol.MsgShopPurchaseCond.RuleType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (((int)(a))) {
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.DAILY)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_All)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.WEEKLY)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Day)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.MONTHLY)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Week)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.SPECIALCARD)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Month)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.CONTENTS_CLEAR)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_Period)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.ACCOUNT)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.RuleType.RT_AccountLife)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 }
@@ -417,27 +417,27 @@ namespace Protocol {
             int d = b.ReadInt32();
             switch (d) {
                 case 1: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.DAILY;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_All;
                     break;
                 }
                 case 2: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.WEEKLY;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Day;
                     break;
                 }
                 case 3: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.MONTHLY;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Week;
                     break;
                 }
                 case 4: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.SPECIALCARD;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Month;
                     break;
                 }
                 case 5: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.CONTENTS_CLEAR;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_Period;
                     break;
                 }
                 case 6: {
-                    c = global::Protocol.MsgShopPurchaseCond.RuleType.ACCOUNT;
+                    c = global::Protocol.MsgShopPurchaseCond.RuleType.RT_AccountLife;
                     break;
                 }
                 default: b.ThrowEnumException(typeof(global::Protocol.MsgShopPurchaseCond.RuleType), d); break;
@@ -450,31 +450,31 @@ namespace Protocol {
         private static void Write(global::Protocol.MsgShopPurchaseCond.WeekValue a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             switch (((int)(a))) {
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.SUN)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.MON)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Tue)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.TUE)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Wed)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WED)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Thu)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.THU)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Fri)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.FRI)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sat)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, b);
                     break;
                 }
-                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.SAT)): {
+                case ((int)(global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sun)): {
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, b);
                     break;
                 }
@@ -489,31 +489,31 @@ namespace Protocol {
             int d = b.ReadInt32();
             switch (d) {
                 case 0: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.SUN;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon;
                     break;
                 }
                 case 1: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.MON;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Tue;
                     break;
                 }
                 case 2: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.TUE;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Wed;
                     break;
                 }
                 case 3: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WED;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Thu;
                     break;
                 }
                 case 4: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.THU;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Fri;
                     break;
                 }
                 case 5: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.FRI;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sat;
                     break;
                 }
                 case 6: {
-                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.SAT;
+                    c = global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Sun;
                     break;
                 }
                 default: b.ThrowEnumException(typeof(global::Protocol.MsgShopPurchaseCond.WeekValue), d); break;

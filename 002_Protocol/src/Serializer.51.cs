@@ -85,94 +85,94 @@ namespace Protocol {
                 MonsterRuneColor value = record.rewards_rune_color;
                 // MRC_INVALID is the omitted default, so the MRC_INVALID branch of the switch
                 // below is never reached from here.
-                if ((value != MonsterRuneColor.MRC_INVALID)) {
+                if ((value != MonsterRuneColor.MRC_None)) {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                     // Each enum member is mapped explicitly to its wire number, not cast.
                     // Renumbering or reordering MonsterRuneColor members does not change the
                     // output, but a new member needs a case here and in Read, or it throws.
                     switch (value) {
-                        case MonsterRuneColor.MRC_INVALID:
+                        case MonsterRuneColor.MRC_None:
                             ProtoWriter.WriteInt32(0, writer);
                             break;
-                        case MonsterRuneColor.MRC_SILVER:
+                        case MonsterRuneColor.MRC_Red:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case MonsterRuneColor.MRC_GOLD:
+                        case MonsterRuneColor.MRC_Orange:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case MonsterRuneColor.MRC_EMERALD:
+                        case MonsterRuneColor.MRC_Yellow:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case MonsterRuneColor.MRC_SAPPHIRE:
+                        case MonsterRuneColor.MRC_Green:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case MonsterRuneColor.MRC_RUBY:
+                        case MonsterRuneColor.MRC_Blue:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case MonsterRuneColor.MRC_DIAMOND:
+                        case MonsterRuneColor.MRC_Purple:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case MonsterRuneColor.MRC_LIGHT:
+                        case MonsterRuneColor.MRC_White:
                             ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case MonsterRuneColor.MRC_DARK:
+                        case MonsterRuneColor.MRC_Emarald:
                             ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case MonsterRuneColor.MRC_FIRE:
+                        case MonsterRuneColor.MRC_Scarlet:
                             ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case MonsterRuneColor.MRC_WATER:
+                        case MonsterRuneColor.MRC_Lightgreen:
                             ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND:
+                        case MonsterRuneColor.MRC_Pink:
                             ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case MonsterRuneColor.MRC_NATURE:
+                        case MonsterRuneColor.MRC_HealMyHp:
                             ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case MonsterRuneColor.MRC_INDIVIDUAL:
+                        case MonsterRuneColor.MRC_HealMyMp:
                             ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_FIRE:
+                        case MonsterRuneColor.MRC_IncHp:
                             ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_WIND:
+                        case MonsterRuneColor.MRC_IncMp:
                             ProtoWriter.WriteInt32(15, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_WATER:
+                        case MonsterRuneColor.MRC_Shield:
                             ProtoWriter.WriteInt32(16, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_NATURE:
+                        case MonsterRuneColor.MRC_Stun:
                             ProtoWriter.WriteInt32(17, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_LIGHT:
+                        case MonsterRuneColor.MRC_Inc_Blue_Dec_Orange:
                             ProtoWriter.WriteInt32(18, writer);
                             break;
-                        case MonsterRuneColor.MRC_MONSTER_DARK:
+                        case MonsterRuneColor.MRC_Inc_Orange_Dec_Blue:
                             ProtoWriter.WriteInt32(19, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_RUBBING:
+                        case MonsterRuneColor.MRC_Inc_Green_Dec_Blue:
                             ProtoWriter.WriteInt32(20, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_CRITICAL:
+                        case MonsterRuneColor.MRC_Inc_Red_Dec_Yellow:
                             ProtoWriter.WriteInt32(21, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_RECOVERY:
+                        case MonsterRuneColor.MRC_Inc_Yellow_Dec_Red:
                             ProtoWriter.WriteInt32(22, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_ATK:
+                        case MonsterRuneColor.MRC_Inc_Red_Inc_Green:
                             ProtoWriter.WriteInt32(23, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_DEF:
+                        case MonsterRuneColor.MRC_Inc_Blue_Inc_Purple:
                             ProtoWriter.WriteInt32(24, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_CONVERT:
+                        case MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow:
                             ProtoWriter.WriteInt32(25, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_RULE:
+                        case MonsterRuneColor.MRC_Inc_White_Inc_Orange:
                             ProtoWriter.WriteInt32(26, writer);
                             break;
-                        case MonsterRuneColor.MRC_WIND_VICTORY:
+                        case MonsterRuneColor.MRC_Inc_Yellow_Inc_Red:
                             ProtoWriter.WriteInt32(27, writer);
                             break;
                         default:
@@ -218,55 +218,55 @@ namespace Protocol {
                 BattleType value = record.battle_type;
                 // BT_PVE is the omitted default and is written as wire value 1, not 0. A reader
                 // that finds no field 12 leaves battle_type untouched.
-                if ((value != BattleType.BT_PVE)) {
+                if ((value != BattleType.B_Story)) {
                     ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                     switch (value) {
-                        case BattleType.BT_PVE:
+                        case BattleType.B_Story:
                             ProtoWriter.WriteInt32(1, writer);
                             break;
-                        case BattleType.BT_SURVIVE:
+                        case BattleType.B_AllDayBeyondStoneDungeon:
                             ProtoWriter.WriteInt32(2, writer);
                             break;
-                        case BattleType.BT_THANKSGIVING:
+                        case BattleType.B_DayBeyondStoneDungeon:
                             ProtoWriter.WriteInt32(3, writer);
                             break;
-                        case BattleType.BT_SOLO_RAID:
+                        case BattleType.B_AllDayRuneDungeon:
                             ProtoWriter.WriteInt32(4, writer);
                             break;
-                        case BattleType.BT_WEEKS_DUNGEON:
+                        case BattleType.B_DayRuneDungeon:
                             ProtoWriter.WriteInt32(5, writer);
                             break;
-                        case BattleType.BT_ELEMENT_DUNGEON:
+                        case BattleType.B_Arena:
                             ProtoWriter.WriteInt32(6, writer);
                             break;
-                        case BattleType.BT_CHALLENGE_MULTI:
+                        case BattleType.B_Infinite:
                             ProtoWriter.WriteInt32(7, writer);
                             break;
-                        case BattleType.BT_MAGIC_ROAD:
+                        case BattleType.B_FriendSoulStoneDungeon:
                             ProtoWriter.WriteInt32(8, writer);
                             break;
-                        case BattleType.BT_CHALLENGE_TEST:
+                        case BattleType.B_GoldDungeon:
                             ProtoWriter.WriteInt32(9, writer);
                             break;
-                        case BattleType.BT_WEATHER:
+                        case BattleType.B_Clan:
                             ProtoWriter.WriteInt32(10, writer);
                             break;
-                        case BattleType.BT_CAMPAIGN:
+                        case BattleType.B_ColossusDungeon:
                             ProtoWriter.WriteInt32(11, writer);
                             break;
-                        case BattleType.BT_CAMPAIGN_NELOSS:
+                        case BattleType.B_CVC:
                             ProtoWriter.WriteInt32(12, writer);
                             break;
-                        case BattleType.BT_FEAR_DUNGEON:
+                        case BattleType.B_LupinDungeon:
                             ProtoWriter.WriteInt32(13, writer);
                             break;
-                        case BattleType.BT_FEAR_DUNGEON_RUNE_MINE:
+                        case BattleType.B_WorldBoss:
                             ProtoWriter.WriteInt32(14, writer);
                             break;
-                        case BattleType.BT_FEAR_DUNGEON_DROP_MINE:
+                        case ((global::Protocol.BattleType)15):
                             ProtoWriter.WriteInt32(15, writer);
                             break;
-                        case BattleType.BT_FEAR_DUNGEON_SECRET_PLACE:
+                        case ((global::Protocol.BattleType)16):
                             ProtoWriter.WriteInt32(16, writer);
                             break;
                         default:
@@ -445,88 +445,88 @@ namespace Protocol {
                         int enumValue = reader.ReadInt32();
                         switch (enumValue) {
                             case 0:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_INVALID;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_None;
                                 break;
                             case 1:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_SILVER;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Red;
                                 break;
                             case 2:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_GOLD;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Orange;
                                 break;
                             case 3:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_EMERALD;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Yellow;
                                 break;
                             case 4:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_SAPPHIRE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Green;
                                 break;
                             case 5:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_RUBY;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Blue;
                                 break;
                             case 6:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_DIAMOND;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Purple;
                                 break;
                             case 7:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_LIGHT;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_White;
                                 break;
                             case 8:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_DARK;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Emarald;
                                 break;
                             case 9:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_FIRE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Scarlet;
                                 break;
                             case 10:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WATER;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Lightgreen;
                                 break;
                             case 11:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Pink;
                                 break;
                             case 12:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_NATURE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_HealMyHp;
                                 break;
                             case 13:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_INDIVIDUAL;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_HealMyMp;
                                 break;
                             case 14:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_FIRE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_IncHp;
                                 break;
                             case 15:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_WIND;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_IncMp;
                                 break;
                             case 16:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_WATER;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Shield;
                                 break;
                             case 17:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_NATURE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Stun;
                                 break;
                             case 18:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_LIGHT;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Blue_Dec_Orange;
                                 break;
                             case 19:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_MONSTER_DARK;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Orange_Dec_Blue;
                                 break;
                             case 20:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_RUBBING;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Green_Dec_Blue;
                                 break;
                             case 21:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_CRITICAL;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Red_Dec_Yellow;
                                 break;
                             case 22:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_RECOVERY;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Yellow_Dec_Red;
                                 break;
                             case 23:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_ATK;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Red_Inc_Green;
                                 break;
                             case 24:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_DEF;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Blue_Inc_Purple;
                                 break;
                             case 25:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_CONVERT;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Orange_Inc_Yellow;
                                 break;
                             case 26:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_RULE;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_White_Inc_Orange;
                                 break;
                             case 27:
-                                instance.rewards_rune_color = MonsterRuneColor.MRC_WIND_VICTORY;
+                                instance.rewards_rune_color = MonsterRuneColor.MRC_Inc_Yellow_Inc_Red;
                                 break;
                             // An unknown colour number throws rather than being stored as a raw
                             // integer or kept as extension data. Data that carries newer colours
@@ -595,52 +595,52 @@ namespace Protocol {
                         int enumValue0 = reader.ReadInt32();
                         switch (enumValue0) {
                             case 1:
-                                instance.battle_type = BattleType.BT_PVE;
+                                instance.battle_type = BattleType.B_Story;
                                 break;
                             case 2:
-                                instance.battle_type = BattleType.BT_SURVIVE;
+                                instance.battle_type = BattleType.B_AllDayBeyondStoneDungeon;
                                 break;
                             case 3:
-                                instance.battle_type = BattleType.BT_THANKSGIVING;
+                                instance.battle_type = BattleType.B_DayBeyondStoneDungeon;
                                 break;
                             case 4:
-                                instance.battle_type = BattleType.BT_SOLO_RAID;
+                                instance.battle_type = BattleType.B_AllDayRuneDungeon;
                                 break;
                             case 5:
-                                instance.battle_type = BattleType.BT_WEEKS_DUNGEON;
+                                instance.battle_type = BattleType.B_DayRuneDungeon;
                                 break;
                             case 6:
-                                instance.battle_type = BattleType.BT_ELEMENT_DUNGEON;
+                                instance.battle_type = BattleType.B_Arena;
                                 break;
                             case 7:
-                                instance.battle_type = BattleType.BT_CHALLENGE_MULTI;
+                                instance.battle_type = BattleType.B_Infinite;
                                 break;
                             case 8:
-                                instance.battle_type = BattleType.BT_MAGIC_ROAD;
+                                instance.battle_type = BattleType.B_FriendSoulStoneDungeon;
                                 break;
                             case 9:
-                                instance.battle_type = BattleType.BT_CHALLENGE_TEST;
+                                instance.battle_type = BattleType.B_GoldDungeon;
                                 break;
                             case 10:
-                                instance.battle_type = BattleType.BT_WEATHER;
+                                instance.battle_type = BattleType.B_Clan;
                                 break;
                             case 11:
-                                instance.battle_type = BattleType.BT_CAMPAIGN;
+                                instance.battle_type = BattleType.B_ColossusDungeon;
                                 break;
                             case 12:
-                                instance.battle_type = BattleType.BT_CAMPAIGN_NELOSS;
+                                instance.battle_type = BattleType.B_CVC;
                                 break;
                             case 13:
-                                instance.battle_type = BattleType.BT_FEAR_DUNGEON;
+                                instance.battle_type = BattleType.B_LupinDungeon;
                                 break;
                             case 14:
-                                instance.battle_type = BattleType.BT_FEAR_DUNGEON_RUNE_MINE;
+                                instance.battle_type = BattleType.B_WorldBoss;
                                 break;
                             case 15:
-                                instance.battle_type = BattleType.BT_FEAR_DUNGEON_DROP_MINE;
+                                instance.battle_type = ((global::Protocol.BattleType)15);
                                 break;
                             case 16:
-                                instance.battle_type = BattleType.BT_FEAR_DUNGEON_SECRET_PLACE;
+                                instance.battle_type = ((global::Protocol.BattleType)16);
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(BattleType), enumValue0);

@@ -26,24 +26,24 @@ namespace Protocol
  {uint val = obj.monster_lev;
  if (val != default(uint))
  {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(val, writer);
  }}
  {Protocol.MonsterStatWeightType val = obj.monster_weight_type;
  // Normal is skipped as the default, but the reader maps only 1 and 2, so Normal must be 1 on the
  // wire; if it were 0, an omitted field would still read back as 0 while an explicit 0 would be
  // rejected.
- if ((val != Protocol.MonsterStatWeightType.Normal))
+ if ((val != Protocol.MonsterStatWeightType.MS_Normal))
  {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 global::Protocol.MonsterStatWeightType _tmp_enum = val;
 switch (_tmp_enum)
 {
-case global::Protocol.MonsterStatWeightType.Normal:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterStatWeightType.Normal, writer);
+case global::Protocol.MonsterStatWeightType.MS_Normal:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterStatWeightType.MS_Normal, writer);
 break;
-case global::Protocol.MonsterStatWeightType.Boss:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterStatWeightType.Boss, writer);
+case global::Protocol.MonsterStatWeightType.MS_Special:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterStatWeightType.MS_Special, writer);
 break;
 default:
  // Any value outside the listed cases, such as a cast integer, throws here instead of writing an
@@ -97,13 +97,13 @@ break;
  {uint val = obj.capture_lev;
  if (val != default(uint))
  {
- ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(val, writer);
  }}
  {bool val = obj.capturable;
  if (val)
  {
- ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
  ProtoWriter.WriteBoolean(val, writer);
  }}
  {float val = obj.capture_min_prob;
@@ -115,7 +115,7 @@ break;
  {bool val = obj.is_boss;
  if (val)
  {
- ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
  ProtoWriter.WriteBoolean(val, writer);
  }}
  {List<global::Protocol.MsgUidAmountAndProb> list = obj.drop_items_hit;
@@ -142,32 +142,32 @@ break;
  {uint val = obj.mp_fill_count;
  if (val != default(uint))
  {
- ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(val, writer);
  }}
  {global::Protocol.MsgStageMonster.RareType val = obj.is_rare;
  // NORMAL is omitted as the default; the reader accepts 0 to 4, so an explicit NORMAL still
  // round-trips if another writer sends it.
- if ((val != global::Protocol.MsgStageMonster.RareType.NORMAL))
+ if ((val != global::Protocol.MsgStageMonster.RareType.Normal))
  {
- ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 global::Protocol.MsgStageMonster.RareType _tmp_enum = val;
 switch (_tmp_enum)
 {
-case global::Protocol.MsgStageMonster.RareType.NORMAL:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.NORMAL, writer);
+case global::Protocol.MsgStageMonster.RareType.Normal:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Normal, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.SILVER:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.SILVER, writer);
+case global::Protocol.MsgStageMonster.RareType.Rare:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Rare, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.GOLD:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.GOLD, writer);
+case global::Protocol.MsgStageMonster.RareType.SuperRare:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.SuperRare, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.PLATINUM:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.PLATINUM, writer);
+case global::Protocol.MsgStageMonster.RareType.Legend:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Legend, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.DANDELION:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.DANDELION, writer);
+case global::Protocol.MsgStageMonster.RareType.Event:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Event, writer);
 break;
 default:
  ProtoWriter.ThrowEnumException(writer, _tmp_enum);
@@ -177,29 +177,29 @@ break;
  {Protocol.MonsterGrade val = obj.monster_skill_grade;
  // ONE is omitted, and the reader accepts only 1 to 6, so an explicit 0 on the wire throws rather
  // than falling back to ONE.
- if ((val != Protocol.MonsterGrade.ONE))
+ if ((val != Protocol.MonsterGrade.MG_1))
  {
- ProtoWriter.WriteFieldHeader(26, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
 global::Protocol.MonsterGrade _tmp_enum = val;
 switch (_tmp_enum)
 {
-case global::Protocol.MonsterGrade.ONE:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.ONE, writer);
+case global::Protocol.MonsterGrade.MG_1:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_1, writer);
 break;
-case global::Protocol.MonsterGrade.TWO:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.TWO, writer);
+case global::Protocol.MonsterGrade.MG_2:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_2, writer);
 break;
-case global::Protocol.MonsterGrade.THREE:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.THREE, writer);
+case global::Protocol.MonsterGrade.MG_3:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_3, writer);
 break;
-case global::Protocol.MonsterGrade.FOUR:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.FOUR, writer);
+case global::Protocol.MonsterGrade.MG_4:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_4, writer);
 break;
-case global::Protocol.MonsterGrade.FIVE:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.FIVE, writer);
+case global::Protocol.MonsterGrade.MG_5:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_5, writer);
 break;
-case global::Protocol.MonsterGrade.SIX:
- ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.SIX, writer);
+case global::Protocol.MonsterGrade.MG_6:
+ ProtoWriter.WriteInt32((int)global::Protocol.MonsterGrade.MG_6, writer);
 break;
 default:
  ProtoWriter.ThrowEnumException(writer, _tmp_enum);
@@ -214,7 +214,7 @@ break;
  List<uint> dq = list;
  foreach (uint item in dq)
  {
- ProtoWriter.WriteFieldHeader(27, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
  ProtoWriter.WriteUInt32(item, writer);
  }
  }}
@@ -238,23 +238,23 @@ break;
  }}
  {global::Protocol.MsgStageMonster.MonsterCustomScaleMode val = obj.custom_scale_mode;
  // NONE is omitted as the default; the reader accepts 0 to 3.
- if ((val != global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE))
+ if ((val != global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None))
  {
- ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 global::Protocol.MsgStageMonster.MonsterCustomScaleMode _tmp_enum = val;
 switch (_tmp_enum)
 {
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs, writer);
 break;
 default:
  ProtoWriter.ThrowEnumException(writer, _tmp_enum);
@@ -309,10 +309,10 @@ enumValue = reader.ReadInt32();
 switch (enumValue)
 {
 case 1:
- val3 = Protocol.MonsterStatWeightType.Normal;
+ val3 = Protocol.MonsterStatWeightType.MS_Normal;
 break;
 case 2:
- val3 = Protocol.MonsterStatWeightType.Boss;
+ val3 = Protocol.MonsterStatWeightType.MS_Special;
 break;
 // Zero and any number other than 1 or 2 throw, so a stream must never carry an explicit 0 for this
 // field.
@@ -381,19 +381,19 @@ SubItemToken token = ProtoReader.StartSubItem(reader); global::Protocol.MsgUidAm
  switch (enumValue)
 {
 case 0:
- is_rare = global::Protocol.MsgStageMonster.RareType.NORMAL;
+ is_rare = global::Protocol.MsgStageMonster.RareType.Normal;
 break;
 case 1:
- is_rare = global::Protocol.MsgStageMonster.RareType.SILVER;
+ is_rare = global::Protocol.MsgStageMonster.RareType.Rare;
 break;
 case 2:
- is_rare = global::Protocol.MsgStageMonster.RareType.GOLD;
+ is_rare = global::Protocol.MsgStageMonster.RareType.SuperRare;
 break;
 case 3:
- is_rare = global::Protocol.MsgStageMonster.RareType.PLATINUM;
+ is_rare = global::Protocol.MsgStageMonster.RareType.Legend;
 break;
 case 4:
- is_rare = global::Protocol.MsgStageMonster.RareType.DANDELION;
+ is_rare = global::Protocol.MsgStageMonster.RareType.Event;
 break;
 default:
  reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.RareType), enumValue);
@@ -407,22 +407,22 @@ obj.is_rare = is_rare;
  switch (enumValue)
 {
 case 1:
- monster_skill_grade = Protocol.MonsterGrade.ONE;
+ monster_skill_grade = Protocol.MonsterGrade.MG_1;
 break;
 case 2:
- monster_skill_grade = Protocol.MonsterGrade.TWO;
+ monster_skill_grade = Protocol.MonsterGrade.MG_2;
 break;
 case 3:
- monster_skill_grade = Protocol.MonsterGrade.THREE;
+ monster_skill_grade = Protocol.MonsterGrade.MG_3;
 break;
 case 4:
- monster_skill_grade = Protocol.MonsterGrade.FOUR;
+ monster_skill_grade = Protocol.MonsterGrade.MG_4;
 break;
 case 5:
- monster_skill_grade = Protocol.MonsterGrade.FIVE;
+ monster_skill_grade = Protocol.MonsterGrade.MG_5;
 break;
 case 6:
- monster_skill_grade = Protocol.MonsterGrade.SIX;
+ monster_skill_grade = Protocol.MonsterGrade.MG_6;
 break;
 default:
  reader.ThrowEnumException(typeof(Protocol.MonsterGrade), enumValue);
@@ -441,7 +441,7 @@ if (reader.WireType != WireType.String)
  int num3 = reader.FieldNumber;
  do { list2.Add(reader.ReadUInt32());} while (reader.TryReadFieldHeader(num3));
 } else
-{SubItemToken token = ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Varint, reader))list2.Add(reader.ReadUInt32());ProtoReader.EndSubItem(token, reader);
+{SubItemToken token = ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Variant, reader))list2.Add(reader.ReadUInt32());ProtoReader.EndSubItem(token, reader);
 }
  break;
  case 28:
@@ -459,16 +459,16 @@ if (reader.WireType != WireType.String)
  switch (enumValue)
 {
 case 0:
- custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE;
+ custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None;
 break;
 case 1:
- custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH;
+ custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add;
 break;
 case 2:
- custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT;
+ custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul;
 break;
 case 3:
- custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX;
+ custom_scale_mode = global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs;
 break;
 default:
  reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.MonsterCustomScaleMode), enumValue);
@@ -506,23 +506,23 @@ if (reader.WireType != WireType.String)
  /// </summary>
  private static void Write(global::Protocol.MsgStageMonster.MonsterCustomScaleMode value, ProtoWriter writer)
  {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 global::Protocol.MsgStageMonster.MonsterCustomScaleMode _tmp_enum = value;
 switch (_tmp_enum)
 {
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE:
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None:
  // The numeric enum values are the wire contract; reordering or renumbering RareType members
  // changes what peers decode.
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE, writer);
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul, writer);
 break;
-case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX, writer);
+case global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs, writer);
 break;
 default:
  ProtoWriter.ThrowEnumException(writer, _tmp_enum);
@@ -539,13 +539,13 @@ int number = reader.ReadInt32();
 switch (number)
 {
 case 0:
- return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.NONE;
+ return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None;
 case 1:
- return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.WIDTH;
+ return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Add;
 case 2:
- return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.HEIGHT;
+ return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Mul;
 case 3:
- return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.RADIX;
+ return global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_Abs;
 default:
 reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.MonsterCustomScaleMode), number); return default(global::Protocol.MsgStageMonster.MonsterCustomScaleMode);
 }
@@ -556,24 +556,24 @@ reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.MonsterCustomS
  /// </summary>
  private static void Write(global::Protocol.MsgStageMonster.RareType value, ProtoWriter writer)
  {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 global::Protocol.MsgStageMonster.RareType _tmp_enum = value;
 switch (_tmp_enum)
 {
-case global::Protocol.MsgStageMonster.RareType.NORMAL:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.NORMAL, writer);
+case global::Protocol.MsgStageMonster.RareType.Normal:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Normal, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.SILVER:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.SILVER, writer);
+case global::Protocol.MsgStageMonster.RareType.Rare:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Rare, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.GOLD:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.GOLD, writer);
+case global::Protocol.MsgStageMonster.RareType.SuperRare:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.SuperRare, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.PLATINUM:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.PLATINUM, writer);
+case global::Protocol.MsgStageMonster.RareType.Legend:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Legend, writer);
 break;
-case global::Protocol.MsgStageMonster.RareType.DANDELION:
- ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.DANDELION, writer);
+case global::Protocol.MsgStageMonster.RareType.Event:
+ ProtoWriter.WriteInt32((int)global::Protocol.MsgStageMonster.RareType.Event, writer);
 break;
 default:
  ProtoWriter.ThrowEnumException(writer, _tmp_enum);
@@ -590,15 +590,15 @@ int number = reader.ReadInt32();
 switch (number)
 {
 case 0:
- return global::Protocol.MsgStageMonster.RareType.NORMAL;
+ return global::Protocol.MsgStageMonster.RareType.Normal;
 case 1:
- return global::Protocol.MsgStageMonster.RareType.SILVER;
+ return global::Protocol.MsgStageMonster.RareType.Rare;
 case 2:
- return global::Protocol.MsgStageMonster.RareType.GOLD;
+ return global::Protocol.MsgStageMonster.RareType.SuperRare;
 case 3:
- return global::Protocol.MsgStageMonster.RareType.PLATINUM;
+ return global::Protocol.MsgStageMonster.RareType.Legend;
 case 4:
- return global::Protocol.MsgStageMonster.RareType.DANDELION;
+ return global::Protocol.MsgStageMonster.RareType.Event;
 default:
 reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.RareType), number); return default(global::Protocol.MsgStageMonster.RareType);
 }
@@ -621,7 +621,7 @@ reader.ThrowEnumException(typeof(global::Protocol.MsgStageMonster.RareType), num
  // the wire.
  if (val != default(int))
  {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
  ProtoWriter.WriteInt32(val, writer);
  }}
  {List<uint> list = obj.stage_uids;

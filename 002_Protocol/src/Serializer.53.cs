@@ -33,7 +33,7 @@ namespace Protocol {
         ProtoWriter.WriteUInt32(desc, writer);
       } else {}
       MsgStatusEffect.StatusEffectType type = message.type;
-      if (type != MsgStatusEffect.StatusEffectType.None) {
+      if (type != MsgStatusEffect.StatusEffectType.SET_Buff) {
         // Enums go out as varints of their int value. A value that is not a defined member throws
         // instead of being sent, so a cast integer cannot reach the wire.
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
@@ -41,13 +41,13 @@ namespace Protocol {
         else ProtoWriter.ThrowEnumException(writer, type);
       } else {}
       MsgStatusEffect.StatusEffectSubType subType = message.sub_type;
-      if (subType != MsgStatusEffect.StatusEffectSubType.None) {
+      if (subType != MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack) {
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         if (Enum.IsDefined(typeof(MsgStatusEffect.StatusEffectSubType), subType)) ProtoWriter.WriteInt32((int) subType, writer);
         else ProtoWriter.ThrowEnumException(writer, subType);
       } else {}
       MonsterElementType element = message.element;
-      if (element != MonsterElementType.None) {
+      if (element != MonsterElementType.ME_None) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 // The None case can never run here because the enclosing check already skips None. Any value not
 // listed, such as one added to MonsterElementType later, lands in default and throws until a case
@@ -56,23 +56,23 @@ switch (element) {
 default:
 	global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, element);
 	break;
-case MonsterElementType.None:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.None), writer);
+case MonsterElementType.ME_None:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_None), writer);
 	break;
-case MonsterElementType.Wild:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.Wild), writer);
+case MonsterElementType.ME_Fire:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_Fire), writer);
 	break;
-case MonsterElementType.Holly:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.Holly), writer);
+case MonsterElementType.ME_Water:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_Water), writer);
 	break;
-case MonsterElementType.Flame:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.Flame), writer);
+case MonsterElementType.ME_Tree:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_Tree), writer);
 	break;
-case MonsterElementType.Ocean:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.Ocean), writer);
+case MonsterElementType.ME_Light:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_Light), writer);
 	break;
-case MonsterElementType.Thunder:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.Thunder), writer);
+case MonsterElementType.ME_Dark:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MonsterElementType.ME_Dark), writer);
 	break;
 }
       } else {}
@@ -103,7 +103,7 @@ case MonsterElementType.Thunder:
         ProtoWriter.WriteInt32(vInt, writer);
       } else {}
       MsgStatusEffect.StatusEffectWhere effectWhere = message.where;
-      if (effectWhere != MsgStatusEffect.StatusEffectWhere.Where_Null) {
+      if (effectWhere != MsgStatusEffect.StatusEffectWhere.SEW_All) {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 // The Where_Null case cannot run because of the check above. An unlisted member falls to default
 // and throws.
@@ -111,23 +111,23 @@ switch (effectWhere) {
 default:
 	global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, effectWhere);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Null:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Null), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_All:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_All), writer);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Time:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Time), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_Story:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_Story), writer);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Battle:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Battle), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_Dungeon:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_Dungeon), writer);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Action:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Action), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_Infinite:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_Infinite), writer);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Damage:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Damage), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_Clan:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_Clan), writer);
 	break;
-case MsgStatusEffect.StatusEffectWhere.Where_Buff:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.Where_Buff), writer);
+case MsgStatusEffect.StatusEffectWhere.SEW_Arena:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.StatusEffectWhere.SEW_Arena), writer);
 	break;
 }
       } else {}
@@ -142,7 +142,7 @@ case MsgStatusEffect.StatusEffectWhere.Where_Buff:
         ProtoWriter.EndSubItem(token, writer);
       } else {}
       MsgStatusEffect.StatusEffectIfCond ifCond = message.if_cond;
-      if (ifCond != MsgStatusEffect.StatusEffectIfCond.Cond_Null) {
+      if (ifCond != MsgStatusEffect.StatusEffectIfCond.SEIC_All) {
         ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         if (Enum.IsDefined(typeof(MsgStatusEffect.StatusEffectIfCond), ifCond)) ProtoWriter.WriteInt32((int) ifCond, writer);
         else ProtoWriter.ThrowEnumException(writer, ifCond);
@@ -150,13 +150,13 @@ case MsgStatusEffect.StatusEffectWhere.Where_Buff:
       // This field reuses StatusEffectSubType, so it skips, accepts and rejects exactly the same
       // values as field 5.
       MsgStatusEffect.StatusEffectSubType ifCondStatusEffect = message.if_cond_status_effect;
-      if (ifCondStatusEffect != MsgStatusEffect.StatusEffectSubType.None) {
+      if (ifCondStatusEffect != MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack) {
         ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         if (Enum.IsDefined(typeof(MsgStatusEffect.StatusEffectSubType), ifCondStatusEffect)) ProtoWriter.WriteInt32((int) ifCondStatusEffect, writer);
         else ProtoWriter.ThrowEnumException(writer, ifCondStatusEffect);
       } else {}
       MsgStatusEffect.Fine_Type howToFind = message.how_to_find;
-      if (howToFind != MsgStatusEffect.Fine_Type.None) {
+      if (howToFind != MsgStatusEffect.Fine_Type.target) {
         ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 // Only the members listed below can be written. Any other Fine_Type value throws even if it is
 // defined on the enum.
@@ -164,57 +164,57 @@ switch (howToFind) {
 default:
 	global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, howToFind);
 	break;
-case MsgStatusEffect.Fine_Type.None:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.None), writer);
+case MsgStatusEffect.Fine_Type.target:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.target), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Hp_Up:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Hp_Up), writer);
+case MsgStatusEffect.Fine_Type.self:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.self), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Hp_Down:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Hp_Down), writer);
+case MsgStatusEffect.Fine_Type.our_team:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.our_team), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Attack_Up:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Attack_Up), writer);
+case MsgStatusEffect.Fine_Type.low_hp:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.low_hp), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Speed_Up:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Speed_Up), writer);
+case MsgStatusEffect.Fine_Type.low_atk:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.low_atk), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Speed_Down:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Speed_Down), writer);
+case MsgStatusEffect.Fine_Type.low_def:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.low_def), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Find_On:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Find_On), writer);
+case MsgStatusEffect.Fine_Type.high_hp:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.high_hp), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Find_Never:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Find_Never), writer);
+case MsgStatusEffect.Fine_Type.high_atk:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.high_atk), writer);
 	break;
-case MsgStatusEffect.Fine_Type.Find_Battle:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.Find_Battle), writer);
+case MsgStatusEffect.Fine_Type.high_def:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Fine_Type.high_def), writer);
 	break;
 }
       } else {}
       MsgStatusEffect.Timing_Option timingOption = message.timing_option;
-      if (timingOption != MsgStatusEffect.Timing_Option.Timing_Null) {
+      if (timingOption != MsgStatusEffect.Timing_Option.none) {
         ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
         if (Enum.IsDefined(typeof(MsgStatusEffect.Timing_Option), timingOption)) ProtoWriter.WriteInt32((int) timingOption, writer);
         else ProtoWriter.ThrowEnumException(writer, timingOption);
       } else {}
       MsgStatusEffect.Target_Team targetTeam = message.target_team;
-      if (targetTeam != MsgStatusEffect.Target_Team.Team_Null) {
+      if (targetTeam != MsgStatusEffect.Target_Team.default_team) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 // Team_Null never reaches this switch. Any value other than Team_Enemy or Team_Mine throws.
 switch (targetTeam) {
 default:
 	global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, targetTeam);
 	break;
-case MsgStatusEffect.Target_Team.Team_Null:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.Team_Null), writer);
+case MsgStatusEffect.Target_Team.default_team:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.default_team), writer);
 	break;
-case MsgStatusEffect.Target_Team.Team_Enemy:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.Team_Enemy), writer);
+case MsgStatusEffect.Target_Team.enemy_team:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.enemy_team), writer);
 	break;
-case MsgStatusEffect.Target_Team.Team_Mine:
-	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.Team_Mine), writer);
+case MsgStatusEffect.Target_Team.team:
+	global::ProtoBuf.ProtoWriter.WriteInt32((int) (MsgStatusEffect.Target_Team.team), writer);
 	break;
 }
       } else {}

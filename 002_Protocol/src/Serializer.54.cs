@@ -95,55 +95,55 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.StatusEffectType), num3);
 								break;
 							case 1:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Damage;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Buff;
 								break;
 							case 2:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Heal;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Debuff;
 								break;
 							case 3:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Degeneration;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Clear;
 								break;
 							case 4:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Regeneration;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Ongoing;
 								break;
 							case 5:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Attack;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Stun;
 								break;
 							case 6:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Defense;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Silence;
 								break;
 							case 7:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.MagicPower;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Heal;
 								break;
 							case 8:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.MagicResist;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Recovery;
 								break;
 							case 9:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.HitRatio;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Shield;
 								break;
 							case 10:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Miss;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Dec;
 								break;
 							case 11:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.CriticalRatio;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Provoke;
 								break;
 							case 12:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.ResistCritical;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Boss;
 								break;
 							// The StatusEffectType numbers are not contiguous: 1 to 12 are
 							// followed by 21, 31, 41 and 51. A new member needs its own case here,
 							// or a message that carries it will throw.
 							case 21:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.AdditionNa;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_LeaderBuff;
 								break;
 							case 31:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Element;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_SelfBuff;
 								break;
 							case 41:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Condition;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Seal;
 								break;
 							case 51:
-								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.Taunt;
+								s_StatusEffectType = Protocol.MsgStatusEffect.StatusEffectType.SET_Passive;
 								break;
 						}
 						// When field 4 repeats, the last valid value wins. An invalid value throws
@@ -169,385 +169,385 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.StatusEffectSubType), num3);
 								break;
 							case 1:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack;
 								break;
 							case 2:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackDamageHealth;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffDefence;
 								break;
 							case 3:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ActionSuccessDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHeal;
 								break;
 							case 4:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MultiAttack;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalRecovery;
 								break;
 							case 5:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageCurHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalRecovery;
 								break;
 							case 6:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMaxHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalGetProb;
 								break;
 							case 7:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SealSkill;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalGetProb;
 								break;
 							case 8:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Dispel;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalProb;
 								break;
 							case 9:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectRemove;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalDamage;
 								break;
 							case 10:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SummonMonster;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffFinalValueHeal;
 								break;
 							case 21:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageAtk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttack;
 								break;
 							case 22:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefence;
 								break;
 							case 23:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMagic;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHeal;
 								break;
 							case 24:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageResist;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalRecovery;
 								break;
 							case 25:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageHit;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalRecovery;
 								break;
 							case 26:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMiss;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalGetProb;
 								break;
 							case 27:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageCriticial;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalGetProb;
 								break;
 							case 28:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageResistDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndDefence;
 								break;
 							case 29:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageAttackRange;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefenceAndHeal;
 								break;
 							case 30:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMoveSpeed;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndHeal;
 								break;
 							// The 1001–1004 cases sit between 30 and 31 in the source. Case order
 							// in a C# switch has no effect on matching, so moving them would not
 							// change the result.
 							case 1001:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Beleap;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProb;
 								break;
 							case 1002:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Bepull;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalDamage;
 								break;
 							case 1003:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Bepush;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffFinalValueHeal;
 								break;
 							case 1004:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AddHit;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProbAndDamage;
 								break;
 							case 31:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToFire;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearBuff;
 								break;
 							case 32:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToWater;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearDebuff;
 								break;
 							case 33:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToWind;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearShield;
 								break;
 							case 41:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Frenzy;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncHp;
 								break;
 							case 42:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Faint;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHp;
 								break;
 							case 43:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Freeze;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncMp;
 								break;
 							case 44:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Poison;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecMp;
 								break;
 							case 45:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Stun;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpPercentFromMaxHp;
 								break;
 							case 46:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Hide;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpAbsolute;
 								break;
 							case 47:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Sleep;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDoubleDecHpPercentFromMaxHp;
 								break;
 							case 48:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Flinch;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingTripleDecHpPercentFromMaxHp;
 								break;
 							case 49:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Berserk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingWeakPoint;
 								break;
 							case 51:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageAtk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Stun;
 								break;
 							case 52:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageDef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunElectricShock;
 								break;
 							case 53:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageMag;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunStone;
 								break;
 							case 54:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageMdef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunSleep;
 								break;
 							case 61:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.InsertDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Silence;
 								break;
 							case 71:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Revive;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyHpByEnemyDamage;
 								break;
 							case 72:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ReviveTypeNowHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyMpByEnemyDamage;
 								break;
 							case 81:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RemoveMarking;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_RecoveryMyMpByMyDamage;
 								break;
 							case 91:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CreateChainAliance;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByAbsolute;
 								break;
 							case 92:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetChainDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByMaxHp;
 								break;
 							case 93:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AliveChainDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByLev;
 								break;
 							case 101:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NoneManaconsumption;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DecEnemyMpByEnemyDamage;
 								break;
 							case 111:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StaticDamageBuff;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ProvokeMe;
 								break;
 							case 121:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffect;
 								break;
 							case 122:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PesistenceDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatus;
 								break;
 							case 123:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossHeal;
 								break;
 							case 124:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithoutProvoke;
 								break;
 							case 125:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithOngoingDec;
 								break;
 							case 126:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBoss;
 								break;
 							case 127:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBossWithoutOngoing;
 								break;
 							case 128:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicalAttackNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneGolemBoss;
 								break;
 							case 129:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatusWithClearDebuff;
 								break;
 							case 130:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneColossusBoss;
 								break;
 							case 131:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossReduceOngoingDecHp;
 								break;
 							case 132:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddAttackTurnSquare;
 								break;
 							case 201:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHp;
 								break;
 							case 202:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PersistenceDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffAttack;
 								break;
 							case 203:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffDefence;
 								break;
 							case 204:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHeal;
 								break;
 							case 205:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHpCrystalRecovery;
 								break;
 							case 206:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffMpCrystalRecovery;
 								break;
 							case 207:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalDamage;
 								break;
 							case 208:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalProb;
 								break;
 							case 209:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffStatusEffectResistance;
 								break;
 							case 210:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffAttackToEnemy;
 								break;
 							case 211:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffDefenceToEnemy;
 								break;
 							case 212:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHealToEnemy;
 								break;
 							case 213:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpAttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHpCrystalRecoveryToEnemy;
 								break;
 							case 214:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpAttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffMpCrystalRecoveryToEnemy;
 								break;
 							case 215:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpDefNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalDamageToEnemy;
 								break;
 							case 216:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpDefPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalProbToEnemy;
 								break;
 							case 217:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedUndeadBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffStatusEffectResistanceToEnemy;
 								break;
 							case 301:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalProb;
 								break;
 							case 302:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalDamage;
 								break;
 							case 303:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHp;
 								break;
 							case 304:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxDefence;
 								break;
 							case 305:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHeal;
 								break;
 							case 306:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.HitConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByElement;
 								break;
 							case 307:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DodgeConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulHptoMp;
 								break;
 							case 308:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CriticalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulMptoHp;
 								break;
 							case 309:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMp;
 								break;
 							case 310:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CriticalReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMpOurTeam;
 								break;
 							case 311:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHp;
 								break;
 							case 312:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicDefConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHpOurTeam;
 								break;
 							case 313:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ConversionConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamage;
 								break;
 							case 314:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NotStatusEffectAliveTargetConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamageOurTeam;
 								break;
 							case 315:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ManaConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamage;
 								break;
 							case 316:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ManaCostReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamageOurTeam;
 								break;
 							case 317:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DamageResistanceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfClearEnemyBuff;
 								break;
 							case 318:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DamageResistanceReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHp;
 								break;
 							case 319:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NotStatusEffectUndeadTargetConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHpOurTeam;
 								break;
 							case 320:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpHistoryConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMp;
 								break;
 							case 321:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeGroundMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMpOurTeam;
 								break;
 							case 322:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeAerialMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulHptoMp;
 								break;
 							case 323:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeOutdoorConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulMptoHp;
 								break;
 							case 324:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ChaosMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMp;
 								break;
 							case 325:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SummoningConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMpOurTeam;
 								break;
 							case 326:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMaxHpMpOurTeam;
 								break;
 							case 327:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByAbsoluteElement;
 								break;
 							case 328:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ConvertReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromEnemyMp;
 								break;
 							case 329:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHp;
 								break;
 							case 330:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BossMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMp;
 								break;
 							case 331:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMpByEnemyDamage;
 								break;
 							case 332:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BossMonsterReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTurnAccumulate;
 								break;
 							case 333:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StunConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByHpLossRate;
 								break;
 							case 334:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetMagicAttackConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTargetDebuffCount;
 								break;
 							case 335:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetMagicDefConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHpMinimum;
 								break;
 							case 401:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageShield;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SealStatusEffect;
 								break;
 							case 402:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalShield;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Persistent_Attack;
 								break;
 							case 403:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Penetrate_Up;
 								break;
 							case 404:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Chakra;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ProtectTarget;
 								break;
 							case 405:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NaConvert;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_DeterminedDeath;
 								break;
 							case 406:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BsConvert;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ResistDown;
 								break;
 							case 407:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DotHpManaUp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_CriticalsUp;
 								break;
 							case 408:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Scapegoat;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)408);
 								break;
 							case 409:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CoolDown;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)409);
 								break;
 							case 410:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AbsorbHpPercentage;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)410);
 								break;
 							case 411:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ShieldDamageReduce;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)411);
 								break;
 							case 412:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.HpRecover;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)412);
 								break;
 							case 413:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Immortal;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)413);
 								break;
 						}
 						// This mapping must stay in step with the identical one under field 14.
@@ -573,22 +573,22 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MonsterElementType), num3);
 								break;
 							case 1:
-								s_MonsterElementType = Protocol.MonsterElementType.Ground;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_None;
 								break;
 							case 2:
-								s_MonsterElementType = Protocol.MonsterElementType.Fire;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_Fire;
 								break;
 							case 3:
-								s_MonsterElementType = Protocol.MonsterElementType.Water;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_Water;
 								break;
 							case 4:
-								s_MonsterElementType = Protocol.MonsterElementType.Wind;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_Tree;
 								break;
 							case 5:
-								s_MonsterElementType = Protocol.MonsterElementType.Light;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_Light;
 								break;
 							case 6:
-								s_MonsterElementType = Protocol.MonsterElementType.Darkness;
+								s_MonsterElementType = Protocol.MonsterElementType.ME_Dark;
 								break;
 						}
 						instance.element = s_MonsterElementType;
@@ -665,22 +665,22 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.StatusEffectWhere), num3);
 								break;
 							case 1:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.Target;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All;
 								break;
 							case 2:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.Owner;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Story;
 								break;
 							case 3:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.Owner_Lobby;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Dungeon;
 								break;
 							case 4:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.Owner_Group;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Infinite;
 								break;
 							case 5:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.Target_Else;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Clan;
 								break;
 							case 6:
-								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.PassiveOwner;
+								s_StatusEffectWhere = Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Arena;
 								break;
 						}
 						instance.where = s_StatusEffectWhere;
@@ -730,13 +730,13 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.StatusEffectIfCond), num3);
 								break;
 							case 1:
-								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.OwnerPercentageHpCur;
+								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.SEIC_All;
 								break;
 							case 2:
-								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.OwnerPercentageHpMax;
+								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.SEIC_Critical;
 								break;
 							case 3:
-								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.OwnerExistStatusEffect;
+								s_StatusEffectIfCond = Protocol.MsgStatusEffect.StatusEffectIfCond.SEIC_StatusEffect;
 								break;
 						}
 						instance.if_cond = s_StatusEffectIfCond;
@@ -760,382 +760,382 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.StatusEffectSubType), num3);
 								break;
 							case 1:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack;
 								break;
 							case 2:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackDamageHealth;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffDefence;
 								break;
 							case 3:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ActionSuccessDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHeal;
 								break;
 							case 4:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MultiAttack;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalRecovery;
 								break;
 							case 5:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageCurHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalRecovery;
 								break;
 							case 6:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMaxHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalGetProb;
 								break;
 							case 7:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SealSkill;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalGetProb;
 								break;
 							case 8:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Dispel;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalProb;
 								break;
 							case 9:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectRemove;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalDamage;
 								break;
 							case 10:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SummonMonster;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffFinalValueHeal;
 								break;
 							case 21:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageAtk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttack;
 								break;
 							case 22:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefence;
 								break;
 							case 23:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMagic;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHeal;
 								break;
 							case 24:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageResist;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalRecovery;
 								break;
 							case 25:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageHit;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalRecovery;
 								break;
 							case 26:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMiss;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalGetProb;
 								break;
 							case 27:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageCriticial;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalGetProb;
 								break;
 							case 28:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageResistDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndDefence;
 								break;
 							case 29:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageAttackRange;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefenceAndHeal;
 								break;
 							case 30:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageMoveSpeed;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndHeal;
 								break;
 							case 1001:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Beleap;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProb;
 								break;
 							case 1002:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Bepull;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalDamage;
 								break;
 							case 1003:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Bepush;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffFinalValueHeal;
 								break;
 							case 1004:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AddHit;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProbAndDamage;
 								break;
 							case 31:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToFire;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearBuff;
 								break;
 							case 32:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToWater;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearDebuff;
 								break;
 							case 33:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementToWind;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearShield;
 								break;
 							case 41:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Frenzy;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncHp;
 								break;
 							case 42:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Faint;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHp;
 								break;
 							case 43:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Freeze;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncMp;
 								break;
 							case 44:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Poison;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecMp;
 								break;
 							case 45:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Stun;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpPercentFromMaxHp;
 								break;
 							case 46:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Hide;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpAbsolute;
 								break;
 							case 47:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Sleep;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDoubleDecHpPercentFromMaxHp;
 								break;
 							case 48:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Flinch;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingTripleDecHpPercentFromMaxHp;
 								break;
 							case 49:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Berserk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingWeakPoint;
 								break;
 							case 51:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageAtk;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Stun;
 								break;
 							case 52:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageDef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunElectricShock;
 								break;
 							case 53:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageMag;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunStone;
 								break;
 							case 54:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AdditionDamageMdef;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunSleep;
 								break;
 							case 61:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.InsertDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Silence;
 								break;
 							case 71:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Revive;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyHpByEnemyDamage;
 								break;
 							case 72:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ReviveTypeNowHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyMpByEnemyDamage;
 								break;
 							case 81:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RemoveMarking;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_RecoveryMyMpByMyDamage;
 								break;
 							case 91:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CreateChainAliance;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByAbsolute;
 								break;
 							case 92:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetChainDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByMaxHp;
 								break;
 							case 93:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AliveChainDamage;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByLev;
 								break;
 							case 101:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NoneManaconsumption;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DecEnemyMpByEnemyDamage;
 								break;
 							case 111:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StaticDamageBuff;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ProvokeMe;
 								break;
 							case 121:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffect;
 								break;
 							case 122:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PesistenceDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatus;
 								break;
 							case 123:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDamageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossHeal;
 								break;
 							case 124:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithoutProvoke;
 								break;
 							case 125:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithOngoingDec;
 								break;
 							case 126:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBoss;
 								break;
 							case 127:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBossWithoutOngoing;
 								break;
 							case 128:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicalAttackNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneGolemBoss;
 								break;
 							case 129:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatusWithClearDebuff;
 								break;
 							case 130:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistNormalEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneColossusBoss;
 								break;
 							case 131:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossReduceOngoingDecHp;
 								break;
 							case 132:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedPercentageEnfeeble;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddAttackTurnSquare;
 								break;
 							case 201:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHp;
 								break;
 							case 202:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PersistenceDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffAttack;
 								break;
 							case 203:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageDamageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffDefence;
 								break;
 							case 204:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHeal;
 								break;
 							case 205:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHpCrystalRecovery;
 								break;
 							case 206:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffMpCrystalRecovery;
 								break;
 							case 207:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalDamage;
 								break;
 							case 208:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalProb;
 								break;
 							case 209:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffStatusEffectResistance;
 								break;
 							case 210:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffAttackToEnemy;
 								break;
 							case 211:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.RegistPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffDefenceToEnemy;
 								break;
 							case 212:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHealToEnemy;
 								break;
 							case 213:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpAttackNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHpCrystalRecoveryToEnemy;
 								break;
 							case 214:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpAttackPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffMpCrystalRecoveryToEnemy;
 								break;
 							case 215:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpDefNormalBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalDamageToEnemy;
 								break;
 							case 216:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpDefPercentageBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalProbToEnemy;
 								break;
 							case 217:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedUndeadBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffStatusEffectResistanceToEnemy;
 								break;
 							case 301:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackNormalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalProb;
 								break;
 							case 302:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AttackPercentageConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalDamage;
 								break;
 							case 303:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefNormalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHp;
 								break;
 							case 304:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DefPercentageConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxDefence;
 								break;
 							case 305:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHeal;
 								break;
 							case 306:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.HitConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByElement;
 								break;
 							case 307:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DodgeConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulHptoMp;
 								break;
 							case 308:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CriticalConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulMptoHp;
 								break;
 							case 309:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMp;
 								break;
 							case 310:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CriticalReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMpOurTeam;
 								break;
 							case 311:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicAttackConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHp;
 								break;
 							case 312:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MagicDefConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHpOurTeam;
 								break;
 							case 313:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ConversionConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamage;
 								break;
 							case 314:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NotStatusEffectAliveTargetConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamageOurTeam;
 								break;
 							case 315:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ManaConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamage;
 								break;
 							case 316:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ManaCostReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamageOurTeam;
 								break;
 							case 317:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DamageResistanceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfClearEnemyBuff;
 								break;
 							case 318:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DamageResistanceReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHp;
 								break;
 							case 319:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NotStatusEffectUndeadTargetConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHpOurTeam;
 								break;
 							case 320:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHpHistoryConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMp;
 								break;
 							case 321:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeGroundMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMpOurTeam;
 								break;
 							case 322:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeAerialMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulHptoMp;
 								break;
 							case 323:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeOutdoorConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulMptoHp;
 								break;
 							case 324:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ChaosMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMp;
 								break;
 							case 325:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SummoningConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMpOurTeam;
 								break;
 							case 326:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMaxHpMpOurTeam;
 								break;
 							case 327:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveTypeReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByAbsoluteElement;
 								break;
 							case 328:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ConvertReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromEnemyMp;
 								break;
 							case 329:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ElementReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHp;
 								break;
 							case 330:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BossMonsterConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMp;
 								break;
 							case 331:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MoveSpeedReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMpByEnemyDamage;
 								break;
 							case 332:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BossMonsterReduceConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTurnAccumulate;
 								break;
 							case 333:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.StunConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByHpLossRate;
 								break;
 							case 334:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetMagicAttackConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTargetDebuffCount;
 								break;
 							case 335:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.TargetMagicDefConditionBlessing;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHpMinimum;
 								break;
 							case 401:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.PercentageShield;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SealStatusEffect;
 								break;
 							case 402:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NormalShield;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Persistent_Attack;
 								break;
 							case 403:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.MaxHp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Penetrate_Up;
 								break;
 							case 404:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Chakra;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ProtectTarget;
 								break;
 							case 405:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.NaConvert;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_DeterminedDeath;
 								break;
 							case 406:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.BsConvert;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ResistDown;
 								break;
 							case 407:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.DotHpManaUp;
+								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_CriticalsUp;
 								break;
 							case 408:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Scapegoat;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)408);
 								break;
 							case 409:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.CoolDown;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)409);
 								break;
 							case 410:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.AbsorbHpPercentage;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)410);
 								break;
 							case 411:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.ShieldDamageReduce;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)411);
 								break;
 							case 412:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.HpRecover;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)412);
 								break;
 							case 413:
-								s_StatusEffectSubType = Protocol.MsgStatusEffect.StatusEffectSubType.Immortal;
+								s_StatusEffectSubType = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)413);
 								break;
 						}
 						// if_cond and if_cond_status_effect are set independently; this method
@@ -1160,31 +1160,31 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.Fine_Type), num3);
 								break;
 							case 1:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.BaseShip;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.target;
 								break;
 							case 2:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.Group;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.self;
 								break;
 							case 3:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.Cash_Player;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.our_team;
 								break;
 							case 4:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.Group_Cash_Player;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.low_hp;
 								break;
 							case 5:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.Nakama;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.low_atk;
 								break;
 							case 6:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.Own;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.low_def;
 								break;
 							case 100:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.MyParty;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.high_hp;
 								break;
 							case 101:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.MyGroup;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.high_atk;
 								break;
 							case 102:
-								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.AllyStatus;
+								s_Fine_Type = Protocol.MsgStatusEffect.Fine_Type.high_def;
 								break;
 						}
 						// The Fine_Type value is stored in how_to_find, a field whose name does
@@ -1209,37 +1209,37 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.Timing_Option), num3);
 								break;
 							case 1:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.None;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.none;
 								break;
 							case 2:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.StartToAttack;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_1;
 								break;
 							case 3:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.BeforeECostWhenAttack;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_2;
 								break;
 							case 4:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.BeforeDamageCalcWhenAttack;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_3;
 								break;
 							case 5:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.BeforeDamageAllWhenAttack;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_4;
 								break;
 							case 6:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.AfterDamageWhenAttackSuccess;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_5;
 								break;
 							case 7:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.ReceiveDamageSuccess;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.before_skill;
 								break;
 							case 8:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.ReceiveHitSuccess;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.after_skill;
 								break;
 							case 9:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.ReceiveBothSuccess;
+								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.every_turn_end;
 								break;
 							case 10:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.ReceiveDamageByDead;
+								s_Timing_Option = ((global::Protocol.MsgStatusEffect.Timing_Option)10);
 								break;
 							case 11:
-								s_Timing_Option = Protocol.MsgStatusEffect.Timing_Option.OnHeal;
+								s_Timing_Option = ((global::Protocol.MsgStatusEffect.Timing_Option)11);
 								break;
 						}
 						instance.timing_option = s_Timing_Option;
@@ -1261,13 +1261,13 @@ namespace Protocol{
 								source.ThrowEnumException(typeof(Protocol.MsgStatusEffect.Target_Team), num3);
 								break;
 							case 1:
-								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.Enemy;
+								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.default_team;
 								break;
 							case 2:
-								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.Team;
+								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.enemy_team;
 								break;
 							case 3:
-								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.Param;
+								s_Target_Team = Protocol.MsgStatusEffect.Target_Team.team;
 								break;
 						}
 						instance.target_team = s_Target_Team;

@@ -51,21 +51,21 @@ namespace Protocol
             // A field equal to its default value is not written at all. A reader that finds the
             // field missing keeps the default, so the round trip gives the same value while the
             // message stays shorter.
-            if (obj.target != MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_DEFAULT)
+            if (obj.target != MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (obj.target)
                 {
                     // This case is unreachable because of the check above. It is kept so the
                     // switch lists every defined member.
-                    case MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_DEFAULT:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_DEFAULT, writer);
+                    case MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker, writer);
                         break;
-                    case MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_BOSS:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_BOSS, writer);
+                    case MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll, writer);
                         break;
-                    case MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_SELF:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_SELF, writer);
+                    case MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me, writer);
                         break;
                     // A value outside the defined members, for example one made by an integer
                     // cast, throws instead of being put on the wire.
@@ -74,19 +74,19 @@ namespace Protocol
                         break;
                 }
             }
-            if (obj.cond != MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFAULT)
+            if (obj.cond != MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch (obj.cond)
                 {
-                    case MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFAULT:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFAULT, writer);
+                    case MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn, writer);
                         break;
-                    case MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_AOE:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_AOE, writer);
+                    case MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit, writer);
                         break;
-                    case MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_BOSS_AOE:
-                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_BOSS_AOE, writer);
+                    case MsgStatusEffect.StatusEffectTriggerCond.SETC_Always:
+                        ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Always, writer);
                         break;
                     default:
                         ProtoWriter.ThrowEnumException(writer, obj.cond);
@@ -135,14 +135,14 @@ namespace Protocol
                         token = reader.ReadInt32();
                         switch (token)
                         {
-                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_DEFAULT:
-                                target = MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_DEFAULT;
+                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker:
+                                target = MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker;
                                 break;
-                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_BOSS:
-                                target = MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_BOSS;
+                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll:
+                                target = MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll;
                                 break;
-                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_SELF:
-                                target = MsgStatusEffect.StatusEffectTriggerTarget.STATUS_EFFECT_TRIGGER_TARGET_SELF;
+                            case (int)MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me:
+                                target = MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me;
                                 break;
                             // A token outside the three known targets throws. It is not stored as
                             // a raw number, so older readers reject newer target values.
@@ -164,14 +164,14 @@ namespace Protocol
                         token = reader.ReadInt32();
                         switch (token)
                         {
-                            case (int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFAULT:
-                                cond = MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFAULT;
+                            case (int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn:
+                                cond = MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn;
                                 break;
-                            case (int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_AOE:
-                                cond = MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_AOE;
+                            case (int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit:
+                                cond = MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit;
                                 break;
-                            case (int)MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_BOSS_AOE:
-                                cond = MsgStatusEffect.StatusEffectTriggerCond.STATUS_EFFECT_TRIGGER_COND_DEFEND_BOSS_AOE;
+                            case (int)MsgStatusEffect.StatusEffectTriggerCond.SETC_Always:
+                                cond = MsgStatusEffect.StatusEffectTriggerCond.SETC_Always;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(MsgStatusEffect.StatusEffectTriggerCond), token);
@@ -224,14 +224,14 @@ namespace Protocol
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_ADD_RANGE_VALUE:
-                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_ADD_RANGE_VALUE, writer);
+                case MsgStatusEffect.StatusEffectIfCond.SEIC_All:
+                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.SEIC_All, writer);
                     break;
-                case MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_RANGE_VALUE:
-                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_RANGE_VALUE, writer);
+                case MsgStatusEffect.StatusEffectIfCond.SEIC_Critical:
+                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.SEIC_Critical, writer);
                     break;
-                case MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_SPEED_PERCENT:
-                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_SPEED_PERCENT, writer);
+                case MsgStatusEffect.StatusEffectIfCond.SEIC_StatusEffect:
+                    ProtoWriter.WriteInt32((int)MsgStatusEffect.StatusEffectIfCond.SEIC_StatusEffect, writer);
                     break;
                 default:
                     ProtoWriter.ThrowEnumException(writer, value);
@@ -248,14 +248,14 @@ namespace Protocol
             int token = reader.ReadInt32();
             switch (token)
             {
-                case (int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_ADD_RANGE_VALUE:
-                    result = MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_ADD_RANGE_VALUE;
+                case (int)MsgStatusEffect.StatusEffectIfCond.SEIC_All:
+                    result = MsgStatusEffect.StatusEffectIfCond.SEIC_All;
                     break;
-                case (int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_RANGE_VALUE:
-                    result = MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_RANGE_VALUE;
+                case (int)MsgStatusEffect.StatusEffectIfCond.SEIC_Critical:
+                    result = MsgStatusEffect.StatusEffectIfCond.SEIC_Critical;
                     break;
-                case (int)MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_SPEED_PERCENT:
-                    result = MsgStatusEffect.StatusEffectIfCond.STATUS_EFFECT_IF_COND_BK_MOVE_SPEED_PERCENT;
+                case (int)MsgStatusEffect.StatusEffectIfCond.SEIC_StatusEffect:
+                    result = MsgStatusEffect.StatusEffectIfCond.SEIC_StatusEffect;
                     break;
                 default:
                     reader.ThrowEnumException(typeof(MsgStatusEffect.StatusEffectIfCond), token);

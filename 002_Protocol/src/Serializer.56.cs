@@ -28,397 +28,397 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffAttack;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffDefence;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHeal;
                     break;
                 case 4:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Maxhp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalRecovery;
                     break;
                 case 5:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Hp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalRecovery;
                     break;
                 case 6:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Energy;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffHpCrystalGetProb;
                     break;
                 case 7:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Decisive;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffMpCrystalGetProb;
                     break;
                 case 8:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Invincible;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalProb;
                     break;
                 case 9:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Fury;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffCriticalDamage;
                     break;
                 case 10:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Evasion;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BuffFinalValueHeal;
                     break;
                 // The 21-30 group restarts after a gap. The codes 11-20 are not accepted by this
                 // method.
                 case 21:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalDamage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttack;
                     break;
                 case 22:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalHeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefence;
                     break;
                 case 23:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHeal;
                     break;
                 case 24:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalRecovery;
                     break;
                 case 25:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Purify;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalRecovery;
                     break;
                 case 26:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Paralysis;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffHpCrystalGetProb;
                     break;
                 case 27:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Silence;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffMpCrystalGetProb;
                     break;
                 case 28:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Stun;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndDefence;
                     break;
                 case 29:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Blind;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffDefenceAndHeal;
                     break;
                 case 30:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Fear;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffAttackAndHeal;
                     break;
                 // The 1001-1004 block sits between 30 and 31 only in source order. Matching is by
                 // value, so its position changes nothing. These codes take two varint bytes on the
                 // wire; for example, 1001 = 7 * 128 + 105 is sent as 0xE9 0x07.
                 case 1001:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_NormalDamage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProb;
                     break;
                 case 1002:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_NormalHeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalDamage;
                     break;
                 case 1003:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffFinalValueHeal;
                     break;
                 case 1004:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DebuffCriticalProbAndDamage;
                     break;
                 case 31:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleMockery;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearBuff;
                     break;
                 case 32:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleWormwood;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearDebuff;
                     break;
                 case 33:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SingleMagicInterference;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ClearShield;
                     break;
                 // The 41-49 group follows another gap. Codes 34-40 have no member and reach the
                 // default branch.
                 case 41:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_AttackSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncHp;
                     break;
                 case 42:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_GuardSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHp;
                     break;
                 case 43:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_HealSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingIncMp;
                     break;
                 case 44:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_PurifySeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecMp;
                     break;
                 case 45:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_TransitionSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpPercentFromMaxHp;
                     break;
                 case 46:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_SpecialSkillSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDecHpAbsolute;
                     break;
                 case 47:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_RaidSkillSealTakeDecrease;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingDoubleDecHpPercentFromMaxHp;
                     break;
                 case 48:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalColorSealBlue;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingTripleDecHpPercentFromMaxHp;
                     break;
                 case 49:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalColorSealPink;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_OngoingWeakPoint;
                     break;
                 case 51:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalDamage_sp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Stun;
                     break;
                 case 52:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_NormalHeal_sp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunElectricShock;
                     break;
                 case 53:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Attack_sp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunStone;
                     break;
                 case 54:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Guard_sp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_StunSleep;
                     break;
                 case 61:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_Energy_remove;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_Silence;
                     break;
                 case 71:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_Aced_good;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyHpByEnemyDamage;
                     break;
                 case 72:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_Aced_bad;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_HealMyMpByEnemyDamage;
                     break;
                 case 81:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Action_RoullettePin_ColorSkip;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_RecoveryMyMpByMyDamage;
                     break;
                 case 91:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_NormalDamage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByAbsolute;
                     break;
                 case 92:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_NormalHeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByMaxHp;
                     break;
                 case 93:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_Back;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ShieldDamageByLev;
                     break;
                 case 101:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Dice_Fix;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_DecEnemyMpByEnemyDamage;
                     break;
                 case 111:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_FastForward_Energy;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_ProvokeMe;
                     break;
                 case 121:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_normal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffect;
                     break;
                 case 122:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatus;
                     break;
                 case 123:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossHeal;
                     break;
                 case 124:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Regeneration_special;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithoutProvoke;
                     break;
                 case 125:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_HpMin;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneStatusEffectWithOngoingDec;
                     break;
                 case 126:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyMin;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBoss;
                     break;
                 case 127:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyMax;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneClanBossWithoutOngoing;
                     break;
                 // 128 is the first code in this table that needs two varint bytes. It is sent as
                 // 0x80 0x01, while 1 through 127 fit in a single byte. Every code from here
                 // upward, including the 200, 300 and 400 groups, costs two bytes.
                 case 128:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Lock_EnergyAbsolute;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneGolemBoss;
                     break;
                 case 129:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skip_Move;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddStatusWithClearDebuff;
                     break;
                 case 130:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Special_Horn;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossImmuneColossusBoss;
                     break;
                 case 131:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Team_NormalDamage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossReduceOngoingDecHp;
                     break;
                 case 132:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Remove_Lock;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_BossAddAttackTurnSquare;
                     break;
                 case 201:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_DebuffCount2;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHp;
                     break;
                 case 202:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_DebuffCount3;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffAttack;
                     break;
                 case 203:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_DebuffCountPlus;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffDefence;
                     break;
                 case 204:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Buff_DebuffCountMinus;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHeal;
                     break;
                 case 205:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffHpCrystalRecovery;
                     break;
                 case 206:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Paralysis;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffMpCrystalRecovery;
                     break;
                 case 207:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Poison;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalDamage;
                     break;
                 case 208:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Silence;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffCriticalProb;
                     break;
                 case 209:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Stun;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderBuffStatusEffectResistance;
                     break;
                 case 210:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffAttackToEnemy;
                     break;
                 case 211:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffDefenceToEnemy;
                     break;
                 case 212:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Purify;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHealToEnemy;
                     break;
                 case 213:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Curse;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffHpCrystalRecoveryToEnemy;
                     break;
                 case 214:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Weakness;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffMpCrystalRecoveryToEnemy;
                     break;
                 case 215:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Mockery;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalDamageToEnemy;
                     break;
                 case 216:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Wormwood;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffCriticalProbToEnemy;
                     break;
                 case 217:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_MagicInterference;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_LeaderDebuffStatusEffectResistanceToEnemy;
                     break;
                 // The 301-335 group is contiguous, but members with different name prefixes are
                 // interleaved inside it (Seal, Damage, Skill_Resist, Attack_Resist). The prefix
                 // cannot be derived from the number.
                 case 301:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalProb;
                     break;
                 case 302:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Paralysis;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfBuffCriticalDamage;
                     break;
                 case 303:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Poison;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHp;
                     break;
                 case 304:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Silence;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxDefence;
                     break;
                 case 305:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Stun;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfReplacedAttackByMaxHeal;
                     break;
                 case 306:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByElement;
                     break;
                 case 307:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulHptoMp;
                     break;
                 case 308:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Purify;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfInvertSoulMptoHp;
                     break;
                 case 309:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Curse;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMp;
                     break;
                 case 310:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Weakness;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMaxMpOurTeam;
                     break;
                 case 311:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Mockery;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHp;
                     break;
                 case 312:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Wormwood;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMaxHpOurTeam;
                     break;
                 case 313:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_MagicInterference;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamage;
                     break;
                 case 314:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Fear;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByEnemyDamageOurTeam;
                     break;
                 case 315:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Metal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamage;
                     break;
                 case 316:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Swamp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByEnemyDamageOurTeam;
                     break;
                 case 317:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Gust;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfClearEnemyBuff;
                     break;
                 case 318:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Splash;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHp;
                     break;
                 case 319:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_TakeDamageUP;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpByPercentFromMyMaxHpOurTeam;
                     break;
                 case 320:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_GiveDamageDown;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMp;
                     break;
                 case 321:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_NormalDamage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromMyMaxMpOurTeam;
                     break;
                 case 322:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_NormalHeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulHptoMp;
                     break;
                 case 323:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NeverMiss;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfCloneSoulMptoHp;
                     break;
                 case 324:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NoCritical;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMp;
                     break;
                 case 325:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_NoAttackSpecial;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMyMaxHpMpOurTeam;
                     break;
                 case 326:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_EnergyAbsolute;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyHpMpByPercentFromMaxHpMpOurTeam;
                     break;
                 case 327:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Move;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByAbsoluteElement;
                     break;
                 case 328:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_Fear;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfHealMyMpByPercentFromEnemyMp;
                     break;
                 case 329:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Damage_Mock;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHp;
                     break;
                 case 330:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Seal_Energy;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMp;
                     break;
                 case 331:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Attack_Resist_Evasion;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfStealEnemyMpByEnemyDamage;
                     break;
                 case 332:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_SwampSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTurnAccumulate;
                     break;
                 case 333:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_MetalSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByHpLossRate;
                     break;
                 case 334:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_GustSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddAttackByTargetDebuffCount;
                     break;
                 case 335:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_Skill_Resist_SplashSeal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SelfAddDamageByEnemyMaxHpMinimum;
                     break;
                 // Codes 401-413 form the last contiguous group below 1000. Anything from 414 to
                 // 1000 is rejected.
                 case 401:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_SealStatusEffect;
                     break;
                 case 402:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Paralysis;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Persistent_Attack;
                     break;
                 case 403:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Poison;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_Penetrate_Up;
                     break;
                 case 404:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Silence;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ProtectTarget;
                     break;
                 case 405:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Stun;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_DeterminedDeath;
                     break;
                 case 406:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_ResistDown;
                     break;
                 case 407:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Guard;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.SEST_N_CriticalsUp;
                     break;
                 case 408:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Purify;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)408);
                     break;
                 case 409:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Curse;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)409);
                     break;
                 case 410:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Weakness;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)410);
                     break;
                 case 411:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Mockery;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)411);
                     break;
                 case 412:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_Wormwood;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)412);
                     break;
                 case 413:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectSubType.StatusEffectSubType_BadStatus_MagicInterference;
+                    result = ((global::Protocol.MsgStatusEffect.StatusEffectSubType)413);
                     break;
                 // Every code without a case ends here. That includes zero, negative numbers and
                 // the gaps between groups, such as 11-20, 34-40, 50, 133-200 and 336-400.
@@ -443,19 +443,19 @@ namespace Protocol
             // gives the tag byte (1 << 3) | 0 = 8, so Damage goes out as the two bytes 0x08 0x01.
             // The field number is always 1 in these Write methods, whatever the value being
             // written.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Mapping is by member name, not by the enum's underlying number. The C# enum can be
             // renumbered without changing the wire format. Renumbering a literal here, however,
             // changes the format and breaks data already encoded with the old code.
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Damage:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Heal:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Attack:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Always:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 // This branch is reached by any value that is not one of the three members, for
@@ -478,13 +478,13 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Turn;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Heal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Hit;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.StatusEffectTriggerCond_Attack;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerCond.SETC_Always;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond), raw);
@@ -498,16 +498,16 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget x, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Self:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target_Fixed:
+                case global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -526,13 +526,13 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Self;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAttacker;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_EnemyAll;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.StatusEffectTriggerTarget_Target_Fixed;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget.SETT_Me;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget), raw);
@@ -546,58 +546,58 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectType x, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Damage:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Buff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Debuff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Undispell:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Clear:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Heal:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Ongoing:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_AP_ED:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Stun:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Silence:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Undispell:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Heal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Use_Item:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Recovery:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_NegativeDot:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Shield:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_PositiveDot:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Dec:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Trigger:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Provoke:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_TriggerHp:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Boss:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
                 // Block jumps to 21. The matching Read rejects every code between 12 and 21. A new
                 // effect type placed in that gap must be added to both methods with the same
                 // number, or it can be written but not read back.
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Block:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_LeaderBuff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Climax:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_SelfBuff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(31, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Lock:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Seal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(41, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Revival:
+                case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Passive:
                     global::ProtoBuf.ProtoWriter.WriteInt32(51, dest);
                     break;
                 default:
@@ -615,52 +615,52 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Damage;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Buff;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Debuff;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Undispell;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Clear;
                     break;
                 case 4:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_Heal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Ongoing;
                     break;
                 case 5:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Normal_AP_ED;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Stun;
                     break;
                 case 6:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Silence;
                     break;
                 case 7:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Undispell;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Heal;
                     break;
                 case 8:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Buff_Use_Item;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Recovery;
                     break;
                 case 9:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_NegativeDot;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Shield;
                     break;
                 case 10:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_PositiveDot;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Dec;
                     break;
                 case 11:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Trigger;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Provoke;
                     break;
                 case 12:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_TriggerHp;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Boss;
                     break;
                 case 21:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Block;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_LeaderBuff;
                     break;
                 case 31:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Climax;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_SelfBuff;
                     break;
                 case 41:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Lock;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Seal;
                     break;
                 case 51:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectType.StatusEffectType_Revival;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectType.SET_Passive;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectType), raw);
@@ -676,25 +676,25 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectWhere x, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_No:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Story:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Battle:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Dungeon:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Raid:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Infinite:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal_And_Battle:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Clan:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_All:
+                case global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Arena:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
                 default:
@@ -713,22 +713,22 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_No;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Story;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Battle;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Dungeon;
                     break;
                 case 4:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Raid;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Infinite;
                     break;
                 case 5:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_Normal_And_Battle;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Clan;
                     break;
                 case 6:
-                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.StatusEffectWhere_All;
+                    result = global::Protocol.MsgStatusEffect.StatusEffectWhere.SEW_Arena;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.StatusEffectWhere), raw);
@@ -742,16 +742,16 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.Target_Team x, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Attacker_Team:
+                case global::Protocol.MsgStatusEffect.Target_Team.default_team:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Defender_Team:
+                case global::Protocol.MsgStatusEffect.Target_Team.enemy_team:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Raid_Actor:
+                case global::Protocol.MsgStatusEffect.Target_Team.team:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -770,13 +770,13 @@ namespace Protocol
             switch (raw)
             {
                 case 1:
-                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Attacker_Team;
+                    result = global::Protocol.MsgStatusEffect.Target_Team.default_team;
                     break;
                 case 2:
-                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Defender_Team;
+                    result = global::Protocol.MsgStatusEffect.Target_Team.enemy_team;
                     break;
                 case 3:
-                    result = global::Protocol.MsgStatusEffect.Target_Team.Target_Team_Raid_Actor;
+                    result = global::Protocol.MsgStatusEffect.Target_Team.team;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.MsgStatusEffect.Target_Team), raw);
@@ -791,40 +791,40 @@ namespace Protocol
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.Timing_Option x, global::ProtoBuf.ProtoWriter dest)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(x)
             {
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_Get:
+                case global::Protocol.MsgStatusEffect.Timing_Option.none:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionStart:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_1:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionEnd:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_2:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionCount:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_3:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_SideStart:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_4:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_SideEnd:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_5:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_BeforeDefeat:
+                case global::Protocol.MsgStatusEffect.Timing_Option.before_skill:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionDamage:
+                case global::Protocol.MsgStatusEffect.Timing_Option.after_skill:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ActionHeal:
+                case global::Protocol.MsgStatusEffect.Timing_Option.every_turn_end:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_AddedStatusEffect:
+                case ((global::Protocol.MsgStatusEffect.Timing_Option)10):
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.MsgStatusEffect.Timing_Option.Timing_Option_ParentCancel:
+                case ((global::Protocol.MsgStatusEffect.Timing_Option)11):
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 // An out-of-range Timing_Option throws here, after the field tag has already been

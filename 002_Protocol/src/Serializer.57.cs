@@ -174,21 +174,21 @@ namespace Protocol {
             // uType is treated as the default and omitted. The number written comes from this
             // switch (uType 1, uTitle 2), not from the enum's underlying value, and any other
             // value throws.
-            if(obj.type != Protocol.MsgSuperEvolutionFestivalReward.Type.uType) {
+            if(obj.type != Protocol.MsgSuperEvolutionFestivalReward.Type.T_Share) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 switch (obj.type) {
-                    case Protocol.MsgSuperEvolutionFestivalReward.Type.uType: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case Protocol.MsgSuperEvolutionFestivalReward.Type.uTitle: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case Protocol.MsgSuperEvolutionFestivalReward.Type.T_Share: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case Protocol.MsgSuperEvolutionFestivalReward.Type.T_Wish: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.type); break;
                 }
             }
             // MASTER is treated as the default and omitted. FRIEND is written as 2, and any other
             // value throws.
-            if(obj.actor != Protocol.MsgSuperEvolutionFestivalReward.Actor.MASTER) {
+            if(obj.actor != Protocol.MsgSuperEvolutionFestivalReward.Actor.A_Self) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 switch (obj.actor) {
-                    case Protocol.MsgSuperEvolutionFestivalReward.Actor.MASTER: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                    case Protocol.MsgSuperEvolutionFestivalReward.Actor.FRIEND: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                    case Protocol.MsgSuperEvolutionFestivalReward.Actor.A_Self: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                    case Protocol.MsgSuperEvolutionFestivalReward.Actor.A_All: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.actor); break;
                 }
             }
@@ -267,8 +267,8 @@ namespace Protocol {
         private static void Write(Protocol.MsgSuperEvolutionFestivalReward.Actor value, ProtoBuf.ProtoWriter writer) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case Protocol.MsgSuperEvolutionFestivalReward.Actor.MASTER: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case Protocol.MsgSuperEvolutionFestivalReward.Actor.FRIEND: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case Protocol.MsgSuperEvolutionFestivalReward.Actor.A_Self: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case Protocol.MsgSuperEvolutionFestivalReward.Actor.A_All: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }
@@ -280,8 +280,8 @@ namespace Protocol {
             Protocol.MsgSuperEvolutionFestivalReward.Actor result = default(Protocol.MsgSuperEvolutionFestivalReward.Actor);
             int raw = reader.ReadInt32();
             switch (raw) {
-                case 1: result = Protocol.MsgSuperEvolutionFestivalReward.Actor.MASTER; break;
-                case 2: result = Protocol.MsgSuperEvolutionFestivalReward.Actor.FRIEND; break;
+                case 1: result = Protocol.MsgSuperEvolutionFestivalReward.Actor.A_Self; break;
+                case 2: result = Protocol.MsgSuperEvolutionFestivalReward.Actor.A_All; break;
                 default: reader.ThrowEnumException(typeof(Protocol.MsgSuperEvolutionFestivalReward.Actor), raw); break;
             }
             return result;
@@ -289,8 +289,8 @@ namespace Protocol {
         private static void Write(Protocol.MsgSuperEvolutionFestivalReward.Type value, ProtoBuf.ProtoWriter writer) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             switch (value) {
-                case Protocol.MsgSuperEvolutionFestivalReward.Type.uType: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-                case Protocol.MsgSuperEvolutionFestivalReward.Type.uTitle: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case Protocol.MsgSuperEvolutionFestivalReward.Type.T_Share: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case Protocol.MsgSuperEvolutionFestivalReward.Type.T_Wish: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
             }
         }
@@ -301,8 +301,8 @@ namespace Protocol {
             Protocol.MsgSuperEvolutionFestivalReward.Type result = default(Protocol.MsgSuperEvolutionFestivalReward.Type);
             int raw = reader.ReadInt32();
             switch (raw) {
-                case 1: result = Protocol.MsgSuperEvolutionFestivalReward.Type.uType; break;
-                case 2: result = Protocol.MsgSuperEvolutionFestivalReward.Type.uTitle; break;
+                case 1: result = Protocol.MsgSuperEvolutionFestivalReward.Type.T_Share; break;
+                case 2: result = Protocol.MsgSuperEvolutionFestivalReward.Type.T_Wish; break;
                 default: reader.ThrowEnumException(typeof(Protocol.MsgSuperEvolutionFestivalReward.Type), raw); break;
             }
             return result;

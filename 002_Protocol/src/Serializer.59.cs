@@ -229,17 +229,17 @@ namespace Protocol {
             enumVal = instance.booster_type;
             // None is treated as the default and written as no field at all. Because of this, the
             // None branch in the switch below is never reached.
-            if ((enumVal != BoosterType.None)) {
+            if ((enumVal != BoosterType.NO_BOOSTER)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch (enumVal) {
-                    case BoosterType.None:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.None)), dest);
+                    case BoosterType.NO_BOOSTER:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.NO_BOOSTER)), dest);
                         break;
-                    case BoosterType.Single:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.Single)), dest);
+                    case BoosterType.EXP_BOOSTER:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.EXP_BOOSTER)), dest);
                         break;
-                    case BoosterType.Session:
-                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.Session)), dest);
+                    case BoosterType.INCREASE_APPEAR_BOOSTER:
+                        ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.INCREASE_APPEAR_BOOSTER)), dest);
                         break;
                     // Any BoosterType value outside None, Single and Session throws rather than
                     // writing an unknown number. New enum members must be added both here and in
@@ -296,13 +296,13 @@ namespace Protocol {
                         int rawVal = source.ReadInt32();
                         switch (rawVal) {
                             case 0:
-                                val = BoosterType.None;
+                                val = BoosterType.NO_BOOSTER;
                                 break;
                             case 1:
-                                val = BoosterType.Single;
+                                val = BoosterType.EXP_BOOSTER;
                                 break;
                             case 2:
-                                val = BoosterType.Session;
+                                val = BoosterType.INCREASE_APPEAR_BOOSTER;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(BoosterType), rawVal);

@@ -9,8 +9,8 @@ namespace Protocol {
 
             // Zero is never written, so an id of 0 and a missing field both read back as 0.
             if(a.base_user_monster_id != default(ulong)) {
-                // Header byte is (1 << 3) | 0 = 0x08, meaning field 1, varint.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);                global::ProtoBuf.ProtoWriter.WriteUInt64(a.base_user_monster_id, b);
+                // Header byte is (1 << 3) | 1 = 0x09, meaning field 1, Fixed64.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed64, b);                global::ProtoBuf.ProtoWriter.WriteUInt64(a.base_user_monster_id, b);
             }
             if(a.user != null) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
@@ -32,9 +32,8 @@ namespace Protocol {
             if (a.material_user_monster_ids != null) {
                 List<ulong> list = a.material_user_monster_ids;
                 foreach(ulong x in list) {
-                    // Written unpacked, with a header per id. For example, ids [7, 300] become 28
-                    // 07 28 AC 02, because 300 encodes as the varint AC 02.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);                    global::ProtoBuf.ProtoWriter.WriteUInt64(x, b);
+                    // Written unpacked, with a header per id: 0x29 and eight bytes for each.
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed64, b);                    global::ProtoBuf.ProtoWriter.WriteUInt64(x, b);
                 }
             }
             
@@ -79,7 +78,6 @@ namespace Protocol {
 						if((object)a == null) { RspFinalMonsterEvolution _a = new RspFinalMonsterEvolution(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
                         // Ids are appended. Reading into an object that already holds ids extends
                         // its list and does not replace it.
-                        if (a.material_user_monster_ids == null) a.material_user_monster_ids = new List<ulong>();
                         // Both encodings are accepted. Here the unpacked path also takes any
                         // directly following entries with the same field number.
                         if(b.WireType != global::ProtoBuf.WireType.String) {

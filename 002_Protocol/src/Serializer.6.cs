@@ -174,7 +174,7 @@ namespace Protocol
       FriendDungeonType type = a.type;
       // FRIEND is the default and is never written. An absent field 4 therefore leaves type at
       // whatever the target holds.
-      if (type != FriendDungeonType.FRIEND)
+      if (type != FriendDungeonType.FDT_None)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         // The wire numbers are fixed here, not taken from the C# enum: FRIEND=0, CONTRACT=1,
@@ -182,13 +182,13 @@ namespace Protocol
         // ThrowEnumException.
         switch (type)
         {
-          case FriendDungeonType.FRIEND:
+          case FriendDungeonType.FDT_None:
             ProtoWriter.WriteInt32(0, b);
             break;
-          case FriendDungeonType.CONTRACT:
+          case FriendDungeonType.FDT_User:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case FriendDungeonType.HOUSE:
+          case FriendDungeonType.FDT_Gm:
             ProtoWriter.WriteInt32(2, b);
             break;
           default:
@@ -202,7 +202,7 @@ namespace Protocol
     private static MsgBattleStartFriendDungeon Read(MsgBattleStartFriendDungeon a, ProtoReader b)
     {
       // Only wire numbers 0, 1 and 2 are mapped. Any other number goes to ThrowEnumException.
-      FriendDungeonType friendDungeonType = FriendDungeonType.FRIEND;
+      FriendDungeonType friendDungeonType = FriendDungeonType.FDT_None;
       int field;
       while ((field = b.ReadFieldHeader()) > 0)
       {
@@ -240,13 +240,13 @@ namespace Protocol
             switch (typeValue)
             {
               case 0:
-                friendDungeonType = FriendDungeonType.FRIEND;
+                friendDungeonType = FriendDungeonType.FDT_None;
                 break;
               case 1:
-                friendDungeonType = FriendDungeonType.CONTRACT;
+                friendDungeonType = FriendDungeonType.FDT_User;
                 break;
               case 2:
-                friendDungeonType = FriendDungeonType.HOUSE;
+                friendDungeonType = FriendDungeonType.FDT_Gm;
                 break;
               default:
                 b.ThrowEnumException(typeof (FriendDungeonType), typeValue);
@@ -288,18 +288,18 @@ namespace Protocol
       // Unlike FriendDungeonType, this mapping starts at 1: NORMAL=1, HARD=2, HELL=3. NORMAL is
       // skipped, so an absent field 3 leaves difficulty as the target already holds it.
       StageDifficultyType difficulty = a.difficulty;
-      if (difficulty != StageDifficultyType.NORMAL)
+      if (difficulty != StageDifficultyType.SD_Normal)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         switch (difficulty)
         {
-          case StageDifficultyType.NORMAL:
+          case StageDifficultyType.SD_Normal:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case StageDifficultyType.HARD:
+          case StageDifficultyType.SD_Hard:
             ProtoWriter.WriteInt32(2, b);
             break;
-          case StageDifficultyType.HELL:
+          case StageDifficultyType.SD_Hell:
             ProtoWriter.WriteInt32(3, b);
             break;
           default:
@@ -312,7 +312,7 @@ namespace Protocol
 
     private static MsgBattleStartInfinite Read(MsgBattleStartInfinite a, ProtoReader b)
     {
-      StageDifficultyType difficultyType = StageDifficultyType.NORMAL;
+      StageDifficultyType difficultyType = StageDifficultyType.SD_Normal;
       int field;
       while ((field = b.ReadFieldHeader()) > 0)
       {
@@ -336,13 +336,13 @@ namespace Protocol
               switch (difficultyValue)
               {
                 case 1:
-                  difficultyType = StageDifficultyType.NORMAL;
+                  difficultyType = StageDifficultyType.SD_Normal;
                   break;
                 case 2:
-                  difficultyType = StageDifficultyType.HARD;
+                  difficultyType = StageDifficultyType.SD_Hard;
                   break;
                 case 3:
-                  difficultyType = StageDifficultyType.HELL;
+                  difficultyType = StageDifficultyType.SD_Hell;
                   break;
                 default:
                   b.ThrowEnumException(typeof (StageDifficultyType), difficultyValue);
@@ -461,18 +461,18 @@ namespace Protocol
         ProtoWriter.EndSubItem(subItemToken, b);
       }
       StageDifficultyType difficulty = a.difficulty;
-      if (difficulty != StageDifficultyType.NORMAL)
+      if (difficulty != StageDifficultyType.SD_Normal)
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         switch (difficulty)
         {
-          case StageDifficultyType.NORMAL:
+          case StageDifficultyType.SD_Normal:
             ProtoWriter.WriteInt32(1, b);
             break;
-          case StageDifficultyType.HARD:
+          case StageDifficultyType.SD_Hard:
             ProtoWriter.WriteInt32(2, b);
             break;
-          case StageDifficultyType.HELL:
+          case StageDifficultyType.SD_Hell:
             ProtoWriter.WriteInt32(3, b);
             break;
           default:
@@ -485,7 +485,7 @@ namespace Protocol
 
     private static MsgBattleStartScenario Read(MsgBattleStartScenario a, ProtoReader b)
     {
-      StageDifficultyType stageDifficultyType = StageDifficultyType.NORMAL;
+      StageDifficultyType stageDifficultyType = StageDifficultyType.SD_Normal;
       int field;
       while ((field = b.ReadFieldHeader()) > 0)
       {
@@ -507,13 +507,13 @@ namespace Protocol
               switch (difficultyValue)
               {
                 case 1:
-                  stageDifficultyType = StageDifficultyType.NORMAL;
+                  stageDifficultyType = StageDifficultyType.SD_Normal;
                   break;
                 case 2:
-                  stageDifficultyType = StageDifficultyType.HARD;
+                  stageDifficultyType = StageDifficultyType.SD_Hard;
                   break;
                 case 3:
-                  stageDifficultyType = StageDifficultyType.HELL;
+                  stageDifficultyType = StageDifficultyType.SD_Hell;
                   break;
                 default:
                   b.ThrowEnumException(typeof (StageDifficultyType), difficultyValue);

@@ -155,7 +155,7 @@ namespace Protocol {
       if(instance.GetType() != typeof(global::Protocol.MsgUserEventFestival)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUserEventFestival), instance.GetType());
       ulong num = (ulong) instance.festival_id;
       if(num != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
       }
       uint num2 = (uint) instance.festival_uid;
@@ -168,12 +168,12 @@ namespace Protocol {
       }
       ulong num3 = (ulong) instance.start_date;
       if(num3 != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num3, writer);
       }
       ulong num4 = (ulong) instance.end_date;
       if(num4 != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num4, writer);
       }
       uint num5 = (uint) instance.festival_item;
@@ -267,34 +267,34 @@ namespace Protocol {
       List<uint> uids_used_monster = instance.uids_used_monster;
       if (uids_used_monster != null) {
         foreach (uint uids_used_monster2 in uids_used_monster) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(uids_used_monster2, writer);
         }
       }
       uint num = (uint) instance.uid_target_region;
       if(num != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
       }
       uint num2 = (uint) instance.item;
       if(num2 != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
       }
       ulong num3 = (ulong) instance.end_date;
       if(num3 != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num3, writer);
       }
       bool receive_reward = instance.receive_reward;
       // A bool is written only when true, so false and absent look the same on the wire.
       if(receive_reward) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(receive_reward, writer);
       }
       uint num4 = (uint) instance.how_min;
       if(num4 != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);
@@ -326,7 +326,7 @@ namespace Protocol {
                 // String wire type means packed: one length-prefixed block of back-to-back
                 // varints. HasSubValue stops at the block's end. An empty block adds no elements.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadUInt32());
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadUInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
               }
               continue;
@@ -464,7 +464,7 @@ namespace Protocol {
       if(instance.GetType() != typeof(global::Protocol.MsgUserExplorationState)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUserExplorationState), instance.GetType());
       uint num = (uint) instance.continent_uid;
       if(num != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num, writer);
       }
       global::Protocol.MsgExplorationMonsterSlotData monster_slot = instance.monster_slot;
@@ -476,12 +476,12 @@ namespace Protocol {
       }
       uint num2 = (uint) instance.lucky_item;
       if(num2 != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
       }
       uint num3 = (uint) instance.time;
       if(num3 != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num3, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, writer);
@@ -570,7 +570,7 @@ namespace Protocol {
       if(instance.GetType() != typeof(global::Protocol.MsgUserGift)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUserGift), instance.GetType());
       ulong num = (ulong) instance.id;
       if(num != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, writer);
       }
       uint num2 = (uint) instance.sender_id;
@@ -581,16 +581,16 @@ namespace Protocol {
       global::Protocol.MsgUserGift.GiftSenderType num3 = instance.sender_type;
       // GiftSenderTypeUnknown is the default and is never written. The wire values are Unknown=0,
       // All=1 and Csr=2.
-      if(num3 != global::Protocol.MsgUserGift.GiftSenderType.GiftSenderTypeUnknown) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      if(num3 != global::Protocol.MsgUserGift.GiftSenderType.GST_None) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (num3) {
-          case global::Protocol.MsgUserGift.GiftSenderType.GiftSenderTypeUnknown:
+          case global::Protocol.MsgUserGift.GiftSenderType.GST_None:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftSenderType.GiftSenderTypeAll:
+          case global::Protocol.MsgUserGift.GiftSenderType.GST_System:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftSenderType.GiftSenderTypeCsr:
+          case global::Protocol.MsgUserGift.GiftSenderType.GST_Friend:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
           default:
@@ -610,96 +610,96 @@ namespace Protocol {
       // GiftType.None is the default and is skipped, so field 5 appears only for the other
       // members. Their wire numbers run from RaidBoss=2 to AddShelf=29, and None's own wire number
       // is 1, not 0.
-      if(num5 != global::Protocol.MsgUserGift.GiftType.None) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+      if(num5 != global::Protocol.MsgUserGift.GiftType.GT_Currency) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         // Each arm pins a member to a fixed wire number. A new enum member needs its own arm here,
         // or writing it throws through the default branch.
         switch (num5) {
-          case global::Protocol.MsgUserGift.GiftType.None:
+          case global::Protocol.MsgUserGift.GiftType.GT_Currency:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.RaidBoss:
+          case global::Protocol.MsgUserGift.GiftType.GT_Food:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.NormalNotice:
+          case global::Protocol.MsgUserGift.GiftType.GT_BeyondStone:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.RaidBossPass:
+          case global::Protocol.MsgUserGift.GiftType.GT_MonsterEgg:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.RaidEndPass:
+          case global::Protocol.MsgUserGift.GiftType.GT_InstantMonster:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Present:
+          case global::Protocol.MsgUserGift.GiftType.GT_SoulStone:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.GachaStepup:
+          case global::Protocol.MsgUserGift.GiftType.GT_StarEssence:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Missionmaster:
+          case global::Protocol.MsgUserGift.GiftType.GT_RandomRune:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Offerwall:
+          case global::Protocol.MsgUserGift.GiftType.GT_SkillBook:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Typing:
+          case global::Protocol.MsgUserGift.GiftType.GT_RandomSkillBook:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Event:
+          case global::Protocol.MsgUserGift.GiftType.GT_SuperStone:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Exchange:
+          case global::Protocol.MsgUserGift.GiftType.GT_SuperStoneStuff:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.CharacterQuest:
+          case global::Protocol.MsgUserGift.GiftType.GT_Booster:
             global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Exploration:
+          case global::Protocol.MsgUserGift.GiftType.GT_RandomSuperStoneStuff:
             global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Invite:
+          case global::Protocol.MsgUserGift.GiftType.GT_RandomSuperStone:
             global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Home:
+          case global::Protocol.MsgUserGift.GiftType.GT_RenameTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.RaidBossKill:
+          case global::Protocol.MsgUserGift.GiftType.GT_RuneChangeTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.BlindMessage:
+          case global::Protocol.MsgUserGift.GiftType.GT_Costume:
             global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.ShopPurchase:
+          case global::Protocol.MsgUserGift.GiftType.GT_MonsterSelectTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.CustomMessage:
+          case global::Protocol.MsgUserGift.GiftType.GT_WinkySelectTicket:
             global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Bond:
+          case global::Protocol.MsgUserGift.GiftType.GT_EventFestival:
             global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.ChristmasConsolation:
+          case ((global::Protocol.MsgUserGift.GiftType)22):
             global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.PotionConsolation:
+          case ((global::Protocol.MsgUserGift.GiftType)23):
             global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Guild:
+          case ((global::Protocol.MsgUserGift.GiftType)24):
             global::ProtoBuf.ProtoWriter.WriteInt32(24, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Section:
+          case ((global::Protocol.MsgUserGift.GiftType)25):
             global::ProtoBuf.ProtoWriter.WriteInt32(25, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Promise:
+          case ((global::Protocol.MsgUserGift.GiftType)26):
             global::ProtoBuf.ProtoWriter.WriteInt32(26, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.Diary:
+          case ((global::Protocol.MsgUserGift.GiftType)27):
             global::ProtoBuf.ProtoWriter.WriteInt32(27, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.ClearGachaStepup:
+          case ((global::Protocol.MsgUserGift.GiftType)28):
             global::ProtoBuf.ProtoWriter.WriteInt32(28, writer);
             break;
-          case global::Protocol.MsgUserGift.GiftType.AddShelf:
+          case ((global::Protocol.MsgUserGift.GiftType)29):
             global::ProtoBuf.ProtoWriter.WriteInt32(29, writer);
             break;
           default:
@@ -716,12 +716,12 @@ namespace Protocol {
       }
       uint num7 = (uint) instance.gift_amount;
       if(num7 != (uint)default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(num7, writer);
       }
       ulong num8 = (ulong) instance.expire_date;
       if(num8 != (ulong)default(ulong)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num8, writer);
       }
       // The nested meta is written only when non-null, as a length-delimited field 9 framed by
@@ -748,7 +748,7 @@ namespace Protocol {
       bool is_need_to_show_ad = instance.is_need_to_show_ad;
       // Only true is sent. A reader that never sees field 12 keeps its default.
       if(is_need_to_show_ad) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(is_need_to_show_ad, writer);
       }
       // Unknown fields preserved from an earlier read go last, after all the known fields.

@@ -60,13 +60,13 @@ namespace Protocol {
                         var num6 = source.ReadInt32();
                         switch (num6){
                             case 0:
-                                value = MsgUserGift.GiftSenderType.User;
+                                value = MsgUserGift.GiftSenderType.GST_None;
                                 break;
                             case 1:
-                                value = MsgUserGift.GiftSenderType.JojeLove;
+                                value = MsgUserGift.GiftSenderType.GST_System;
                                 break;
                             case 2:
-                                value = MsgUserGift.GiftSenderType.Npc;
+                                value = MsgUserGift.GiftSenderType.GST_Friend;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MsgUserGift.GiftSenderType), num6);
@@ -97,91 +97,91 @@ namespace Protocol {
                         var num9 = source.ReadInt32();
                         switch (num9){
                             case 1:
-                                value2 = MsgUserGift.GiftType.Code;
+                                value2 = MsgUserGift.GiftType.GT_Currency;
                                 break;
                             case 2:
-                                value2 = MsgUserGift.GiftType.Pack;
+                                value2 = MsgUserGift.GiftType.GT_Food;
                                 break;
                             case 3:
-                                value2 = MsgUserGift.GiftType.Exp;
+                                value2 = MsgUserGift.GiftType.GT_BeyondStone;
                                 break;
                             case 4:
-                                value2 = MsgUserGift.GiftType.Item;
+                                value2 = MsgUserGift.GiftType.GT_MonsterEgg;
                                 break;
                             case 5:
-                                value2 = MsgUserGift.GiftType.Soul;
+                                value2 = MsgUserGift.GiftType.GT_InstantMonster;
                                 break;
                             case 6:
-                                value2 = MsgUserGift.GiftType.Gold;
+                                value2 = MsgUserGift.GiftType.GT_SoulStone;
                                 break;
                             case 7:
-                                value2 = MsgUserGift.GiftType.Diamond;
+                                value2 = MsgUserGift.GiftType.GT_StarEssence;
                                 break;
                             case 8:
-                                value2 = MsgUserGift.GiftType.ActivityFinish;
+                                value2 = MsgUserGift.GiftType.GT_RandomRune;
                                 break;
                             case 9:
-                                value2 = MsgUserGift.GiftType.PvpPresentRank;
+                                value2 = MsgUserGift.GiftType.GT_SkillBook;
                                 break;
                             case 10:
-                                value2 = MsgUserGift.GiftType.PvpPresentSeason;
+                                value2 = MsgUserGift.GiftType.GT_RandomSkillBook;
                                 break;
                             case 11:
-                                value2 = MsgUserGift.GiftType.AchievementFinish;
+                                value2 = MsgUserGift.GiftType.GT_SuperStone;
                                 break;
                             case 12:
-                                value2 = MsgUserGift.GiftType.CustomMessage;
+                                value2 = MsgUserGift.GiftType.GT_SuperStoneStuff;
                                 break;
                             case 13:
-                                value2 = MsgUserGift.GiftType.Monster;
+                                value2 = MsgUserGift.GiftType.GT_Booster;
                                 break;
                             case 14:
-                                value2 = MsgUserGift.GiftType.PvpPresetMonsterUpgrade;
+                                value2 = MsgUserGift.GiftType.GT_RandomSuperStoneStuff;
                                 break;
                             case 15:
-                                value2 = MsgUserGift.GiftType.Bendy;
+                                value2 = MsgUserGift.GiftType.GT_RandomSuperStone;
                                 break;
                             case 16:
-                                value2 = MsgUserGift.GiftType.ActivityRecruit;
+                                value2 = MsgUserGift.GiftType.GT_RenameTicket;
                                 break;
                             case 17:
-                                value2 = MsgUserGift.GiftType.ActivityCheckin;
+                                value2 = MsgUserGift.GiftType.GT_RuneChangeTicket;
                                 break;
                             case 18:
-                                value2 = MsgUserGift.GiftType.ActivityBigWin;
+                                value2 = MsgUserGift.GiftType.GT_Costume;
                                 break;
                             case 19:
-                                value2 = MsgUserGift.GiftType.ActivityRedrawCard;
+                                value2 = MsgUserGift.GiftType.GT_MonsterSelectTicket;
                                 break;
                             case 20:
-                                value2 = MsgUserGift.GiftType.ActivityMonsterStall;
+                                value2 = MsgUserGift.GiftType.GT_WinkySelectTicket;
                                 break;
                             case 21:
-                                value2 = MsgUserGift.GiftType.BattleCoin;
+                                value2 = MsgUserGift.GiftType.GT_EventFestival;
                                 break;
                             case 22:
-                                value2 = MsgUserGift.GiftType.ActivityMonsterCard;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)22);
                                 break;
                             case 23:
-                                value2 = MsgUserGift.GiftType.ActivitySocial;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)23);
                                 break;
                             case 24:
-                                value2 = MsgUserGift.GiftType.DangerStall;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)24);
                                 break;
                             case 25:
-                                value2 = MsgUserGift.GiftType.Feeling;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)25);
                                 break;
                             case 26:
-                                value2 = MsgUserGift.GiftType.InstantMonsterHatch;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)26);
                                 break;
                             case 27:
-                                value2 = MsgUserGift.GiftType.BloodBottle;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)27);
                                 break;
                             case 28:
-                                value2 = MsgUserGift.GiftType.GashaToken;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)28);
                                 break;
                             case 29:
-                                value2 = MsgUserGift.GiftType.JojeShopBuy;
+                                value2 = ((global::Protocol.MsgUserGift.GiftType)29);
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MsgUserGift.GiftType), num9);
@@ -307,13 +307,13 @@ namespace Protocol {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
-                case MsgUserGift.GiftSenderType.User:
+                case MsgUserGift.GiftSenderType.GST_None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case MsgUserGift.GiftSenderType.JojeLove:
+                case MsgUserGift.GiftSenderType.GST_System:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case MsgUserGift.GiftSenderType.Npc:
+                case MsgUserGift.GiftSenderType.GST_Friend:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
             }
@@ -326,11 +326,11 @@ namespace Protocol {
             var num = source.ReadInt32();
             switch (num){
                 case 0:
-                    return MsgUserGift.GiftSenderType.User;
+                    return MsgUserGift.GiftSenderType.GST_None;
                 case 1:
-                    return MsgUserGift.GiftSenderType.JojeLove;
+                    return MsgUserGift.GiftSenderType.GST_System;
                 case 2:
-                    return MsgUserGift.GiftSenderType.Npc;
+                    return MsgUserGift.GiftSenderType.GST_Friend;
                 default:
                     source.ThrowEnumException(typeof(MsgUserGift.GiftSenderType), num);
                     // The compiler cannot see that ThrowEnumException always throws, so this
@@ -351,91 +351,91 @@ namespace Protocol {
                 default:
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                     break;
-                case MsgUserGift.GiftType.Code:
+                case MsgUserGift.GiftType.GT_Currency:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case MsgUserGift.GiftType.Pack:
+                case MsgUserGift.GiftType.GT_Food:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case MsgUserGift.GiftType.Exp:
+                case MsgUserGift.GiftType.GT_BeyondStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case MsgUserGift.GiftType.Item:
+                case MsgUserGift.GiftType.GT_MonsterEgg:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case MsgUserGift.GiftType.Soul:
+                case MsgUserGift.GiftType.GT_InstantMonster:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case MsgUserGift.GiftType.Gold:
+                case MsgUserGift.GiftType.GT_SoulStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case MsgUserGift.GiftType.Diamond:
+                case MsgUserGift.GiftType.GT_StarEssence:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityFinish:
+                case MsgUserGift.GiftType.GT_RandomRune:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case MsgUserGift.GiftType.PvpPresentRank:
+                case MsgUserGift.GiftType.GT_SkillBook:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case MsgUserGift.GiftType.PvpPresentSeason:
+                case MsgUserGift.GiftType.GT_RandomSkillBook:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case MsgUserGift.GiftType.AchievementFinish:
+                case MsgUserGift.GiftType.GT_SuperStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
-                case MsgUserGift.GiftType.CustomMessage:
+                case MsgUserGift.GiftType.GT_SuperStoneStuff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                case MsgUserGift.GiftType.Monster:
+                case MsgUserGift.GiftType.GT_Booster:
                     global::ProtoBuf.ProtoWriter.WriteInt32(13, dest);
                     break;
-                case MsgUserGift.GiftType.PvpPresetMonsterUpgrade:
+                case MsgUserGift.GiftType.GT_RandomSuperStoneStuff:
                     global::ProtoBuf.ProtoWriter.WriteInt32(14, dest);
                     break;
-                case MsgUserGift.GiftType.Bendy:
+                case MsgUserGift.GiftType.GT_RandomSuperStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityRecruit:
+                case MsgUserGift.GiftType.GT_RenameTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityCheckin:
+                case MsgUserGift.GiftType.GT_RuneChangeTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(17, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityBigWin:
+                case MsgUserGift.GiftType.GT_Costume:
                     global::ProtoBuf.ProtoWriter.WriteInt32(18, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityRedrawCard:
+                case MsgUserGift.GiftType.GT_MonsterSelectTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(19, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityMonsterStall:
+                case MsgUserGift.GiftType.GT_WinkySelectTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                     break;
-                case MsgUserGift.GiftType.BattleCoin:
+                case MsgUserGift.GiftType.GT_EventFestival:
                     global::ProtoBuf.ProtoWriter.WriteInt32(21, dest);
                     break;
-                case MsgUserGift.GiftType.ActivityMonsterCard:
+                case ((global::Protocol.MsgUserGift.GiftType)22):
                     global::ProtoBuf.ProtoWriter.WriteInt32(22, dest);
                     break;
-                case MsgUserGift.GiftType.ActivitySocial:
+                case ((global::Protocol.MsgUserGift.GiftType)23):
                     global::ProtoBuf.ProtoWriter.WriteInt32(23, dest);
                     break;
-                case MsgUserGift.GiftType.DangerStall:
+                case ((global::Protocol.MsgUserGift.GiftType)24):
                     global::ProtoBuf.ProtoWriter.WriteInt32(24, dest);
                     break;
-                case MsgUserGift.GiftType.Feeling:
+                case ((global::Protocol.MsgUserGift.GiftType)25):
                     global::ProtoBuf.ProtoWriter.WriteInt32(25, dest);
                     break;
-                case MsgUserGift.GiftType.InstantMonsterHatch:
+                case ((global::Protocol.MsgUserGift.GiftType)26):
                     global::ProtoBuf.ProtoWriter.WriteInt32(26, dest);
                     break;
-                case MsgUserGift.GiftType.BloodBottle:
+                case ((global::Protocol.MsgUserGift.GiftType)27):
                     global::ProtoBuf.ProtoWriter.WriteInt32(27, dest);
                     break;
-                case MsgUserGift.GiftType.GashaToken:
+                case ((global::Protocol.MsgUserGift.GiftType)28):
                     global::ProtoBuf.ProtoWriter.WriteInt32(28, dest);
                     break;
-                case MsgUserGift.GiftType.JojeShopBuy:
+                case ((global::Protocol.MsgUserGift.GiftType)29):
                     global::ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                     break;
             }
@@ -448,63 +448,63 @@ namespace Protocol {
             var num = source.ReadInt32();
             switch (num){
                 case 1:
-                    return MsgUserGift.GiftType.Code;
+                    return MsgUserGift.GiftType.GT_Currency;
                 case 2:
-                    return MsgUserGift.GiftType.Pack;
+                    return MsgUserGift.GiftType.GT_Food;
                 case 3:
-                    return MsgUserGift.GiftType.Exp;
+                    return MsgUserGift.GiftType.GT_BeyondStone;
                 case 4:
-                    return MsgUserGift.GiftType.Item;
+                    return MsgUserGift.GiftType.GT_MonsterEgg;
                 case 5:
-                    return MsgUserGift.GiftType.Soul;
+                    return MsgUserGift.GiftType.GT_InstantMonster;
                 case 6:
-                    return MsgUserGift.GiftType.Gold;
+                    return MsgUserGift.GiftType.GT_SoulStone;
                 case 7:
-                    return MsgUserGift.GiftType.Diamond;
+                    return MsgUserGift.GiftType.GT_StarEssence;
                 case 8:
-                    return MsgUserGift.GiftType.ActivityFinish;
+                    return MsgUserGift.GiftType.GT_RandomRune;
                 case 9:
-                    return MsgUserGift.GiftType.PvpPresentRank;
+                    return MsgUserGift.GiftType.GT_SkillBook;
                 case 10:
-                    return MsgUserGift.GiftType.PvpPresentSeason;
+                    return MsgUserGift.GiftType.GT_RandomSkillBook;
                 case 11:
-                    return MsgUserGift.GiftType.AchievementFinish;
+                    return MsgUserGift.GiftType.GT_SuperStone;
                 case 12:
-                    return MsgUserGift.GiftType.CustomMessage;
+                    return MsgUserGift.GiftType.GT_SuperStoneStuff;
                 case 13:
-                    return MsgUserGift.GiftType.Monster;
+                    return MsgUserGift.GiftType.GT_Booster;
                 case 14:
-                    return MsgUserGift.GiftType.PvpPresetMonsterUpgrade;
+                    return MsgUserGift.GiftType.GT_RandomSuperStoneStuff;
                 case 15:
-                    return MsgUserGift.GiftType.Bendy;
+                    return MsgUserGift.GiftType.GT_RandomSuperStone;
                 case 16:
-                    return MsgUserGift.GiftType.ActivityRecruit;
+                    return MsgUserGift.GiftType.GT_RenameTicket;
                 case 17:
-                    return MsgUserGift.GiftType.ActivityCheckin;
+                    return MsgUserGift.GiftType.GT_RuneChangeTicket;
                 case 18:
-                    return MsgUserGift.GiftType.ActivityBigWin;
+                    return MsgUserGift.GiftType.GT_Costume;
                 case 19:
-                    return MsgUserGift.GiftType.ActivityRedrawCard;
+                    return MsgUserGift.GiftType.GT_MonsterSelectTicket;
                 case 20:
-                    return MsgUserGift.GiftType.ActivityMonsterStall;
+                    return MsgUserGift.GiftType.GT_WinkySelectTicket;
                 case 21:
-                    return MsgUserGift.GiftType.BattleCoin;
+                    return MsgUserGift.GiftType.GT_EventFestival;
                 case 22:
-                    return MsgUserGift.GiftType.ActivityMonsterCard;
+                    return ((global::Protocol.MsgUserGift.GiftType)22);
                 case 23:
-                    return MsgUserGift.GiftType.ActivitySocial;
+                    return ((global::Protocol.MsgUserGift.GiftType)23);
                 case 24:
-                    return MsgUserGift.GiftType.DangerStall;
+                    return ((global::Protocol.MsgUserGift.GiftType)24);
                 case 25:
-                    return MsgUserGift.GiftType.Feeling;
+                    return ((global::Protocol.MsgUserGift.GiftType)25);
                 case 26:
-                    return MsgUserGift.GiftType.InstantMonsterHatch;
+                    return ((global::Protocol.MsgUserGift.GiftType)26);
                 case 27:
-                    return MsgUserGift.GiftType.BloodBottle;
+                    return ((global::Protocol.MsgUserGift.GiftType)27);
                 case 28:
-                    return MsgUserGift.GiftType.GashaToken;
+                    return ((global::Protocol.MsgUserGift.GiftType)28);
                 case 29:
-                    return MsgUserGift.GiftType.JojeShopBuy;
+                    return ((global::Protocol.MsgUserGift.GiftType)29);
                 default:
                     source.ThrowEnumException(typeof(MsgUserGift.GiftType), num);
                     return default(MsgUserGift.GiftType);
@@ -529,7 +529,7 @@ namespace Protocol {
             // Any is never written. A reader that sees no field 2 keeps whatever stat_weight_type
             // its target already holds. Jigab goes out as tag (2 << 3) | 0 = 0x10 followed by
             // 0x02.
-            if (stat_weight_type != MonsterStatWeightType.Any)
+            if (stat_weight_type != MonsterStatWeightType.MS_Normal)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 switch (stat_weight_type)
@@ -537,10 +537,10 @@ namespace Protocol {
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, stat_weight_type);
                         break;
-                    case MonsterStatWeightType.Any:
+                    case MonsterStatWeightType.MS_Normal:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MonsterStatWeightType.Jigab:
+                    case MonsterStatWeightType.MS_Special:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                 }
@@ -594,10 +594,10 @@ namespace Protocol {
                         switch (num2)
                         {
                             case 1:
-                                stat_weight_type = MonsterStatWeightType.Any;
+                                stat_weight_type = MonsterStatWeightType.MS_Normal;
                                 break;
                             case 2:
-                                stat_weight_type = MonsterStatWeightType.Jigab;
+                                stat_weight_type = MonsterStatWeightType.MS_Special;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(MonsterStatWeightType), num2);

@@ -66,24 +66,24 @@ namespace Protocol {
 			if (instance.GetType() != typeof(MsgUserLobbyReward)) ThrowUnexpectedSubtype(typeof(MsgUserLobbyReward), instance.GetType());
 			var tmp0 = instance.user_id;
 			if (tmp0 != 0UL) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(tmp0, dest);
             }
 			var tmp1 = instance.lobby_reward_uid;
 			if (tmp1 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp1, dest);
             }
 			var tmp2 = instance.touch_cnt;
 			// touch_cnt is signed and written as a plain varint, so a negative count takes ten
 			// bytes.
 			if (tmp2 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp2, dest);
             }
 			var tmp3 = instance.update_date;
 			if (tmp3 != 0UL) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(tmp3, dest);
             }
 			// Extension data goes after the known fields, so unknown fields kept by Read survive a
@@ -130,24 +130,24 @@ namespace Protocol {
             }
 			var tmp1 = instance.clue_ticket_count;
 			if (tmp1 != 0) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp1, dest);
             }
 			var tmp2 = instance.clue_found_count;
 			if (tmp2 != 0) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp2, dest);
             }
 			var tmp3 = instance.cur_boss_level;
 			if (tmp3 != 0) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteUInt32(tmp3, dest);
             }
 			var tmp4 = instance.cur_boss_remain_hp;
 			// cur_boss_remain_hp is written without zigzag encoding, so any negative value costs
 			// ten bytes.
 			if (tmp4 != 0L) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(tmp4, dest);
             }
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -190,47 +190,47 @@ namespace Protocol {
 			var tmp0 = instance.type;
 			// The default member _ is never written, so a missing field 1 leaves type at its
 			// default.
-			if (tmp0 != UserMetaType._) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			if (tmp0 != UserMetaType.UMT_All) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Members map to fixed wire numbers with gaps: 0, 1, 10, 20–25 and 1000–1025. This
 				// table and the one in Read must list the same pairs. A member added to only one
 				// side fails on the other side.
 				switch (tmp0) {
-					case UserMetaType._: ProtoWriter.WriteInt32(0, dest); break;
-					case UserMetaType.job_pos: ProtoWriter.WriteInt32(1, dest); break;
-					case UserMetaType.add_power_0: ProtoWriter.WriteInt32(10, dest); break;
-					case UserMetaType.arena_max_score: ProtoWriter.WriteInt32(20, dest); break;
-					case UserMetaType.arena_score: ProtoWriter.WriteInt32(21, dest); break;
-					case UserMetaType.arena_rank: ProtoWriter.WriteInt32(22, dest); break;
-					case UserMetaType.add_coin: ProtoWriter.WriteInt32(23, dest); break;
-					case UserMetaType.add_jewel: ProtoWriter.WriteInt32(24, dest); break;
-					case UserMetaType.add_power_1: ProtoWriter.WriteInt32(25, dest); break;
-					case UserMetaType.TIME_special_boci: ProtoWriter.WriteInt32(1000, dest); break;
-					case UserMetaType.TIME_item17103: ProtoWriter.WriteInt32(1001, dest); break;
-					case UserMetaType.TIME_item17203: ProtoWriter.WriteInt32(1002, dest); break;
-					case UserMetaType.TIME_item17303: ProtoWriter.WriteInt32(1003, dest); break;
-					case UserMetaType.TIME_item17403: ProtoWriter.WriteInt32(1004, dest); break;
-					case UserMetaType.TIME_item17503: ProtoWriter.WriteInt32(1005, dest); break;
-					case UserMetaType.TIME_item17603: ProtoWriter.WriteInt32(1006, dest); break;
-					case UserMetaType.TIME_item17703: ProtoWriter.WriteInt32(1007, dest); break;
-					case UserMetaType.TIME_item17803: ProtoWriter.WriteInt32(1008, dest); break;
-					case UserMetaType.TIME_item17903: ProtoWriter.WriteInt32(1009, dest); break;
-					case UserMetaType.TIME_item18001: ProtoWriter.WriteInt32(1010, dest); break;
-					case UserMetaType.TIME_item18002: ProtoWriter.WriteInt32(1011, dest); break;
-					case UserMetaType.TIME_item18003: ProtoWriter.WriteInt32(1012, dest); break;
-					case UserMetaType.TIME_item18004: ProtoWriter.WriteInt32(1013, dest); break;
-					case UserMetaType.TIME_item18005: ProtoWriter.WriteInt32(1014, dest); break;
-					case UserMetaType.TIME_item18006: ProtoWriter.WriteInt32(1015, dest); break;
-					case UserMetaType.TIME_item18007: ProtoWriter.WriteInt32(1016, dest); break;
-					case UserMetaType.TIME_item18008: ProtoWriter.WriteInt32(1017, dest); break;
-					case UserMetaType.TIME_item18009: ProtoWriter.WriteInt32(1018, dest); break;
-					case UserMetaType.TIME_item18010: ProtoWriter.WriteInt32(1019, dest); break;
-					case UserMetaType.TIME_item18011: ProtoWriter.WriteInt32(1020, dest); break;
-					case UserMetaType.TIME_item18012: ProtoWriter.WriteInt32(1021, dest); break;
-					case UserMetaType.TIME_item18013: ProtoWriter.WriteInt32(1022, dest); break;
-					case UserMetaType.TIME_item18014: ProtoWriter.WriteInt32(1023, dest); break;
-					case UserMetaType.TIME_item18015: ProtoWriter.WriteInt32(1024, dest); break;
-					case UserMetaType.TIME_item18016: ProtoWriter.WriteInt32(1025, dest); break;
+					case UserMetaType.UMT_All: ProtoWriter.WriteInt32(0, dest); break;
+					case UserMetaType.UMT_Server_All: ProtoWriter.WriteInt32(1, dest); break;
+					case UserMetaType.UMT_BreakUpFriend: ProtoWriter.WriteInt32(10, dest); break;
+					case UserMetaType.UMT_VoteMonsterTalk: ProtoWriter.WriteInt32(20, dest); break;
+					case UserMetaType.UMT_VoteMonsterRecommend: ProtoWriter.WriteInt32(21, dest); break;
+					case UserMetaType.UMT_StageBattleClearCount: ProtoWriter.WriteInt32(22, dest); break;
+					case UserMetaType.UMT_UserLevelUpReward: ProtoWriter.WriteInt32(23, dest); break;
+					case UserMetaType.UMT_StarChipRechargeCount: ProtoWriter.WriteInt32(24, dest); break;
+					case ((global::Protocol.UserMetaType)25): ProtoWriter.WriteInt32(25, dest); break;
+					case UserMetaType.UMT_Use_Client_All: ProtoWriter.WriteInt32(1000, dest); break;
+					case UserMetaType.UMT_Tutorial_Dungeon: ProtoWriter.WriteInt32(1001, dest); break;
+					case UserMetaType.UMT_Tutorial_Arena: ProtoWriter.WriteInt32(1002, dest); break;
+					case UserMetaType.UMT_Tutorial_GoldDungeon: ProtoWriter.WriteInt32(1003, dest); break;
+					case UserMetaType.UMT_Tutorial_InfiniteDungeon: ProtoWriter.WriteInt32(1004, dest); break;
+					case UserMetaType.UMT_Tutorial_JojeShop_OpenSlot: ProtoWriter.WriteInt32(1005, dest); break;
+					case UserMetaType.UMT_CHECK_REVIEW: ProtoWriter.WriteInt32(1006, dest); break;
+					case UserMetaType.UMT_LOCK_MONSTER_SEIREN: ProtoWriter.WriteInt32(1007, dest); break;
+					case UserMetaType.UMT_REWARD_CAPTURE_KING_ENTRANCE: ProtoWriter.WriteInt32(1008, dest); break;
+					case UserMetaType.UMT_Tutorial_World_2: ProtoWriter.WriteInt32(1009, dest); break;
+					case UserMetaType.UMT_Tutorial_DragonDungeon: ProtoWriter.WriteInt32(1010, dest); break;
+					case UserMetaType.UMT_Tutorial_Clan: ProtoWriter.WriteInt32(1011, dest); break;
+					case UserMetaType.UMT_Tutorial_StarmonLab: ProtoWriter.WriteInt32(1012, dest); break;
+					case UserMetaType.UMT_Tutorial_Golem: ProtoWriter.WriteInt32(1013, dest); break;
+					case UserMetaType.UMT_Tutorial_Colossus: ProtoWriter.WriteInt32(1014, dest); break;
+					case UserMetaType.UMT_Tutorial_World_3: ProtoWriter.WriteInt32(1015, dest); break;
+					case UserMetaType.UMT_Graduation: ProtoWriter.WriteInt32(1016, dest); break;
+					case UserMetaType.UMT_PROMISE_NEWBIE: ProtoWriter.WriteInt32(1017, dest); break;
+					case UserMetaType.UMT_PROMISE_RETURN: ProtoWriter.WriteInt32(1018, dest); break;
+					case UserMetaType.UMT_LOCK_MONSTER_VICTORIA: ProtoWriter.WriteInt32(1019, dest); break;
+					case UserMetaType.UMT_LOCK_MONSTER_MIHO: ProtoWriter.WriteInt32(1020, dest); break;
+					case UserMetaType.UMT_Tutorial_CVC: ProtoWriter.WriteInt32(1021, dest); break;
+					case UserMetaType.UMT_Combine_Superstone_Stuff: ProtoWriter.WriteInt32(1022, dest); break;
+					case UserMetaType.UMT_Get_Rejoin_Clan_Reward: ProtoWriter.WriteInt32(1023, dest); break;
+					case UserMetaType.UMT_Gold_Dungeon_Info: ProtoWriter.WriteInt32(1024, dest); break;
+					case ((global::Protocol.UserMetaType)1025): ProtoWriter.WriteInt32(1025, dest); break;
 					// An int cast to UserMetaType that is not in the table stops the write with an
 					// exception instead of sending an unlisted number.
 					default: ProtoWriter.ThrowEnumException(dest, tmp0); break;
@@ -239,21 +239,21 @@ namespace Protocol {
 			var tmp1 = instance.value_type;
 			// Wire numbers for UserMetaValueType start at 1, so _ maps to 1, not 0. Because _ is
 			// skipped by this check, this writer never sends 1.
-			if (tmp1 != UserMetaValueType._) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			if (tmp1 != UserMetaValueType.UMVT_Bool) {
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				switch (tmp1) {
-					case UserMetaValueType._: ProtoWriter.WriteInt32(1, dest); break;
-					case UserMetaValueType.v_bool: ProtoWriter.WriteInt32(2, dest); break;
-					case UserMetaValueType.v_float: ProtoWriter.WriteInt32(3, dest); break;
-					case UserMetaValueType.v_int: ProtoWriter.WriteInt32(4, dest); break;
-					case UserMetaValueType.v_string: ProtoWriter.WriteInt32(5, dest); break;
+					case UserMetaValueType.UMVT_Bool: ProtoWriter.WriteInt32(1, dest); break;
+					case UserMetaValueType.UMVT_Float: ProtoWriter.WriteInt32(2, dest); break;
+					case UserMetaValueType.UMVT_Int: ProtoWriter.WriteInt32(3, dest); break;
+					case UserMetaValueType.UMVT_Json: ProtoWriter.WriteInt32(4, dest); break;
+					case UserMetaValueType.UMVT_String: ProtoWriter.WriteInt32(5, dest); break;
 					default: ProtoWriter.ThrowEnumException(dest, tmp1); break;
 				}
             }
 			var tmp2 = instance.v_bool;
 			// v_bool is sent only when true, so false and absent read back the same.
 			if (tmp2) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmp2, dest);
             }
 			var tmp3 = instance.v_float;
@@ -265,7 +265,7 @@ namespace Protocol {
             }
 			var tmp4 = instance.v_int;
 			if (tmp4 != 0) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmp4, dest);
             }
 			var tmp5 = instance.v_json;
@@ -281,7 +281,7 @@ namespace Protocol {
             }
 			var tmp7 = instance.create_date;
 			if (tmp7 != 0UL) {
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 				ProtoWriter.WriteUInt64(tmp7, dest);
             }
 			ProtoWriter.AppendExtensionData(instance, dest);
@@ -296,41 +296,41 @@ namespace Protocol {
 						// This must mirror the table in Write(MsgUserMeta). Any number not listed
 						// throws here rather than being kept as extension data.
 						switch (tmp2) {
-							case 0: instance.type = UserMetaType._; break;
-							case 1: instance.type = UserMetaType.job_pos; break;
-							case 10: instance.type = UserMetaType.add_power_0; break;
-							case 20: instance.type = UserMetaType.arena_max_score; break;
-							case 21: instance.type = UserMetaType.arena_score; break;
-							case 22: instance.type = UserMetaType.arena_rank; break;
-							case 23: instance.type = UserMetaType.add_coin; break;
-							case 24: instance.type = UserMetaType.add_jewel; break;
-							case 25: instance.type = UserMetaType.add_power_1; break;
-							case 1000: instance.type = UserMetaType.TIME_special_boci; break;
-							case 1001: instance.type = UserMetaType.TIME_item17103; break;
-							case 1002: instance.type = UserMetaType.TIME_item17203; break;
-							case 1003: instance.type = UserMetaType.TIME_item17303; break;
-							case 1004: instance.type = UserMetaType.TIME_item17403; break;
-							case 1005: instance.type = UserMetaType.TIME_item17503; break;
-							case 1006: instance.type = UserMetaType.TIME_item17603; break;
-							case 1007: instance.type = UserMetaType.TIME_item17703; break;
-							case 1008: instance.type = UserMetaType.TIME_item17803; break;
-							case 1009: instance.type = UserMetaType.TIME_item17903; break;
-							case 1010: instance.type = UserMetaType.TIME_item18001; break;
-							case 1011: instance.type = UserMetaType.TIME_item18002; break;
-							case 1012: instance.type = UserMetaType.TIME_item18003; break;
-							case 1013: instance.type = UserMetaType.TIME_item18004; break;
-							case 1014: instance.type = UserMetaType.TIME_item18005; break;
-							case 1015: instance.type = UserMetaType.TIME_item18006; break;
-							case 1016: instance.type = UserMetaType.TIME_item18007; break;
-							case 1017: instance.type = UserMetaType.TIME_item18008; break;
-							case 1018: instance.type = UserMetaType.TIME_item18009; break;
-							case 1019: instance.type = UserMetaType.TIME_item18010; break;
-							case 1020: instance.type = UserMetaType.TIME_item18011; break;
-							case 1021: instance.type = UserMetaType.TIME_item18012; break;
-							case 1022: instance.type = UserMetaType.TIME_item18013; break;
-							case 1023: instance.type = UserMetaType.TIME_item18014; break;
-							case 1024: instance.type = UserMetaType.TIME_item18015; break;
-							case 1025: instance.type = UserMetaType.TIME_item18016; break;
+							case 0: instance.type = UserMetaType.UMT_All; break;
+							case 1: instance.type = UserMetaType.UMT_Server_All; break;
+							case 10: instance.type = UserMetaType.UMT_BreakUpFriend; break;
+							case 20: instance.type = UserMetaType.UMT_VoteMonsterTalk; break;
+							case 21: instance.type = UserMetaType.UMT_VoteMonsterRecommend; break;
+							case 22: instance.type = UserMetaType.UMT_StageBattleClearCount; break;
+							case 23: instance.type = UserMetaType.UMT_UserLevelUpReward; break;
+							case 24: instance.type = UserMetaType.UMT_StarChipRechargeCount; break;
+							case 25: instance.type = ((global::Protocol.UserMetaType)25); break;
+							case 1000: instance.type = UserMetaType.UMT_Use_Client_All; break;
+							case 1001: instance.type = UserMetaType.UMT_Tutorial_Dungeon; break;
+							case 1002: instance.type = UserMetaType.UMT_Tutorial_Arena; break;
+							case 1003: instance.type = UserMetaType.UMT_Tutorial_GoldDungeon; break;
+							case 1004: instance.type = UserMetaType.UMT_Tutorial_InfiniteDungeon; break;
+							case 1005: instance.type = UserMetaType.UMT_Tutorial_JojeShop_OpenSlot; break;
+							case 1006: instance.type = UserMetaType.UMT_CHECK_REVIEW; break;
+							case 1007: instance.type = UserMetaType.UMT_LOCK_MONSTER_SEIREN; break;
+							case 1008: instance.type = UserMetaType.UMT_REWARD_CAPTURE_KING_ENTRANCE; break;
+							case 1009: instance.type = UserMetaType.UMT_Tutorial_World_2; break;
+							case 1010: instance.type = UserMetaType.UMT_Tutorial_DragonDungeon; break;
+							case 1011: instance.type = UserMetaType.UMT_Tutorial_Clan; break;
+							case 1012: instance.type = UserMetaType.UMT_Tutorial_StarmonLab; break;
+							case 1013: instance.type = UserMetaType.UMT_Tutorial_Golem; break;
+							case 1014: instance.type = UserMetaType.UMT_Tutorial_Colossus; break;
+							case 1015: instance.type = UserMetaType.UMT_Tutorial_World_3; break;
+							case 1016: instance.type = UserMetaType.UMT_Graduation; break;
+							case 1017: instance.type = UserMetaType.UMT_PROMISE_NEWBIE; break;
+							case 1018: instance.type = UserMetaType.UMT_PROMISE_RETURN; break;
+							case 1019: instance.type = UserMetaType.UMT_LOCK_MONSTER_VICTORIA; break;
+							case 1020: instance.type = UserMetaType.UMT_LOCK_MONSTER_MIHO; break;
+							case 1021: instance.type = UserMetaType.UMT_Tutorial_CVC; break;
+							case 1022: instance.type = UserMetaType.UMT_Combine_Superstone_Stuff; break;
+							case 1023: instance.type = UserMetaType.UMT_Get_Rejoin_Clan_Reward; break;
+							case 1024: instance.type = UserMetaType.UMT_Gold_Dungeon_Info; break;
+							case 1025: instance.type = ((global::Protocol.UserMetaType)1025); break;
 							default: source.ThrowEnumException(typeof(UserMetaType), tmp2); break;
 						}
 						break;
@@ -340,11 +340,11 @@ namespace Protocol {
 						// Only 1 to 5 are accepted. A 0 on the wire is rejected like any other
 						// unlisted value.
 						switch (tmp3) {
-							case 1: instance.value_type = UserMetaValueType._; break;
-							case 2: instance.value_type = UserMetaValueType.v_bool; break;
-							case 3: instance.value_type = UserMetaValueType.v_float; break;
-							case 4: instance.value_type = UserMetaValueType.v_int; break;
-							case 5: instance.value_type = UserMetaValueType.v_string; break;
+							case 1: instance.value_type = UserMetaValueType.UMVT_Bool; break;
+							case 2: instance.value_type = UserMetaValueType.UMVT_Float; break;
+							case 3: instance.value_type = UserMetaValueType.UMVT_Int; break;
+							case 4: instance.value_type = UserMetaValueType.UMVT_Json; break;
+							case 5: instance.value_type = UserMetaValueType.UMVT_String; break;
 							default: source.ThrowEnumException(typeof(UserMetaValueType), tmp3); break;
 						}
 						break;

@@ -512,27 +512,27 @@ namespace Protocol
 			// The wire number comes from the switch below, not from the enum's numeric value, so
 			// renumbering the C# enum does not change what is sent. A new member needs its own
 			// case here or writing it throws.
-			if (obj.repr_monster_grade != MonsterGrade.M)
+			if (obj.repr_monster_grade != MonsterGrade.MG_1)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				switch (obj.repr_monster_grade)
 				{
-					case MonsterGrade.M:
+					case MonsterGrade.MG_1:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case MonsterGrade.G:
+					case MonsterGrade.MG_2:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case MonsterGrade.E:
+					case MonsterGrade.MG_3:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
-					case MonsterGrade.R:
+					case MonsterGrade.MG_4:
 						ProtoWriter.WriteInt32(4, writer);
 						break;
-					case MonsterGrade.D:
+					case MonsterGrade.MG_5:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
-					case MonsterGrade.S:
+					case MonsterGrade.MG_6:
 						ProtoWriter.WriteInt32(6, writer);
 						break;
 					default:
@@ -542,15 +542,15 @@ namespace Protocol
 						break;
 				}
 			}
-			if (obj.repr_monster_type != MonsterStatWeightType.Hp)
+			if (obj.repr_monster_type != MonsterStatWeightType.MS_Normal)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				switch (obj.repr_monster_type)
 				{
-					case MonsterStatWeightType.Hp:
+					case MonsterStatWeightType.MS_Normal:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case MonsterStatWeightType.Magic:
+					case MonsterStatWeightType.MS_Special:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
 					default:
@@ -559,27 +559,27 @@ namespace Protocol
 				}
 			}
 			// This is the only enum here whose default maps to wire value 0 rather than 1.
-			if (obj.repr_monster_stat_type != MonsterStatType.TYPE_MIN)
+			if (obj.repr_monster_stat_type != MonsterStatType.MS_None)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				switch (obj.repr_monster_stat_type)
 				{
-					case MonsterStatType.TYPE_MIN:
+					case MonsterStatType.MS_None:
 						ProtoWriter.WriteInt32(0, writer);
 						break;
-					case MonsterStatType.Hp:
+					case MonsterStatType.MS_Attack:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case MonsterStatType.Attack:
+					case MonsterStatType.MS_Defence:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case MonsterStatType.Level:
+					case MonsterStatType.MS_Heal:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
-					case MonsterStatType.MagicLevel:
+					case MonsterStatType.MS_Balance:
 						ProtoWriter.WriteInt32(4, writer);
 						break;
-					case MonsterStatType.Defense:
+					case MonsterStatType.MS_Hp:
 						ProtoWriter.WriteInt32(5, writer);
 						break;
 					default:
@@ -602,15 +602,15 @@ namespace Protocol
 				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(obj.repr_monster_active_skill_level, writer);
 			}
-			if (obj.char_type != UserCharType.Monster)
+			if (obj.char_type != UserCharType.UC_Male)
 			{
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				switch (obj.char_type)
 				{
-					case UserCharType.Monster:
+					case UserCharType.UC_Male:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case UserCharType.Character:
+					case UserCharType.UC_Female:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
 					default:
@@ -618,18 +618,18 @@ namespace Protocol
 						break;
 				}
 			}
-			if (obj.skin_type != UserCharSkinType.Base)
+			if (obj.skin_type != UserCharSkinType.UCS_Skin1)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				switch (obj.skin_type)
 				{
-					case UserCharSkinType.Base:
+					case UserCharSkinType.UCS_Skin1:
 						ProtoWriter.WriteInt32(1, writer);
 						break;
-					case UserCharSkinType.Custom:
+					case UserCharSkinType.UCS_Skin2:
 						ProtoWriter.WriteInt32(2, writer);
 						break;
-					case UserCharSkinType.SsrCostume:
+					case UserCharSkinType.UCS_Skin3:
 						ProtoWriter.WriteInt32(3, writer);
 						break;
 					default:

@@ -201,7 +201,7 @@ namespace Protocol {
         private static Protocol.MsgUserShipModuleUpgrade Read(Protocol.MsgUserShipModuleUpgrade instance, ProtoBuf.ProtoReader source) {
             // This local is overwritten or the read throws before it is stored, so its start value
             // never reaches the instance.
-            Protocol.ShipModuleType module_type = Protocol.ShipModuleType.MODULE_UPDATE_HULL;
+            Protocol.ShipModuleType module_type = Protocol.ShipModuleType.SMT_ENGINE;
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;

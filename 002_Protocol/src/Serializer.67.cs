@@ -20,27 +20,27 @@ namespace Protocol
             // clan_id untouched, so 0 and absent look the same.
             if (obj.clan_id != (ulong)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(obj.clan_id, writer);
             }
-            if (obj.join_member_grade != Protocol.ClanMemberGrade.GRADE_BEGIN)
+            if (obj.join_member_grade != Protocol.ClanMemberGrade.CMG_Apprentice)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // The wire number comes from this switch, not from the C# enum member's numeric
                 // value, so reordering the enum leaves the bytes unchanged. Example: GRADE_MANAGER
                 // goes out as 2. A value with no case here throws instead of being sent.
                 switch (obj.join_member_grade)
                 {
-                    case Protocol.ClanMemberGrade.GRADE_BEGIN:
+                    case Protocol.ClanMemberGrade.CMG_Apprentice:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Protocol.ClanMemberGrade.GRADE_MENBER:
+                    case Protocol.ClanMemberGrade.CMG_Member:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.ClanMemberGrade.GRADE_MANAGER:
+                    case Protocol.ClanMemberGrade.CMG_ViceMaster:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.ClanMemberGrade.GRADE_MASTER:
+                    case Protocol.ClanMemberGrade.CMG_Master:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -74,16 +74,16 @@ namespace Protocol
                         switch (enumValue)
                         {
                             case 0:
-                                obj.join_member_grade = Protocol.ClanMemberGrade.GRADE_BEGIN;
+                                obj.join_member_grade = Protocol.ClanMemberGrade.CMG_Apprentice;
                                 break;
                             case 1:
-                                obj.join_member_grade = Protocol.ClanMemberGrade.GRADE_MENBER;
+                                obj.join_member_grade = Protocol.ClanMemberGrade.CMG_Member;
                                 break;
                             case 2:
-                                obj.join_member_grade = Protocol.ClanMemberGrade.GRADE_MANAGER;
+                                obj.join_member_grade = Protocol.ClanMemberGrade.CMG_ViceMaster;
                                 break;
                             case 3:
-                                obj.join_member_grade = Protocol.ClanMemberGrade.GRADE_MASTER;
+                                obj.join_member_grade = Protocol.ClanMemberGrade.CMG_Master;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(Protocol.ClanMemberGrade), enumValue);
@@ -155,7 +155,7 @@ namespace Protocol
                 // apart.
                 foreach (ulong item1 in list1)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(item1, writer);
                 }
             }
@@ -193,7 +193,7 @@ namespace Protocol
                             var token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             // HasSubValue turns false at the end of the packed block, so the loop
                             // stops at the block's length and not at the end of the whole message.
-                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                                 list1.Add(reader.ReadUInt64());
                             global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
                         }
@@ -237,21 +237,21 @@ namespace Protocol
 
             // ARENA_TYPE_DAILY maps to 0, the default, and is omitted. A missing field 1 leaves
             // type as it was before reading.
-            if (obj.type != Protocol.RefreshArenaCandidatesType.ARENA_TYPE_DAILY)
+            if (obj.type != Protocol.RefreshArenaCandidatesType.RT_Get)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (obj.type)
                 {
-                    case Protocol.RefreshArenaCandidatesType.ARENA_TYPE_DAILY:
+                    case Protocol.RefreshArenaCandidatesType.RT_Get:
                         global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_1_3:
+                    case Protocol.RefreshArenaCandidatesType.RT_FreePublishByTime:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_4_7:
+                    case Protocol.RefreshArenaCandidatesType.RT_FreePublishByAllClear:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_8_UP:
+                    case Protocol.RefreshArenaCandidatesType.RT_NotFreePublish:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     default:
@@ -274,16 +274,16 @@ namespace Protocol
                         switch (enumValue)
                         {
                             case 0:
-                                obj.type = Protocol.RefreshArenaCandidatesType.ARENA_TYPE_DAILY;
+                                obj.type = Protocol.RefreshArenaCandidatesType.RT_Get;
                                 break;
                             case 1:
-                                obj.type = Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_1_3;
+                                obj.type = Protocol.RefreshArenaCandidatesType.RT_FreePublishByTime;
                                 break;
                             case 2:
-                                obj.type = Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_4_7;
+                                obj.type = Protocol.RefreshArenaCandidatesType.RT_FreePublishByAllClear;
                                 break;
                             case 3:
-                                obj.type = Protocol.RefreshArenaCandidatesType.ARENA_TYPE_MATCH_8_UP;
+                                obj.type = Protocol.RefreshArenaCandidatesType.RT_NotFreePublish;
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(Protocol.RefreshArenaCandidatesType), enumValue);
@@ -330,57 +330,57 @@ namespace Protocol
             // Auto is the value left off the wire, yet Auto maps to 1, not 0. When field 1 is
             // absent, the reader never assigns battle_type, so it keeps whatever value the new
             // instance starts with.
-            if (obj.battle_type != Protocol.BattleType.Auto)
+            if (obj.battle_type != Protocol.BattleType.B_Story)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (obj.battle_type)
                 {
-                    case Protocol.BattleType.Auto:
+                    case Protocol.BattleType.B_Story:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.BattleType.Clan:
+                    case Protocol.BattleType.B_AllDayBeyondStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.BattleType.MainWorld:
+                    case Protocol.BattleType.B_DayBeyondStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Protocol.BattleType.Dungeon:
+                    case Protocol.BattleType.B_AllDayRuneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Protocol.BattleType.Tutorial:
+                    case Protocol.BattleType.B_DayRuneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case Protocol.BattleType.Arena:
+                    case Protocol.BattleType.B_Arena:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case Protocol.BattleType.NaguAdventure:
+                    case Protocol.BattleType.B_Infinite:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case Protocol.BattleType.Adventure:
+                    case Protocol.BattleType.B_FriendSoulStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case Protocol.BattleType.RaidB:
+                    case Protocol.BattleType.B_GoldDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case Protocol.BattleType.LocalRaidB:
+                    case Protocol.BattleType.B_Clan:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case Protocol.BattleType.RaidPreview:
+                    case Protocol.BattleType.B_ColossusDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case Protocol.BattleType.RaidPlaying:
+                    case Protocol.BattleType.B_CVC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case Protocol.BattleType.ClanWarOld:
+                    case Protocol.BattleType.B_LupinDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case Protocol.BattleType.ClanWarPlaying:
+                    case Protocol.BattleType.B_WorldBoss:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case Protocol.BattleType.EventDungeon:
+                    case ((global::Protocol.BattleType)15):
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case Protocol.BattleType.LupinDungeon:
+                    case ((global::Protocol.BattleType)16):
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     default:
@@ -391,7 +391,7 @@ namespace Protocol
             // A battle_id of 0 is omitted, so 0 and a missing id read back the same.
             if (obj.battle_id != (ulong)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(obj.battle_id, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -410,52 +410,52 @@ namespace Protocol
                         switch (enumValue)
                         {
                             case 1:
-                                obj.battle_type = Protocol.BattleType.Auto;
+                                obj.battle_type = Protocol.BattleType.B_Story;
                                 break;
                             case 2:
-                                obj.battle_type = Protocol.BattleType.Clan;
+                                obj.battle_type = Protocol.BattleType.B_AllDayBeyondStoneDungeon;
                                 break;
                             case 3:
-                                obj.battle_type = Protocol.BattleType.MainWorld;
+                                obj.battle_type = Protocol.BattleType.B_DayBeyondStoneDungeon;
                                 break;
                             case 4:
-                                obj.battle_type = Protocol.BattleType.Dungeon;
+                                obj.battle_type = Protocol.BattleType.B_AllDayRuneDungeon;
                                 break;
                             case 5:
-                                obj.battle_type = Protocol.BattleType.Tutorial;
+                                obj.battle_type = Protocol.BattleType.B_DayRuneDungeon;
                                 break;
                             case 6:
-                                obj.battle_type = Protocol.BattleType.Arena;
+                                obj.battle_type = Protocol.BattleType.B_Arena;
                                 break;
                             case 7:
-                                obj.battle_type = Protocol.BattleType.NaguAdventure;
+                                obj.battle_type = Protocol.BattleType.B_Infinite;
                                 break;
                             case 8:
-                                obj.battle_type = Protocol.BattleType.Adventure;
+                                obj.battle_type = Protocol.BattleType.B_FriendSoulStoneDungeon;
                                 break;
                             case 9:
-                                obj.battle_type = Protocol.BattleType.RaidB;
+                                obj.battle_type = Protocol.BattleType.B_GoldDungeon;
                                 break;
                             case 10:
-                                obj.battle_type = Protocol.BattleType.LocalRaidB;
+                                obj.battle_type = Protocol.BattleType.B_Clan;
                                 break;
                             case 11:
-                                obj.battle_type = Protocol.BattleType.RaidPreview;
+                                obj.battle_type = Protocol.BattleType.B_ColossusDungeon;
                                 break;
                             case 12:
-                                obj.battle_type = Protocol.BattleType.RaidPlaying;
+                                obj.battle_type = Protocol.BattleType.B_CVC;
                                 break;
                             case 13:
-                                obj.battle_type = Protocol.BattleType.ClanWarOld;
+                                obj.battle_type = Protocol.BattleType.B_LupinDungeon;
                                 break;
                             case 14:
-                                obj.battle_type = Protocol.BattleType.ClanWarPlaying;
+                                obj.battle_type = Protocol.BattleType.B_WorldBoss;
                                 break;
                             case 15:
-                                obj.battle_type = Protocol.BattleType.EventDungeon;
+                                obj.battle_type = ((global::Protocol.BattleType)15);
                                 break;
                             case 16:
-                                obj.battle_type = Protocol.BattleType.LupinDungeon;
+                                obj.battle_type = ((global::Protocol.BattleType)16);
                                 break;
                             default:
                                 reader.ThrowEnumException(typeof(Protocol.BattleType), enumValue);
@@ -485,57 +485,57 @@ namespace Protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqBattleEnd), obj.GetType());
 
             // This uses the same table as ReqBattleContinue, and Auto is never put on the wire.
-            if (obj.battle_type != Protocol.BattleType.Auto)
+            if (obj.battle_type != Protocol.BattleType.B_Story)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (obj.battle_type)
                 {
-                    case Protocol.BattleType.Auto:
+                    case Protocol.BattleType.B_Story:
                         global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case Protocol.BattleType.Clan:
+                    case Protocol.BattleType.B_AllDayBeyondStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case Protocol.BattleType.MainWorld:
+                    case Protocol.BattleType.B_DayBeyondStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case Protocol.BattleType.Dungeon:
+                    case Protocol.BattleType.B_AllDayRuneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
-                    case Protocol.BattleType.Tutorial:
+                    case Protocol.BattleType.B_DayRuneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                         break;
-                    case Protocol.BattleType.Arena:
+                    case Protocol.BattleType.B_Arena:
                         global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                         break;
-                    case Protocol.BattleType.NaguAdventure:
+                    case Protocol.BattleType.B_Infinite:
                         global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                         break;
-                    case Protocol.BattleType.Adventure:
+                    case Protocol.BattleType.B_FriendSoulStoneDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                         break;
-                    case Protocol.BattleType.RaidB:
+                    case Protocol.BattleType.B_GoldDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                         break;
-                    case Protocol.BattleType.LocalRaidB:
+                    case Protocol.BattleType.B_Clan:
                         global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                         break;
-                    case Protocol.BattleType.RaidPreview:
+                    case Protocol.BattleType.B_ColossusDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                         break;
-                    case Protocol.BattleType.RaidPlaying:
+                    case Protocol.BattleType.B_CVC:
                         global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                         break;
-                    case Protocol.BattleType.ClanWarOld:
+                    case Protocol.BattleType.B_LupinDungeon:
                         global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                         break;
-                    case Protocol.BattleType.ClanWarPlaying:
+                    case Protocol.BattleType.B_WorldBoss:
                         global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                         break;
-                    case Protocol.BattleType.EventDungeon:
+                    case ((global::Protocol.BattleType)15):
                         global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                         break;
-                    case Protocol.BattleType.LupinDungeon:
+                    case ((global::Protocol.BattleType)16):
                         global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                         break;
                     default:
@@ -611,13 +611,13 @@ namespace Protocol
             // from absent.
             if (obj.auto_mode != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(obj.auto_mode, writer);
             }
             // A zero battle_speed is likewise left off the wire.
             if (obj.battle_speed != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(obj.battle_speed, writer);
             }
             if (obj.time_report != null)

@@ -383,7 +383,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
@@ -448,7 +448,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
@@ -462,18 +462,18 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     // Enum members are mapped to explicit wire numbers, not cast. Renumbering the
                     // C# enum therefore does not change the wire format, but adding a member
                     // requires a new case here and in Read.
                     switch(tmp)
                     {
-                    case global::Protocol.EquipPartType.EPT_WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case global::Protocol.EquipPartType.EPT_ARMOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::Protocol.EquipPartType.EPT_HELMET: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::Protocol.EquipPartType.EPT_GLOVES: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
-                    case global::Protocol.EquipPartType.EPT_BOOTS: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+                    case global::Protocol.EquipPartType.WEAPON: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    case global::Protocol.EquipPartType.ARMOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    case global::Protocol.EquipPartType.BUMPER: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    case global::Protocol.EquipPartType.SHOES: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    case global::Protocol.EquipPartType.AVATAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
                     // An enum value with no case throws here rather than writing a number the
                     // reader would reject.
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
@@ -486,7 +486,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
@@ -530,11 +530,11 @@ namespace Protocol
                         int value = source.ReadInt32();
                         switch(value)
                         {
-                        case 0: instance.part_type = global::Protocol.EquipPartType.EPT_WEAPON; break;
-                        case 1: instance.part_type = global::Protocol.EquipPartType.EPT_ARMOR; break;
-                        case 2: instance.part_type = global::Protocol.EquipPartType.EPT_HELMET; break;
-                        case 3: instance.part_type = global::Protocol.EquipPartType.EPT_GLOVES; break;
-                        case 4: instance.part_type = global::Protocol.EquipPartType.EPT_BOOTS; break;
+                        case 0: instance.part_type = global::Protocol.EquipPartType.WEAPON; break;
+                        case 1: instance.part_type = global::Protocol.EquipPartType.ARMOR; break;
+                        case 2: instance.part_type = global::Protocol.EquipPartType.BUMPER; break;
+                        case 3: instance.part_type = global::Protocol.EquipPartType.SHOES; break;
+                        case 4: instance.part_type = global::Protocol.EquipPartType.AVATAR; break;
                         // Any number outside 0 to 4 throws, so the message fails as a whole rather
                         // than holding an undefined part type.
                         default: source.ThrowEnumException(typeof(global::Protocol.EquipPartType), value); break;
@@ -587,7 +587,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
@@ -600,7 +600,7 @@ namespace Protocol
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
                     // The header for field 2 as a varint is 0x10 (2 << 3 | 0).
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
@@ -613,7 +613,7 @@ namespace Protocol
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
                     // The header for field 3 as a varint is 0x18 (3 << 3 | 0).
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
@@ -701,16 +701,16 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     // The explicit mapping writes 0 to 3. Any other member throws before bytes for
                     // the value are written.
                     switch(tmp)
                     {
-                    case global::Protocol.MonsterStorageType.MST_SHIP: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
-                    case global::Protocol.MonsterStorageType.MST_CITY: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
-                    case global::Protocol.MonsterStorageType.MST_EXPLORE: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
-                    case global::Protocol.MonsterStorageType.MST_EXPLORE_SLEEP: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+                    case global::Protocol.MonsterStorageType.MST_USER_INVEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+                    case global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+                    case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+                    case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
                     default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, tmp); break;
                     }
                 }
@@ -722,7 +722,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
@@ -734,7 +734,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
@@ -764,10 +764,10 @@ namespace Protocol
                         int value = source.ReadInt32();
                         switch(value)
                         {
-                        case 0: instance.storage_type = global::Protocol.MonsterStorageType.MST_SHIP; break;
-                        case 1: instance.storage_type = global::Protocol.MonsterStorageType.MST_CITY; break;
-                        case 2: instance.storage_type = global::Protocol.MonsterStorageType.MST_EXPLORE; break;
-                        case 3: instance.storage_type = global::Protocol.MonsterStorageType.MST_EXPLORE_SLEEP; break;
+                        case 0: instance.storage_type = global::Protocol.MonsterStorageType.MST_USER_INVEN; break;
+                        case 1: instance.storage_type = global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1; break;
+                        case 2: instance.storage_type = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2; break;
+                        case 3: instance.storage_type = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3; break;
                         // Any storage number outside 0 to 3 aborts the read with an exception.
                         default: source.ThrowEnumException(typeof(global::Protocol.MonsterStorageType), value); break;
                         }
@@ -830,7 +830,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
@@ -974,7 +974,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
@@ -986,7 +986,7 @@ namespace Protocol
                 { //optional primitive (standard), not recommended
 
 #pragma warning disable CS0642 //Possible mistaken empty statement
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 #pragma warning restore CS0642
                     ;
                     global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);

@@ -432,82 +432,82 @@ namespace Protocol {
           case (UserMetaType) 25:
           ProtoBuf.ProtoWriter.WriteInt32((int) 25, writer);
             break;
-          case UserMetaType.SKIP_STAGE:
+          case UserMetaType.UMT_Use_Client_All:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1000, writer);
             break;
-          case UserMetaType.RELEASE_HEART:
+          case UserMetaType.UMT_Tutorial_Dungeon:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1001, writer);
             break;
-          case UserMetaType.GUIDE:
+          case UserMetaType.UMT_Tutorial_Arena:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1002, writer);
             break;
-          case UserMetaType.BEST_CADIDATE_SCORE:
+          case UserMetaType.UMT_Tutorial_GoldDungeon:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1003, writer);
             break;
-          case UserMetaType.BLUE_RESULT:
+          case UserMetaType.UMT_Tutorial_InfiniteDungeon:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1004, writer);
             break;
-          case UserMetaType.DECK_NO:
+          case UserMetaType.UMT_Tutorial_JojeShop_OpenSlot:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1005, writer);
             break;
-          case UserMetaType.LYRICS:
+          case UserMetaType.UMT_CHECK_REVIEW:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1006, writer);
             break;
-          case UserMetaType.CURRENT_FRIEND:
+          case UserMetaType.UMT_LOCK_MONSTER_SEIREN:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1007, writer);
             break;
-          case UserMetaType.BEST_SUPPORT_NO:
+          case UserMetaType.UMT_REWARD_CAPTURE_KING_ENTRANCE:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1008, writer);
             break;
-          case UserMetaType.ADMIN_COMMENT:
+          case UserMetaType.UMT_Tutorial_World_2:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1009, writer);
             break;
-          case UserMetaType.DAILY_PLAY_COUNT:
+          case UserMetaType.UMT_Tutorial_DragonDungeon:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1010, writer);
             break;
-          case UserMetaType.LAST_LOGIN_TIME:
+          case UserMetaType.UMT_Tutorial_Clan:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1011, writer);
             break;
-          case UserMetaType.ENERGY_FULL_TIME:
+          case UserMetaType.UMT_Tutorial_StarmonLab:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1012, writer);
             break;
-          case UserMetaType.LUNCH_TIME:
+          case UserMetaType.UMT_Tutorial_Golem:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1013, writer);
             break;
-          case UserMetaType.DINNER_TIME:
+          case UserMetaType.UMT_Tutorial_Colossus:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1014, writer);
             break;
-          case UserMetaType.GPS_VALIDATION:
+          case UserMetaType.UMT_Tutorial_World_3:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1015, writer);
             break;
-          case UserMetaType.FIRST_GACHA_COUNT:
+          case UserMetaType.UMT_Graduation:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1016, writer);
             break;
-          case UserMetaType.EXCEED_GAME_COUNT:
+          case UserMetaType.UMT_PROMISE_NEWBIE:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1017, writer);
             break;
-          case UserMetaType.LAST_LOGIN_PATCH:
+          case UserMetaType.UMT_PROMISE_RETURN:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1018, writer);
             break;
-          case UserMetaType.RECEIVED_FREE_N_SS_SR_TICKET_COUNT:
+          case UserMetaType.UMT_LOCK_MONSTER_VICTORIA:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1019, writer);
             break;
-          case UserMetaType.SHOW_NATIONAL_FLAG:
+          case UserMetaType.UMT_LOCK_MONSTER_MIHO:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1020, writer);
             break;
-          case UserMetaType.RECEIVED_TAPPING_START_MAIL:
+          case UserMetaType.UMT_Tutorial_CVC:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1021, writer);
             break;
-          case UserMetaType.GACHA_HINT_COOL_TIME:
+          case UserMetaType.UMT_Combine_Superstone_Stuff:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1022, writer);
             break;
-          case UserMetaType.HAS_PCLOUD_UPLOAD:
+          case UserMetaType.UMT_Get_Rejoin_Clan_Reward:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1023, writer);
             break;
-          case UserMetaType.BOOSTER_ITEM_BOX_USE_COUNT:
+          case UserMetaType.UMT_Gold_Dungeon_Info:
           ProtoBuf.ProtoWriter.WriteInt32((int) 1024, writer);
             break;
-          case UserMetaType.USE_JOKER:
+          case ((global::Protocol.UserMetaType)1025):
           ProtoBuf.ProtoWriter.WriteInt32((int) 1025, writer);
             break;
           default:
@@ -574,82 +574,82 @@ namespace Protocol {
                 __value9 = (UserMetaType) 25;
                   break;
                 case (int) 1000:
-                __value9 = UserMetaType.SKIP_STAGE;
+                __value9 = UserMetaType.UMT_Use_Client_All;
                   break;
                 case (int) 1001:
-                __value9 = UserMetaType.RELEASE_HEART;
+                __value9 = UserMetaType.UMT_Tutorial_Dungeon;
                   break;
                 case (int) 1002:
-                __value9 = UserMetaType.GUIDE;
+                __value9 = UserMetaType.UMT_Tutorial_Arena;
                   break;
                 case (int) 1003:
-                __value9 = UserMetaType.BEST_CADIDATE_SCORE;
+                __value9 = UserMetaType.UMT_Tutorial_GoldDungeon;
                   break;
                 case (int) 1004:
-                __value9 = UserMetaType.BLUE_RESULT;
+                __value9 = UserMetaType.UMT_Tutorial_InfiniteDungeon;
                   break;
                 case (int) 1005:
-                __value9 = UserMetaType.DECK_NO;
+                __value9 = UserMetaType.UMT_Tutorial_JojeShop_OpenSlot;
                   break;
                 case (int) 1006:
-                __value9 = UserMetaType.LYRICS;
+                __value9 = UserMetaType.UMT_CHECK_REVIEW;
                   break;
                 case (int) 1007:
-                __value9 = UserMetaType.CURRENT_FRIEND;
+                __value9 = UserMetaType.UMT_LOCK_MONSTER_SEIREN;
                   break;
                 case (int) 1008:
-                __value9 = UserMetaType.BEST_SUPPORT_NO;
+                __value9 = UserMetaType.UMT_REWARD_CAPTURE_KING_ENTRANCE;
                   break;
                 case (int) 1009:
-                __value9 = UserMetaType.ADMIN_COMMENT;
+                __value9 = UserMetaType.UMT_Tutorial_World_2;
                   break;
                 case (int) 1010:
-                __value9 = UserMetaType.DAILY_PLAY_COUNT;
+                __value9 = UserMetaType.UMT_Tutorial_DragonDungeon;
                   break;
                 case (int) 1011:
-                __value9 = UserMetaType.LAST_LOGIN_TIME;
+                __value9 = UserMetaType.UMT_Tutorial_Clan;
                   break;
                 case (int) 1012:
-                __value9 = UserMetaType.ENERGY_FULL_TIME;
+                __value9 = UserMetaType.UMT_Tutorial_StarmonLab;
                   break;
                 case (int) 1013:
-                __value9 = UserMetaType.LUNCH_TIME;
+                __value9 = UserMetaType.UMT_Tutorial_Golem;
                   break;
                 case (int) 1014:
-                __value9 = UserMetaType.DINNER_TIME;
+                __value9 = UserMetaType.UMT_Tutorial_Colossus;
                   break;
                 case (int) 1015:
-                __value9 = UserMetaType.GPS_VALIDATION;
+                __value9 = UserMetaType.UMT_Tutorial_World_3;
                   break;
                 case (int) 1016:
-                __value9 = UserMetaType.FIRST_GACHA_COUNT;
+                __value9 = UserMetaType.UMT_Graduation;
                   break;
                 case (int) 1017:
-                __value9 = UserMetaType.EXCEED_GAME_COUNT;
+                __value9 = UserMetaType.UMT_PROMISE_NEWBIE;
                   break;
                 case (int) 1018:
-                __value9 = UserMetaType.LAST_LOGIN_PATCH;
+                __value9 = UserMetaType.UMT_PROMISE_RETURN;
                   break;
                 case (int) 1019:
-                __value9 = UserMetaType.RECEIVED_FREE_N_SS_SR_TICKET_COUNT;
+                __value9 = UserMetaType.UMT_LOCK_MONSTER_VICTORIA;
                   break;
                 case (int) 1020:
-                __value9 = UserMetaType.SHOW_NATIONAL_FLAG;
+                __value9 = UserMetaType.UMT_LOCK_MONSTER_MIHO;
                   break;
                 case (int) 1021:
-                __value9 = UserMetaType.RECEIVED_TAPPING_START_MAIL;
+                __value9 = UserMetaType.UMT_Tutorial_CVC;
                   break;
                 case (int) 1022:
-                __value9 = UserMetaType.GACHA_HINT_COOL_TIME;
+                __value9 = UserMetaType.UMT_Combine_Superstone_Stuff;
                   break;
                 case (int) 1023:
-                __value9 = UserMetaType.HAS_PCLOUD_UPLOAD;
+                __value9 = UserMetaType.UMT_Get_Rejoin_Clan_Reward;
                   break;
                 case (int) 1024:
-                __value9 = UserMetaType.BOOSTER_ITEM_BOX_USE_COUNT;
+                __value9 = UserMetaType.UMT_Gold_Dungeon_Info;
                   break;
                 case (int) 1025:
-                __value9 = UserMetaType.USE_JOKER;
+                __value9 = ((global::Protocol.UserMetaType)1025);
                   break;
                 default:
                   reader.ThrowEnumException(typeof(UserMetaType), __enum);

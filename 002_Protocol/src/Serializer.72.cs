@@ -24,11 +24,11 @@ namespace Protocol
             // the value the constructor gave, so both sides must agree that All is the default.
             // Changing the default here without changing the message type would silently change
             // how absent fields decode.
-            if ((val = obj.push_alarm)!= AccountPushSetting.All)
+            if ((val = obj.push_alarm)!= AccountPushSetting.APS_Block)
             {
                 // Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. For example, Guild
                 // encodes as 08 01 and None as 08 03.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch(val)
                 {
                     // Any value outside the four named members, such as a cast integer, throws
@@ -36,16 +36,16 @@ namespace Protocol
                     default:
                         ProtoWriter.ThrowEnumException(writer, val);
                         break;
-                    case AccountPushSetting.All:
+                    case AccountPushSetting.APS_Block:
                         ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case AccountPushSetting.Guild:
+                    case AccountPushSetting.APS_Night:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case AccountPushSetting.Friend:
+                    case AccountPushSetting.APS_Daylight:
                         ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case AccountPushSetting.None:
+                    case AccountPushSetting.APS_Always:
                         ProtoWriter.WriteInt32((int)3, writer);
                         break;
                 }
@@ -54,20 +54,20 @@ namespace Protocol
             // The skipped default is OsIos, whose wire number is 1, not 0. An absent field 2
             // therefore means OsIos, not "unset". A reader that assumes proto3 zero defaults would
             // see a different value.
-            if ((val2 = obj.os)!= AccountOSType.OsIos)
+            if ((val2 = obj.os)!= AccountOSType.AOT_iOS)
             {
                 // The header for field 2 as a varint is (2 << 3) | 0 = 0x10. For example, OsAos
                 // encodes as 10 02.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(val2)
                 {
                     default:
                         ProtoWriter.ThrowEnumException(writer, val2);
                         break;
-                    case AccountOSType.OsIos:
+                    case AccountOSType.AOT_iOS:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case AccountOSType.OsAos:
+                    case AccountOSType.AOT_Android:
                         ProtoWriter.WriteInt32((int)2, writer);
                         break;
                 }
@@ -129,16 +129,16 @@ namespace Protocol
                                 reader.ThrowEnumException(typeof(AccountPushSetting), enumValue);
                                 break;
                             case 0:
-                                val = AccountPushSetting.All;
+                                val = AccountPushSetting.APS_Block;
                                 break;
                             case 1:
-                                val = AccountPushSetting.Guild;
+                                val = AccountPushSetting.APS_Night;
                                 break;
                             case 2:
-                                val = AccountPushSetting.Friend;
+                                val = AccountPushSetting.APS_Daylight;
                                 break;
                             case 3:
-                                val = AccountPushSetting.None;
+                                val = AccountPushSetting.APS_Always;
                                 break;
                         }
                         obj.push_alarm = val;
@@ -159,10 +159,10 @@ namespace Protocol
                                 reader.ThrowEnumException(typeof(AccountOSType), enumValue);
                                 break;
                             case 1:
-                                val2 = AccountOSType.OsIos;
+                                val2 = AccountOSType.AOT_iOS;
                                 break;
                             case 2:
-                                val2 = AccountOSType.OsAos;
+                                val2 = AccountOSType.AOT_Android;
                                 break;
                         }
                         obj.os = val2;
@@ -205,9 +205,9 @@ namespace Protocol
             MsgQuest.MainCondi val = default(MsgQuest.MainCondi);
             // Level, wire number 1, is the skipped default. A reader that sees no field 1 keeps
             // the constructor value, which must therefore be Level for the round trip to hold.
-            if ((val = obj.main_condi)!= MsgQuest.MainCondi.Level)
+            if ((val = obj.main_condi)!= MsgQuest.MainCondi.UserLevelUp)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // The wire numbers are explicit and not contiguous: 12, 25 to 29 and other gaps
                 // have no member. Adding a member means adding a case here and in Read with the
                 // same number, or values will fail in one direction.
@@ -216,248 +216,248 @@ namespace Protocol
                     default:
                         ProtoWriter.ThrowEnumException(writer, val);
                         break;
-                    case MsgQuest.MainCondi.Level:
+                    case MsgQuest.MainCondi.UserLevelUp:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case MsgQuest.MainCondi.Difficulty:
+                    case MsgQuest.MainCondi.DailyQuestAllClear:
                         ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case MsgQuest.MainCondi.Collection:
+                    case MsgQuest.MainCondi.QuestClear:
                         ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case MsgQuest.MainCondi.KillMonster:
+                    case MsgQuest.MainCondi.PayGem:
                         ProtoWriter.WriteInt32((int)4, writer);
                         break;
-                    case MsgQuest.MainCondi.TalkNPC:
+                    case MsgQuest.MainCondi.PayGold:
                         ProtoWriter.WriteInt32((int)5, writer);
                         break;
-                    case MsgQuest.MainCondi.KillMonGrade:
+                    case MsgQuest.MainCondi.BuyCashProduct:
                         ProtoWriter.WriteInt32((int)6, writer);
                         break;
-                    case MsgQuest.MainCondi.CallNpc:
+                    case MsgQuest.MainCondi.UseEnergy:
                         ProtoWriter.WriteInt32((int)7, writer);
                         break;
-                    case MsgQuest.MainCondi.EnterZone:
+                    case MsgQuest.MainCondi.BattleWin:
                         ProtoWriter.WriteInt32((int)8, writer);
                         break;
-                    case MsgQuest.MainCondi.StartHunt:
+                    case MsgQuest.MainCondi.BattleEnter:
                         ProtoWriter.WriteInt32((int)9, writer);
                         break;
-                    case MsgQuest.MainCondi.StartRandomHunt:
+                    case MsgQuest.MainCondi.BattleLose:
                         ProtoWriter.WriteInt32((int)10, writer);
                         break;
-                    case MsgQuest.MainCondi.ForceComplete:
+                    case MsgQuest.MainCondi.BattleContWin:
                         ProtoWriter.WriteInt32((int)11, writer);
                         break;
                     // NONE is wire number 13, not 0. It is still written explicitly, because only
                     // Level is treated as the default.
-                    case MsgQuest.MainCondi.NONE:
+                    case MsgQuest.MainCondi.SetRune:
                         ProtoWriter.WriteInt32((int)13, writer);
                         break;
-                    case MsgQuest.MainCondi.UseItem:
+                    case MsgQuest.MainCondi.Feed:
                         ProtoWriter.WriteInt32((int)14, writer);
                         break;
-                    case MsgQuest.MainCondi.CookLevelExp:
+                    case MsgQuest.MainCondi.Beyond:
                         ProtoWriter.WriteInt32((int)15, writer);
                         break;
-                    case MsgQuest.MainCondi.MainWeaponLevel:
+                    case MsgQuest.MainCondi.Evolution:
                         ProtoWriter.WriteInt32((int)16, writer);
                         break;
-                    case MsgQuest.MainCondi.QuestClear:
+                    case MsgQuest.MainCondi.CollectMon:
                         ProtoWriter.WriteInt32((int)17, writer);
                         break;
-                    case MsgQuest.MainCondi.QuestStart:
+                    case MsgQuest.MainCondi.HaveMon:
                         ProtoWriter.WriteInt32((int)18, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponRegist:
+                    case MsgQuest.MainCondi.Summon:
                         ProtoWriter.WriteInt32((int)19, writer);
                         break;
-                    case MsgQuest.MainCondi.ArmorRegist:
+                    case MsgQuest.MainCondi.UpgradeRuneSucc:
                         ProtoWriter.WriteInt32((int)20, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponCreate:
+                    case MsgQuest.MainCondi.UpgradeRuneFail:
                         ProtoWriter.WriteInt32((int)21, writer);
                         break;
-                    case MsgQuest.MainCondi.ArmorCreate:
+                    case MsgQuest.MainCondi.UpgradeGun:
                         ProtoWriter.WriteInt32((int)22, writer);
                         break;
-                    case MsgQuest.MainCondi.DefensewallUpgrade:
+                    case MsgQuest.MainCondi.UpgradeChip:
                         ProtoWriter.WriteInt32((int)23, writer);
                         break;
-                    case MsgQuest.MainCondi.Smithy:
+                    case MsgQuest.MainCondi.WarmUp:
                         ProtoWriter.WriteInt32((int)24, writer);
                         break;
-                    case MsgQuest.MainCondi.CheckOverlaysNonCount:
+                    case MsgQuest.MainCondi.ShopBuy:
                         ProtoWriter.WriteInt32((int)30, writer);
                         break;
-                    case MsgQuest.MainCondi.HunterRankMax:
+                    case MsgQuest.MainCondi.CaptureTry:
                         ProtoWriter.WriteInt32((int)40, writer);
                         break;
-                    case MsgQuest.MainCondi.HunterSystemClear:
+                    case MsgQuest.MainCondi.CaptureSucc:
                         ProtoWriter.WriteInt32((int)41, writer);
                         break;
-                    case MsgQuest.MainCondi.HunterSystemClearCount:
+                    case MsgQuest.MainCondi.CaptureFail:
                         ProtoWriter.WriteInt32((int)42, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponEnchantAddItem:
+                    case MsgQuest.MainCondi.FriendAdd:
                         ProtoWriter.WriteInt32((int)51, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponEnchantStoneCount:
+                    case MsgQuest.MainCondi.FriendSend:
                         ProtoWriter.WriteInt32((int)52, writer);
                         break;
-                    case MsgQuest.MainCondi.FirstOpenHunter:
+                    case MsgQuest.MainCondi.FriendLike:
                         ProtoWriter.WriteInt32((int)54, writer);
                         break;
-                    case MsgQuest.MainCondi.MsgAnalyzer:
+                    case MsgQuest.MainCondi.UserSetHello:
                         ProtoWriter.WriteInt32((int)55, writer);
                         break;
-                    case MsgQuest.MainCondi.MsgAnalyzerNew:
+                    case MsgQuest.MainCondi.UserSocialLogin:
                         ProtoWriter.WriteInt32((int)56, writer);
                         break;
-                    case MsgQuest.MainCondi.FirstHunterComplete:
+                    case MsgQuest.MainCondi.NPCTalk:
                         ProtoWriter.WriteInt32((int)59, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponEnchantOpen:
+                    case MsgQuest.MainCondi.UserLike:
                         ProtoWriter.WriteInt32((int)60, writer);
                         break;
-                    case MsgQuest.MainCondi.WeaponEnchantBreak:
+                    case MsgQuest.MainCondi.UserLogin:
                         ProtoWriter.WriteInt32((int)61, writer);
                         break;
-                    case MsgQuest.MainCondi.PlayerLv:
+                    case MsgQuest.MainCondi.UserConn:
                         ProtoWriter.WriteInt32((int)62, writer);
                         break;
-                    case MsgQuest.MainCondi.OpenRankingSkillPage:
+                    case MsgQuest.MainCondi.ConnBonus:
                         ProtoWriter.WriteInt32((int)70, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpRandomSkill:
+                    case MsgQuest.MainCondi.ConnBonusGold:
                         ProtoWriter.WriteInt32((int)71, writer);
                         break;
-                    case MsgQuest.MainCondi.EquipSkillNonSpecialSkill:
+                    case MsgQuest.MainCondi.DailyQuestClear:
                         ProtoWriter.WriteInt32((int)72, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpActiveSkill:
+                    case MsgQuest.MainCondi.ArenaClearList:
                         ProtoWriter.WriteInt32((int)73, writer);
                         break;
-                    case MsgQuest.MainCondi.GetBronzeLevel:
+                    case MsgQuest.MainCondi.PromoteLeague:
                         ProtoWriter.WriteInt32((int)74, writer);
                         break;
-                    case MsgQuest.MainCondi.UseGacha:
+                    case MsgQuest.MainCondi.SetArenaDefence:
                         ProtoWriter.WriteInt32((int)75, writer);
                         break;
-                    case MsgQuest.MainCondi.HasCageBird:
+                    case MsgQuest.MainCondi.UserSetHelloArena:
                         ProtoWriter.WriteInt32((int)76, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpCageBird:
+                    case MsgQuest.MainCondi.ExtendMonsterInven:
                         ProtoWriter.WriteInt32((int)77, writer);
                         break;
-                    case MsgQuest.MainCondi.EatingAreaPotion:
+                    case MsgQuest.MainCondi.DiscoverGuardianDungeon:
                         ProtoWriter.WriteInt32((int)79, writer);
                         break;
-                    case MsgQuest.MainCondi.UseAnyping:
+                    case MsgQuest.MainCondi.MonLevelUp:
                         ProtoWriter.WriteInt32((int)80, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpEquipedCageBirdCount:
+                    case MsgQuest.MainCondi.WeeklyQuestClear:
                         ProtoWriter.WriteInt32((int)81, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpEquipedRandomSkill:
+                    case MsgQuest.MainCondi.WeeklyQuestAllClear:
                         ProtoWriter.WriteInt32((int)82, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpEquipedActiveSkill:
+                    case MsgQuest.MainCondi.MonthlyQuestClear:
                         ProtoWriter.WriteInt32((int)83, writer);
                         break;
-                    case MsgQuest.MainCondi.LevelUpEquipedSkillCount:
+                    case MsgQuest.MainCondi.MonthlyQuestAllClear:
                         ProtoWriter.WriteInt32((int)84, writer);
                         break;
-                    case MsgQuest.MainCondi.SkillSlotAdd:
+                    case MsgQuest.MainCondi.LobbyReward:
                         ProtoWriter.WriteInt32((int)85, writer);
                         break;
-                    case MsgQuest.MainCondi.QuestReward:
+                    case MsgQuest.MainCondi.UpgradeRuneTry:
                         ProtoWriter.WriteInt32((int)86, writer);
                         break;
-                    case MsgQuest.MainCondi.UseGachaCount:
+                    case MsgQuest.MainCondi.ClanJoin:
                         ProtoWriter.WriteInt32((int)87, writer);
                         break;
-                    case MsgQuest.MainCondi.ChangeJob:
+                    case MsgQuest.MainCondi.MonsterSkillLevelUp:
                         ProtoWriter.WriteInt32((int)88, writer);
                         break;
-                    case MsgQuest.MainCondi.CageBirdHideSetting:
+                    case MsgQuest.MainCondi.PromiseNewbie:
                         ProtoWriter.WriteInt32((int)89, writer);
                         break;
-                    case MsgQuest.MainCondi.CageBirdLevelEnhance:
+                    case MsgQuest.MainCondi.PromiseReturn:
                         ProtoWriter.WriteInt32((int)90, writer);
                         break;
-                    case MsgQuest.MainCondi.CageBirdSeOff:
+                    case MsgQuest.MainCondi.SuperEvolution:
                         ProtoWriter.WriteInt32((int)91, writer);
                         break;
-                    case MsgQuest.MainCondi.CreateNewChara:
+                    case MsgQuest.MainCondi.CombineSuperStone:
                         ProtoWriter.WriteInt32((int)92, writer);
                         break;
-                    case MsgQuest.MainCondi.ForInstAnalyzer:
+                    case MsgQuest.MainCondi.TutorialComp:
                         ProtoWriter.WriteInt32((int)99, writer);
                         break;
                 }
             }
             MsgNPCTalkTopic.Scene val2 = default(MsgNPCTalkTopic.Scene);
             // TutorialBefore, wire number 0, is the skipped default for field 2.
-            if ((val2 = obj.v_npc_scene)!= MsgNPCTalkTopic.Scene.TutorialBefore)
+            if ((val2 = obj.v_npc_scene)!= MsgNPCTalkTopic.Scene.Quest)
             {
                 // The header for field 2 as a varint is 0x10. For example, QuestFinish encodes as
                 // 10 0B.
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(val2)
                 {
                     default:
                         ProtoWriter.ThrowEnumException(writer, val2);
                         break;
-                    case MsgNPCTalkTopic.Scene.TutorialBefore:
+                    case MsgNPCTalkTopic.Scene.Quest:
                         ProtoWriter.WriteInt32((int)0, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.TutorialAfter:
+                    case MsgNPCTalkTopic.Scene.Arena:
                         ProtoWriter.WriteInt32((int)1, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.VillageReturn:
+                    case MsgNPCTalkTopic.Scene.Shop:
                         ProtoWriter.WriteInt32((int)2, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.MouseOver:
+                    case MsgNPCTalkTopic.Scene.JojeShop:
                         ProtoWriter.WriteInt32((int)3, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.FirstClick:
+                    case MsgNPCTalkTopic.Scene.Summon:
                         ProtoWriter.WriteInt32((int)4, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.Normal:
+                    case MsgNPCTalkTopic.Scene.Monster:
                         ProtoWriter.WriteInt32((int)5, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.LevelUp:
+                    case MsgNPCTalkTopic.Scene.Lobby:
                         ProtoWriter.WriteInt32((int)6, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.MonsterKill:
+                    case MsgNPCTalkTopic.Scene.Battle:
                         ProtoWriter.WriteInt32((int)7, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.NpcRegist:
+                    case MsgNPCTalkTopic.Scene.MonsterUpgradeRune:
                         ProtoWriter.WriteInt32((int)8, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.NpcCall:
+                    case MsgNPCTalkTopic.Scene.GachaShop:
                         ProtoWriter.WriteInt32((int)9, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.QuestStart:
+                    case MsgNPCTalkTopic.Scene.StoneCombine:
                         ProtoWriter.WriteInt32((int)10, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.QuestFinish:
+                    case MsgNPCTalkTopic.Scene.Association:
                         ProtoWriter.WriteInt32((int)11, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.LimitNotice:
+                    case MsgNPCTalkTopic.Scene.ClanLobby:
                         ProtoWriter.WriteInt32((int)12, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.QuestCollect:
+                    case MsgNPCTalkTopic.Scene.ClanMain:
                         ProtoWriter.WriteInt32((int)13, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.NpcCallByNpc:
+                    case MsgNPCTalkTopic.Scene.ClanBattle:
                         ProtoWriter.WriteInt32((int)14, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.HunterSystemRepeatStartQuest:
+                    case MsgNPCTalkTopic.Scene.ClanShop:
                         ProtoWriter.WriteInt32((int)15, writer);
                         break;
-                    case MsgNPCTalkTopic.Scene.HunterSystemRepeatCompleteQuest:
+                    case MsgNPCTalkTopic.Scene.LinkSystemDictionary:
                         ProtoWriter.WriteInt32((int)16, writer);
                         break;
                 }
@@ -502,181 +502,181 @@ namespace Protocol
                                 reader.ThrowEnumException(typeof(MsgQuest.MainCondi), enumValue);
                                 break;
                             case 1:
-                                val = MsgQuest.MainCondi.Level;
+                                val = MsgQuest.MainCondi.UserLevelUp;
                                 break;
                             case 2:
-                                val = MsgQuest.MainCondi.Difficulty;
+                                val = MsgQuest.MainCondi.DailyQuestAllClear;
                                 break;
                             case 3:
-                                val = MsgQuest.MainCondi.Collection;
-                                break;
-                            case 4:
-                                val = MsgQuest.MainCondi.KillMonster;
-                                break;
-                            case 5:
-                                val = MsgQuest.MainCondi.TalkNPC;
-                                break;
-                            case 6:
-                                val = MsgQuest.MainCondi.KillMonGrade;
-                                break;
-                            case 7:
-                                val = MsgQuest.MainCondi.CallNpc;
-                                break;
-                            case 8:
-                                val = MsgQuest.MainCondi.EnterZone;
-                                break;
-                            case 9:
-                                val = MsgQuest.MainCondi.StartHunt;
-                                break;
-                            case 10:
-                                val = MsgQuest.MainCondi.StartRandomHunt;
-                                break;
-                            case 11:
-                                val = MsgQuest.MainCondi.ForceComplete;
-                                break;
-                            case 13:
-                                val = MsgQuest.MainCondi.NONE;
-                                break;
-                            case 14:
-                                val = MsgQuest.MainCondi.UseItem;
-                                break;
-                            case 15:
-                                val = MsgQuest.MainCondi.CookLevelExp;
-                                break;
-                            case 16:
-                                val = MsgQuest.MainCondi.MainWeaponLevel;
-                                break;
-                            case 17:
                                 val = MsgQuest.MainCondi.QuestClear;
                                 break;
+                            case 4:
+                                val = MsgQuest.MainCondi.PayGem;
+                                break;
+                            case 5:
+                                val = MsgQuest.MainCondi.PayGold;
+                                break;
+                            case 6:
+                                val = MsgQuest.MainCondi.BuyCashProduct;
+                                break;
+                            case 7:
+                                val = MsgQuest.MainCondi.UseEnergy;
+                                break;
+                            case 8:
+                                val = MsgQuest.MainCondi.BattleWin;
+                                break;
+                            case 9:
+                                val = MsgQuest.MainCondi.BattleEnter;
+                                break;
+                            case 10:
+                                val = MsgQuest.MainCondi.BattleLose;
+                                break;
+                            case 11:
+                                val = MsgQuest.MainCondi.BattleContWin;
+                                break;
+                            case 13:
+                                val = MsgQuest.MainCondi.SetRune;
+                                break;
+                            case 14:
+                                val = MsgQuest.MainCondi.Feed;
+                                break;
+                            case 15:
+                                val = MsgQuest.MainCondi.Beyond;
+                                break;
+                            case 16:
+                                val = MsgQuest.MainCondi.Evolution;
+                                break;
+                            case 17:
+                                val = MsgQuest.MainCondi.CollectMon;
+                                break;
                             case 18:
-                                val = MsgQuest.MainCondi.QuestStart;
+                                val = MsgQuest.MainCondi.HaveMon;
                                 break;
                             case 19:
-                                val = MsgQuest.MainCondi.WeaponRegist;
+                                val = MsgQuest.MainCondi.Summon;
                                 break;
                             case 20:
-                                val = MsgQuest.MainCondi.ArmorRegist;
+                                val = MsgQuest.MainCondi.UpgradeRuneSucc;
                                 break;
                             case 21:
-                                val = MsgQuest.MainCondi.WeaponCreate;
+                                val = MsgQuest.MainCondi.UpgradeRuneFail;
                                 break;
                             case 22:
-                                val = MsgQuest.MainCondi.ArmorCreate;
+                                val = MsgQuest.MainCondi.UpgradeGun;
                                 break;
                             case 23:
-                                val = MsgQuest.MainCondi.DefensewallUpgrade;
+                                val = MsgQuest.MainCondi.UpgradeChip;
                                 break;
                             case 24:
-                                val = MsgQuest.MainCondi.Smithy;
+                                val = MsgQuest.MainCondi.WarmUp;
                                 break;
                             case 30:
-                                val = MsgQuest.MainCondi.CheckOverlaysNonCount;
+                                val = MsgQuest.MainCondi.ShopBuy;
                                 break;
                             case 40:
-                                val = MsgQuest.MainCondi.HunterRankMax;
+                                val = MsgQuest.MainCondi.CaptureTry;
                                 break;
                             case 41:
-                                val = MsgQuest.MainCondi.HunterSystemClear;
+                                val = MsgQuest.MainCondi.CaptureSucc;
                                 break;
                             case 42:
-                                val = MsgQuest.MainCondi.HunterSystemClearCount;
+                                val = MsgQuest.MainCondi.CaptureFail;
                                 break;
                             case 51:
-                                val = MsgQuest.MainCondi.WeaponEnchantAddItem;
+                                val = MsgQuest.MainCondi.FriendAdd;
                                 break;
                             case 52:
-                                val = MsgQuest.MainCondi.WeaponEnchantStoneCount;
+                                val = MsgQuest.MainCondi.FriendSend;
                                 break;
                             case 54:
-                                val = MsgQuest.MainCondi.FirstOpenHunter;
+                                val = MsgQuest.MainCondi.FriendLike;
                                 break;
                             case 55:
-                                val = MsgQuest.MainCondi.MsgAnalyzer;
+                                val = MsgQuest.MainCondi.UserSetHello;
                                 break;
                             case 56:
-                                val = MsgQuest.MainCondi.MsgAnalyzerNew;
+                                val = MsgQuest.MainCondi.UserSocialLogin;
                                 break;
                             case 59:
-                                val = MsgQuest.MainCondi.FirstHunterComplete;
+                                val = MsgQuest.MainCondi.NPCTalk;
                                 break;
                             case 60:
-                                val = MsgQuest.MainCondi.WeaponEnchantOpen;
+                                val = MsgQuest.MainCondi.UserLike;
                                 break;
                             case 61:
-                                val = MsgQuest.MainCondi.WeaponEnchantBreak;
+                                val = MsgQuest.MainCondi.UserLogin;
                                 break;
                             case 62:
-                                val = MsgQuest.MainCondi.PlayerLv;
+                                val = MsgQuest.MainCondi.UserConn;
                                 break;
                             case 70:
-                                val = MsgQuest.MainCondi.OpenRankingSkillPage;
+                                val = MsgQuest.MainCondi.ConnBonus;
                                 break;
                             case 71:
-                                val = MsgQuest.MainCondi.LevelUpRandomSkill;
+                                val = MsgQuest.MainCondi.ConnBonusGold;
                                 break;
                             case 72:
-                                val = MsgQuest.MainCondi.EquipSkillNonSpecialSkill;
+                                val = MsgQuest.MainCondi.DailyQuestClear;
                                 break;
                             case 73:
-                                val = MsgQuest.MainCondi.LevelUpActiveSkill;
+                                val = MsgQuest.MainCondi.ArenaClearList;
                                 break;
                             case 74:
-                                val = MsgQuest.MainCondi.GetBronzeLevel;
+                                val = MsgQuest.MainCondi.PromoteLeague;
                                 break;
                             case 75:
-                                val = MsgQuest.MainCondi.UseGacha;
+                                val = MsgQuest.MainCondi.SetArenaDefence;
                                 break;
                             case 76:
-                                val = MsgQuest.MainCondi.HasCageBird;
+                                val = MsgQuest.MainCondi.UserSetHelloArena;
                                 break;
                             case 77:
-                                val = MsgQuest.MainCondi.LevelUpCageBird;
+                                val = MsgQuest.MainCondi.ExtendMonsterInven;
                                 break;
                             case 79:
-                                val = MsgQuest.MainCondi.EatingAreaPotion;
+                                val = MsgQuest.MainCondi.DiscoverGuardianDungeon;
                                 break;
                             case 80:
-                                val = MsgQuest.MainCondi.UseAnyping;
+                                val = MsgQuest.MainCondi.MonLevelUp;
                                 break;
                             case 81:
-                                val = MsgQuest.MainCondi.LevelUpEquipedCageBirdCount;
+                                val = MsgQuest.MainCondi.WeeklyQuestClear;
                                 break;
                             case 82:
-                                val = MsgQuest.MainCondi.LevelUpEquipedRandomSkill;
+                                val = MsgQuest.MainCondi.WeeklyQuestAllClear;
                                 break;
                             case 83:
-                                val = MsgQuest.MainCondi.LevelUpEquipedActiveSkill;
+                                val = MsgQuest.MainCondi.MonthlyQuestClear;
                                 break;
                             case 84:
-                                val = MsgQuest.MainCondi.LevelUpEquipedSkillCount;
+                                val = MsgQuest.MainCondi.MonthlyQuestAllClear;
                                 break;
                             case 85:
-                                val = MsgQuest.MainCondi.SkillSlotAdd;
+                                val = MsgQuest.MainCondi.LobbyReward;
                                 break;
                             case 86:
-                                val = MsgQuest.MainCondi.QuestReward;
+                                val = MsgQuest.MainCondi.UpgradeRuneTry;
                                 break;
                             case 87:
-                                val = MsgQuest.MainCondi.UseGachaCount;
+                                val = MsgQuest.MainCondi.ClanJoin;
                                 break;
                             case 88:
-                                val = MsgQuest.MainCondi.ChangeJob;
+                                val = MsgQuest.MainCondi.MonsterSkillLevelUp;
                                 break;
                             case 89:
-                                val = MsgQuest.MainCondi.CageBirdHideSetting;
+                                val = MsgQuest.MainCondi.PromiseNewbie;
                                 break;
                             case 90:
-                                val = MsgQuest.MainCondi.CageBirdLevelEnhance;
+                                val = MsgQuest.MainCondi.PromiseReturn;
                                 break;
                             case 91:
-                                val = MsgQuest.MainCondi.CageBirdSeOff;
+                                val = MsgQuest.MainCondi.SuperEvolution;
                                 break;
                             case 92:
-                                val = MsgQuest.MainCondi.CreateNewChara;
+                                val = MsgQuest.MainCondi.CombineSuperStone;
                                 break;
                             case 99:
-                                val = MsgQuest.MainCondi.ForInstAnalyzer;
+                                val = MsgQuest.MainCondi.TutorialComp;
                                 break;
                         }
                         obj.main_condi = val;
@@ -696,55 +696,55 @@ namespace Protocol
                                 reader.ThrowEnumException(typeof(MsgNPCTalkTopic.Scene), enumValue);
                                 break;
                             case 0:
-                                val2 = MsgNPCTalkTopic.Scene.TutorialBefore;
+                                val2 = MsgNPCTalkTopic.Scene.Quest;
                                 break;
                             case 1:
-                                val2 = MsgNPCTalkTopic.Scene.TutorialAfter;
+                                val2 = MsgNPCTalkTopic.Scene.Arena;
                                 break;
                             case 2:
-                                val2 = MsgNPCTalkTopic.Scene.VillageReturn;
+                                val2 = MsgNPCTalkTopic.Scene.Shop;
                                 break;
                             case 3:
-                                val2 = MsgNPCTalkTopic.Scene.MouseOver;
+                                val2 = MsgNPCTalkTopic.Scene.JojeShop;
                                 break;
                             case 4:
-                                val2 = MsgNPCTalkTopic.Scene.FirstClick;
+                                val2 = MsgNPCTalkTopic.Scene.Summon;
                                 break;
                             case 5:
-                                val2 = MsgNPCTalkTopic.Scene.Normal;
+                                val2 = MsgNPCTalkTopic.Scene.Monster;
                                 break;
                             case 6:
-                                val2 = MsgNPCTalkTopic.Scene.LevelUp;
+                                val2 = MsgNPCTalkTopic.Scene.Lobby;
                                 break;
                             case 7:
-                                val2 = MsgNPCTalkTopic.Scene.MonsterKill;
+                                val2 = MsgNPCTalkTopic.Scene.Battle;
                                 break;
                             case 8:
-                                val2 = MsgNPCTalkTopic.Scene.NpcRegist;
+                                val2 = MsgNPCTalkTopic.Scene.MonsterUpgradeRune;
                                 break;
                             case 9:
-                                val2 = MsgNPCTalkTopic.Scene.NpcCall;
+                                val2 = MsgNPCTalkTopic.Scene.GachaShop;
                                 break;
                             case 10:
-                                val2 = MsgNPCTalkTopic.Scene.QuestStart;
+                                val2 = MsgNPCTalkTopic.Scene.StoneCombine;
                                 break;
                             case 11:
-                                val2 = MsgNPCTalkTopic.Scene.QuestFinish;
+                                val2 = MsgNPCTalkTopic.Scene.Association;
                                 break;
                             case 12:
-                                val2 = MsgNPCTalkTopic.Scene.LimitNotice;
+                                val2 = MsgNPCTalkTopic.Scene.ClanLobby;
                                 break;
                             case 13:
-                                val2 = MsgNPCTalkTopic.Scene.QuestCollect;
+                                val2 = MsgNPCTalkTopic.Scene.ClanMain;
                                 break;
                             case 14:
-                                val2 = MsgNPCTalkTopic.Scene.NpcCallByNpc;
+                                val2 = MsgNPCTalkTopic.Scene.ClanBattle;
                                 break;
                             case 15:
-                                val2 = MsgNPCTalkTopic.Scene.HunterSystemRepeatStartQuest;
+                                val2 = MsgNPCTalkTopic.Scene.ClanShop;
                                 break;
                             case 16:
-                                val2 = MsgNPCTalkTopic.Scene.HunterSystemRepeatCompleteQuest;
+                                val2 = MsgNPCTalkTopic.Scene.LinkSystemDictionary;
                                 break;
                         }
                         obj.v_npc_scene = val2;

@@ -90,7 +90,7 @@ namespace Protocol
       MsgUserGift.GiftSenderType senderType = obj.gift_sender_type;
       // UNKNOWN is omitted as the default. A missing field 1 leaves gift_sender_type untouched on
       // read, so it round-trips as the default.
-      if (senderType != MsgUserGift.GiftSenderType.UNKNOWN)
+      if (senderType != MsgUserGift.GiftSenderType.GST_None)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Values outside the enum's defined members throw instead of being sent as a raw number.
@@ -555,7 +555,7 @@ namespace Protocol
       RefreshDungeonType type = obj.type;
       // RDT_ALL is the omitted default. When field 1 is absent, the reader never assigns type, so
       // the object keeps its initial value.
-      if (type != RefreshDungeonType.RDT_ALL)
+      if (type != RefreshDungeonType.RT_Dungeon)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         if (!Enum.IsDefined(typeof(RefreshDungeonType), type))

@@ -264,28 +264,28 @@ namespace Protocol {
             if(obj.GetType() != typeof(ReqSelectStageSceneFooter)) ThrowUnexpectedSubtype(typeof(ReqSelectStageSceneFooter), obj.GetType());
             // RDT_TowerDiff1 counts as the default and is never written, so a reader that finds no
             // field 1 leaves dungeon_type as it already was.
-            if(obj.dungeon_type != RefreshDungeonType.RDT_TowerDiff1) {
+            if(obj.dungeon_type != RefreshDungeonType.RT_Dungeon) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Each member maps to an explicit wire number from 1 to 5. A new difficulty needs
                 // a case here and in the read switch, or writing it throws.
                 switch(obj.dungeon_type) {
-                    case RefreshDungeonType.RDT_TowerDiff1: {
+                    case RefreshDungeonType.RT_Dungeon: {
                         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                         break;
                     }
-                    case RefreshDungeonType.RDT_TowerDiff2: {
+                    case RefreshDungeonType.RT_FriendDungeon: {
                         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                         break;
                     }
-                    case RefreshDungeonType.RDT_TowerDiff3: {
+                    case RefreshDungeonType.RT_InfiniteDungeon: {
                         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                         break;
                     }
-                    case RefreshDungeonType.RDT_TowerDiff4: {
+                    case RefreshDungeonType.RT_AncientDungeon: {
                         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                         break;
                     }
-                    case RefreshDungeonType.RDT_TowerDiff5: {
+                    case RefreshDungeonType.RT_DragonDungeon: {
                         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                         break;
                     }
@@ -306,11 +306,11 @@ namespace Protocol {
                         // Wire values outside 1 to 5 throw rather than being stored as an unnamed
                         // enum value.
                         switch(wireValue) {
-                            case 1: newObj = RefreshDungeonType.RDT_TowerDiff1; break;
-                            case 2: newObj = RefreshDungeonType.RDT_TowerDiff2; break;
-                            case 3: newObj = RefreshDungeonType.RDT_TowerDiff3; break;
-                            case 4: newObj = RefreshDungeonType.RDT_TowerDiff4; break;
-                            case 5: newObj = RefreshDungeonType.RDT_TowerDiff5; break;
+                            case 1: newObj = RefreshDungeonType.RT_Dungeon; break;
+                            case 2: newObj = RefreshDungeonType.RT_FriendDungeon; break;
+                            case 3: newObj = RefreshDungeonType.RT_InfiniteDungeon; break;
+                            case 4: newObj = RefreshDungeonType.RT_AncientDungeon; break;
+                            case 5: newObj = RefreshDungeonType.RT_DragonDungeon; break;
                             // The assignment after the throw only satisfies definite assignment
                             // for newObj.
                             default: source.ThrowEnumException(typeof(RefreshDungeonType), wireValue); newObj = default(RefreshDungeonType); break;

@@ -115,7 +115,7 @@ namespace Protocol
 			// IreneShop is treated as the "absent" value and is never written. A reader that sees
 			// no field 5 leaves shop_type as the constructor set it, so IreneShop must stay the
 			// default for purchases from that shop to survive a round trip.
-			if(shop_type__ != global::Protocol.IngameShopType.IreneShop)
+			if(shop_type__ != global::Protocol.IngameShopType.IST_Normal_Shop)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 				switch(shop_type__)
@@ -126,14 +126,14 @@ namespace Protocol
 						// this exception.
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, shop_type__);
 						break;
-					case global::Protocol.IngameShopType.IreneShop:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.IreneShop, writer);
+					case global::Protocol.IngameShopType.IST_Normal_Shop:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.IST_Normal_Shop, writer);
 						break;
-					case global::Protocol.IngameShopType.SophieShop:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.SophieShop, writer);
+					case global::Protocol.IngameShopType.IST_Joje_Shop:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.IST_Joje_Shop, writer);
 						break;
-					case global::Protocol.IngameShopType.MarieShop:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.MarieShop, writer);
+					case global::Protocol.IngameShopType.IST_Instant_Shop:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.IngameShopType.IST_Instant_Shop, writer);
 						break;
 				}
 			}
@@ -204,13 +204,13 @@ namespace Protocol
 						switch(tmp__shop_type_value)
 						{
 							case 1:
-								tmp__shop_type = global::Protocol.IngameShopType.IreneShop;
+								tmp__shop_type = global::Protocol.IngameShopType.IST_Normal_Shop;
 								break;
 							case 2:
-								tmp__shop_type = global::Protocol.IngameShopType.SophieShop;
+								tmp__shop_type = global::Protocol.IngameShopType.IST_Joje_Shop;
 								break;
 							case 3:
-								tmp__shop_type = global::Protocol.IngameShopType.MarieShop;
+								tmp__shop_type = global::Protocol.IngameShopType.IST_Instant_Shop;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::Protocol.IngameShopType), tmp__shop_type_value);
@@ -230,7 +230,7 @@ namespace Protocol
 			// GooglePlay is never written because absence stands for it. The receiving side must
 			// treat a missing field 1 as GooglePlay, and ReceiptInfo's default must stay
 			// GooglePlay.
-			if(store__ != global::Protocol.AppStore.GooglePlay)
+			if(store__ != global::Protocol.AppStore.AS_UnityEditor)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				switch(store__)
@@ -238,20 +238,20 @@ namespace Protocol
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, store__);
 						break;
-					case global::Protocol.AppStore.GooglePlay:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.GooglePlay, writer);
+					case global::Protocol.AppStore.AS_UnityEditor:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AS_UnityEditor, writer);
 						break;
-					case global::Protocol.AppStore.AppStore:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AppStore, writer);
+					case global::Protocol.AppStore.AS_Google:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AS_Google, writer);
 						break;
-					case global::Protocol.AppStore.OneStore:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.OneStore, writer);
+					case global::Protocol.AppStore.AS_Apple:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AS_Apple, writer);
 						break;
-					case global::Protocol.AppStore.DMM:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.DMM, writer);
+					case global::Protocol.AppStore.AS_ETC:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AS_ETC, writer);
 						break;
-					case global::Protocol.AppStore.KBank:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.KBank, writer);
+					case global::Protocol.AppStore.AS_Amazon:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AppStore.AS_Amazon, writer);
 						break;
 				}
 			}
@@ -325,19 +325,19 @@ namespace Protocol
 						switch(tmp__store_value)
 						{
 							case 1:
-								tmp__store = global::Protocol.AppStore.GooglePlay;
+								tmp__store = global::Protocol.AppStore.AS_UnityEditor;
 								break;
 							case 2:
-								tmp__store = global::Protocol.AppStore.AppStore;
+								tmp__store = global::Protocol.AppStore.AS_Google;
 								break;
 							case 3:
-								tmp__store = global::Protocol.AppStore.OneStore;
+								tmp__store = global::Protocol.AppStore.AS_Apple;
 								break;
 							case 4:
-								tmp__store = global::Protocol.AppStore.DMM;
+								tmp__store = global::Protocol.AppStore.AS_ETC;
 								break;
 							case 5:
-								tmp__store = global::Protocol.AppStore.KBank;
+								tmp__store = global::Protocol.AppStore.AS_Amazon;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::Protocol.AppStore), tmp__store_value);
@@ -439,7 +439,7 @@ namespace Protocol
 			global::Protocol.AccountPlatformType sns_type__ = obj.sns_type;
 			// Facebook is never written because absence stands for it. The reader keeps the
 			// constructor's sns_type when field 1 is missing, so Facebook must remain the default.
-			if(sns_type__ != global::Protocol.AccountPlatformType.Facebook)
+			if(sns_type__ != global::Protocol.AccountPlatformType.APT_None)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				switch(sns_type__)
@@ -447,29 +447,29 @@ namespace Protocol
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, sns_type__);
 						break;
-					case global::Protocol.AccountPlatformType.Facebook:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Facebook, writer);
+					case global::Protocol.AccountPlatformType.APT_None:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_None, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Google:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Google, writer);
+					case global::Protocol.AccountPlatformType.APT_Facebook:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_Facebook, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Twitter:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Twitter, writer);
+					case global::Protocol.AccountPlatformType.APT_Guest:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_Guest, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Naver:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Naver, writer);
+					case global::Protocol.AccountPlatformType.APT_GameCenter:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_GameCenter, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Navergame:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Navergame, writer);
+					case global::Protocol.AccountPlatformType.APT_Google:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_Google, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Kakao:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Kakao, writer);
+					case global::Protocol.AccountPlatformType.APT_QQ:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_QQ, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Apple:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Apple, writer);
+					case global::Protocol.AccountPlatformType.APT_WeChat:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_WeChat, writer);
 						break;
-					case global::Protocol.AccountPlatformType.Dlsite:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.Dlsite, writer);
+					case global::Protocol.AccountPlatformType.APT_ZplayUser:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.AccountPlatformType.APT_ZplayUser, writer);
 						break;
 				}
 			}
@@ -500,14 +500,14 @@ namespace Protocol
 					default:
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, option__);
 						break;
-					case global::Protocol.ReqSNSLogin.Option.New:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.New, writer);
+					case global::Protocol.ReqSNSLogin.Option.None:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.None, writer);
 						break;
-					case global::Protocol.ReqSNSLogin.Option.TransMigrate:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.TransMigrate, writer);
+					case global::Protocol.ReqSNSLogin.Option.UseCurrentData:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.UseCurrentData, writer);
 						break;
-					case global::Protocol.ReqSNSLogin.Option.TransInherit:
-						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.TransInherit, writer);
+					case global::Protocol.ReqSNSLogin.Option.UseSNSData:
+						global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.UseSNSData, writer);
 						break;
 				}
 			}
@@ -553,28 +553,28 @@ namespace Protocol
 						switch(tmp__sns_type_value)
 						{
 							case 3:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Facebook;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_None;
 								break;
 							case 4:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Google;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_Facebook;
 								break;
 							case 5:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Twitter;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_Guest;
 								break;
 							case 6:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Naver;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_GameCenter;
 								break;
 							case 7:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Navergame;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_Google;
 								break;
 							case 11:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Kakao;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_QQ;
 								break;
 							case 12:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Apple;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_WeChat;
 								break;
 							case 13:
-								tmp__sns_type = global::Protocol.AccountPlatformType.Dlsite;
+								tmp__sns_type = global::Protocol.AccountPlatformType.APT_ZplayUser;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::Protocol.AccountPlatformType), tmp__sns_type_value);
@@ -598,13 +598,13 @@ namespace Protocol
 						switch(tmp__option_value)
 						{
 							case 0:
-								tmp__option = global::Protocol.ReqSNSLogin.Option.New;
+								tmp__option = global::Protocol.ReqSNSLogin.Option.None;
 								break;
 							case 1:
-								tmp__option = global::Protocol.ReqSNSLogin.Option.TransMigrate;
+								tmp__option = global::Protocol.ReqSNSLogin.Option.UseCurrentData;
 								break;
 							case 2:
-								tmp__option = global::Protocol.ReqSNSLogin.Option.TransInherit;
+								tmp__option = global::Protocol.ReqSNSLogin.Option.UseSNSData;
 								break;
 							default:
 								reader.ThrowEnumException(typeof(global::Protocol.ReqSNSLogin.Option), tmp__option_value);
@@ -648,14 +648,14 @@ namespace Protocol
 				default:
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj);
 					break;
-				case global::Protocol.ReqSNSLogin.Option.New:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.New, writer);
+				case global::Protocol.ReqSNSLogin.Option.None:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.None, writer);
 					break;
-				case global::Protocol.ReqSNSLogin.Option.TransMigrate:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.TransMigrate, writer);
+				case global::Protocol.ReqSNSLogin.Option.UseCurrentData:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.UseCurrentData, writer);
 					break;
-				case global::Protocol.ReqSNSLogin.Option.TransInherit:
-					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.TransInherit, writer);
+				case global::Protocol.ReqSNSLogin.Option.UseSNSData:
+					global::ProtoBuf.ProtoWriter.WriteInt32((int)global::Protocol.ReqSNSLogin.Option.UseSNSData, writer);
 					break;
 			}
 		}
@@ -671,11 +671,11 @@ namespace Protocol
 			// 2 reach ThrowEnumException.
 			switch(tmp = (global::Protocol.ReqSNSLogin.Option)reader.ReadInt32())
 			{
-				case global::Protocol.ReqSNSLogin.Option.New:
+				case global::Protocol.ReqSNSLogin.Option.None:
 					break;
-				case global::Protocol.ReqSNSLogin.Option.TransMigrate:
+				case global::Protocol.ReqSNSLogin.Option.UseCurrentData:
 					break;
-				case global::Protocol.ReqSNSLogin.Option.TransInherit:
+				case global::Protocol.ReqSNSLogin.Option.UseSNSData:
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::Protocol.ReqSNSLogin.Option), (int)tmp);

@@ -26,26 +26,26 @@ namespace Protocol
             EquipPartType partType = value.part_type;
             // NONE is the default and is skipped, so it never reaches the switch below. An absent
             // field 2 reads back as NONE.
-            if (partType != EquipPartType.EQUIP_PART_TYPE_NONE)
+            if (partType != EquipPartType.WEAPON)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 // Each enum member is mapped explicitly to its wire number rather than cast. Any
                 // value outside the listed members throws instead of emitting an unknown number.
                 switch (partType)
                 {
-                    case EquipPartType.EQUIP_PART_TYPE_NONE:
+                    case EquipPartType.WEAPON:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
-                    case EquipPartType.EQUIP_PART_TYPE_WEAPON:
+                    case EquipPartType.ARMOR:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
-                    case EquipPartType.EQUIP_PART_TYPE_HELMET:
+                    case EquipPartType.BUMPER:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
-                    case EquipPartType.EQUIP_PART_TYPE_ARMOR:
+                    case EquipPartType.SHOES:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
-                    case EquipPartType.EQUIP_PART_TYPE_GLOVE:
+                    case EquipPartType.AVATAR:
                         ProtoWriter.WriteInt32(4, writer);
                         break;
                     default:
@@ -99,19 +99,19 @@ namespace Protocol
                     switch (raw)
                     {
                         case 0:
-                            partType = EquipPartType.EQUIP_PART_TYPE_NONE;
+                            partType = EquipPartType.WEAPON;
                             break;
                         case 1:
-                            partType = EquipPartType.EQUIP_PART_TYPE_WEAPON;
+                            partType = EquipPartType.ARMOR;
                             break;
                         case 2:
-                            partType = EquipPartType.EQUIP_PART_TYPE_HELMET;
+                            partType = EquipPartType.BUMPER;
                             break;
                         case 3:
-                            partType = EquipPartType.EQUIP_PART_TYPE_ARMOR;
+                            partType = EquipPartType.SHOES;
                             break;
                         case 4:
-                            partType = EquipPartType.EQUIP_PART_TYPE_GLOVE;
+                            partType = EquipPartType.AVATAR;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(EquipPartType), raw);

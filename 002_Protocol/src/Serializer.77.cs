@@ -80,35 +80,35 @@ namespace Protocol
 			}
 			// LIAR is treated as the default and never written, so a reader that finds no field 3
 			// keeps whatever platform_type the target object already held.
-			if (a.platform_type != AccountPlatformType.LIAR)
+			if (a.platform_type != AccountPlatformType.APT_None)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
 				// Wire numbers are not contiguous (3 to 7, then 11 to 13) and must match the Read
 				// switch exactly; an enum member without a case here throws instead of being sent.
 				switch (a.platform_type)
 				{
-				case AccountPlatformType.LIAR:
+				case AccountPlatformType.APT_None:
 					ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
-				case AccountPlatformType.GREE:
+				case AccountPlatformType.APT_Facebook:
 					ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
-				case AccountPlatformType.MISM:
+				case AccountPlatformType.APT_Guest:
 					ProtoBuf.ProtoWriter.WriteInt32(5, b);
 					break;
-				case AccountPlatformType.CRYPTO:
+				case AccountPlatformType.APT_GameCenter:
 					ProtoBuf.ProtoWriter.WriteInt32(6, b);
 					break;
-				case AccountPlatformType.LINE:
+				case AccountPlatformType.APT_Google:
 					ProtoBuf.ProtoWriter.WriteInt32(7, b);
 					break;
-				case AccountPlatformType.WEMADAUBC:
+				case AccountPlatformType.APT_QQ:
 					ProtoBuf.ProtoWriter.WriteInt32(11, b);
 					break;
-				case AccountPlatformType.FACEBOOK:
+				case AccountPlatformType.APT_WeChat:
 					ProtoBuf.ProtoWriter.WriteInt32(12, b);
 					break;
-				case AccountPlatformType.GUEST:
+				case AccountPlatformType.APT_ZplayUser:
 					ProtoBuf.ProtoWriter.WriteInt32(13, b);
 					break;
 				default:
@@ -181,28 +181,28 @@ namespace Protocol
 					switch (num2)
 					{
 					case 3:
-						accountPlatformType = AccountPlatformType.LIAR;
+						accountPlatformType = AccountPlatformType.APT_None;
 						break;
 					case 4:
-						accountPlatformType = AccountPlatformType.GREE;
+						accountPlatformType = AccountPlatformType.APT_Facebook;
 						break;
 					case 5:
-						accountPlatformType = AccountPlatformType.MISM;
+						accountPlatformType = AccountPlatformType.APT_Guest;
 						break;
 					case 6:
-						accountPlatformType = AccountPlatformType.CRYPTO;
+						accountPlatformType = AccountPlatformType.APT_GameCenter;
 						break;
 					case 7:
-						accountPlatformType = AccountPlatformType.LINE;
+						accountPlatformType = AccountPlatformType.APT_Google;
 						break;
 					case 11:
-						accountPlatformType = AccountPlatformType.WEMADAUBC;
+						accountPlatformType = AccountPlatformType.APT_QQ;
 						break;
 					case 12:
-						accountPlatformType = AccountPlatformType.FACEBOOK;
+						accountPlatformType = AccountPlatformType.APT_WeChat;
 						break;
 					case 13:
-						accountPlatformType = AccountPlatformType.GUEST;
+						accountPlatformType = AccountPlatformType.APT_ZplayUser;
 						break;
 					default:
 						b.ThrowEnumException(typeof(AccountPlatformType), num2);
@@ -458,82 +458,82 @@ namespace Protocol
 			// Read must stay paired.
 			switch (a)
 			{
-			case ResourceType.RES_TYPE_ITEM:
+			case ResourceType.RT_Exp:
 				ProtoBuf.ProtoWriter.WriteInt32(1, b);
 				break;
-			case ResourceType.RES_TYPE_EXP:
+			case ResourceType.RT_Gem:
 				ProtoBuf.ProtoWriter.WriteInt32(2, b);
 				break;
-			case ResourceType.RES_TYPE_GOLD:
+			case ResourceType.RT_Gold:
 				ProtoBuf.ProtoWriter.WriteInt32(3, b);
 				break;
-			case ResourceType.RES_TYPE_CASH:
+			case ResourceType.RT_Energy:
 				ProtoBuf.ProtoWriter.WriteInt32(4, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER:
+			case ResourceType.RT_ArenaPoint:
 				ProtoBuf.ProtoWriter.WriteInt32(5, b);
 				break;
-			case ResourceType.RES_TYPE_FRIENDSHIP:
+			case ResourceType.RT_ArenaTicket:
 				ProtoBuf.ProtoWriter.WriteInt32(6, b);
 				break;
-			case ResourceType.RES_TYPE_POINT:
+			case ResourceType.RT_DungeonPoint:
 				ProtoBuf.ProtoWriter.WriteInt32(7, b);
 				break;
-			case ResourceType.RES_TYPE_CRYSTAL:
+			case ResourceType.RT_DungeonTicket:
 				ProtoBuf.ProtoWriter.WriteInt32(8, b);
 				break;
-			case ResourceType.RES_TYPE_CUT_NUM:
+			case ResourceType.RT_Crystal:
 				ProtoBuf.ProtoWriter.WriteInt32(9, b);
 				break;
-			case ResourceType.RES_TYPE_TRIM_NUM:
+			case ResourceType.RT_ClanPoint:
 				ProtoBuf.ProtoWriter.WriteInt32(10, b);
 				break;
-			case ResourceType.RES_TYPE_CLAN_POINT:
+			case ResourceType.RT_CostumeTicket:
 				ProtoBuf.ProtoWriter.WriteInt32(11, b);
 				break;
-			case ResourceType.RES_TYPE_RAID_POINT:
+			case ResourceType.RT_Monster:
 				ProtoBuf.ProtoWriter.WriteInt32(100, b);
 				break;
-			case ResourceType.RES_TYPE_ARENA_GP:
+			case ResourceType.RT_SoulStone:
 				ProtoBuf.ProtoWriter.WriteInt32(101, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_MIN:
+			case ResourceType.RT_Item:
 				ProtoBuf.ProtoWriter.WriteInt32(200, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_EM:
+			case ResourceType.RT_Food:
 				ProtoBuf.ProtoWriter.WriteInt32(201, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_PC:
+			case ResourceType.RT_BeyondStone:
 				ProtoBuf.ProtoWriter.WriteInt32(202, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_MT:
+			case ResourceType.RT_MonsterEgg:
 				ProtoBuf.ProtoWriter.WriteInt32(203, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_ST:
+			case ResourceType.RT_StarEssence:
 				ProtoBuf.ProtoWriter.WriteInt32(204, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_WL:
+			case ResourceType.RT_Rune:
 				ProtoBuf.ProtoWriter.WriteInt32(205, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_MS:
+			case ResourceType.RT_RandomRune:
 				ProtoBuf.ProtoWriter.WriteInt32(206, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_PT:
+			case ResourceType.RT_SkillBook:
 				ProtoBuf.ProtoWriter.WriteInt32(207, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_EV:
+			case ResourceType.RT_RandomSkillBook:
 				ProtoBuf.ProtoWriter.WriteInt32(208, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_PE:
+			case ResourceType.RT_SuperStone:
 				ProtoBuf.ProtoWriter.WriteInt32(209, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_MAX:
+			case ResourceType.RT_SuperStoneStuff:
 				ProtoBuf.ProtoWriter.WriteInt32(210, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_RAID:
+			case ResourceType.RT_Booster:
 				ProtoBuf.ProtoWriter.WriteInt32(211, b);
 				break;
-			case ResourceType.RES_TYPE_MONSTER_ITEM_ARENA:
+			case ResourceType.RT_HiddenEgg:
 				ProtoBuf.ProtoWriter.WriteInt32(212, b);
 				break;
 			// An enum value with no mapping throws rather than writing a number the peer could not
@@ -558,82 +558,82 @@ namespace Protocol
 			switch (num)
 			{
 			case 1:
-				result = ResourceType.RES_TYPE_ITEM;
+				result = ResourceType.RT_Exp;
 				break;
 			case 2:
-				result = ResourceType.RES_TYPE_EXP;
+				result = ResourceType.RT_Gem;
 				break;
 			case 3:
-				result = ResourceType.RES_TYPE_GOLD;
+				result = ResourceType.RT_Gold;
 				break;
 			case 4:
-				result = ResourceType.RES_TYPE_CASH;
+				result = ResourceType.RT_Energy;
 				break;
 			case 5:
-				result = ResourceType.RES_TYPE_MONSTER;
+				result = ResourceType.RT_ArenaPoint;
 				break;
 			case 6:
-				result = ResourceType.RES_TYPE_FRIENDSHIP;
+				result = ResourceType.RT_ArenaTicket;
 				break;
 			case 7:
-				result = ResourceType.RES_TYPE_POINT;
+				result = ResourceType.RT_DungeonPoint;
 				break;
 			case 8:
-				result = ResourceType.RES_TYPE_CRYSTAL;
+				result = ResourceType.RT_DungeonTicket;
 				break;
 			case 9:
-				result = ResourceType.RES_TYPE_CUT_NUM;
+				result = ResourceType.RT_Crystal;
 				break;
 			case 10:
-				result = ResourceType.RES_TYPE_TRIM_NUM;
+				result = ResourceType.RT_ClanPoint;
 				break;
 			case 11:
-				result = ResourceType.RES_TYPE_CLAN_POINT;
+				result = ResourceType.RT_CostumeTicket;
 				break;
 			case 100:
-				result = ResourceType.RES_TYPE_RAID_POINT;
+				result = ResourceType.RT_Monster;
 				break;
 			case 101:
-				result = ResourceType.RES_TYPE_ARENA_GP;
+				result = ResourceType.RT_SoulStone;
 				break;
 			case 200:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_MIN;
+				result = ResourceType.RT_Item;
 				break;
 			case 201:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_EM;
+				result = ResourceType.RT_Food;
 				break;
 			case 202:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_PC;
+				result = ResourceType.RT_BeyondStone;
 				break;
 			case 203:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_MT;
+				result = ResourceType.RT_MonsterEgg;
 				break;
 			case 204:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_ST;
+				result = ResourceType.RT_StarEssence;
 				break;
 			case 205:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_WL;
+				result = ResourceType.RT_Rune;
 				break;
 			case 206:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_MS;
+				result = ResourceType.RT_RandomRune;
 				break;
 			case 207:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_PT;
+				result = ResourceType.RT_SkillBook;
 				break;
 			case 208:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_EV;
+				result = ResourceType.RT_RandomSkillBook;
 				break;
 			case 209:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_PE;
+				result = ResourceType.RT_SuperStone;
 				break;
 			case 210:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_MAX;
+				result = ResourceType.RT_SuperStoneStuff;
 				break;
 			case 211:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_RAID;
+				result = ResourceType.RT_Booster;
 				break;
 			case 212:
-				result = ResourceType.RES_TYPE_MONSTER_ITEM_ARENA;
+				result = ResourceType.RT_HiddenEgg;
 				break;
 			default:
 				b.ThrowEnumException(typeof(ResourceType), num);

@@ -64,737 +64,737 @@ namespace Protocol
                         // Each listed case maps the wire number to the member of the same value.
                         // This gives the same outcome as the cast in the default branch; the
                         // default branch only adds the range check for values not listed.
-                        case (int)Result.SUCCESS:
-                            result = Result.SUCCESS;
+                        case (int)Result.ResultOk:
+                            result = Result.ResultOk;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_USER_LEVEL:
-                            result = Result.RESULT__INSUFFICIENT_USER_LEVEL;
+                        case (int)Result.ErrorUnknown:
+                            result = Result.ErrorUnknown;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_USER_MASTER_LEVEL:
-                            result = Result.RESULT__INSUFFICIENT_USER_MASTER_LEVEL;
+                        case (int)Result.ErrorInvalidProtocolVersion:
+                            result = Result.ErrorInvalidProtocolVersion;
                             break;
-                        case (int)Result.SERVER_MAINTENANCE:
-                            result = Result.SERVER_MAINTENANCE;
+                        case (int)Result.ErrorCountLimit:
+                            result = Result.ErrorCountLimit;
                             break;
-                        case (int)Result.INSUFFICIENT_RESOURCES:
-                            result = Result.INSUFFICIENT_RESOURCES;
+                        case (int)Result.ErrorTimeLimit:
+                            result = Result.ErrorTimeLimit;
                             break;
-                        case (int)Result.INSUFFICIENT_MONSTER_LEVEL:
-                            result = Result.INSUFFICIENT_MONSTER_LEVEL;
+                        case (int)Result.ErrorInternalServerError:
+                            result = Result.ErrorInternalServerError;
                             break;
-                        case (int)Result.INSUFFICIENT_MONSTER_START_LEVEL:
-                            result = Result.INSUFFICIENT_MONSTER_START_LEVEL;
+                        case (int)Result.ErrorDataInvalid:
+                            result = Result.ErrorDataInvalid;
                             break;
-                        case (int)Result.INSUFFICIENT_MONSTER_MIN_GRADE:
-                            result = Result.INSUFFICIENT_MONSTER_MIN_GRADE;
+                        case (int)Result.ErrorUserNameAlreadyExists:
+                            result = Result.ErrorUserNameAlreadyExists;
                             break;
-                        case (int)Result.INSUFFICIENT_MONSTER_MAX_GRADE:
-                            result = Result.INSUFFICIENT_MONSTER_MAX_GRADE;
+                        case (int)Result.ErrorUserNameInvalid:
+                            result = Result.ErrorUserNameInvalid;
                             break;
-                        case (int)Result.INSUFFICIENT_FREE_MONSTER_SLOTS:
-                            result = Result.INSUFFICIENT_FREE_MONSTER_SLOTS;
+                        case (int)Result.ErrorUserNotRegistered:
+                            result = Result.ErrorUserNotRegistered;
                             break;
-                        case (int)Result.INSUFFICIENT_FREE_RUNE_SLOTS:
-                            result = Result.INSUFFICIENT_FREE_RUNE_SLOTS;
+                        case (int)Result.ErrorUserAlreadyRegistered:
+                            result = Result.ErrorUserAlreadyRegistered;
                             break;
-                        case (int)Result.INSUFFICIENT_METADATA:
-                            result = Result.INSUFFICIENT_METADATA;
+                        case (int)Result.ErrorUserNameForbidden:
+                            result = Result.ErrorUserNameForbidden;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_BATTLE_TRIAL_STAGE_ID:
-                            result = Result.RESULT__INSUFFICIENT_BATTLE_TRIAL_STAGE_ID;
+                        case (int)Result.ErrorUserNameRestrictLength:
+                            result = Result.ErrorUserNameRestrictLength;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_TAMER_TRIAL_REWARDABLE_DAYS:
-                            result = Result.RESULT__INSUFFICIENT_TAMER_TRIAL_REWARDABLE_DAYS;
+                        case (int)Result.ErrorUserDuplicatedLogin:
+                            result = Result.ErrorUserDuplicatedLogin;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_USER_EXP:
-                            result = Result.RESULT__INSUFFICIENT_USER_EXP;
+                        case (int)Result.ErrorPlatformTypeNotFind:
+                            result = Result.ErrorPlatformTypeNotFind;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_USER_MASTER_EXP:
-                            result = Result.RESULT__INSUFFICIENT_USER_MASTER_EXP;
+                        case (int)Result.ErrorPlatformAccountIdNotExist:
+                            result = Result.ErrorPlatformAccountIdNotExist;
                             break;
-                        case (int)Result.RESULT__INSUFFICIENT_SYSTEM_CASH:
-                            result = Result.RESULT__INSUFFICIENT_SYSTEM_CASH;
+                        case (int)Result.ErrorAccountNotExist:
+                            result = Result.ErrorAccountNotExist;
                             break;
-                        case (int)Result.INSUFFICIENT_ACCOUNT_ID_LENGTH:
-                            result = Result.INSUFFICIENT_ACCOUNT_ID_LENGTH;
+                        case (int)Result.ErrorXigncodeCookie3:
+                            result = Result.ErrorXigncodeCookie3;
                             break;
-                        case (int)Result.INSUFFICIENT_ACCOUNT_ID_TYPE:
-                            result = Result.INSUFFICIENT_ACCOUNT_ID_TYPE;
+                        case (int)Result.ErrorAccountWithdraw:
+                            result = Result.ErrorAccountWithdraw;
                             break;
-                        case (int)Result.INSUFFICIENT_ACCOUNT_PASSWORD_LENGTH:
-                            result = Result.INSUFFICIENT_ACCOUNT_PASSWORD_LENGTH;
+                        case (int)Result.ErrorAlreadyCreatedPlatformAccount:
+                            result = Result.ErrorAlreadyCreatedPlatformAccount;
                             break;
-                        case (int)Result.INSUFFICIENT_ACCOUNT_PASSWORD_TYPE:
-                            result = Result.INSUFFICIENT_ACCOUNT_PASSWORD_TYPE;
+                        case (int)Result.ErrorAbusing:
+                            result = Result.ErrorAbusing;
                             break;
-                        case (int)Result.INSUFFICIENT_USER_NAME_LENGTH:
-                            result = Result.INSUFFICIENT_USER_NAME_LENGTH;
+                        case (int)Result.ErrorNearAbusing:
+                            result = Result.ErrorNearAbusing;
                             break;
-                        case (int)Result.INSUFFICIENT_USER_NAME_TYPE:
-                            result = Result.INSUFFICIENT_USER_NAME_TYPE;
+                        case (int)Result.ErrorLoginOnMaintenance:
+                            result = Result.ErrorLoginOnMaintenance;
                             break;
-                        case (int)Result.NOT_FOUND_USER_ID:
-                            result = Result.NOT_FOUND_USER_ID;
+                        case (int)Result.ErrorInvalidRequest:
+                            result = Result.ErrorInvalidRequest;
                             break;
-                        case (int)Result.NOT_FOUND_ACCOUNT_ID:
-                            result = Result.NOT_FOUND_ACCOUNT_ID;
+                        case (int)Result.ErrorUserInvalid:
+                            result = Result.ErrorUserInvalid;
                             break;
-                        case (int)Result.NOT_FOUND_PASSWORD:
-                            result = Result.NOT_FOUND_PASSWORD;
+                        case (int)Result.ErrorUserPasswordInvalid:
+                            result = Result.ErrorUserPasswordInvalid;
                             break;
-                        case (int)Result.PASSWORD_NOT_MATCH:
-                            result = Result.PASSWORD_NOT_MATCH;
+                        case (int)Result.ErrorUserTokenInvalid:
+                            result = Result.ErrorUserTokenInvalid;
                             break;
-                        case (int)Result.NOT_FOUND_REPRESENTATIVE_MONSTER_ID:
-                            result = Result.NOT_FOUND_REPRESENTATIVE_MONSTER_ID;
+                        case (int)Result.ErrorUserSeqNoInvalid:
+                            result = Result.ErrorUserSeqNoInvalid;
                             break;
-                        case (int)Result.NOT_FOUND_COMPLETED_STAGE:
-                            result = Result.NOT_FOUND_COMPLETED_STAGE;
+                        case (int)Result.ErrorUserTicketInvalid:
+                            result = Result.ErrorUserTicketInvalid;
                             break;
-                        case (int)Result.NOT_FOUND_OWNED_MONSTER:
-                            result = Result.NOT_FOUND_OWNED_MONSTER;
+                        case (int)Result.ErrorUserCacheInvalid:
+                            result = Result.ErrorUserCacheInvalid;
                             break;
-                        case (int)Result.MONSTER_IN_PARTY:
-                            result = Result.MONSTER_IN_PARTY;
+                        case (int)Result.ErrorUserSanctioned:
+                            result = Result.ErrorUserSanctioned;
                             break;
-                        case (int)Result.MONSTER_IN_MATERIAL:
-                            result = Result.MONSTER_IN_MATERIAL;
+                        case (int)Result.ErrorUserNickExists:
+                            result = Result.ErrorUserNickExists;
                             break;
-                        case (int)Result.ALREADY_USED_ACCOUNT_ID:
-                            result = Result.ALREADY_USED_ACCOUNT_ID;
+                        case (int)Result.ErrorUserNickDenied:
+                            result = Result.ErrorUserNickDenied;
                             break;
-                        case (int)Result.ALREADY_USED_USER_NAME:
-                            result = Result.ALREADY_USED_USER_NAME;
+                        case (int)Result.ErrorUserGemInsufficient:
+                            result = Result.ErrorUserGemInsufficient;
                             break;
-                        case (int)Result.MONSTER_IN_PARTEY:
-                            result = Result.MONSTER_IN_PARTEY;
+                        case (int)Result.ErrorUserGoldInsufficient:
+                            result = Result.ErrorUserGoldInsufficient;
                             break;
-                        case (int)Result.FOOD_NOT_INCLUDED_IN_MATERIAL:
-                            result = Result.FOOD_NOT_INCLUDED_IN_MATERIAL;
+                        case (int)Result.ErrorUserLevelInsufficient:
+                            result = Result.ErrorUserLevelInsufficient;
                             break;
-                        case (int)Result.NOT_ENOUGH_TARGET_MONSTER_SCALE:
-                            result = Result.NOT_ENOUGH_TARGET_MONSTER_SCALE;
+                        case (int)Result.ErrorUserArenaPointInsufficient:
+                            result = Result.ErrorUserArenaPointInsufficient;
                             break;
-                        case (int)Result.NOT_CORRECT_MONSTER_TYPE_CHECK_BY_IDS:
-                            result = Result.NOT_CORRECT_MONSTER_TYPE_CHECK_BY_IDS;
+                        case (int)Result.ErrorUserArenaTicketInsufficient:
+                            result = Result.ErrorUserArenaTicketInsufficient;
                             break;
-                        case (int)Result.INVALID_RESOURCE_TYPE:
-                            result = Result.INVALID_RESOURCE_TYPE;
+                        case (int)Result.ErrorUserDungeonPointInsufficient:
+                            result = Result.ErrorUserDungeonPointInsufficient;
                             break;
-                        case (int)Result.INVALID_MONSTER_TYPE:
-                            result = Result.INVALID_MONSTER_TYPE;
+                        case (int)Result.ErrorUserLikeTicketInsufficient:
+                            result = Result.ErrorUserLikeTicketInsufficient;
                             break;
-                        case (int)Result.INVALID_MONSTER_TYPE_COMPOUND:
-                            result = Result.INVALID_MONSTER_TYPE_COMPOUND;
+                        case (int)Result.ErrorUserCrystalInsufficient:
+                            result = Result.ErrorUserCrystalInsufficient;
                             break;
-                        case (int)Result.INVALID_OFFERING_INFO:
-                            result = Result.INVALID_OFFERING_INFO;
+                        case (int)Result.ErrorUserBeyondStoneInsufficient:
+                            result = Result.ErrorUserBeyondStoneInsufficient;
                             break;
-                        case (int)Result.NOT_FOUND_MASTER_DATA:
-                            result = Result.NOT_FOUND_MASTER_DATA;
+                        case (int)Result.ErrorUserClanPointInsufficient:
+                            result = Result.ErrorUserClanPointInsufficient;
                             break;
-                        case (int)Result.CANNOT_FRIEND_YOURSELF:
-                            result = Result.CANNOT_FRIEND_YOURSELF;
+                        case (int)Result.ErrorUserCostumeTicketInsufficient:
+                            result = Result.ErrorUserCostumeTicketInsufficient;
                             break;
-                        case (int)Result.ALREADY_FRIEND_USER:
-                            result = Result.ALREADY_FRIEND_USER;
+                        case (int)Result.ErrorUserEventFestivalItemInsufficient:
+                            result = Result.ErrorUserEventFestivalItemInsufficient;
                             break;
-                        case (int)Result.MAX_FRIEND_COUNT:
-                            result = Result.MAX_FRIEND_COUNT;
+                        case (int)Result.ErrorFriendRequestMe:
+                            result = Result.ErrorFriendRequestMe;
                             break;
-                        case (int)Result.TARGET_USER_FRIEND_MAX:
-                            result = Result.TARGET_USER_FRIEND_MAX;
+                        case (int)Result.ErrorFriendNotExists:
+                            result = Result.ErrorFriendNotExists;
                             break;
-                        case (int)Result.ALREADY_REQUEST_FRIEND:
-                            result = Result.ALREADY_REQUEST_FRIEND;
+                        case (int)Result.ErrorFriendsFull:
+                            result = Result.ErrorFriendsFull;
                             break;
-                        case (int)Result.NOT_EXIST_USER_MAKEFRIEND:
-                            result = Result.NOT_EXIST_USER_MAKEFRIEND;
+                        case (int)Result.ErrorFriendsBreakUpMax:
+                            result = Result.ErrorFriendsBreakUpMax;
                             break;
-                        case (int)Result.ALREADY_BOARD_POINT:
-                            result = Result.ALREADY_BOARD_POINT;
+                        case (int)Result.ErrorFriendsReceiverFull:
+                            result = Result.ErrorFriendsReceiverFull;
                             break;
-                        case (int)Result.NOT_REGIST_USER_GIFT:
-                            result = Result.NOT_REGIST_USER_GIFT;
+                        case (int)Result.ErrorFriendAlreadyRequested:
+                            result = Result.ErrorFriendAlreadyRequested;
                             break;
-                        case (int)Result.GIFT_RECEIVE_FULL:
-                            result = Result.GIFT_RECEIVE_FULL;
+                        case (int)Result.ErrorFriendAlreadyAccepted:
+                            result = Result.ErrorFriendAlreadyAccepted;
                             break;
-                        case (int)Result.DUNGEON_TICKET_FULL:
-                            result = Result.DUNGEON_TICKET_FULL;
+                        case (int)Result.ErrorFriendFindMe:
+                            result = Result.ErrorFriendFindMe;
                             break;
-                        case (int)Result.COLOSSUS_TICKET_FULL:
-                            result = Result.COLOSSUS_TICKET_FULL;
+                        case (int)Result.ErrorMailAlreadyAccepted:
+                            result = Result.ErrorMailAlreadyAccepted;
                             break;
-                        case (int)Result.ALREADY_REQUEST_UPGRADE_FACEBOOK:
-                            result = Result.ALREADY_REQUEST_UPGRADE_FACEBOOK;
+                        case (int)Result.ErrorMailInventoryFull:
+                            result = Result.ErrorMailInventoryFull;
                             break;
-                        case (int)Result.ALREADY_REQUEST_ADD_FACEBOOK:
-                            result = Result.ALREADY_REQUEST_ADD_FACEBOOK;
+                        case (int)Result.ErrorMailBodyTooLong:
+                            result = Result.ErrorMailBodyTooLong;
                             break;
-                        case (int)Result.MONSTER_MATERIAL_INVALID:
-                            result = Result.MONSTER_MATERIAL_INVALID;
+                        case (int)Result.ErrorMailInvalid:
+                            result = Result.ErrorMailInvalid;
                             break;
-                        case (int)Result.SHOP_ADD_COUNT_FULL:
-                            result = Result.SHOP_ADD_COUNT_FULL;
+                        case (int)Result.ErrorMailNotAccepted:
+                            result = Result.ErrorMailNotAccepted;
                             break;
-                        case (int)Result.BATTLE_MAX_GAUGE_BUFF_COUNT_FULL:
-                            result = Result.BATTLE_MAX_GAUGE_BUFF_COUNT_FULL;
+                        case (int)Result.ErrorMailAlreadyDeleted:
+                            result = Result.ErrorMailAlreadyDeleted;
                             break;
-                        case (int)Result.BOARD_NOT_FOUND:
-                            result = Result.BOARD_NOT_FOUND;
+                        case (int)Result.ErrorUserMonsterNotExists:
+                            result = Result.ErrorUserMonsterNotExists;
                             break;
-                        case (int)Result.SERVER_MAINTENANCE_NOTICE:
-                            result = Result.SERVER_MAINTENANCE_NOTICE;
+                        case (int)Result.ErrorUserUnknownPayMethod:
+                            result = Result.ErrorUserUnknownPayMethod;
                             break;
-                        case (int)Result.INTERNAL_SERVER_ERROR:
-                            result = Result.INTERNAL_SERVER_ERROR;
+                        case (int)Result.ErrorUserMonsterSummonableCountZero:
+                            result = Result.ErrorUserMonsterSummonableCountZero;
                             break;
-                        case (int)Result.ALREADY_USED_TODAY:
-                            result = Result.ALREADY_USED_TODAY;
+                        case (int)Result.ErrorUserMonsterNotEnoughLev:
+                            result = Result.ErrorUserMonsterNotEnoughLev;
                             break;
-                        case (int)Result.NOT_COMPLETE_TUTORIAL:
-                            result = Result.NOT_COMPLETE_TUTORIAL;
+                        case (int)Result.ErrorUserMonsterNotEnoughEvolution:
+                            result = Result.ErrorUserMonsterNotEnoughEvolution;
                             break;
-                        case (int)Result.HAS_RECEIVE_REWARD:
-                            result = Result.HAS_RECEIVE_REWARD;
+                        case (int)Result.ErrorUserMonsterAlreadyMaxLevel:
+                            result = Result.ErrorUserMonsterAlreadyMaxLevel;
                             break;
-                        case (int)Result.DELETE_ACCOUNT_FAIL:
-                            result = Result.DELETE_ACCOUNT_FAIL;
+                        case (int)Result.ErrorUserMonsterNotEnoughBeyondStone:
+                            result = Result.ErrorUserMonsterNotEnoughBeyondStone;
                             break;
-                        case (int)Result.COUPON_INVALID_COUPON_ID:
-                            result = Result.COUPON_INVALID_COUPON_ID;
+                        case (int)Result.ErrorUserMonsterNotEnoughSoulstone:
+                            result = Result.ErrorUserMonsterNotEnoughSoulstone;
                             break;
-                        case (int)Result.COUPON_ALREADY_USED:
-                            result = Result.COUPON_ALREADY_USED;
+                        case (int)Result.ErrorUserMonsterAlreadyMaxEvolution:
+                            result = Result.ErrorUserMonsterAlreadyMaxEvolution;
                             break;
-                        case (int)Result.COUPON_ALREADY_EXPIRE:
-                            result = Result.COUPON_ALREADY_EXPIRE;
+                        case (int)Result.ErrorUserMonsterNotEnoughBornGrade:
+                            result = Result.ErrorUserMonsterNotEnoughBornGrade;
                             break;
-                        case (int)Result.USER_MIGRATION_Saved_USER_Not_Found:
-                            result = Result.USER_MIGRATION_Saved_USER_Not_Found;
+                        case (int)Result.ErrorUserMonsterAlreadySpecial:
+                            result = Result.ErrorUserMonsterAlreadySpecial;
                             break;
-                        case (int)Result.USER_MIGRATION_Current_User_Not_Found:
-                            result = Result.USER_MIGRATION_Current_User_Not_Found;
+                        case (int)Result.ErrorUserMonsterIncongruity:
+                            result = Result.ErrorUserMonsterIncongruity;
                             break;
-                        case (int)Result.INVALID_REPRESENTATIVE_MONSTER:
-                            result = Result.INVALID_REPRESENTATIVE_MONSTER;
+                        case (int)Result.ErrorUserMonsterExceed:
+                            result = Result.ErrorUserMonsterExceed;
                             break;
-                        case (int)Result.INVALID_SLOT_NUMBER:
-                            result = Result.INVALID_SLOT_NUMBER;
+                        case (int)Result.ErrorUserMonsterFullyWarmUp:
+                            result = Result.ErrorUserMonsterFullyWarmUp;
                             break;
-                        case (int)Result.NOT_SUPPORTED_SERVER_VERSION:
-                            result = Result.NOT_SUPPORTED_SERVER_VERSION;
+                        case (int)Result.ErrorUserEnergyInsufficient:
+                            result = Result.ErrorUserEnergyInsufficient;
                             break;
-                        case (int)Result.NOT_SUPPORTED_APP_VERSION:
-                            result = Result.NOT_SUPPORTED_APP_VERSION;
+                        case (int)Result.ErrorUserEnergyAlreadyMax:
+                            result = Result.ErrorUserEnergyAlreadyMax;
                             break;
-                        case (int)Result.NOT_SUPPORTED_DATA_VERSION:
-                            result = Result.NOT_SUPPORTED_DATA_VERSION;
+                        case (int)Result.ErrorUserArenaAlreadyMax:
+                            result = Result.ErrorUserArenaAlreadyMax;
                             break;
-                        case (int)Result.USER_DATA_SAVING_IN_PROGRESS:
-                            result = Result.USER_DATA_SAVING_IN_PROGRESS;
+                        case (int)Result.ErrorShopMetaGunAlreadyMax:
+                            result = Result.ErrorShopMetaGunAlreadyMax;
                             break;
-                        case (int)Result.ALREADY_SOLD_MONSTER:
-                            result = Result.ALREADY_SOLD_MONSTER;
+                        case (int)Result.ErrorShopMetaBulletAlreadyMax:
+                            result = Result.ErrorShopMetaBulletAlreadyMax;
                             break;
-                        case (int)Result.IN_GUARD_MONSTER_SLOT:
-                            result = Result.IN_GUARD_MONSTER_SLOT;
+                        case (int)Result.ErrorUserMonsterLocked:
+                            result = Result.ErrorUserMonsterLocked;
                             break;
-                        case (int)Result.MAX_MONSTER_GRADE:
-                            result = Result.MAX_MONSTER_GRADE;
+                        case (int)Result.ErrorUserMonsterRepresentationLocked:
+                            result = Result.ErrorUserMonsterRepresentationLocked;
                             break;
-                        case (int)Result.ALREADY_MAX_MONSTER_GRADE:
-                            result = Result.ALREADY_MAX_MONSTER_GRADE;
+                        case (int)Result.ErrorRuneMetaNoMileageItem:
+                            result = Result.ErrorRuneMetaNoMileageItem;
                             break;
-                        case (int)Result.ALREADY_MAX_MONSTER_LEVEL:
-                            result = Result.ALREADY_MAX_MONSTER_LEVEL;
+                        case (int)Result.RuneMetaJustUsedMileage:
+                            result = Result.RuneMetaJustUsedMileage;
                             break;
-                        case (int)Result.IN_CAPTURE_MONSTER_SLOT:
-                            result = Result.IN_CAPTURE_MONSTER_SLOT;
+                        case (int)Result.ErrorMonsterMetaNotAvailableTimestamp:
+                            result = Result.ErrorMonsterMetaNotAvailableTimestamp;
                             break;
-                        case (int)Result.ALREADY_MAX_MONSTER_SKILL_LEVEL:
-                            result = Result.ALREADY_MAX_MONSTER_SKILL_LEVEL;
+                        case (int)Result.ErrorMonsterSlotAlreadyFull:
+                            result = Result.ErrorMonsterSlotAlreadyFull;
                             break;
-                        case (int)Result.MONSTER_IN_SPECIAL_SUMMON:
-                            result = Result.MONSTER_IN_SPECIAL_SUMMON;
+                        case (int)Result.ErrorUserCaptureBulletNotEnough:
+                            result = Result.ErrorUserCaptureBulletNotEnough;
                             break;
-                        case (int)Result.MONSTER_DOES_NOT_EXIST:
-                            result = Result.MONSTER_DOES_NOT_EXIST;
+                        case (int)Result.ErrorTimeLeft:
+                            result = Result.ErrorTimeLeft;
                             break;
-                        case (int)Result.MONSTER_NOT_WAITING_FOR_SELL:
-                            result = Result.MONSTER_NOT_WAITING_FOR_SELL;
+                        case (int)Result.ErrorGiftNotExists:
+                            result = Result.ErrorGiftNotExists;
                             break;
-                        case (int)Result.DAILY_FIRST_BONUS_ALREADY_RECEIVED:
-                            result = Result.DAILY_FIRST_BONUS_ALREADY_RECEIVED;
+                        case (int)Result.ErrorUserDungeonTicketInsufficient:
+                            result = Result.ErrorUserDungeonTicketInsufficient;
                             break;
-                        case (int)Result.INVALID_TUTORIAL_CODE:
-                            result = Result.INVALID_TUTORIAL_CODE;
+                        case (int)Result.ErrorDungeonTodayIsNotOpenDay:
+                            result = Result.ErrorDungeonTodayIsNotOpenDay;
                             break;
-                        case (int)Result.INSUFFICIENT_RUNE_LEVEL:
-                            result = Result.INSUFFICIENT_RUNE_LEVEL;
+                        case (int)Result.ErrorUserMonsterSummonLimitExpired:
+                            result = Result.ErrorUserMonsterSummonLimitExpired;
                             break;
-                        case (int)Result.INSUFFICIENT_RUNE_START_LEVEL:
-                            result = Result.INSUFFICIENT_RUNE_START_LEVEL;
+                        case (int)Result.ErrorArenaDefenseHasEmptySlot:
+                            result = Result.ErrorArenaDefenseHasEmptySlot;
                             break;
-                        case (int)Result.INSUFFICIENT_FREE_RUNE_SLOT:
-                            result = Result.INSUFFICIENT_FREE_RUNE_SLOT;
+                        case (int)Result.ErrorRuneMetaNotAvailableTimestamp:
+                            result = Result.ErrorRuneMetaNotAvailableTimestamp;
                             break;
-                        case (int)Result.INVALID_SELECTED_RUNE:
-                            result = Result.INVALID_SELECTED_RUNE;
+                        case (int)Result.ErrorSupportMonsterCanNotUseToday:
+                            result = Result.ErrorSupportMonsterCanNotUseToday;
                             break;
-                        case (int)Result.INVALID_SELECTED_RUNE_RANK:
-                            result = Result.INVALID_SELECTED_RUNE_RANK;
+                        case (int)Result.ErrorSupportMonsterAlreadyUsed:
+                            result = Result.ErrorSupportMonsterAlreadyUsed;
                             break;
-                        case (int)Result.INVALID_SELECTED_RUNE_SLOT:
-                            result = Result.INVALID_SELECTED_RUNE_SLOT;
+                        case (int)Result.ErrorNotEnoughSentCount:
+                            result = Result.ErrorNotEnoughSentCount;
                             break;
-                        case (int)Result.ALREADY_EQUIPED_RUNE_SLOT:
-                            result = Result.ALREADY_EQUIPED_RUNE_SLOT;
+                        case (int)Result.ErrorArenaCandidatesIsNotAllClear:
+                            result = Result.ErrorArenaCandidatesIsNotAllClear;
                             break;
-                        case (int)Result.INVALID_LOCKED_RUNE:
-                            result = Result.INVALID_LOCKED_RUNE;
+                        case (int)Result.ErrorSupportMonsterCanNotUseExcludeStory:
+                            result = Result.ErrorSupportMonsterCanNotUseExcludeStory;
                             break;
-                        case (int)Result.INVALID_MENU:
-                            result = Result.INVALID_MENU;
+                        case (int)Result.ErrorArenaRankServerNoResponse:
+                            result = Result.ErrorArenaRankServerNoResponse;
                             break;
-                        case (int)Result.INVALID_INDEX:
-                            result = Result.INVALID_INDEX;
+                        case (int)Result.ErrorRankingInReset:
+                            result = Result.ErrorRankingInReset;
                             break;
-                        case (int)Result.MIN_LEVEL_SPEND_SILVER:
-                            result = Result.MIN_LEVEL_SPEND_SILVER;
+                        case (int)Result.ErrorIAPReceiptCheckInvalid:
+                            result = Result.ErrorIAPReceiptCheckInvalid;
                             break;
-                        case (int)Result.NOT_EQUIPPED_RUNE:
-                            result = Result.NOT_EQUIPPED_RUNE;
+                        case (int)Result.ErrorIAPReceiptCheckFail:
+                            result = Result.ErrorIAPReceiptCheckFail;
                             break;
-                        case (int)Result.MAX_RUNE_LEVEL:
-                            result = Result.MAX_RUNE_LEVEL;
+                        case (int)Result.ErrorLobbyRewardAlreadyRecved:
+                            result = Result.ErrorLobbyRewardAlreadyRecved;
                             break;
-                        case (int)Result.MAX_RUNE_COUNT:
-                            result = Result.MAX_RUNE_COUNT;
+                        case (int)Result.ErrorLobbyRewardTimeExceed:
+                            result = Result.ErrorLobbyRewardTimeExceed;
                             break;
-                        case (int)Result.RESULT__OVER_DEFAULT_USER_EXP:
-                            result = Result.RESULT__OVER_DEFAULT_USER_EXP;
+                        case (int)Result.ErrorLobbyRewardNotExist:
+                            result = Result.ErrorLobbyRewardNotExist;
                             break;
-                        case (int)Result.RESULT__OVER_DEFAULT_USER_MASTER_EXP:
-                            result = Result.RESULT__OVER_DEFAULT_USER_MASTER_EXP;
+                        case (int)Result.ErrorArenaEnemyInvalid:
+                            result = Result.ErrorArenaEnemyInvalid;
                             break;
-                        case (int)Result.CAN_NOT_FEED_ITEM:
-                            result = Result.CAN_NOT_FEED_ITEM;
+                        case (int)Result.ErrorUserMonsterOnArenaDefense:
+                            result = Result.ErrorUserMonsterOnArenaDefense;
                             break;
-                        case (int)Result.EP_INVALID:
-                            result = Result.EP_INVALID;
+                        case (int)Result.ErrorUserMonsterOnForceLocked:
+                            result = Result.ErrorUserMonsterOnForceLocked;
                             break;
-                        case (int)Result.INVALID_MONSTER_GRADE_TO_UPGRADE:
-                            result = Result.INVALID_MONSTER_GRADE_TO_UPGRADE;
+                        case (int)Result.ErrorUserMonsterMaxSoulStone:
+                            result = Result.ErrorUserMonsterMaxSoulStone;
                             break;
-                        case (int)Result.INVALID_MONSTER_LEVEL_TO_UPGRADE:
-                            result = Result.INVALID_MONSTER_LEVEL_TO_UPGRADE;
+                        case (int)Result.ErrorUserMonsterSummonDataError:
+                            result = Result.ErrorUserMonsterSummonDataError;
                             break;
-                        case (int)Result.NOT_PROPER_MONSTER_BEYOND_STONE:
-                            result = Result.NOT_PROPER_MONSTER_BEYOND_STONE;
+                        case (int)Result.ErrorUserMonsterSkillBookNotExistOrCountIsZero:
+                            result = Result.ErrorUserMonsterSkillBookNotExistOrCountIsZero;
                             break;
-                        case (int)Result.CAN_NOT_FEED_ITEM_COUNT:
-                            result = Result.CAN_NOT_FEED_ITEM_COUNT;
+                        case (int)Result.ErrorMonsterNotUseSkillLevel:
+                            result = Result.ErrorMonsterNotUseSkillLevel;
                             break;
-                        case (int)Result.NOT_ENOUGH_ITEM_INVENTORY:
-                            result = Result.NOT_ENOUGH_ITEM_INVENTORY;
+                        case (int)Result.ErrorSkillBookIsNotMatchedToUserMonster:
+                            result = Result.ErrorSkillBookIsNotMatchedToUserMonster;
                             break;
-                        case (int)Result.NOT_MATCHED_ITEM_ID:
-                            result = Result.NOT_MATCHED_ITEM_ID;
+                        case (int)Result.ErrorUserMonsterSkillFullyUpgraded:
+                            result = Result.ErrorUserMonsterSkillFullyUpgraded;
                             break;
-                        case (int)Result.SPECIAL_MONSTER_NOT_SUMMONED:
-                            result = Result.SPECIAL_MONSTER_NOT_SUMMONED;
+                        case (int)Result.ErrorUserMonsterNotEnoughGradeToUpgradeSkill:
+                            result = Result.ErrorUserMonsterNotEnoughGradeToUpgradeSkill;
                             break;
-                        case (int)Result.INVALID_START_MONSTER_SUMMON_GRADE:
-                            result = Result.INVALID_START_MONSTER_SUMMON_GRADE;
+                        case (int)Result.ErrorDungeonOpenConditionNeedUserLevel:
+                            result = Result.ErrorDungeonOpenConditionNeedUserLevel;
                             break;
-                        case (int)Result.INVALID_END_MONSTER_SUMMON_GRADE:
-                            result = Result.INVALID_END_MONSTER_SUMMON_GRADE;
+                        case (int)Result.ErrorDungeonOpenConditionNotClearedSubStage:
+                            result = Result.ErrorDungeonOpenConditionNotClearedSubStage;
                             break;
-                        case (int)Result.ALREADY_CLOSED_SHOP:
-                            result = Result.ALREADY_CLOSED_SHOP;
+                        case (int)Result.ErrorUserRuneNotExist:
+                            result = Result.ErrorUserRuneNotExist;
                             break;
-                        case (int)Result.ALREADY_SOLD_ITEM:
-                            result = Result.ALREADY_SOLD_ITEM;
+                        case (int)Result.ErrorUserRuneAlreadyMaxLevel:
+                            result = Result.ErrorUserRuneAlreadyMaxLevel;
                             break;
-                        case (int)Result.OUT_OF_SOLD_AMOUNT:
-                            result = Result.OUT_OF_SOLD_AMOUNT;
+                        case (int)Result.ErrorRuneInvenExceed:
+                            result = Result.ErrorRuneInvenExceed;
                             break;
-                        case (int)Result.NOT_ENOUGH_PURCHASE_POINT:
-                            result = Result.NOT_ENOUGH_PURCHASE_POINT;
+                        case (int)Result.ErrorUserMonsterLeaderSkillGradeLower:
+                            result = Result.ErrorUserMonsterLeaderSkillGradeLower;
                             break;
-                        case (int)Result.SYSTEM_ERROR_PAYLOAD_OR_SIGNATURE_INVALID:
-                            result = Result.SYSTEM_ERROR_PAYLOAD_OR_SIGNATURE_INVALID;
+                        case (int)Result.ErrorUserRuneIsLocked:
+                            result = Result.ErrorUserRuneIsLocked;
                             break;
-                        case (int)Result.NOT_FOUND_GACHA_SHOP:
-                            result = Result.NOT_FOUND_GACHA_SHOP;
+                        case (int)Result.ErrorAlreadyStoredUserMonster:
+                            result = Result.ErrorAlreadyStoredUserMonster;
                             break;
-                        case (int)Result.NOT_SET_LAST_USED_TICKET_ID:
-                            result = Result.NOT_SET_LAST_USED_TICKET_ID;
+                        case (int)Result.ErrorUserMonsterIsLocked:
+                            result = Result.ErrorUserMonsterIsLocked;
                             break;
-                        case (int)Result.USED_OTHER_SHOP_TICKET:
-                            result = Result.USED_OTHER_SHOP_TICKET;
+                        case (int)Result.ErrorExceedUserMonsterStore:
+                            result = Result.ErrorExceedUserMonsterStore;
                             break;
-                        case (int)Result.USED_PERIOD_OVER_SHOP_TICKET:
-                            result = Result.USED_PERIOD_OVER_SHOP_TICKET;
+                        case (int)Result.ErrorMonsterStorageAlreadyMax:
+                            result = Result.ErrorMonsterStorageAlreadyMax;
                             break;
-                        case (int)Result.NOT_FOUND_SHOP_TICKET:
-                            result = Result.NOT_FOUND_SHOP_TICKET;
+                        case (int)Result.ErrorMonsterStorageInvalid:
+                            result = Result.ErrorMonsterStorageInvalid;
                             break;
-                        case (int)Result.NOT_ENOUGH_JOJE_POINT:
-                            result = Result.NOT_ENOUGH_JOJE_POINT;
+                        case (int)Result.ErrorUserRuneNotMatchedShape:
+                            result = Result.ErrorUserRuneNotMatchedShape;
                             break;
-                        case (int)Result.GACHA_IS_NOT_MATCHED:
-                            result = Result.GACHA_IS_NOT_MATCHED;
+                        case (int)Result.ErrorRuneSlotIsNotEmpty:
+                            result = Result.ErrorRuneSlotIsNotEmpty;
                             break;
-                        case (int)Result.NEED_MORE_PURCHASE_COUNT:
-                            result = Result.NEED_MORE_PURCHASE_COUNT;
+                        case (int)Result.ErrorSameRuneSlotShape:
+                            result = Result.ErrorSameRuneSlotShape;
                             break;
-                        case (int)Result.PURCHASE_POINT_OR_EVENTS_OR_PIECE_COUNT_IS_NOT_MATCHED:
-                            result = Result.PURCHASE_POINT_OR_EVENTS_OR_PIECE_COUNT_IS_NOT_MATCHED;
+                        case (int)Result.ErrorUserRuneChangeTicketInsufficient:
+                            result = Result.ErrorUserRuneChangeTicketInsufficient;
                             break;
-                        case (int)Result.IS_NOT_MATCHED_GACHA_COST_ALL:
-                            result = Result.IS_NOT_MATCHED_GACHA_COST_ALL;
+                        case (int)Result.ErrorUseSameRootMonster:
+                            result = Result.ErrorUseSameRootMonster;
                             break;
-                        case (int)Result.IS_NOT_MATCHED_GACHA_COST_MONSTER:
-                            result = Result.IS_NOT_MATCHED_GACHA_COST_MONSTER;
+                        case (int)Result.ErrorColossusDungeonMonsterCountInvalid:
+                            result = Result.ErrorColossusDungeonMonsterCountInvalid;
                             break;
-                        case (int)Result.IS_NOT_MATCHED_GACHA_COST_ITEM:
-                            result = Result.IS_NOT_MATCHED_GACHA_COST_ITEM;
+                        case (int)Result.ErrorColossusDungeonInsufficientForReward:
+                            result = Result.ErrorColossusDungeonInsufficientForReward;
                             break;
-                        case (int)Result.IS_NOT_MATCHED_GACHA_COST_MONSTER_COMP:
-                            result = Result.IS_NOT_MATCHED_GACHA_COST_MONSTER_COMP;
+                        case (int)Result.ErrorMaxSpecialGuradianDungeonClearCount:
+                            result = Result.ErrorMaxSpecialGuradianDungeonClearCount;
                             break;
-                        case (int)Result.IS_NOT_MATCHED_GACHA_COST_STAR_HAT:
-                            result = Result.IS_NOT_MATCHED_GACHA_COST_STAR_HAT;
+                        case (int)Result.ErrorMonsterInvenAlreadyMax:
+                            result = Result.ErrorMonsterInvenAlreadyMax;
                             break;
-                        case (int)Result.UNIQUE_ITEM_PURCHASE_COUNT_VIOLATION:
-                            result = Result.UNIQUE_ITEM_PURCHASE_COUNT_VIOLATION;
+                        case (int)Result.ErrorMonsterInvenInvalidPrice:
+                            result = Result.ErrorMonsterInvenInvalidPrice;
                             break;
-                        case (int)Result.RUNE_DATA_MODIFIED:
-                            result = Result.RUNE_DATA_MODIFIED;
+                        case (int)Result.ErrorMonsterInvenExceed:
+                            result = Result.ErrorMonsterInvenExceed;
                             break;
-                        case (int)Result.MONSTER_BEYOND_BUILD_UP_POINTS_INVALID:
-                            result = Result.MONSTER_BEYOND_BUILD_UP_POINTS_INVALID;
+                        case (int)Result.ErrorMonsterInvenExceedLimitMaxExtend:
+                            result = Result.ErrorMonsterInvenExceedLimitMaxExtend;
                             break;
-                        case (int)Result.SERVER_TIME_REPORT:
-                            result = Result.SERVER_TIME_REPORT;
+                        case (int)Result.ErrorBingoInsufficientForReward:
+                            result = Result.ErrorBingoInsufficientForReward;
                             break;
-                        case (int)Result.SERVER_DATE_REPORT:
-                            result = Result.SERVER_DATE_REPORT;
+                        case (int)Result.ErrorBingoInvalidRequest:
+                            result = Result.ErrorBingoInvalidRequest;
                             break;
-                        case (int)Result.SERVER_DATE_JST_REPORT:
-                            result = Result.SERVER_DATE_JST_REPORT;
+                        case (int)Result.ErrorBingoDataNotExist:
+                            result = Result.ErrorBingoDataNotExist;
                             break;
-                        case (int)Result.NOT_LIVE_USER:
-                            result = Result.NOT_LIVE_USER;
+                        case (int)Result.ErrorCaptureFestivalNotExist:
+                            result = Result.ErrorCaptureFestivalNotExist;
                             break;
-                        case (int)Result.NOT_ACTIVATED_USER:
-                            result = Result.NOT_ACTIVATED_USER;
+                        case (int)Result.ErrorUserCaptureFestivalNotExist:
+                            result = Result.ErrorUserCaptureFestivalNotExist;
                             break;
-                        case (int)Result.ALREADY_VOTED_MONSTER_PARTY:
-                            result = Result.ALREADY_VOTED_MONSTER_PARTY;
+                        case (int)Result.ErrorInvalidCaptureFestivalSeason:
+                            result = Result.ErrorInvalidCaptureFestivalSeason;
                             break;
-                        case (int)Result.NOT_FOUND_MONSTER_PARTY:
-                            result = Result.NOT_FOUND_MONSTER_PARTY;
+                        case (int)Result.ErrorInvalidCaptureFestivalFinaleSeason:
+                            result = Result.ErrorInvalidCaptureFestivalFinaleSeason;
                             break;
-                        case (int)Result.MONSTER_SLOT_INVALID:
-                            result = Result.MONSTER_SLOT_INVALID;
+                        case (int)Result.ErrorLuckyTicketInsufficient:
+                            result = Result.ErrorLuckyTicketInsufficient;
                             break;
-                        case (int)Result.UNREGIST_RESCUE_IS_THIS_SAVING:
-                            result = Result.UNREGIST_RESCUE_IS_THIS_SAVING;
+                        case (int)Result.ErrorMaxLuckyTicket:
+                            result = Result.ErrorMaxLuckyTicket;
                             break;
-                        case (int)Result.UNREGIST_RESCUE_NOT_THIS_SAVING:
-                            result = Result.UNREGIST_RESCUE_NOT_THIS_SAVING;
+                        case (int)Result.ErrorLogRefreshCaptureFestivalNotExist:
+                            result = Result.ErrorLogRefreshCaptureFestivalNotExist;
                             break;
-                        case (int)Result.NSM_CHARGING_NOT_ZERO:
-                            result = Result.NSM_CHARGING_NOT_ZERO;
+                        case (int)Result.ErrorAlreadyGetRankReward:
+                            result = Result.ErrorAlreadyGetRankReward;
                             break;
-                        case (int)Result.STAGE_COMPLETE_REWARD_ALREADY_RECEIVED:
-                            result = Result.STAGE_COMPLETE_REWARD_ALREADY_RECEIVED;
+                        case (int)Result.ErrorAlreadyGetBonusLuckyTicket:
+                            result = Result.ErrorAlreadyGetBonusLuckyTicket;
                             break;
-                        case (int)Result.NSM_ALREADY_STUCK:
-                            result = Result.NSM_ALREADY_STUCK;
+                        case (int)Result.ErrorBonusLuckyTicketIsGone:
+                            result = Result.ErrorBonusLuckyTicketIsGone;
                             break;
-                        case (int)Result.NSM_ALREADY_STUCK_MAX:
-                            result = Result.NSM_ALREADY_STUCK_MAX;
+                        case (int)Result.ErrorShopStockInvalid:
+                            result = Result.ErrorShopStockInvalid;
                             break;
-                        case (int)Result.NSM_NOT_SELECTED_BOOSTER:
-                            result = Result.NSM_NOT_SELECTED_BOOSTER;
+                        case (int)Result.ErrorItemCountInsufficient:
+                            result = Result.ErrorItemCountInsufficient;
                             break;
-                        case (int)Result.NSM_CHARGING_UNDER_LIMIT:
-                            result = Result.NSM_CHARGING_UNDER_LIMIT;
+                        case (int)Result.ErrorItemInvalid:
+                            result = Result.ErrorItemInvalid;
                             break;
-                        case (int)Result.NSM_ALREADY_STUCKED_MEDIC:
-                            result = Result.NSM_ALREADY_STUCKED_MEDIC;
+                        case (int)Result.ErrorItemRetainExceed:
+                            result = Result.ErrorItemRetainExceed;
                             break;
-                        case (int)Result.FOOD_NOT_INCLUDED_IN_MATERIAL_NSM:
-                            result = Result.FOOD_NOT_INCLUDED_IN_MATERIAL_NSM;
+                        case (int)Result.ErrorBeyondStoneRetainExceed:
+                            result = Result.ErrorBeyondStoneRetainExceed;
                             break;
-                        case (int)Result.MATERIAL_MONSTER_NOT_INCLUDED_IN_RESCUE_CONDITION:
-                            result = Result.MATERIAL_MONSTER_NOT_INCLUDED_IN_RESCUE_CONDITION;
+                        case (int)Result.ErrorUserItemNotExist:
+                            result = Result.ErrorUserItemNotExist;
                             break;
-                        case (int)Result.PAYMENT_DATA_DOSE_NOT_LOADED:
-                            result = Result.PAYMENT_DATA_DOSE_NOT_LOADED;
+                        case (int)Result.ErrorPurchase:
+                            result = Result.ErrorPurchase;
                             break;
-                        case (int)Result.PAYMENT_ORDER_FAILED:
-                            result = Result.PAYMENT_ORDER_FAILED;
+                        case (int)Result.ErrorInvalidPurchaseItem:
+                            result = Result.ErrorInvalidPurchaseItem;
                             break;
-                        case (int)Result.DLC_INFO_LOAD_FAILED:
-                            result = Result.DLC_INFO_LOAD_FAILED;
+                        case (int)Result.ErrorInvalidPurchaseId:
+                            result = Result.ErrorInvalidPurchaseId;
                             break;
-                        case (int)Result.NOT_ARENA_USER:
-                            result = Result.NOT_ARENA_USER;
+                        case (int)Result.ErrorInvalidPurchaseData:
+                            result = Result.ErrorInvalidPurchaseData;
                             break;
-                        case (int)Result.ARENA_SEASON_END:
-                            result = Result.ARENA_SEASON_END;
+                        case (int)Result.ErrorAlreadyCompletePurchase:
+                            result = Result.ErrorAlreadyCompletePurchase;
                             break;
-                        case (int)Result.RESULT__MAX_ARENA_TICKET_COUNT:
-                            result = Result.RESULT__MAX_ARENA_TICKET_COUNT;
+                        case (int)Result.ErrorAlreadyPurchasePackage:
+                            result = Result.ErrorAlreadyPurchasePackage;
                             break;
-                        case (int)Result.ARENA_USER_INFO_INVALID:
-                            result = Result.ARENA_USER_INFO_INVALID;
+                        case (int)Result.ErrorClosedPackageItem:
+                            result = Result.ErrorClosedPackageItem;
                             break;
-                        case (int)Result.NOT_CONTAIN_DEFENSE_MONSTER:
-                            result = Result.NOT_CONTAIN_DEFENSE_MONSTER;
+                        case (int)Result.ErrorInvalidPackageItem:
+                            result = Result.ErrorInvalidPackageItem;
                             break;
-                        case (int)Result.NOT_ENOUGH_ARENA_TICKET:
-                            result = Result.NOT_ENOUGH_ARENA_TICKET;
+                        case (int)Result.ErrorInvalidPackageRewardIndex:
+                            result = Result.ErrorInvalidPackageRewardIndex;
                             break;
-                        case (int)Result.CHANGE_ARENA_MESSAGE_ALERT:
-                            result = Result.CHANGE_ARENA_MESSAGE_ALERT;
+                        case (int)Result.ErrorAlreadyReceivePackageReward:
+                            result = Result.ErrorAlreadyReceivePackageReward;
                             break;
-                        case (int)Result.NETWORK_ERROR:
-                            result = Result.NETWORK_ERROR;
+                        case (int)Result.ErrorAlreadyCompletePackage:
+                            result = Result.ErrorAlreadyCompletePackage;
                             break;
-                        case (int)Result.INSUFFICIENT_USER_META_VALUE:
-                            result = Result.INSUFFICIENT_USER_META_VALUE;
+                        case (int)Result.ErrorInvalidPackageQuest:
+                            result = Result.ErrorInvalidPackageQuest;
                             break;
-                        case (int)Result.KEY_NAME_VALUE_MORE_THAN_MAX_SIZE:
-                            result = Result.KEY_NAME_VALUE_MORE_THAN_MAX_SIZE;
+                        case (int)Result.ErrorExpiredJojeShopItem:
+                            result = Result.ErrorExpiredJojeShopItem;
                             break;
-                        case (int)Result.TOTAL_USED_VALUE_MORE_THAN_MAX_SIZE:
-                            result = Result.TOTAL_USED_VALUE_MORE_THAN_MAX_SIZE;
+                        case (int)Result.ErrorDuplicatedOrderID:
+                            result = Result.ErrorDuplicatedOrderID;
                             break;
-                        case (int)Result.DELETE_NOT_ALLOW_BY_KEY:
-                            result = Result.DELETE_NOT_ALLOW_BY_KEY;
+                        case (int)Result.ErrorInvalidPackagePurchaseBonus:
+                            result = Result.ErrorInvalidPackagePurchaseBonus;
                             break;
-                        case (int)Result.ARENA_NOT_ATTACK_YET:
-                            result = Result.ARENA_NOT_ATTACK_YET;
+                        case (int)Result.ErrorNotAvailableProductId:
+                            result = Result.ErrorNotAvailableProductId;
                             break;
-                        case (int)Result.DAILY_GET_REWARD_ALREADY_RECEIVED:
-                            result = Result.DAILY_GET_REWARD_ALREADY_RECEIVED;
+                        case (int)Result.ErrorClosedShopItem:
+                            result = Result.ErrorClosedShopItem;
                             break;
-                        case (int)Result.INSUFFICIENT_ASIA_RANK_VERSION:
-                            result = Result.INSUFFICIENT_ASIA_RANK_VERSION;
+                        case (int)Result.ErrorAlreadyPurchaseFestivalTicket:
+                            result = Result.ErrorAlreadyPurchaseFestivalTicket;
                             break;
-                        case (int)Result.NOT_FOUND_RAID_PARTY:
-                            result = Result.NOT_FOUND_RAID_PARTY;
+                        case (int)Result.ErrorNotAvailableHeroFestival:
+                            result = Result.ErrorNotAvailableHeroFestival;
                             break;
-                        case (int)Result.RAID_IS_ALREADY_CLOSED:
-                            result = Result.RAID_IS_ALREADY_CLOSED;
+                        case (int)Result.ErrorUserFestivalTicketInsufficient:
+                            result = Result.ErrorUserFestivalTicketInsufficient;
                             break;
-                        case (int)Result.RAID_STAGE_ALREADY_CLOSED:
-                            result = Result.RAID_STAGE_ALREADY_CLOSED;
+                        case (int)Result.ErrorNotAvailableTicketSalesDate:
+                            result = Result.ErrorNotAvailableTicketSalesDate;
                             break;
-                        case (int)Result.DLC_NOT_PURCHASED:
-                            result = Result.DLC_NOT_PURCHASED;
+                        case (int)Result.ErrorExceedUserSkillBook:
+                            result = Result.ErrorExceedUserSkillBook;
                             break;
-                        case (int)Result.INVALID_METADATA:
-                            result = Result.INVALID_METADATA;
+                        case (int)Result.ErrorNotInClanFestival:
+                            result = Result.ErrorNotInClanFestival;
                             break;
-                        case (int)Result.DO_NOT_HAVE_USABLE_CONTRACT:
-                            result = Result.DO_NOT_HAVE_USABLE_CONTRACT;
+                        case (int)Result.ErrorInvalidClanFestivalGift:
+                            result = Result.ErrorInvalidClanFestivalGift;
                             break;
-                        case (int)Result.DO_NOT_HAVE_USABLE_LIGHTCONTRACT:
-                            result = Result.DO_NOT_HAVE_USABLE_LIGHTCONTRACT;
+                        case (int)Result.ErrorHeroEssenceInsufficient:
+                            result = Result.ErrorHeroEssenceInsufficient;
                             break;
-                        case (int)Result.NOT_CLEAR_EXPLORATION:
-                            result = Result.NOT_CLEAR_EXPLORATION;
+                        case (int)Result.ErrorGetMaxClanFestivalReward:
+                            result = Result.ErrorGetMaxClanFestivalReward;
                             break;
-                        case (int)Result.INVALID_METADATA_EVENTMONSTER_CAPTURE:
-                            result = Result.INVALID_METADATA_EVENTMONSTER_CAPTURE;
+                        case (int)Result.ErrorInvalidBoosterPackage:
+                            result = Result.ErrorInvalidBoosterPackage;
                             break;
-                        case (int)Result.NOT_FOUND_DARKREWARD:
-                            result = Result.NOT_FOUND_DARKREWARD;
+                        case (int)Result.ErrorPurchaseDuplicatedPackage:
+                            result = Result.ErrorPurchaseDuplicatedPackage;
                             break;
-                        case (int)Result.CALL_COLLOSSEUM_RESET:
-                            result = Result.CALL_COLLOSSEUM_RESET;
+                        case (int)Result.ErrorPurchaseAppleServerError:
+                            result = Result.ErrorPurchaseAppleServerError;
                             break;
-                        case (int)Result.INVALID_COUPON_CODE:
-                            result = Result.INVALID_COUPON_CODE;
+                        case (int)Result.ErrorReservedCode3:
+                            result = Result.ErrorReservedCode3;
                             break;
-                        case (int)Result.SAME_LAST_COUPON_PARAMETER:
-                            result = Result.SAME_LAST_COUPON_PARAMETER;
+                        case (int)Result.ErrorReservedCode4:
+                            result = Result.ErrorReservedCode4;
                             break;
-                        case (int)Result.CANT_MATCH_DO_USE_EVENT:
-                            result = Result.CANT_MATCH_DO_USE_EVENT;
+                        case (int)Result.ErrorReservedCode5:
+                            result = Result.ErrorReservedCode5;
                             break;
-                        case (int)Result.INVALID_JOGOYA_FLAG:
-                            result = Result.INVALID_JOGOYA_FLAG;
+                        case (int)Result.ErrorItemBundleMaxPurchase:
+                            result = Result.ErrorItemBundleMaxPurchase;
                             break;
-                        case (int)Result.INVALID_USE_SKILL_BOOK_PARTY:
-                            result = Result.INVALID_USE_SKILL_BOOK_PARTY;
+                        case (int)Result.ErrorItemBundleNotSalePeriod:
+                            result = Result.ErrorItemBundleNotSalePeriod;
                             break;
-                        case (int)Result.INVALID_USE_SKILL_BOOK_RAID_BASE_DUNGEON:
-                            result = Result.INVALID_USE_SKILL_BOOK_RAID_BASE_DUNGEON;
+                        case (int)Result.ErrorInvalidItemBundleReward:
+                            result = Result.ErrorInvalidItemBundleReward;
                             break;
-                        case (int)Result.INVALID_USE_SKILL_BOOK_SCORE:
-                            result = Result.INVALID_USE_SKILL_BOOK_SCORE;
+                        case (int)Result.ErrorInvalidItemBundle:
+                            result = Result.ErrorInvalidItemBundle;
                             break;
-                        case (int)Result.INVALID_USE_SKILL_BOOK_RELATIVE_CLEAR_COUNT:
-                            result = Result.INVALID_USE_SKILL_BOOK_RELATIVE_CLEAR_COUNT;
+                        case (int)Result.ErrorAlreadyPurchaseLobbyShip:
+                            result = Result.ErrorAlreadyPurchaseLobbyShip;
                             break;
-                        case (int)Result.NOT_ENOUGH_SCORE:
-                            result = Result.NOT_ENOUGH_SCORE;
+                        case (int)Result.ErrorUserShipExpired:
+                            result = Result.ErrorUserShipExpired;
                             break;
-                        case (int)Result.NOT_ENOUGh_RELATIVE_CLEAR_COUNT:
-                            result = Result.NOT_ENOUGh_RELATIVE_CLEAR_COUNT;
+                        case (int)Result.ErrorInvalidUserShip:
+                            result = Result.ErrorInvalidUserShip;
                             break;
-                        case (int)Result.NOT_ENOUGH_USER_MASTER_LEVEL:
-                            result = Result.NOT_ENOUGH_USER_MASTER_LEVEL;
+                        case (int)Result.ErrorUserShipNotUpdated:
+                            result = Result.ErrorUserShipNotUpdated;
                             break;
-                        case (int)Result.CLAN_EMBLEM_NOT_FOUND:
-                            result = Result.CLAN_EMBLEM_NOT_FOUND;
+                        case (int)Result.ErrorExistUnexpiredUserShip:
+                            result = Result.ErrorExistUnexpiredUserShip;
                             break;
-                        case (int)Result.CAPTURE_FESTIVAL_NOT_FOUND:
-                            result = Result.CAPTURE_FESTIVAL_NOT_FOUND;
+                        case (int)Result.ErrorQuestNotFound:
+                            result = Result.ErrorQuestNotFound;
                             break;
-                        case (int)Result.CAPTURE_KING_RECORD_NOT_YET_DEFINED:
-                            result = Result.CAPTURE_KING_RECORD_NOT_YET_DEFINED;
+                        case (int)Result.ErrorQuestIncomplete:
+                            result = Result.ErrorQuestIncomplete;
                             break;
-                        case (int)Result.RESULT_NEW_RELEASE_MONSTER_NOT_FOUND:
-                            result = Result.RESULT_NEW_RELEASE_MONSTER_NOT_FOUND;
+                        case (int)Result.ErrorQuestAlreadyCompleted:
+                            result = Result.ErrorQuestAlreadyCompleted;
                             break;
-                        case (int)Result.INVALID_BATTLE_DATA:
-                            result = Result.INVALID_BATTLE_DATA;
+                        case (int)Result.ErrorInvalidContractMonsterUid:
+                            result = Result.ErrorInvalidContractMonsterUid;
                             break;
-                        case (int)Result.EVENT_FESTIVAL_INFORMATION_NOT_FOUND:
-                            result = Result.EVENT_FESTIVAL_INFORMATION_NOT_FOUND;
+                        case (int)Result.ErrorBattleFriendMonsterExpired:
+                            result = Result.ErrorBattleFriendMonsterExpired;
                             break;
-                        case (int)Result.NOT_EQUIP_INVEN_EXTEND:
-                            result = Result.NOT_EQUIP_INVEN_EXTEND;
+                        case (int)Result.ErrorBattleFriendMonsterNoMoreReprMonster:
+                            result = Result.ErrorBattleFriendMonsterNoMoreReprMonster;
                             break;
-                        case (int)Result.MAX_EQUIP_INVEN_EXTEND:
-                            result = Result.MAX_EQUIP_INVEN_EXTEND;
+                        case (int)Result.ErrorBattleFriendDeleted:
+                            result = Result.ErrorBattleFriendDeleted;
                             break;
-                        case (int)Result.NOT_RUNE_INVEN_EXTEND:
-                            result = Result.NOT_RUNE_INVEN_EXTEND;
+                        case (int)Result.ErrorBattleAlreadyUsedBattleId:
+                            result = Result.ErrorBattleAlreadyUsedBattleId;
                             break;
-                        case (int)Result.MAX_RUNE_INVEN_EXTEND:
-                            result = Result.MAX_RUNE_INVEN_EXTEND;
+                        case (int)Result.ErrorArenaDuplicatedBattle:
+                            result = Result.ErrorArenaDuplicatedBattle;
                             break;
-                        case (int)Result.NOT_EQUIP_INVENTORY:
-                            result = Result.NOT_EQUIP_INVENTORY;
+                        case (int)Result.ErrorClanApprentice:
+                            result = Result.ErrorClanApprentice;
                             break;
-                        case (int)Result.NOT_FOUND_EQUIP:
-                            result = Result.NOT_FOUND_EQUIP;
+                        case (int)Result.ErrorAlreadyJoinClan:
+                            result = Result.ErrorAlreadyJoinClan;
                             break;
-                        case (int)Result.NOT_FOUND_EQUIP_MAKE_DATA:
-                            result = Result.NOT_FOUND_EQUIP_MAKE_DATA;
+                        case (int)Result.ErrorClanNotExists:
+                            result = Result.ErrorClanNotExists;
                             break;
-                        case (int)Result.NOT_FOUND_EQUIP_MAX_EVOLUTION:
-                            result = Result.NOT_FOUND_EQUIP_MAX_EVOLUTION;
+                        case (int)Result.ErrorInvalidClanName:
+                            result = Result.ErrorInvalidClanName;
                             break;
-                        case (int)Result.EQUIP_REQUIRE_RELEASED_MONSTER_NOT_SUMMONED:
-                            result = Result.EQUIP_REQUIRE_RELEASED_MONSTER_NOT_SUMMONED;
+                        case (int)Result.ErrorInvalidClanDesc:
+                            result = Result.ErrorInvalidClanDesc;
                             break;
-                        case (int)Result.NOT_FOUND_INPUT_RESOURCE:
-                            result = Result.NOT_FOUND_INPUT_RESOURCE;
+                        case (int)Result.ErrorAlreadyExistClanName:
+                            result = Result.ErrorAlreadyExistClanName;
                             break;
-                        case (int)Result.NOT_FOUND_INPUT_EQUIP_MATERIAL:
-                            result = Result.NOT_FOUND_INPUT_EQUIP_MATERIAL;
+                        case (int)Result.ErrorAlreadyApplyClan:
+                            result = Result.ErrorAlreadyApplyClan;
                             break;
-                        case (int)Result.INVALID_INPUT_EQUIP_MATERIAL:
-                            result = Result.INVALID_INPUT_EQUIP_MATERIAL;
+                        case (int)Result.ErrorTodayAlreadyApplyClan:
+                            result = Result.ErrorTodayAlreadyApplyClan;
                             break;
-                        case (int)Result.INSUFFICIENT_EQUIP_LEVEL:
-                            result = Result.INSUFFICIENT_EQUIP_LEVEL;
+                        case (int)Result.ErrorMaxClanApply:
+                            result = Result.ErrorMaxClanApply;
                             break;
-                        case (int)Result.INSUFFICIENT_EQUIP_START_LEVEL:
-                            result = Result.INSUFFICIENT_EQUIP_START_LEVEL;
+                        case (int)Result.ErrorNotClanMember:
+                            result = Result.ErrorNotClanMember;
                             break;
-                        case (int)Result.INVALID_LOCKED_EQUIP:
-                            result = Result.INVALID_LOCKED_EQUIP;
+                        case (int)Result.ErrorNotClanManager:
+                            result = Result.ErrorNotClanManager;
                             break;
-                        case (int)Result.INSUFFICIENT_FREE_EQUIP_SLOTS:
-                            result = Result.INSUFFICIENT_FREE_EQUIP_SLOTS;
+                        case (int)Result.ErrorNotClanMaster:
+                            result = Result.ErrorNotClanMaster;
                             break;
-                        case (int)Result.INVALID_EQUIP_TYPE:
-                            result = Result.INVALID_EQUIP_TYPE;
+                        case (int)Result.ErrorClanJoinApplyNotExists:
+                            result = Result.ErrorClanJoinApplyNotExists;
                             break;
-                        case (int)Result.ALREADY_EQUIPED_EQUIP_SLOT:
-                            result = Result.ALREADY_EQUIPED_EQUIP_SLOT;
+                        case (int)Result.ErrorAlreadyCanceledApply:
+                            result = Result.ErrorAlreadyCanceledApply;
                             break;
-                        case (int)Result.NOT_EQUIPPED_EQUIP:
-                            result = Result.NOT_EQUIPPED_EQUIP;
+                        case (int)Result.ErrorInvalidClanMemberGradeChange:
+                            result = Result.ErrorInvalidClanMemberGradeChange;
                             break;
-                        case (int)Result.SHIP_NOT_FOUND:
-                            result = Result.SHIP_NOT_FOUND;
+                        case (int)Result.ErrorMaxClanMember:
+                            result = Result.ErrorMaxClanMember;
                             break;
-                        case (int)Result.SHIP_MODULE_NOT_FOUND:
-                            result = Result.SHIP_MODULE_NOT_FOUND;
+                        case (int)Result.ErrorClanMasterUnreg:
+                            result = Result.ErrorClanMasterUnreg;
                             break;
-                        case (int)Result.MAXED_SHIP_MODULE_GRADE:
-                            result = Result.MAXED_SHIP_MODULE_GRADE;
+                        case (int)Result.ErrorClanNameNotExists:
+                            result = Result.ErrorClanNameNotExists;
                             break;
-                        case (int)Result.COLOSSUS_IS_NOT_STARTED:
-                            result = Result.COLOSSUS_IS_NOT_STARTED;
+                        case (int)Result.ErrorClanSeasonNotOpenTime:
+                            result = Result.ErrorClanSeasonNotOpenTime;
                             break;
-                        case (int)Result.COLOSSUS_LIMITED_BATTLE_COUNT:
-                            result = Result.COLOSSUS_LIMITED_BATTLE_COUNT;
+                        case (int)Result.ErrorAlreadyJoinClanSeason:
+                            result = Result.ErrorAlreadyJoinClanSeason;
                             break;
-                        case (int)Result.COLOSSUS_STAGE_IS_NOT_CLEAR:
-                            result = Result.COLOSSUS_STAGE_IS_NOT_CLEAR;
+                        case (int)Result.ErrorMaxClanViceMaster:
+                            result = Result.ErrorMaxClanViceMaster;
                             break;
-                        case (int)Result.COLOSSUS_DIVISION_GUILD_IS_MATCH:
-                            result = Result.COLOSSUS_DIVISION_GUILD_IS_MATCH;
+                        case (int)Result.ErrorInvalidChangeClanMemberGrade:
+                            result = Result.ErrorInvalidChangeClanMemberGrade;
                             break;
-                        case (int)Result.COLOSSUS_ALREADY_ENTERED_IN_THIS_SEASON:
-                            result = Result.COLOSSUS_ALREADY_ENTERED_IN_THIS_SEASON;
+                        case (int)Result.ErrorNotFineClanMember:
+                            result = Result.ErrorNotFineClanMember;
                             break;
-                        case (int)Result.ALREADY_RECEIVE_REWARD:
-                            result = Result.ALREADY_RECEIVE_REWARD;
+                        case (int)Result.ErrorClanGradeBeyondPower:
+                            result = Result.ErrorClanGradeBeyondPower;
                             break;
-                        case (int)Result.COLOSSUS_TICKET_IS_EMPTY:
-                            result = Result.COLOSSUS_TICKET_IS_EMPTY;
+                        case (int)Result.ErrorDestroyClanExistMember:
+                            result = Result.ErrorDestroyClanExistMember;
                             break;
-                        case (int)Result.INVALID_PROFILE_ICON:
-                            result = Result.INVALID_PROFILE_ICON;
+                        case (int)Result.ErrorKickClanMyself:
+                            result = Result.ErrorKickClanMyself;
                             break;
-                        case (int)Result.MAX_DUNGEON_TICKET_POINT:
-                            result = Result.MAX_DUNGEON_TICKET_POINT;
+                        case (int)Result.ErrorNotClanViceMaster:
+                            result = Result.ErrorNotClanViceMaster;
                             break;
-                        case (int)Result.MAX_GIFT_POINT:
-                            result = Result.MAX_GIFT_POINT;
+                        case (int)Result.ErrorInvalidClanChattingNoticeLenth:
+                            result = Result.ErrorInvalidClanChattingNoticeLenth;
                             break;
-                        case (int)Result.REQUIRES_RIGHT_CUSTOMER_INFO:
-                            result = Result.REQUIRES_RIGHT_CUSTOMER_INFO;
+                        case (int)Result.ErrorInvalidClanChattingNotice:
+                            result = Result.ErrorInvalidClanChattingNotice;
                             break;
-                        case (int)Result.EVENT_STAT_UP_ALREADY_RECEIVED:
-                            result = Result.EVENT_STAT_UP_ALREADY_RECEIVED;
+                        case (int)Result.ErrorInvalidClanCommentLenth:
+                            result = Result.ErrorInvalidClanCommentLenth;
                             break;
-                        case (int)Result.EVENT_TABLET_BROKEN:
-                            result = Result.EVENT_TABLET_BROKEN;
+                        case (int)Result.ErrorInvalidClanComment:
+                            result = Result.ErrorInvalidClanComment;
                             break;
-                        case (int)Result.EVENT_TABLET_USER_RANKING_FULL:
-                            result = Result.EVENT_TABLET_USER_RANKING_FULL;
+                        case (int)Result.ErrorInvalidClanDescLenth:
+                            result = Result.ErrorInvalidClanDescLenth;
                             break;
-                        case (int)Result.EVENT_TABLET_REWARD_USER_RANK_OUT:
-                            result = Result.EVENT_TABLET_REWARD_USER_RANK_OUT;
+                        case (int)Result.ErrorNotChangeClanData:
+                            result = Result.ErrorNotChangeClanData;
                             break;
-                        case (int)Result.EVENT_TABLET_REWARD_GRADE_OUT:
-                            result = Result.EVENT_TABLET_REWARD_GRADE_OUT;
+                        case (int)Result.ErrorNotClanOpenConditon:
+                            result = Result.ErrorNotClanOpenConditon;
                             break;
-                        case (int)Result.EVENT_TABLET_REWARD_GRADE_NOT_USE:
-                            result = Result.EVENT_TABLET_REWARD_GRADE_NOT_USE;
+                        case (int)Result.ErrorInvalidClanSeason:
+                            result = Result.ErrorInvalidClanSeason;
                             break;
-                        case (int)Result.ITEM_TYPE_NOT_FOUND:
-                            result = Result.ITEM_TYPE_NOT_FOUND;
+                        case (int)Result.ErrorInvalidClanPhase:
+                            result = Result.ErrorInvalidClanPhase;
                             break;
-                        case (int)Result.INVALID_ITEM_ID:
-                            result = Result.INVALID_ITEM_ID;
+                        case (int)Result.ErrorInvalidClanBattleCnt:
+                            result = Result.ErrorInvalidClanBattleCnt;
                             break;
                         // Any code without its own case ends up here. A value that is a defined
                         // Result member is cast straight through. Any other value throws through

@@ -643,13 +643,13 @@ namespace Protocol {
                     default:
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                         break;
-                    case global::Protocol.MsgContract.Status.None:
+                    case global::Protocol.MsgContract.Status.CB_Unavailable:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
-                    case global::Protocol.MsgContract.Status.Finished:
+                    case global::Protocol.MsgContract.Status.CB_Available:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::Protocol.MsgContract.Status.Canceled:
+                    case global::Protocol.MsgContract.Status.CB_OnContract:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                 }
@@ -694,13 +694,13 @@ namespace Protocol {
                                 value = default(global::Protocol.MsgContract.Status);
                                 break;
                             case 0:
-                                value = global::Protocol.MsgContract.Status.None;
+                                value = global::Protocol.MsgContract.Status.CB_Unavailable;
                                 break;
                             case 1:
-                                value = global::Protocol.MsgContract.Status.Finished;
+                                value = global::Protocol.MsgContract.Status.CB_Available;
                                 break;
                             case 2:
-                                value = global::Protocol.MsgContract.Status.Canceled;
+                                value = global::Protocol.MsgContract.Status.CB_OnContract;
                                 break;
                         }
                         // A later field 1 overwrites an earlier one.
@@ -754,13 +754,13 @@ namespace Protocol {
                         // writing a number a reader would reject.
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                         break;
-                    case global::Protocol.MsgContract.Status.None:
+                    case global::Protocol.MsgContract.Status.CB_Unavailable:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);
                         break;
-                    case global::Protocol.MsgContract.Status.Finished:
+                    case global::Protocol.MsgContract.Status.CB_Available:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
                         break;
-                    case global::Protocol.MsgContract.Status.Canceled:
+                    case global::Protocol.MsgContract.Status.CB_OnContract:
                         global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
                         break;
                 }

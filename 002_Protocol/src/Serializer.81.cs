@@ -31,15 +31,15 @@ namespace Protocol {
                     int enumRawValue = reader.ReadInt32();
                     MsgContract.Status enumValue = sub;
                     if ((enumRawValue == 0)) {
-                        enumValue = MsgContract.Status.NOT_PURCHASED;
+                        enumValue = MsgContract.Status.CB_Unavailable;
                     }
                     else {
                         if ((enumRawValue == 1)) {
-                            enumValue = MsgContract.Status.ONGOING;
+                            enumValue = MsgContract.Status.CB_Available;
                         }
                         else {
                             if ((enumRawValue == 2)) {
-                                enumValue = MsgContract.Status.COMPLETE;
+                                enumValue = MsgContract.Status.CB_OnContract;
                             }
                             else {
                                 reader.ThrowEnumException(typeof(MsgContract.Status), enumRawValue);
@@ -656,16 +656,16 @@ namespace Protocol {
             // NOT_PURCHASED (0) counts as the default and is not written. A reader then sees no
             // field 1 and keeps whatever contract_status the target object already had. ONGOING
             // goes out as 08 01.
-            if ((contract_status != MsgContract.Status.NOT_PURCHASED)) {
+            if ((contract_status != MsgContract.Status.CB_Unavailable)) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (contract_status) {
-                    case MsgContract.Status.NOT_PURCHASED:
+                    case MsgContract.Status.CB_Unavailable:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                    case MsgContract.Status.ONGOING:
+                    case MsgContract.Status.CB_Available:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                    case MsgContract.Status.COMPLETE:
+                    case MsgContract.Status.CB_OnContract:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                     // A value outside the three named members, such as an integer cast to the
@@ -712,15 +712,15 @@ namespace Protocol {
                     // than once, the last value wins.
                     MsgContract.Status enumValue = sub;
                     if ((enumRawValue == 0)) {
-                        enumValue = MsgContract.Status.NOT_PURCHASED;
+                        enumValue = MsgContract.Status.CB_Unavailable;
                     }
                     else {
                         if ((enumRawValue == 1)) {
-                            enumValue = MsgContract.Status.ONGOING;
+                            enumValue = MsgContract.Status.CB_Available;
                         }
                         else {
                             if ((enumRawValue == 2)) {
-                                enumValue = MsgContract.Status.COMPLETE;
+                                enumValue = MsgContract.Status.CB_OnContract;
                             }
                             else {
                                 reader.ThrowEnumException(typeof(MsgContract.Status), enumRawValue);
@@ -769,18 +769,18 @@ namespace Protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(RspDarkContractBonus), obj.GetType());
             }
             MsgContract.Status contract_status = obj.contract_status;
-            if ((contract_status != MsgContract.Status.NOT_PURCHASED)) {
+            if ((contract_status != MsgContract.Status.CB_Unavailable)) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Any status other than the three named members makes the writer raise an enum
                 // exception.
                 switch (contract_status) {
-                    case MsgContract.Status.NOT_PURCHASED:
+                    case MsgContract.Status.CB_Unavailable:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                    case MsgContract.Status.ONGOING:
+                    case MsgContract.Status.CB_Available:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                    case MsgContract.Status.COMPLETE:
+                    case MsgContract.Status.CB_OnContract:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
                     default:
@@ -821,15 +821,15 @@ namespace Protocol {
                     int enumRawValue = reader.ReadInt32();
                     MsgContract.Status enumValue = sub;
                     if ((enumRawValue == 0)) {
-                        enumValue = MsgContract.Status.NOT_PURCHASED;
+                        enumValue = MsgContract.Status.CB_Unavailable;
                     }
                     else {
                         if ((enumRawValue == 1)) {
-                            enumValue = MsgContract.Status.ONGOING;
+                            enumValue = MsgContract.Status.CB_Available;
                         }
                         else {
                             if ((enumRawValue == 2)) {
-                                enumValue = MsgContract.Status.COMPLETE;
+                                enumValue = MsgContract.Status.CB_OnContract;
                             }
                             else {
                                 reader.ThrowEnumException(typeof(MsgContract.Status), enumRawValue);

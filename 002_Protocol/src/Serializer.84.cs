@@ -477,26 +477,26 @@ namespace Protocol
             ClanBattleSeasonState season_state = obj.season_state;
             // None is the zero value, so it is omitted like any other default. A reader that finds
             // field 1 absent ends up with None again.
-            if (season_state != ClanBattleSeasonState.None)
+            if (season_state != ClanBattleSeasonState.CBSS_Not_Clan_Join)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // Each member is written by its fixed wire number rather than by a cast.
                 // Renumbering the enum therefore cannot change the encoding.
                 switch (season_state)
                 {
-                    case ClanBattleSeasonState.None:
+                    case ClanBattleSeasonState.CBSS_Not_Clan_Join:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case ClanBattleSeasonState.Event:
+                    case ClanBattleSeasonState.CBSS_Close:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
-                    case ClanBattleSeasonState.Campagin:
+                    case ClanBattleSeasonState.CBSS_Not_Join:
                         ProtoWriter.WriteInt32(2, writer);
                         break;
 
-                    case ClanBattleSeasonState.Max:
+                    case ClanBattleSeasonState.CBSS_Join:
                         ProtoWriter.WriteInt32(3, writer);
                         break;
 
@@ -523,7 +523,7 @@ namespace Protocol
         {
             // The state starts at None so that an absent field 1 keeps the default. This local is
             // only copied to the object when field 1 is present.
-            ClanBattleSeasonState seasonState = ClanBattleSeasonState.None;
+            ClanBattleSeasonState seasonState = ClanBattleSeasonState.CBSS_Not_Clan_Join;
             int num2;
             while ((num2 = reader.ReadFieldHeader()) > 0)
             {
@@ -543,19 +543,19 @@ namespace Protocol
                         switch (num)
                         {
                             case 0:
-                                seasonState = ClanBattleSeasonState.None;
+                                seasonState = ClanBattleSeasonState.CBSS_Not_Clan_Join;
                                 break;
 
                             case 1:
-                                seasonState = ClanBattleSeasonState.Event;
+                                seasonState = ClanBattleSeasonState.CBSS_Close;
                                 break;
 
                             case 2:
-                                seasonState = ClanBattleSeasonState.Campagin;
+                                seasonState = ClanBattleSeasonState.CBSS_Not_Join;
                                 break;
 
                             case 3:
-                                seasonState = ClanBattleSeasonState.Max;
+                                seasonState = ClanBattleSeasonState.CBSS_Join;
                                 break;
 
                             // An enum number this client does not know throws. It is not kept as
@@ -730,16 +730,16 @@ namespace Protocol
             }
             CVCHistoryType type = obj.type;
             // MY is the zero value and is never written, so an absent field means MY.
-            if (type != CVCHistoryType.MY)
+            if (type != CVCHistoryType.CHT_Attack)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch (type)
                 {
-                    case CVCHistoryType.MY:
+                    case CVCHistoryType.CHT_Attack:
                         ProtoWriter.WriteInt32(0, writer);
                         break;
 
-                    case CVCHistoryType.OTHER_CLAN:
+                    case CVCHistoryType.CHT_Defence:
                         ProtoWriter.WriteInt32(1, writer);
                         break;
 
@@ -766,7 +766,7 @@ namespace Protocol
 
         private static RspGetCVCHistory Read(RspGetCVCHistory obj, ProtoReader reader)
         {
-            CVCHistoryType historyType = CVCHistoryType.MY;
+            CVCHistoryType historyType = CVCHistoryType.CHT_Attack;
             int num2;
             while ((num2 = reader.ReadFieldHeader()) > 0)
             {
@@ -786,11 +786,11 @@ namespace Protocol
                         switch (num)
                         {
                             case 0:
-                                historyType = CVCHistoryType.MY;
+                                historyType = CVCHistoryType.CHT_Attack;
                                 break;
 
                             case 1:
-                                historyType = CVCHistoryType.OTHER_CLAN;
+                                historyType = CVCHistoryType.CHT_Defence;
                                 break;
 
                             default:

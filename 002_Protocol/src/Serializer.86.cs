@@ -546,10 +546,10 @@ namespace Protocol
             var reviveUid = value.revive_uid;
             if (reviveUid != 0U)
             {
-                // revive_uid is written as Fixed32, so after the header byte 0x15 ((2 << 3) | 5)
-                // it always takes four bytes, whatever its size. Changing the wire type here
-                // changes the bytes sent for field 2.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+                // revive_uid is written as a varint after the header byte 0x10 ((2 << 3) | 0), as
+                // the contract's TwosComplement says. Changing the wire type here changes the bytes
+                // sent for field 2.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(reviveUid, writer);
             }
             
@@ -558,10 +558,10 @@ namespace Protocol
             {
                 foreach (var resourceMonster in resourceMonsters)
                 {
-                    // Each id gets its own header, as an unpacked varint. For example, ids 5 and
-                    // 300 become 0x18 0x05 0x18 0xAC 0x02. A null list and an empty list both
+                    // Each id gets its own header, unpacked, as eight raw bytes (the contract's
+                    // FixedSize): header 0x19 per id. A null list and an empty list both
                     // write nothing, so a reader cannot tell them apart.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed64, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(resourceMonster, writer);
                 }
             }
@@ -788,11 +788,10 @@ namespace Protocol
             }
             
             var reviveUid = value.revive_uid;
-            // A zero revive_uid is not written. When non-zero, it takes header 0x15 and four
-            // bytes.
+            // A zero revive_uid is not written. When non-zero, it takes header 0x10 and a varint.
             if (reviveUid != 0U)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(reviveUid, writer);
             }
             
@@ -801,9 +800,9 @@ namespace Protocol
             {
                 foreach (var resourceMonster in resourceMonsters)
                 {
-                    // Same unpacked layout as in the legendary revive reply: one header 0x18 per
+                    // Same unpacked layout as in the legendary revive reply: one header 0x19 per
                     // id, in list order.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed64, writer);
                     global::ProtoBuf.ProtoWriter.WriteUInt64(resourceMonster, writer);
                 }
             }

@@ -156,7 +156,7 @@ namespace Protocol {
       // gift_id unset. A nonzero id is a varint: 300 takes two bytes, and the top of the 64-bit
       // range takes ten.
       if (gift_id != 0UL) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt64(gift_id, writer);
       }
       MsgUser user = value.user;
@@ -347,7 +347,7 @@ namespace Protocol {
       }
       long recommend_date_id = value.recommend_date_id;
       if (recommend_date_id != 0L) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Written as a signed 64-bit varint, so a negative id such as -1 takes ten bytes on the
         // wire, while small positive ids take one or two.
         ProtoWriter.WriteInt64(recommend_date_id, writer);
@@ -520,7 +520,7 @@ namespace Protocol {
       // A state of zero is the default and is not written. A reader that sees no field 1 leaves
       // the state unset.
       if (cvc_season_state != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         int stateValue = (int)cvc_season_state;
         // Only the values 0, 1, 2, 3 and 99 may be written. Any other value cast into the enum
         // raises an enum error instead of sending a number the reader would reject. Adding a state
@@ -607,12 +607,12 @@ namespace Protocol {
       uint prev_phase_my_cvc_member_count = value.prev_phase_my_cvc_member_count;
       // Counts are unsigned varints: 127 fits in one byte, and 128 needs two.
       if (prev_phase_my_cvc_member_count != 0u) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(prev_phase_my_cvc_member_count, writer);
       }
       uint prev_phase_enemy_cvc_member_count = value.prev_phase_enemy_cvc_member_count;
       if (prev_phase_enemy_cvc_member_count != 0u) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(prev_phase_enemy_cvc_member_count, writer);
       }
       ProtoWriter.AppendExtensionData(value, writer);

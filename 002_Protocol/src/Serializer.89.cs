@@ -13,17 +13,17 @@ namespace Protocol{
 			// numbered zero. Read assigns type only when field 1 arrives. A message without field
 			// 1 therefore keeps whatever type the newly built object holds, so this omission
 			// round-trips only if that initial value is RefreshDungeon_UserHarmonica.
-			if (val_type != global::Protocol.RefreshDungeonType.RefreshDungeon_UserHarmonica)
+			if (val_type != global::Protocol.RefreshDungeonType.RT_Dungeon)
 			{
-				ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 				global::Protocol.RefreshDungeonType __typVal = val_type;
 				switch(__typVal)
 				{
-					case global::Protocol.RefreshDungeonType.RefreshDungeon_UserHarmonica: ProtoWriter.WriteInt32(1, writer); break;
-					case global::Protocol.RefreshDungeonType.RefreshDungeon_FriendHarmonicaInverse: ProtoWriter.WriteInt32(2, writer); break;
-					case global::Protocol.RefreshDungeonType.RefreshDungeon_Infinite: ProtoWriter.WriteInt32(3, writer); break;
-					case global::Protocol.RefreshDungeonType.RefreshDungeon_Colossus: ProtoWriter.WriteInt32(4, writer); break;
-					case global::Protocol.RefreshDungeonType.RefreshDungeon_Lupin: ProtoWriter.WriteInt32(5, writer); break;
+					case global::Protocol.RefreshDungeonType.RT_Dungeon: ProtoWriter.WriteInt32(1, writer); break;
+					case global::Protocol.RefreshDungeonType.RT_FriendDungeon: ProtoWriter.WriteInt32(2, writer); break;
+					case global::Protocol.RefreshDungeonType.RT_InfiniteDungeon: ProtoWriter.WriteInt32(3, writer); break;
+					case global::Protocol.RefreshDungeonType.RT_AncientDungeon: ProtoWriter.WriteInt32(4, writer); break;
+					case global::Protocol.RefreshDungeonType.RT_DragonDungeon: ProtoWriter.WriteInt32(5, writer); break;
 					// Any value without a case here, including an integer cast to the enum, throws
 					// instead of being written.
 					default: ProtoWriter.ThrowEnumException(writer, __typVal); break;
@@ -99,11 +99,11 @@ namespace Protocol{
 					int __enumVal = reader.ReadInt32();
 					switch(__enumVal)
 					{
-						case 1: newVal_type = global::Protocol.RefreshDungeonType.RefreshDungeon_UserHarmonica; break;
-						case 2: newVal_type = global::Protocol.RefreshDungeonType.RefreshDungeon_FriendHarmonicaInverse; break;
-						case 3: newVal_type = global::Protocol.RefreshDungeonType.RefreshDungeon_Infinite; break;
-						case 4: newVal_type = global::Protocol.RefreshDungeonType.RefreshDungeon_Colossus; break;
-						case 5: newVal_type = global::Protocol.RefreshDungeonType.RefreshDungeon_Lupin; break;
+						case 1: newVal_type = global::Protocol.RefreshDungeonType.RT_Dungeon; break;
+						case 2: newVal_type = global::Protocol.RefreshDungeonType.RT_FriendDungeon; break;
+						case 3: newVal_type = global::Protocol.RefreshDungeonType.RT_InfiniteDungeon; break;
+						case 4: newVal_type = global::Protocol.RefreshDungeonType.RT_AncientDungeon; break;
+						case 5: newVal_type = global::Protocol.RefreshDungeonType.RT_DragonDungeon; break;
 						// An unknown enum number throws; it is not kept as extension data. A reply
 						// carrying a type number without a case here fails as a whole until cases
 						// are added both here and in Write. The wire numbers 1 to 5 are set by
@@ -202,16 +202,16 @@ namespace Protocol{
 			// NONE, wire value 0, is the default and is not written. Read assigns season_state
 			// only when field 2 arrives, so a missing field leaves the value the object was built
 			// with.
-			if (val_season_state != ClanBattleSeasonState.NONE)
+			if (val_season_state != ClanBattleSeasonState.CBSS_Not_Clan_Join)
 			{
-				ProtoWriter.WriteFieldHeader((int)2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, writer);
 				global::Protocol.ClanBattleSeasonState __typVal = val_season_state;
 				switch(__typVal)
 				{
-					case ClanBattleSeasonState.NONE: ProtoWriter.WriteInt32(0, writer); break;
-					case ClanBattleSeasonState.TIME: ProtoWriter.WriteInt32(1, writer); break;
-					case ClanBattleSeasonState.NOT_JOIN: ProtoWriter.WriteInt32(2, writer); break;
-					case ClanBattleSeasonState.NOT_BATTLE: ProtoWriter.WriteInt32(3, writer); break;
+					case ClanBattleSeasonState.CBSS_Not_Clan_Join: ProtoWriter.WriteInt32(0, writer); break;
+					case ClanBattleSeasonState.CBSS_Close: ProtoWriter.WriteInt32(1, writer); break;
+					case ClanBattleSeasonState.CBSS_Not_Join: ProtoWriter.WriteInt32(2, writer); break;
+					case ClanBattleSeasonState.CBSS_Join: ProtoWriter.WriteInt32(3, writer); break;
 					default: ProtoWriter.ThrowEnumException(writer, __typVal); break;
 				}
 			}
@@ -316,10 +316,10 @@ namespace Protocol{
 					int __enumVal = reader.ReadInt32();
 					switch(__enumVal)
 					{
-						case 0: newVal_season_state = ClanBattleSeasonState.NONE; break;
-						case 1: newVal_season_state = ClanBattleSeasonState.TIME; break;
-						case 2: newVal_season_state = ClanBattleSeasonState.NOT_JOIN; break;
-						case 3: newVal_season_state = ClanBattleSeasonState.NOT_BATTLE; break;
+						case 0: newVal_season_state = ClanBattleSeasonState.CBSS_Not_Clan_Join; break;
+						case 1: newVal_season_state = ClanBattleSeasonState.CBSS_Close; break;
+						case 2: newVal_season_state = ClanBattleSeasonState.CBSS_Not_Join; break;
+						case 3: newVal_season_state = ClanBattleSeasonState.CBSS_Join; break;
 						default: reader.ThrowEnumException(typeof(global::Protocol.ClanBattleSeasonState), __enumVal); break;
 					}
 					obj.season_state = newVal_season_state;
@@ -422,7 +422,7 @@ namespace Protocol{
 				{
 					// Tag byte 0x08 = field 1 << 3 | Varint. Each id is a separate field, so an
 					// empty list writes nothing.
-					ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt64(item, writer);
 				}
 			}
@@ -454,7 +454,7 @@ namespace Protocol{
 						var token_friend_user_ids = ProtoReader.StartSubItem(reader);
 						// HasSubValue stays true until the declared length of the packed block is
 						// used up, so the loop reads exactly the varints the sender packed.
-						while(ProtoReader.HasSubValue(WireType.Varint, reader)){ ulong newItem = reader.ReadUInt64(); newVal_friend_user_ids.Add(newItem); }
+						while(ProtoReader.HasSubValue(WireType.Variant, reader)){ ulong newItem = reader.ReadUInt64(); newVal_friend_user_ids.Add(newItem); }
 						ProtoReader.EndSubItem(token_friend_user_ids, reader);
 					}
 					continue;
@@ -510,7 +510,7 @@ namespace Protocol{
 			// false is the default and is omitted. Read sets isRefresh only when field 1 arrives.
 			if (bool.Equals(val_isRefresh, true))
 			{
-				ProtoWriter.WriteFieldHeader((int)1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(val_isRefresh, writer);
 			}
 			global::Protocol.MsgUser val_user = obj.user;

@@ -368,29 +368,24 @@ namespace Protocol {
 		private static void Write(MsgClanEmblem obj, ProtoBuf.ProtoWriter dest) {
 			
 			if (obj.GetType() != typeof(MsgClanEmblem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgClanEmblem), obj.GetType());
-			ulong v;
-			v = (ulong)((obj.clan_id));
-			if (v != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteUInt64((ulong)v, dest);
-			} else {
-			}
-			
-			uint u = (uint)((obj.purchased_emblem_id));
+			uint u = (uint)((obj.uid));
 			if (u != 0) {
-				// purchased_emblem_id uses Fixed32 and always takes four bytes, like the other
-				// uid-style members.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
+				// uid uses Fixed32 and always takes four bytes, like the other uid-style members.
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32((uint)u, dest);
 			} else {
 			}
 			
-			v = (ulong)((obj.create_date));
-			if (v != 0) {
-				// create_date is a 64-bit varint. Small values take one byte and the largest take
-				// ten.
+			string icon = obj.icon;
+			if (icon != null && icon != "") {
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+				ProtoBuf.ProtoWriter.WriteString(icon, dest);
+			} else {
+			}
+			
+			if (obj.is_enable) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteUInt64((ulong)v, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(true, dest);
 			} else {
 			}
 			
@@ -404,15 +399,16 @@ namespace Protocol {
 				switch (num) {
 					case 1:
 						if (value == null) { value = new MsgClanEmblem(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-						value.clan_id = source.ReadUInt64();
+						value.uid = source.ReadUInt32();
 						continue;
 					case 2:
 						if (value == null) { value = new MsgClanEmblem(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-						value.purchased_emblem_id = source.ReadUInt32();
+						string icon = source.ReadString();
+						if (icon != null) value.icon = icon;
 						continue;
 					case 3:
 						if (value == null) { value = new MsgClanEmblem(); ProtoBuf.ProtoReader.NoteObject(value, source); }
-						value.create_date = source.ReadUInt64();
+						value.is_enable = source.ReadBoolean();
 						continue;
 			
 					default:

@@ -53,22 +53,10 @@ namespace Protocol
               ProtoReader.NoteObject((object) (instance = new RspShopPurchase()), b);
               a = instance;
             }
-            List<MsgUserItem> list = a.user_items;
-            if (list == null)
-              list = new List<MsgUserItem>();
-            // Consecutive entries with the same field number are read in one pass. If the same
-            // number appears again later, after another field, this case is entered again and the
-            // later entries are added to the same list.
-            int num1 = b.FieldNumber;
-            do
-            {
-              List<MsgUserItem> msgUserItemList = list;
-              ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(b);
-              MsgUserItem fieldValue2 = Serializer.Read((MsgUserItem) null, b);
-              ProtoReader.EndSubItem(token4, b);
-              msgUserItemList.Add(fieldValue2);
-            }
-            while (b.TryReadFieldHeader(num1));
+            // tag 2 is one MsgUserItem; a repeat is merged into the item already read.
+            ProtoBuf.SubItemToken userItemToken = ProtoReader.StartSubItem(b);
+            a.user_item = Serializer.Read(a.user_item, b);
+            ProtoReader.EndSubItem(userItemToken, b);
             continue;
           case 3:
             if (a == null)
@@ -649,7 +637,7 @@ namespace Protocol
       // GAME_CENTER is the default and is never written. An instance with that value sends no
       // field 1, and a reader that finds no field 1 keeps whatever sns_type its instance already
       // holds. Moving the default to another member changes which platform goes unsent.
-      if (accountPlatformType != AccountPlatformType.GAME_CENTER)
+      if (accountPlatformType != AccountPlatformType.APT_None)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         AccountPlatformType platformType;
@@ -659,28 +647,28 @@ namespace Protocol
         // one in Read.
         switch (platformType = accountPlatformType)
         {
-          case AccountPlatformType.GAME_CENTER:
+          case AccountPlatformType.APT_None:
             ProtoWriter.WriteInt32(3, b);
             break;
-          case AccountPlatformType.NAVER_LINE:
+          case AccountPlatformType.APT_Facebook:
             ProtoWriter.WriteInt32(4, b);
             break;
-          case AccountPlatformType.DEVICE_ACCOUNT:
+          case AccountPlatformType.APT_Guest:
             ProtoWriter.WriteInt32(5, b);
             break;
-          case AccountPlatformType.CLEARPORTAL:
+          case AccountPlatformType.APT_GameCenter:
             ProtoWriter.WriteInt32(6, b);
             break;
-          case AccountPlatformType.GUEST:
+          case AccountPlatformType.APT_Google:
             ProtoWriter.WriteInt32(7, b);
             break;
-          case AccountPlatformType.APPLE_ID:
+          case AccountPlatformType.APT_QQ:
             ProtoWriter.WriteInt32(11, b);
             break;
-          case AccountPlatformType.GOOGLE:
+          case AccountPlatformType.APT_WeChat:
             ProtoWriter.WriteInt32(12, b);
             break;
-          case AccountPlatformType.AMAZON:
+          case AccountPlatformType.APT_ZplayUser:
             ProtoWriter.WriteInt32(13, b);
             break;
           default:
@@ -781,28 +769,28 @@ namespace Protocol
             switch (fieldValue1)
             {
               case 3:
-                accountPlatformType = AccountPlatformType.GAME_CENTER;
+                accountPlatformType = AccountPlatformType.APT_None;
                 break;
               case 4:
-                accountPlatformType = AccountPlatformType.NAVER_LINE;
+                accountPlatformType = AccountPlatformType.APT_Facebook;
                 break;
               case 5:
-                accountPlatformType = AccountPlatformType.DEVICE_ACCOUNT;
+                accountPlatformType = AccountPlatformType.APT_Guest;
                 break;
               case 6:
-                accountPlatformType = AccountPlatformType.CLEARPORTAL;
+                accountPlatformType = AccountPlatformType.APT_GameCenter;
                 break;
               case 7:
-                accountPlatformType = AccountPlatformType.GUEST;
+                accountPlatformType = AccountPlatformType.APT_Google;
                 break;
               case 11:
-                accountPlatformType = AccountPlatformType.APPLE_ID;
+                accountPlatformType = AccountPlatformType.APT_QQ;
                 break;
               case 12:
-                accountPlatformType = AccountPlatformType.GOOGLE;
+                accountPlatformType = AccountPlatformType.APT_WeChat;
                 break;
               case 13:
-                accountPlatformType = AccountPlatformType.AMAZON;
+                accountPlatformType = AccountPlatformType.APT_ZplayUser;
                 break;
               default:
                 b.ThrowEnumException(typeof (AccountPlatformType), fieldValue1);

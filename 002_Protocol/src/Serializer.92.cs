@@ -83,7 +83,7 @@ namespace Protocol
       // writes no bytes.
       if ((int) num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(num, b);
       }
       // Retained unknown fields are written last, after all known fields, so data read from a
@@ -486,18 +486,18 @@ namespace Protocol
       RspUpgradeUserMonsterSkill.SkillUpgradeDirection upgradeSkill = a.upgrade_skill;
       // Empty is the zero value and is omitted, like any default. Right is written as field 4,
       // varint 2, which gives the bytes 0x20 0x02 (4 << 3 = 0x20).
-      if (upgradeSkill != RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty)
+      if (upgradeSkill != RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         switch (upgradeSkill)
         {
-          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty:
+          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Left:
+          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillDefault:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Right:
+          case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillActive:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
           default:
@@ -514,7 +514,7 @@ namespace Protocol
     {
       // The direction stays Empty until field 4 is seen. Absent input therefore leaves the
       // default.
-      RspUpgradeUserMonsterSkill.SkillUpgradeDirection local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty;
+      RspUpgradeUserMonsterSkill.SkillUpgradeDirection local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone;
       int num;
       while ((num = b.ReadFieldHeader()) > 0)
       {
@@ -593,13 +593,13 @@ namespace Protocol
             switch (value)
             {
               case 0:
-                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty;
+                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone;
                 break;
               case 1:
-                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Left;
+                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillDefault;
                 break;
               case 2:
-                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Right;
+                local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillActive;
                 break;
               default:
                 b.ThrowEnumException(typeof (RspUpgradeUserMonsterSkill.SkillUpgradeDirection), value);
@@ -635,16 +635,16 @@ namespace Protocol
     /// </summary>
     private static void Write(RspUpgradeUserMonsterSkill.SkillUpgradeDirection a, ProtoBuf.ProtoWriter b)
     {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       switch (a)
       {
-        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty:
+        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone:
           ProtoBuf.ProtoWriter.WriteInt32(0, b);
           break;
-        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Left:
+        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillDefault:
           ProtoBuf.ProtoWriter.WriteInt32(1, b);
           break;
-        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Right:
+        case RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillActive:
           ProtoBuf.ProtoWriter.WriteInt32(2, b);
           break;
         default:
@@ -659,18 +659,18 @@ namespace Protocol
     /// </summary>
     private static RspUpgradeUserMonsterSkill.SkillUpgradeDirection Read(RspUpgradeUserMonsterSkill.SkillUpgradeDirection a, ProtoBuf.ProtoReader b)
     {
-      RspUpgradeUserMonsterSkill.SkillUpgradeDirection upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty;
+      RspUpgradeUserMonsterSkill.SkillUpgradeDirection upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone;
       int value = b.ReadInt32();
       switch (value)
       {
         case 0:
-          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Empty;
+          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone;
           break;
         case 1:
-          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Left;
+          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillDefault;
           break;
         case 2:
-          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.Right;
+          upgradeDirection = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillActive;
           break;
         default:
           b.ThrowEnumException(typeof (RspUpgradeUserMonsterSkill.SkillUpgradeDirection), value);

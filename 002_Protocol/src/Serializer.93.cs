@@ -461,29 +461,29 @@ namespace Protocol
                     Protocol.AccountPlatformType value = platform;
                     switch (value)
                     {
-                        case Protocol.AccountPlatformType.FACEBOOK:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.FACEBOOK, writer);
+                        case Protocol.AccountPlatformType.APT_None:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_None, writer);
                             break;
-                        case Protocol.AccountPlatformType.GAMECENTER:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.GAMECENTER, writer);
+                        case Protocol.AccountPlatformType.APT_Facebook:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_Facebook, writer);
                             break;
-                        case Protocol.AccountPlatformType.PLAY:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.PLAY, writer);
+                        case Protocol.AccountPlatformType.APT_Guest:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_Guest, writer);
                             break;
-                        case Protocol.AccountPlatformType.WEIBO:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.WEIBO, writer);
+                        case Protocol.AccountPlatformType.APT_GameCenter:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_GameCenter, writer);
                             break;
-                        case Protocol.AccountPlatformType.QQ:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.QQ, writer);
+                        case Protocol.AccountPlatformType.APT_Google:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_Google, writer);
                             break;
-                        case Protocol.AccountPlatformType.WEIXIN:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.WEIXIN, writer);
+                        case Protocol.AccountPlatformType.APT_QQ:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_QQ, writer);
                             break;
-                        case Protocol.AccountPlatformType.JSON:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.JSON, writer);
+                        case Protocol.AccountPlatformType.APT_WeChat:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_WeChat, writer);
                             break;
-                        case Protocol.AccountPlatformType.LINE:
-                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.LINE, writer);
+                        case Protocol.AccountPlatformType.APT_ZplayUser:
+                            ProtoBuf.ProtoWriter.WriteInt32((int)Protocol.AccountPlatformType.APT_ZplayUser, writer);
                             break;
                         default:
                             // A value outside the eight named members throws instead of writing an
@@ -545,29 +545,29 @@ namespace Protocol
                                 // undefined platform value is added to the list.
                                 switch (value)
                                 {
-                                    case (int)Protocol.AccountPlatformType.FACEBOOK:
-                                        value = (int)Protocol.AccountPlatformType.FACEBOOK;
+                                    case (int)Protocol.AccountPlatformType.APT_None:
+                                        value = (int)Protocol.AccountPlatformType.APT_None;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.GAMECENTER:
-                                        value = (int)Protocol.AccountPlatformType.GAMECENTER;
+                                    case (int)Protocol.AccountPlatformType.APT_Facebook:
+                                        value = (int)Protocol.AccountPlatformType.APT_Facebook;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.PLAY:
-                                        value = (int)Protocol.AccountPlatformType.PLAY;
+                                    case (int)Protocol.AccountPlatformType.APT_Guest:
+                                        value = (int)Protocol.AccountPlatformType.APT_Guest;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.WEIBO:
-                                        value = (int)Protocol.AccountPlatformType.WEIBO;
+                                    case (int)Protocol.AccountPlatformType.APT_GameCenter:
+                                        value = (int)Protocol.AccountPlatformType.APT_GameCenter;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.QQ:
-                                        value = (int)Protocol.AccountPlatformType.QQ;
+                                    case (int)Protocol.AccountPlatformType.APT_Google:
+                                        value = (int)Protocol.AccountPlatformType.APT_Google;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.WEIXIN:
-                                        value = (int)Protocol.AccountPlatformType.WEIXIN;
+                                    case (int)Protocol.AccountPlatformType.APT_QQ:
+                                        value = (int)Protocol.AccountPlatformType.APT_QQ;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.JSON:
-                                        value = (int)Protocol.AccountPlatformType.JSON;
+                                    case (int)Protocol.AccountPlatformType.APT_WeChat:
+                                        value = (int)Protocol.AccountPlatformType.APT_WeChat;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.LINE:
-                                        value = (int)Protocol.AccountPlatformType.LINE;
+                                    case (int)Protocol.AccountPlatformType.APT_ZplayUser:
+                                        value = (int)Protocol.AccountPlatformType.APT_ZplayUser;
                                         break;
                                     default:
                                         // Throws for the unknown value, so the cast below only
@@ -590,29 +590,29 @@ namespace Protocol
                                 int value = reader.ReadInt32();
                                 switch (value)
                                 {
-                                    case (int)Protocol.AccountPlatformType.FACEBOOK:
-                                        value = (int)Protocol.AccountPlatformType.FACEBOOK;
+                                    case (int)Protocol.AccountPlatformType.APT_None:
+                                        value = (int)Protocol.AccountPlatformType.APT_None;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.GAMECENTER:
-                                        value = (int)Protocol.AccountPlatformType.GAMECENTER;
+                                    case (int)Protocol.AccountPlatformType.APT_Facebook:
+                                        value = (int)Protocol.AccountPlatformType.APT_Facebook;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.PLAY:
-                                        value = (int)Protocol.AccountPlatformType.PLAY;
+                                    case (int)Protocol.AccountPlatformType.APT_Guest:
+                                        value = (int)Protocol.AccountPlatformType.APT_Guest;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.WEIBO:
-                                        value = (int)Protocol.AccountPlatformType.WEIBO;
+                                    case (int)Protocol.AccountPlatformType.APT_GameCenter:
+                                        value = (int)Protocol.AccountPlatformType.APT_GameCenter;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.QQ:
-                                        value = (int)Protocol.AccountPlatformType.QQ;
+                                    case (int)Protocol.AccountPlatformType.APT_Google:
+                                        value = (int)Protocol.AccountPlatformType.APT_Google;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.WEIXIN:
-                                        value = (int)Protocol.AccountPlatformType.WEIXIN;
+                                    case (int)Protocol.AccountPlatformType.APT_QQ:
+                                        value = (int)Protocol.AccountPlatformType.APT_QQ;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.JSON:
-                                        value = (int)Protocol.AccountPlatformType.JSON;
+                                    case (int)Protocol.AccountPlatformType.APT_WeChat:
+                                        value = (int)Protocol.AccountPlatformType.APT_WeChat;
                                         break;
-                                    case (int)Protocol.AccountPlatformType.LINE:
-                                        value = (int)Protocol.AccountPlatformType.LINE;
+                                    case (int)Protocol.AccountPlatformType.APT_ZplayUser:
+                                        value = (int)Protocol.AccountPlatformType.APT_ZplayUser;
                                         break;
                                     default:
                                         // Same rule as the packed branch: an unknown platform

@@ -129,25 +129,13 @@ namespace Protocol
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            List<MsgUserEquip> user_equips = instance.user_equips;
-            if (user_equips != null)
-            {
-                List<MsgUserEquip>.Enumerator enumerator = user_equips.GetEnumerator();
-                while (enumerator.MoveNext())
-                {
-                    ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
-                    Write(enumerator.Current, dest);
-                    ProtoWriter.EndSubItem(token, dest);
-                }
-            }
             List<MsgUserShopMeta> user_shop_metas = instance.user_shop_metas;
             if (user_shop_metas != null)
             {
                 List<MsgUserShopMeta>.Enumerator enumerator = user_shop_metas.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
@@ -159,10 +147,10 @@ namespace Protocol
                 List<MsgFriend>.Enumerator enumerator = friends.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
-                    // Field 12 (friends), field 14 (recommended_friends) and field 15
+                    // Field 11 (friends), field 13 (recommended_friends) and field 14
                     // (friend_requests) all carry MsgFriend elements. They are distinguished only
                     // by field number, so renumbering any of them would move entries between these
                     // lists on the reading side.
@@ -176,7 +164,7 @@ namespace Protocol
                 List<MsgUserGift>.Enumerator enumerator = user_gift.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
@@ -188,7 +176,7 @@ namespace Protocol
                 List<MsgFriend>.Enumerator enumerator = recommended_friends.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
@@ -200,7 +188,7 @@ namespace Protocol
                 List<MsgFriend>.Enumerator enumerator = friend_requests.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
@@ -212,7 +200,7 @@ namespace Protocol
                 List<MsgUserQuest>.Enumerator enumerator = user_quests.GetEnumerator();
                 while (enumerator.MoveNext())
                 {
-                    ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
+                    ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
                     SubItemToken token = ProtoWriter.StartSubItem(enumerator.Current, dest);
                     Write(enumerator.Current, dest);
                     ProtoWriter.EndSubItem(token, dest);
@@ -385,7 +373,7 @@ namespace Protocol
             // NotStarted is the enum default and maps to wire value 0, so it is never written. The
             // NotStarted case inside the switch below is therefore unreachable from this branch;
             // it only keeps the mapping table complete.
-            if (contract_status != MsgContract.Status.NotStarted)
+            if (contract_status != MsgContract.Status.CB_Unavailable)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
                 // The enum is mapped explicitly to wire integers rather than cast. This keeps the
@@ -393,13 +381,13 @@ namespace Protocol
                 // NotStarted is 0, InProgress is 1, Completed is 2.
                 switch (contract_status)
                 {
-                    case MsgContract.Status.NotStarted:
+                    case MsgContract.Status.CB_Unavailable:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case MsgContract.Status.InProgress:
+                    case MsgContract.Status.CB_Available:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MsgContract.Status.Completed:
+                    case MsgContract.Status.CB_OnContract:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     // Any value outside the three named members, for example one produced by
@@ -578,18 +566,18 @@ namespace Protocol
             MsgContract.Status light_contract_status = instance.light_contract_status;
             // Same mapping and the same default-skip rule as contract_status, applied to field 50.
             // An out-of-range value throws after the field-50 header has already been written.
-            if (light_contract_status != MsgContract.Status.NotStarted)
+            if (light_contract_status != MsgContract.Status.CB_Unavailable)
             {
                 ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
                 switch (light_contract_status)
                 {
-                    case MsgContract.Status.NotStarted:
+                    case MsgContract.Status.CB_Unavailable:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case MsgContract.Status.InProgress:
+                    case MsgContract.Status.CB_Available:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MsgContract.Status.Completed:
+                    case MsgContract.Status.CB_OnContract:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:
@@ -609,7 +597,7 @@ namespace Protocol
             // The default here is AuthFree, not a zero-valued member. AuthFree maps to wire value
             // 3, so a reader that sees field 52 missing falls back to its own default, which needs
             // to agree with AuthFree for the round trip to hold.
-            if (platform_type != AccountPlatformType.AuthFree)
+            if (platform_type != AccountPlatformType.APT_None)
             {
                 ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
                 // The wire values are not contiguous: 3 to 7, then 11 to 13. Values 8, 9 and 10
@@ -618,28 +606,28 @@ namespace Protocol
                 {
                     // Unreachable from this branch, since AuthFree is filtered out by the test
                     // above; it only keeps the mapping table complete.
-                    case AccountPlatformType.AuthFree:
+                    case AccountPlatformType.APT_None:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case AccountPlatformType.AuthIos:
+                    case AccountPlatformType.APT_Facebook:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case AccountPlatformType.AuthAos:
+                    case AccountPlatformType.APT_Guest:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case AccountPlatformType.AuthLine:
+                    case AccountPlatformType.APT_GameCenter:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case AccountPlatformType.AuthFacebook:
+                    case AccountPlatformType.APT_Google:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case AccountPlatformType.AuthToonstar:
+                    case AccountPlatformType.APT_QQ:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case AccountPlatformType.AuthTwitter:
+                    case AccountPlatformType.APT_WeChat:
                         ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case AccountPlatformType.AuthSso:
+                    case AccountPlatformType.APT_ZplayUser:
                         ProtoWriter.WriteInt32(13, dest);
                         break;
                     default:
@@ -719,18 +707,18 @@ namespace Protocol
             }
             MsgContract.Status dark_contract_status = instance.dark_contract_status;
             // Same mapping and the same default-skip rule as contract_status, applied to field 61.
-            if (dark_contract_status != MsgContract.Status.NotStarted)
+            if (dark_contract_status != MsgContract.Status.CB_Unavailable)
             {
                 ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
                 switch (dark_contract_status)
                 {
-                    case MsgContract.Status.NotStarted:
+                    case MsgContract.Status.CB_Unavailable:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case MsgContract.Status.InProgress:
+                    case MsgContract.Status.CB_Available:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MsgContract.Status.Completed:
+                    case MsgContract.Status.CB_OnContract:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
                     default:

@@ -126,16 +126,6 @@ namespace Protocol {
           case 10:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            var list = instance.user_equips; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgUserEquip>();
-            int fieldNumber = source.FieldNumber;
-            do {
-              subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source); var newVal = Read((global::Protocol.MsgUserEquip)null, source); global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source); list.Add(newVal);
-            } while (source.TryReadFieldHeader(fieldNumber));
-            continue;
-          }
-          case 11:
-          {
-            if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             var list = instance.user_shop_metas; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgUserShopMeta>();
             int fieldNumber = source.FieldNumber;
             do {
@@ -143,7 +133,7 @@ namespace Protocol {
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
           }
-          case 12:
+          case 11:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             var list = instance.friends; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgFriend>();
@@ -153,7 +143,7 @@ namespace Protocol {
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
           }
-          case 13:
+          case 12:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             var list = instance.user_gift; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgUserGift>();
@@ -163,11 +153,11 @@ namespace Protocol {
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
           }
-          case 14:
+          case 13:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             // Friends, recommended friends and friend requests share MsgFriend but are kept apart
-            // only by field number 12, 14 or 15.
+            // only by field number 11, 13 or 14.
             var list = instance.recommended_friends; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgFriend>();
             int fieldNumber = source.FieldNumber;
             do {
@@ -175,7 +165,7 @@ namespace Protocol {
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
           }
-          case 15:
+          case 14:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             var list = instance.friend_requests; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgFriend>();
@@ -185,7 +175,7 @@ namespace Protocol {
             } while (source.TryReadFieldHeader(fieldNumber));
             continue;
           }
-          case 16:
+          case 15:
           {
             if (instance == null) { instance = new global::Protocol.RspUserLogin(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             var list = instance.user_quests; if(list == null) list = new global::System.Collections.Generic.List<global::Protocol.MsgUserQuest>();
@@ -352,9 +342,9 @@ namespace Protocol {
             global::Protocol.MsgContract.Status newVal = default(global::Protocol.MsgContract.Status);
             switch (rawValue)
             {
-              case 0: newVal = global::Protocol.MsgContract.Status.STATUS_INVALID; break;
-              case 1: newVal = global::Protocol.MsgContract.Status.STATUS_VALID; break;
-              case 2: newVal = global::Protocol.MsgContract.Status.STATUS_EXPIRED; break;
+              case 0: newVal = global::Protocol.MsgContract.Status.CB_Unavailable; break;
+              case 1: newVal = global::Protocol.MsgContract.Status.CB_Available; break;
+              case 2: newVal = global::Protocol.MsgContract.Status.CB_OnContract; break;
               // ThrowEnumException aborts the whole login read. Fields already merged into the
               // instance stay set, but the method does not return.
               default: source.ThrowEnumException(typeof(global::Protocol.MsgContract.Status), rawValue); break;
@@ -510,9 +500,9 @@ namespace Protocol {
             global::Protocol.MsgContract.Status newVal = default(global::Protocol.MsgContract.Status);
             switch (rawValue)
             {
-              case 0: newVal = global::Protocol.MsgContract.Status.STATUS_INVALID; break;
-              case 1: newVal = global::Protocol.MsgContract.Status.STATUS_VALID; break;
-              case 2: newVal = global::Protocol.MsgContract.Status.STATUS_EXPIRED; break;
+              case 0: newVal = global::Protocol.MsgContract.Status.CB_Unavailable; break;
+              case 1: newVal = global::Protocol.MsgContract.Status.CB_Available; break;
+              case 2: newVal = global::Protocol.MsgContract.Status.CB_OnContract; break;
               default: source.ThrowEnumException(typeof(global::Protocol.MsgContract.Status), rawValue); break;
             }
             instance.light_contract_status = newVal;
@@ -536,14 +526,14 @@ namespace Protocol {
             global::Protocol.AccountPlatformType newVal = default(global::Protocol.AccountPlatformType);
             switch (rawValue)
             {
-              case 3: newVal = global::Protocol.AccountPlatformType.GOOGLE; break;
-              case 4: newVal = global::Protocol.AccountPlatformType.GAMECENTER; break;
-              case 5: newVal = global::Protocol.AccountPlatformType.FACEBOOK; break;
-              case 6: newVal = global::Protocol.AccountPlatformType.TWITTER; break;
-              case 7: newVal = global::Protocol.AccountPlatformType.GUEST; break;
-              case 11: newVal = global::Protocol.AccountPlatformType.KAKAO; break;
-              case 12: newVal = global::Protocol.AccountPlatformType.NAVER; break;
-              case 13: newVal = global::Protocol.AccountPlatformType.LINE; break;
+              case 3: newVal = global::Protocol.AccountPlatformType.APT_None; break;
+              case 4: newVal = global::Protocol.AccountPlatformType.APT_Facebook; break;
+              case 5: newVal = global::Protocol.AccountPlatformType.APT_Guest; break;
+              case 6: newVal = global::Protocol.AccountPlatformType.APT_GameCenter; break;
+              case 7: newVal = global::Protocol.AccountPlatformType.APT_Google; break;
+              case 11: newVal = global::Protocol.AccountPlatformType.APT_QQ; break;
+              case 12: newVal = global::Protocol.AccountPlatformType.APT_WeChat; break;
+              case 13: newVal = global::Protocol.AccountPlatformType.APT_ZplayUser; break;
               default: source.ThrowEnumException(typeof(global::Protocol.AccountPlatformType), rawValue); break;
             }
             instance.platform_type = newVal;
@@ -623,9 +613,9 @@ namespace Protocol {
             global::Protocol.MsgContract.Status newVal = default(global::Protocol.MsgContract.Status);
             switch (rawValue)
             {
-              case 0: newVal = global::Protocol.MsgContract.Status.STATUS_INVALID; break;
-              case 1: newVal = global::Protocol.MsgContract.Status.STATUS_VALID; break;
-              case 2: newVal = global::Protocol.MsgContract.Status.STATUS_EXPIRED; break;
+              case 0: newVal = global::Protocol.MsgContract.Status.CB_Unavailable; break;
+              case 1: newVal = global::Protocol.MsgContract.Status.CB_Available; break;
+              case 2: newVal = global::Protocol.MsgContract.Status.CB_OnContract; break;
               default: source.ThrowEnumException(typeof(global::Protocol.MsgContract.Status), rawValue); break;
             }
             instance.dark_contract_status = newVal;

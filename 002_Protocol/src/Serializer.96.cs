@@ -17,9 +17,9 @@ namespace Protocol
             // with this field layout, because Read always builds the base type. A null instance
             // fails earlier, at GetType.
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserMonsterDetailInfo))
+            if (type != typeof(global::Protocol.RspUserMonsterDetailInfo))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserMonsterDetailInfo), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserMonsterDetailInfo), type);
             }
             MsgUserMonster field_user_monster = instance.user_monster;
             if(field_user_monster != null)
@@ -67,7 +67,7 @@ namespace Protocol
         /// instance passed in is merged into: scalars present on the wire overwrite, and
         /// sub-messages merge.
         /// </summary>
-        private static global::RspUserMonsterDetailInfo Read(global::RspUserMonsterDetailInfo instance, ProtoReader source)
+        private static global::Protocol.RspUserMonsterDetailInfo Read(global::Protocol.RspUserMonsterDetailInfo instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -78,7 +78,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterDetailInfo();
+                                instance = new global::Protocol.RspUserMonsterDetailInfo();
                                 // NoteObject registers the new object with the reader's reference
                                 // tracking before its fields are read. Every creation point
                                 // repeats this, so the result does not depend on which field
@@ -88,11 +88,11 @@ namespace Protocol
                             // The current sub-message is handed to the nested Read so a repeated
                             // field 1 merges into it instead of replacing it, as protobuf requires
                             // for embedded messages.
-                            global::MsgUserMonster field_user_monster = instance.user_monster;
+                            global::Protocol.MsgUserMonster field_user_monster = instance.user_monster;
                             SubItemToken token_user_monster = ProtoReader.StartSubItem(source);
-                            global::MsgUserMonster tmp_user_monster = Read(field_user_monster, source);
+                            global::Protocol.MsgUserMonster tmp_user_monster = Read(field_user_monster, source);
                             ProtoReader.EndSubItem(token_user_monster, source);
-                            global::MsgUserMonster field_user_monster_0000 = tmp_user_monster;
+                            global::Protocol.MsgUserMonster field_user_monster_0000 = tmp_user_monster;
                             if ((field_user_monster_0000 != null))
                             {
                                 instance.user_monster = field_user_monster_0000;
@@ -103,11 +103,11 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterDetailInfo();
+                                instance = new global::Protocol.RspUserMonsterDetailInfo();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            List<global::MsgUserRune> field_user_runes = instance.user_runes;
-                            if (field_user_runes == null) field_user_runes = new List<global::MsgUserRune>();
+                            List<global::Protocol.MsgUserRune> field_user_runes = instance.user_runes;
+                            if (field_user_runes == null) field_user_runes = new List<global::Protocol.MsgUserRune>();
                             // The field number is remembered so the loop consumes every
                             // consecutive field 2 entry in one pass. TryReadFieldHeader advances
                             // only when the next header has this same number and leaves any other
@@ -116,11 +116,11 @@ namespace Protocol
                             int token_user_runes = source.FieldNumber;
                             do
                             {
-                                List<global::MsgUserRune> _i_0000 = field_user_runes;
+                                List<global::Protocol.MsgUserRune> _i_0000 = field_user_runes;
                                 SubItemToken sub_user_runes = ProtoReader.StartSubItem(source);
                                 // Each element is read into a fresh object by passing null, so
                                 // consecutive elements never merge into one another.
-                                global::MsgUserRune tmp_user_runes = Read((global::MsgUserRune)null, source);
+                                global::Protocol.MsgUserRune tmp_user_runes = Read((global::Protocol.MsgUserRune)null, source);
                                 ProtoReader.EndSubItem(sub_user_runes, source);
                                 _i_0000.Add(tmp_user_runes);
                             }
@@ -131,17 +131,17 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterDetailInfo();
+                                instance = new global::Protocol.RspUserMonsterDetailInfo();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            List<global::MsgUserEquip> field_user_equips = instance.user_equips;
-                            if (field_user_equips == null) field_user_equips = new List<global::MsgUserEquip>();
+                            List<global::Protocol.MsgUserEquip> field_user_equips = instance.user_equips;
+                            if (field_user_equips == null) field_user_equips = new List<global::Protocol.MsgUserEquip>();
                             int token_user_equips = source.FieldNumber;
                             do
                             {
-                                List<global::MsgUserEquip> _i_0000 = field_user_equips;
+                                List<global::Protocol.MsgUserEquip> _i_0000 = field_user_equips;
                                 SubItemToken sub_user_equips = ProtoReader.StartSubItem(source);
-                                global::MsgUserEquip tmp_user_equips = Read((global::MsgUserEquip)null, source);
+                                global::Protocol.MsgUserEquip tmp_user_equips = Read((global::Protocol.MsgUserEquip)null, source);
                                 ProtoReader.EndSubItem(sub_user_equips, source);
                                 _i_0000.Add(tmp_user_equips);
                             }
@@ -151,7 +151,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserMonsterDetailInfo();
+                            instance = new global::Protocol.RspUserMonsterDetailInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
                         // Unrecognised field numbers are kept on the instance instead of being
@@ -163,7 +163,7 @@ namespace Protocol
             // Only reached with a null instance when the input held no fields at all.
             if(instance == null)
             {
-                instance = new global::RspUserMonsterDetailInfo();
+                instance = new global::Protocol.RspUserMonsterDetailInfo();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -175,27 +175,27 @@ namespace Protocol
         private static void Write(RspUserMonsterLevelUp instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserMonsterLevelUp))
+            if (type != typeof(global::Protocol.RspUserMonsterLevelUp))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserMonsterLevelUp), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserMonsterLevelUp), type);
             }
             ulong field_monster_id = instance.monster_id;
             if(field_monster_id != default(global::System.UInt64))
             {
                 // The header for field 1 as a varint is the single byte 0x08. Values are unsigned
                 // varints, 7 bits per byte. For example, lev 300 goes out as 0x10 0xAC 0x02.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(field_monster_id, dest);
             }
             uint field_lev = instance.lev;
             if(field_lev != default(global::System.UInt32))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(field_lev, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserMonsterLevelUp Read(global::RspUserMonsterLevelUp instance, ProtoReader source)
+        private static global::Protocol.RspUserMonsterLevelUp Read(global::Protocol.RspUserMonsterLevelUp instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -206,7 +206,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterLevelUp();
+                                instance = new global::Protocol.RspUserMonsterLevelUp();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             // If the field appears more than once, the last value wins.
@@ -218,7 +218,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterLevelUp();
+                                instance = new global::Protocol.RspUserMonsterLevelUp();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             uint field_lev = source.ReadUInt32();
@@ -228,7 +228,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserMonsterLevelUp();
+                            instance = new global::Protocol.RspUserMonsterLevelUp();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -237,7 +237,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserMonsterLevelUp();
+                instance = new global::Protocol.RspUserMonsterLevelUp();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -249,9 +249,9 @@ namespace Protocol
         private static void Write(RspUserMonsterReachMaxLevel instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserMonsterReachMaxLevel))
+            if (type != typeof(global::Protocol.RspUserMonsterReachMaxLevel))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserMonsterReachMaxLevel), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserMonsterReachMaxLevel), type);
             }
             MsgUser field_user = instance.user;
             if(field_user != null)
@@ -264,7 +264,7 @@ namespace Protocol
             ulong field_user_monster_id = instance.user_monster_id;
             if(field_user_monster_id != default(global::System.UInt64))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Fixed64, dest);
                 ProtoWriter.WriteUInt64(field_user_monster_id, dest);
             }
             MsgUserMonsterDictData field_user_monster_dict_data = instance.user_monster_dict_data;
@@ -277,7 +277,7 @@ namespace Protocol
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserMonsterReachMaxLevel Read(global::RspUserMonsterReachMaxLevel instance, ProtoReader source)
+        private static global::Protocol.RspUserMonsterReachMaxLevel Read(global::Protocol.RspUserMonsterReachMaxLevel instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -288,15 +288,15 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterReachMaxLevel();
+                                instance = new global::Protocol.RspUserMonsterReachMaxLevel();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            global::MsgUser field_user = instance.user;
+                            global::Protocol.MsgUser field_user = instance.user;
                             SubItemToken token_user = ProtoReader.StartSubItem(source);
                             // The existing user is passed in so a repeated field 1 merges into it.
-                            global::MsgUser tmp_user = Read(field_user, source);
+                            global::Protocol.MsgUser tmp_user = Read(field_user, source);
                             ProtoReader.EndSubItem(token_user, source);
-                            global::MsgUser field_user_0000 = tmp_user;
+                            global::Protocol.MsgUser field_user_0000 = tmp_user;
                             if ((field_user_0000 != null))
                             {
                                 instance.user = field_user_0000;
@@ -307,7 +307,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterReachMaxLevel();
+                                instance = new global::Protocol.RspUserMonsterReachMaxLevel();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             ulong field_user_monster_id = source.ReadUInt64();
@@ -318,14 +318,14 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterReachMaxLevel();
+                                instance = new global::Protocol.RspUserMonsterReachMaxLevel();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            global::MsgUserMonsterDictData field_user_monster_dict_data = instance.user_monster_dict_data;
+                            global::Protocol.MsgUserMonsterDictData field_user_monster_dict_data = instance.user_monster_dict_data;
                             SubItemToken token_user_monster_dict_data = ProtoReader.StartSubItem(source);
-                            global::MsgUserMonsterDictData tmp_user_monster_dict_data = Read(field_user_monster_dict_data, source);
+                            global::Protocol.MsgUserMonsterDictData tmp_user_monster_dict_data = Read(field_user_monster_dict_data, source);
                             ProtoReader.EndSubItem(token_user_monster_dict_data, source);
-                            global::MsgUserMonsterDictData field_user_monster_dict_data_0000 = tmp_user_monster_dict_data;
+                            global::Protocol.MsgUserMonsterDictData field_user_monster_dict_data_0000 = tmp_user_monster_dict_data;
                             if ((field_user_monster_dict_data_0000 != null))
                             {
                                 instance.user_monster_dict_data = field_user_monster_dict_data_0000;
@@ -335,7 +335,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserMonsterReachMaxLevel();
+                            instance = new global::Protocol.RspUserMonsterReachMaxLevel();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -344,7 +344,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserMonsterReachMaxLevel();
+                instance = new global::Protocol.RspUserMonsterReachMaxLevel();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -356,31 +356,31 @@ namespace Protocol
         private static void Write(RspUserMonsterStore instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserMonsterStore))
+            if (type != typeof(global::Protocol.RspUserMonsterStore))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserMonsterStore), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserMonsterStore), type);
             }
-            global::MonsterStorageType field_storage_type = instance.storage_type;
+            global::Protocol.MonsterStorageType field_storage_type = instance.storage_type;
             // A storage_type equal to the enum's default is omitted, so that value never appears
             // on the wire.
-            if(field_storage_type != default(global::MonsterStorageType))
+            if(field_storage_type != default(global::Protocol.MonsterStorageType))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Values are translated case by case rather than cast, so the wire numbers stay
                 // fixed even if the C# enum is renumbered. A value with no case throws instead of
                 // writing an unknown number.
                 switch (field_storage_type)
                 {
-                    case global::MonsterStorageType.NONE:
+                    case global::Protocol.MonsterStorageType.MST_USER_INVEN:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::MonsterStorageType.INGAME_BOX:
+                    case global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::MonsterStorageType.BUILDING_BOX:
+                    case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::MonsterStorageType.MY_CLAN_BOX:
+                    case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
                     default:
@@ -392,7 +392,7 @@ namespace Protocol
             // Only true is written, because false is the default.
             if(field_is_store)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(field_is_store, dest);
             }
             List<ulong> field_user_monster_ids = instance.user_monster_ids;
@@ -402,17 +402,17 @@ namespace Protocol
                 // value 5 take 6 bytes (0x18 0x05 three times), where a packed block would take 5.
                 foreach (ulong _i in field_user_monster_ids)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteUInt64(_i, dest);
                 }
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserMonsterStore Read(global::RspUserMonsterStore instance, ProtoReader source)
+        private static global::Protocol.RspUserMonsterStore Read(global::Protocol.RspUserMonsterStore instance, ProtoReader source)
         {
             // Declared outside the loop. Each field 1 occurrence overwrites it before it is
             // assigned, so the last occurrence wins.
-            global::MonsterStorageType field_storage_type = default(global::MonsterStorageType);
+            global::Protocol.MonsterStorageType field_storage_type = default(global::Protocol.MonsterStorageType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -422,7 +422,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterStore();
+                                instance = new global::Protocol.RspUserMonsterStore();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             int tmp_storage_type = source.ReadInt32();
@@ -431,19 +431,19 @@ namespace Protocol
                             switch (tmp_storage_type)
                             {
                                 case 0:
-                                    field_storage_type = global::MonsterStorageType.NONE;
+                                    field_storage_type = global::Protocol.MonsterStorageType.MST_USER_INVEN;
                                     break;
                                 case 1:
-                                    field_storage_type = global::MonsterStorageType.INGAME_BOX;
+                                    field_storage_type = global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1;
                                     break;
                                 case 2:
-                                    field_storage_type = global::MonsterStorageType.BUILDING_BOX;
+                                    field_storage_type = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2;
                                     break;
                                 case 3:
-                                    field_storage_type = global::MonsterStorageType.MY_CLAN_BOX;
+                                    field_storage_type = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3;
                                     break;
                                 default:
-                                    source.ThrowEnumException(typeof(global::MonsterStorageType), tmp_storage_type);
+                                    source.ThrowEnumException(typeof(global::Protocol.MonsterStorageType), tmp_storage_type);
                                     break;
                             }
                             instance.storage_type = field_storage_type;
@@ -453,7 +453,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterStore();
+                                instance = new global::Protocol.RspUserMonsterStore();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             bool field_is_store = source.ReadBoolean();
@@ -464,7 +464,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserMonsterStore();
+                                instance = new global::Protocol.RspUserMonsterStore();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             List<ulong> field_user_monster_ids = instance.user_monster_ids;
@@ -477,7 +477,7 @@ namespace Protocol
                                 SubItemToken token = ProtoReader.StartSubItem(source);
                                 // HasSubValue turns false once the packed block's declared length
                                 // is used up.
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     field_user_monster_ids.Add(source.ReadUInt64());
                                 }
@@ -499,7 +499,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserMonsterStore();
+                            instance = new global::Protocol.RspUserMonsterStore();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -508,7 +508,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserMonsterStore();
+                instance = new global::Protocol.RspUserMonsterStore();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -520,11 +520,11 @@ namespace Protocol
         private static void Write(RspUserPayBackData instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserPayBackData))
+            if (type != typeof(global::Protocol.RspUserPayBackData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserPayBackData), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserPayBackData), type);
             }
-            global::MsgUserPayBackData field_user_payback_data = instance.user_payback_data;
+            global::Protocol.MsgUserPayBackData field_user_payback_data = instance.user_payback_data;
             if(field_user_payback_data != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -534,7 +534,7 @@ namespace Protocol
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserPayBackData Read(global::RspUserPayBackData instance, ProtoReader source)
+        private static global::Protocol.RspUserPayBackData Read(global::Protocol.RspUserPayBackData instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -545,16 +545,16 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserPayBackData();
+                                instance = new global::Protocol.RspUserPayBackData();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            global::MsgUserPayBackData field_user_payback_data = instance.user_payback_data;
+                            global::Protocol.MsgUserPayBackData field_user_payback_data = instance.user_payback_data;
                             SubItemToken token_user_payback_data = ProtoReader.StartSubItem(source);
                             // The existing user_payback_data is passed in so a repeated field 1
                             // merges into it.
-                            global::MsgUserPayBackData tmp_user_payback_data = Read(field_user_payback_data, source);
+                            global::Protocol.MsgUserPayBackData tmp_user_payback_data = Read(field_user_payback_data, source);
                             ProtoReader.EndSubItem(token_user_payback_data, source);
-                            global::MsgUserPayBackData field_user_payback_data_0000 = tmp_user_payback_data;
+                            global::Protocol.MsgUserPayBackData field_user_payback_data_0000 = tmp_user_payback_data;
                             if ((field_user_payback_data_0000 != null))
                             {
                                 instance.user_payback_data = field_user_payback_data_0000;
@@ -564,7 +564,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserPayBackData();
+                            instance = new global::Protocol.RspUserPayBackData();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -573,7 +573,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserPayBackData();
+                instance = new global::Protocol.RspUserPayBackData();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -585,11 +585,11 @@ namespace Protocol
         private static void Write(RspUserPaymentData instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserPaymentData))
+            if (type != typeof(global::Protocol.RspUserPaymentData))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserPaymentData), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserPaymentData), type);
             }
-            global::MsgUserPaymentData field_payment = instance.payment;
+            global::Protocol.MsgUserPaymentData field_payment = instance.payment;
             if(field_payment != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
@@ -599,7 +599,7 @@ namespace Protocol
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserPaymentData Read(global::RspUserPaymentData instance, ProtoReader source)
+        private static global::Protocol.RspUserPaymentData Read(global::Protocol.RspUserPaymentData instance, ProtoReader source)
         {
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -610,16 +610,16 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserPaymentData();
+                                instance = new global::Protocol.RspUserPaymentData();
                                 ProtoReader.NoteObject(instance, source);
                             }
-                            global::MsgUserPaymentData field_payment = instance.payment;
+                            global::Protocol.MsgUserPaymentData field_payment = instance.payment;
                             SubItemToken token_payment = ProtoReader.StartSubItem(source);
                             // The existing payment is passed in so a repeated field 1 merges into
                             // it.
-                            global::MsgUserPaymentData tmp_payment = Read(field_payment, source);
+                            global::Protocol.MsgUserPaymentData tmp_payment = Read(field_payment, source);
                             ProtoReader.EndSubItem(token_payment, source);
-                            global::MsgUserPaymentData field_payment_0000 = tmp_payment;
+                            global::Protocol.MsgUserPaymentData field_payment_0000 = tmp_payment;
                             if ((field_payment_0000 != null))
                             {
                                 instance.payment = field_payment_0000;
@@ -629,7 +629,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserPaymentData();
+                            instance = new global::Protocol.RspUserPaymentData();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -638,7 +638,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserPaymentData();
+                instance = new global::Protocol.RspUserPaymentData();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -650,9 +650,9 @@ namespace Protocol
         private static void Write(RspUserRegister instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserRegister))
+            if (type != typeof(global::Protocol.RspUserRegister))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserRegister), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserRegister), type);
             }
             string field_private_key = instance.private_key;
             // Null and "" are both omitted. Read then leaves the field untouched, so after a round
@@ -668,39 +668,39 @@ namespace Protocol
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(field_public_key, dest);
             }
-            global::AccountPlatformType field_platform_type = instance.platform_type;
+            global::Protocol.AccountPlatformType field_platform_type = instance.platform_type;
             // The skip test compares against Device, not against the enum default, and Device's
             // wire number is 3 rather than 0. A Device value is never written. On read, field 3 is
             // then absent and platform_type keeps whatever value the new instance starts with.
-            if(field_platform_type != global::AccountPlatformType.Device)
+            if(field_platform_type != global::Protocol.AccountPlatformType.APT_None)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 // The wire numbers are sparse: 3 to 7, then 11 to 13. Numbers 0 to 2 and 8 to 10
                 // have no member and throw on read.
                 switch (field_platform_type)
                 {
-                    case global::AccountPlatformType.Device:
+                    case global::Protocol.AccountPlatformType.APT_None:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::AccountPlatformType.Facebook:
+                    case global::Protocol.AccountPlatformType.APT_Facebook:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::AccountPlatformType.Google:
+                    case global::Protocol.AccountPlatformType.APT_Guest:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::AccountPlatformType.Stove:
+                    case global::Protocol.AccountPlatformType.APT_GameCenter:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case global::AccountPlatformType.Naver:
+                    case global::Protocol.AccountPlatformType.APT_Google:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
-                    case global::AccountPlatformType.Apple:
+                    case global::Protocol.AccountPlatformType.APT_QQ:
                         ProtoWriter.WriteInt32(11, dest);
                         break;
-                    case global::AccountPlatformType.AppleKeyChain:
+                    case global::Protocol.AccountPlatformType.APT_WeChat:
                         ProtoWriter.WriteInt32(12, dest);
                         break;
-                    case global::AccountPlatformType.Firebase:
+                    case global::Protocol.AccountPlatformType.APT_ZplayUser:
                         ProtoWriter.WriteInt32(13, dest);
                         break;
                     default:
@@ -710,9 +710,9 @@ namespace Protocol
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserRegister Read(global::RspUserRegister instance, ProtoReader source)
+        private static global::Protocol.RspUserRegister Read(global::Protocol.RspUserRegister instance, ProtoReader source)
         {
-            global::AccountPlatformType field_platform_type = default(global::AccountPlatformType);
+            global::Protocol.AccountPlatformType field_platform_type = default(global::Protocol.AccountPlatformType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -722,7 +722,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserRegister();
+                                instance = new global::Protocol.RspUserRegister();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             // Strings are length-delimited UTF-8. A null result leaves the current
@@ -735,7 +735,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserRegister();
+                                instance = new global::Protocol.RspUserRegister();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             string tmp_public_key = source.ReadString();
@@ -746,7 +746,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserRegister();
+                                instance = new global::Protocol.RspUserRegister();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             int tmp_platform_type = source.ReadInt32();
@@ -754,31 +754,31 @@ namespace Protocol
                             switch (tmp_platform_type)
                             {
                                 case 3:
-                                    field_platform_type = global::AccountPlatformType.Device;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_None;
                                     break;
                                 case 4:
-                                    field_platform_type = global::AccountPlatformType.Facebook;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_Facebook;
                                     break;
                                 case 5:
-                                    field_platform_type = global::AccountPlatformType.Google;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_Guest;
                                     break;
                                 case 6:
-                                    field_platform_type = global::AccountPlatformType.Stove;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_GameCenter;
                                     break;
                                 case 7:
-                                    field_platform_type = global::AccountPlatformType.Naver;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_Google;
                                     break;
                                 case 11:
-                                    field_platform_type = global::AccountPlatformType.Apple;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_QQ;
                                     break;
                                 case 12:
-                                    field_platform_type = global::AccountPlatformType.AppleKeyChain;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_WeChat;
                                     break;
                                 case 13:
-                                    field_platform_type = global::AccountPlatformType.Firebase;
+                                    field_platform_type = global::Protocol.AccountPlatformType.APT_ZplayUser;
                                     break;
                                 default:
-                                    source.ThrowEnumException(typeof(global::AccountPlatformType), tmp_platform_type);
+                                    source.ThrowEnumException(typeof(global::Protocol.AccountPlatformType), tmp_platform_type);
                                     break;
                             }
                             instance.platform_type = field_platform_type;
@@ -787,7 +787,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserRegister();
+                            instance = new global::Protocol.RspUserRegister();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -796,7 +796,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserRegister();
+                instance = new global::Protocol.RspUserRegister();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -808,9 +808,9 @@ namespace Protocol
         private static void Write(RspUserSanctioned instance, ProtoWriter dest)
         {
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserSanctioned))
+            if (type != typeof(global::Protocol.RspUserSanctioned))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserSanctioned), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserSanctioned), type);
             }
             string field_account_status = instance.account_status;
             // Null and "" are both omitted, like the other string fields.
@@ -819,35 +819,35 @@ namespace Protocol
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(field_account_status, dest);
             }
-            global::UserAccountSanctionType field_reason_type = instance.reason_type;
+            global::Protocol.UserAccountSanctionType field_reason_type = instance.reason_type;
             // A reason_type equal to the enum's default is omitted. The other members map to 1
             // through 6 in declaration order.
-            if(field_reason_type != default(global::UserAccountSanctionType))
+            if(field_reason_type != default(global::Protocol.UserAccountSanctionType))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 // The wire numbers are fixed per case. A value with no case throws rather than
                 // writing an unlisted number.
                 switch (field_reason_type)
                 {
-                    case global::UserAccountSanctionType.NONE:
+                    case global::Protocol.UserAccountSanctionType.UAST_None:
                         ProtoWriter.WriteInt32(0, dest);
                         break;
-                    case global::UserAccountSanctionType.GAME_SPEED_HACKING:
+                    case global::Protocol.UserAccountSanctionType.UAST_TemporaryBan:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case global::UserAccountSanctionType.FAKE_DATA_HACKING:
+                    case global::Protocol.UserAccountSanctionType.UAST_PolicyViolence:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case global::UserAccountSanctionType.PACKET_MODIFING:
+                    case global::Protocol.UserAccountSanctionType.UAST_AbnormalSystemUse:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case global::UserAccountSanctionType.HANDS_ON_HACKING:
+                    case global::Protocol.UserAccountSanctionType.UAST_AbnormalPurchase:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case global::UserAccountSanctionType.UTILITY_HACKING:
+                    case global::Protocol.UserAccountSanctionType.UAST_AbuseBug:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case global::UserAccountSanctionType.BAN_DELETE_USER:
+                    case global::Protocol.UserAccountSanctionType.UAST_BadNickname:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
                     default:
@@ -859,15 +859,15 @@ namespace Protocol
             // A sanction_endtime of 0 is treated as absent and not written.
             if(field_sanction_endtime != default(global::System.UInt64))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(field_sanction_endtime, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
-        private static global::RspUserSanctioned Read(global::RspUserSanctioned instance, ProtoReader source)
+        private static global::Protocol.RspUserSanctioned Read(global::Protocol.RspUserSanctioned instance, ProtoReader source)
         {
             // Declared outside the loop. The last field 2 occurrence wins.
-            global::UserAccountSanctionType field_reason_type = default(global::UserAccountSanctionType);
+            global::Protocol.UserAccountSanctionType field_reason_type = default(global::Protocol.UserAccountSanctionType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
             {
@@ -877,7 +877,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserSanctioned();
+                                instance = new global::Protocol.RspUserSanctioned();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             string field_account_status = source.ReadString();
@@ -891,7 +891,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserSanctioned();
+                                instance = new global::Protocol.RspUserSanctioned();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             int tmp_reason_type = source.ReadInt32();
@@ -899,28 +899,28 @@ namespace Protocol
                             switch (tmp_reason_type)
                             {
                                 case 0:
-                                    field_reason_type = global::UserAccountSanctionType.NONE;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_None;
                                     break;
                                 case 1:
-                                    field_reason_type = global::UserAccountSanctionType.GAME_SPEED_HACKING;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_TemporaryBan;
                                     break;
                                 case 2:
-                                    field_reason_type = global::UserAccountSanctionType.FAKE_DATA_HACKING;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_PolicyViolence;
                                     break;
                                 case 3:
-                                    field_reason_type = global::UserAccountSanctionType.PACKET_MODIFING;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_AbnormalSystemUse;
                                     break;
                                 case 4:
-                                    field_reason_type = global::UserAccountSanctionType.HANDS_ON_HACKING;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_AbnormalPurchase;
                                     break;
                                 case 5:
-                                    field_reason_type = global::UserAccountSanctionType.UTILITY_HACKING;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_AbuseBug;
                                     break;
                                 case 6:
-                                    field_reason_type = global::UserAccountSanctionType.BAN_DELETE_USER;
+                                    field_reason_type = global::Protocol.UserAccountSanctionType.UAST_BadNickname;
                                     break;
                                 default:
-                                    source.ThrowEnumException(typeof(global::UserAccountSanctionType), tmp_reason_type);
+                                    source.ThrowEnumException(typeof(global::Protocol.UserAccountSanctionType), tmp_reason_type);
                                     break;
                             }
                             instance.reason_type = field_reason_type;
@@ -930,7 +930,7 @@ namespace Protocol
                         {
                             if (instance == null)
                             {
-                                instance = new global::RspUserSanctioned();
+                                instance = new global::Protocol.RspUserSanctioned();
                                 ProtoReader.NoteObject(instance, source);
                             }
                             ulong field_sanction_endtime = source.ReadUInt64();
@@ -940,7 +940,7 @@ namespace Protocol
                     default:
                         if (instance == null)
                         {
-                            instance = new global::RspUserSanctioned();
+                            instance = new global::Protocol.RspUserSanctioned();
                             ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
@@ -949,7 +949,7 @@ namespace Protocol
             }
             if(instance == null)
             {
-                instance = new global::RspUserSanctioned();
+                instance = new global::Protocol.RspUserSanctioned();
                 ProtoReader.NoteObject(instance, source);
             }
             return instance;
@@ -962,11 +962,11 @@ namespace Protocol
         {
             // As in the other writers, only the exact type is accepted and subclasses throw.
             System.Type type = instance.GetType();
-            if (type != typeof(global::RspUserScout))
+            if (type != typeof(global::Protocol.RspUserScout))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RspUserScout), type);
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspUserScout), type);
             }
-            global::MsgUserClanJoinApply field_scout_data = instance.scout_data;
+            global::Protocol.MsgUserClanJoinApply field_scout_data = instance.scout_data;
             if(field_scout_data != null)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);

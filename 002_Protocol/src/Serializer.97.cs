@@ -393,7 +393,7 @@ namespace Protocol
         // true keeps true. Only a freshly created instance reliably reads back false.
         if (value)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(value, writer);
         }
       }
@@ -468,7 +468,7 @@ namespace Protocol
         bool value =  instance.is_available;
         if (value)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteBoolean(value, writer);
         }
       }
@@ -478,7 +478,7 @@ namespace Protocol
         {
           // A varint grows with the value. For example, an ad_view_count of 300 takes two bytes
           // and 100 takes one.
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(value, writer);
         }
       }
@@ -565,7 +565,7 @@ namespace Protocol
         uint value =  instance.gift_id;
         if (value != 0U)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(value, writer);
         }
       }
@@ -626,7 +626,7 @@ namespace Protocol
         ulong value =  instance.message_id;
         if (value != 0UL)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           // A ulong varint uses 7 bits per byte. A value of 127 fits in one byte, 128 needs two,
           // and the largest ulong needs ten.
           ProtoWriter.WriteUInt64(value, writer);
@@ -636,7 +636,7 @@ namespace Protocol
         ulong value =  instance.score;
         if (value != 0UL)
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -644,7 +644,7 @@ namespace Protocol
         ulong value =  instance.dislike_score;
         if (value != 0UL)
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -799,7 +799,7 @@ namespace Protocol
         ulong value =  instance.base_user_monster_id;
         if (value != 0UL)
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
           ProtoWriter.WriteUInt64(value, writer);
         }
       }
@@ -823,7 +823,7 @@ namespace Protocol
           {
             // Ids are written unpacked, with one header per element. For example, three ids give
             // three header and value pairs on field 3.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
             ProtoWriter.WriteUInt64(enumerator.Current, writer);
           }
         }
@@ -917,7 +917,7 @@ namespace Protocol
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // Reads varints until the packed block's declared length is used up. An empty
                 // block adds nothing and still ends cleanly at EndSubItem.
-                while(ProtoReader.HasSubValue(WireType.Varint, reader))
+                while(ProtoReader.HasSubValue(WireType.Variant, reader))
                 {
                   list.Add(reader.ReadUInt64());
                 }

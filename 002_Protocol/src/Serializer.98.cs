@@ -7,7 +7,7 @@ namespace Protocol {
         /// Writes one play mode as field 1. The header goes out before the value is checked, so on
         /// a rejected value the header is already in the stream when the error is reported.
         /// </summary>
-        static void Write(global::WebEventPlayMode __pbn__value, ProtoBuf.ProtoWriter dest) {
+        static void Write(global::Protocol.WebEventPlayMode __pbn__value, ProtoBuf.ProtoWriter dest) {
             // The header is field 1 with the varint wire type, so it encodes as the single byte
             // 0x08 (1 << 3 | 0). Write emits its own header, but Read does not read one, so the
             // caller of Read must consume this header first.
@@ -17,229 +17,229 @@ namespace Protocol {
             // 128 take one byte after the header (21 becomes 0x15), while codes from 128 up, such
             // as 130 or 360, take two.
             switch (__pbn__value) {
-                case (global::WebEventPlayMode) 1:
+                case (global::Protocol.WebEventPlayMode) 1:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case (global::WebEventPlayMode) 20:
+                case (global::Protocol.WebEventPlayMode) 20:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case (global::WebEventPlayMode) 21:
+                case (global::Protocol.WebEventPlayMode) 21:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case (global::WebEventPlayMode) 22:
+                case (global::Protocol.WebEventPlayMode) 22:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case (global::WebEventPlayMode) 23:
+                case (global::Protocol.WebEventPlayMode) 23:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
-                case (global::WebEventPlayMode) 24:
+                case (global::Protocol.WebEventPlayMode) 24:
                     ProtoWriter.WriteInt32(24, dest);
                     break;
-                case (global::WebEventPlayMode) 25:
+                case (global::Protocol.WebEventPlayMode) 25:
                     ProtoWriter.WriteInt32(25, dest);
                     break;
-                case (global::WebEventPlayMode) 26:
+                case (global::Protocol.WebEventPlayMode) 26:
                     ProtoWriter.WriteInt32(26, dest);
                     break;
-                case (global::WebEventPlayMode) 27:
+                case (global::Protocol.WebEventPlayMode) 27:
                     ProtoWriter.WriteInt32(27, dest);
                     break;
-                case (global::WebEventPlayMode) 28:
+                case (global::Protocol.WebEventPlayMode) 28:
                     ProtoWriter.WriteInt32(28, dest);
                     break;
-                case (global::WebEventPlayMode) 29:
+                case (global::Protocol.WebEventPlayMode) 29:
                     ProtoWriter.WriteInt32(29, dest);
                     break;
-                case (global::WebEventPlayMode) 30:
+                case (global::Protocol.WebEventPlayMode) 30:
                     ProtoWriter.WriteInt32(30, dest);
                     break;
-                case (global::WebEventPlayMode) 31:
+                case (global::Protocol.WebEventPlayMode) 31:
                     ProtoWriter.WriteInt32(31, dest);
                     break;
-                case (global::WebEventPlayMode) 32:
+                case (global::Protocol.WebEventPlayMode) 32:
                     ProtoWriter.WriteInt32(32, dest);
                     break;
-                case (global::WebEventPlayMode) 33:
+                case (global::Protocol.WebEventPlayMode) 33:
                     ProtoWriter.WriteInt32(33, dest);
                     break;
-                case (global::WebEventPlayMode) 34:
+                case (global::Protocol.WebEventPlayMode) 34:
                     ProtoWriter.WriteInt32(34, dest);
                     break;
-                case (global::WebEventPlayMode) 35:
+                case (global::Protocol.WebEventPlayMode) 35:
                     ProtoWriter.WriteInt32(35, dest);
                     break;
-                case (global::WebEventPlayMode) 36:
+                case (global::Protocol.WebEventPlayMode) 36:
                     ProtoWriter.WriteInt32(36, dest);
                     break;
-                case (global::WebEventPlayMode) 37:
+                case (global::Protocol.WebEventPlayMode) 37:
                     ProtoWriter.WriteInt32(37, dest);
                     break;
-                case (global::WebEventPlayMode) 38:
+                case (global::Protocol.WebEventPlayMode) 38:
                     ProtoWriter.WriteInt32(38, dest);
                     break;
-                case (global::WebEventPlayMode) 39:
+                case (global::Protocol.WebEventPlayMode) 39:
                     ProtoWriter.WriteInt32(39, dest);
                     break;
-                case (global::WebEventPlayMode) 100:
+                case (global::Protocol.WebEventPlayMode) 100:
                     ProtoWriter.WriteInt32(100, dest);
                     break;
-                case (global::WebEventPlayMode) 101:
+                case (global::Protocol.WebEventPlayMode) 101:
                     ProtoWriter.WriteInt32(101, dest);
                     break;
-                case (global::WebEventPlayMode) 102:
+                case (global::Protocol.WebEventPlayMode) 102:
                     ProtoWriter.WriteInt32(102, dest);
                     break;
-                case (global::WebEventPlayMode) 103:
+                case (global::Protocol.WebEventPlayMode) 103:
                     ProtoWriter.WriteInt32(103, dest);
                     break;
-                case (global::WebEventPlayMode) 110:
+                case (global::Protocol.WebEventPlayMode) 110:
                     ProtoWriter.WriteInt32(110, dest);
                     break;
-                case (global::WebEventPlayMode) 112:
+                case (global::Protocol.WebEventPlayMode) 112:
                     ProtoWriter.WriteInt32(112, dest);
                     break;
-                case (global::WebEventPlayMode) 113:
+                case (global::Protocol.WebEventPlayMode) 113:
                     ProtoWriter.WriteInt32(113, dest);
                     break;
-                case (global::WebEventPlayMode) 114:
+                case (global::Protocol.WebEventPlayMode) 114:
                     ProtoWriter.WriteInt32(114, dest);
                     break;
-                case (global::WebEventPlayMode) 115:
+                case (global::Protocol.WebEventPlayMode) 115:
                     ProtoWriter.WriteInt32(115, dest);
                     break;
-                case (global::WebEventPlayMode) 116:
+                case (global::Protocol.WebEventPlayMode) 116:
                     ProtoWriter.WriteInt32(116, dest);
                     break;
-                case (global::WebEventPlayMode) 117:
+                case (global::Protocol.WebEventPlayMode) 117:
                     ProtoWriter.WriteInt32(117, dest);
                     break;
-                case (global::WebEventPlayMode) 120:
+                case (global::Protocol.WebEventPlayMode) 120:
                     ProtoWriter.WriteInt32(120, dest);
                     break;
-                case (global::WebEventPlayMode) 121:
+                case (global::Protocol.WebEventPlayMode) 121:
                     ProtoWriter.WriteInt32(121, dest);
                     break;
-                case (global::WebEventPlayMode) 122:
+                case (global::Protocol.WebEventPlayMode) 122:
                     ProtoWriter.WriteInt32(122, dest);
                     break;
-                case (global::WebEventPlayMode) 123:
+                case (global::Protocol.WebEventPlayMode) 123:
                     ProtoWriter.WriteInt32(123, dest);
                     break;
-                case (global::WebEventPlayMode) 124:
+                case (global::Protocol.WebEventPlayMode) 124:
                     ProtoWriter.WriteInt32(124, dest);
                     break;
-                case (global::WebEventPlayMode) 130:
+                case (global::Protocol.WebEventPlayMode) 130:
                     ProtoWriter.WriteInt32(130, dest);
                     break;
-                case (global::WebEventPlayMode) 150:
+                case (global::Protocol.WebEventPlayMode) 150:
                     ProtoWriter.WriteInt32(150, dest);
                     break;
-                case (global::WebEventPlayMode) 151:
+                case (global::Protocol.WebEventPlayMode) 151:
                     ProtoWriter.WriteInt32(151, dest);
                     break;
-                case (global::WebEventPlayMode) 152:
+                case (global::Protocol.WebEventPlayMode) 152:
                     ProtoWriter.WriteInt32(152, dest);
                     break;
-                case (global::WebEventPlayMode) 153:
+                case (global::Protocol.WebEventPlayMode) 153:
                     ProtoWriter.WriteInt32(153, dest);
                     break;
-                case (global::WebEventPlayMode) 154:
+                case (global::Protocol.WebEventPlayMode) 154:
                     ProtoWriter.WriteInt32(154, dest);
                     break;
-                case (global::WebEventPlayMode) 155:
+                case (global::Protocol.WebEventPlayMode) 155:
                     ProtoWriter.WriteInt32(155, dest);
                     break;
-                case (global::WebEventPlayMode) 156:
+                case (global::Protocol.WebEventPlayMode) 156:
                     ProtoWriter.WriteInt32(156, dest);
                     break;
-                case (global::WebEventPlayMode) 160:
+                case (global::Protocol.WebEventPlayMode) 160:
                     ProtoWriter.WriteInt32(160, dest);
                     break;
-                case (global::WebEventPlayMode) 161:
+                case (global::Protocol.WebEventPlayMode) 161:
                     ProtoWriter.WriteInt32(161, dest);
                     break;
-                case (global::WebEventPlayMode) 170:
+                case (global::Protocol.WebEventPlayMode) 170:
                     ProtoWriter.WriteInt32(170, dest);
                     break;
-                case (global::WebEventPlayMode) 171:
+                case (global::Protocol.WebEventPlayMode) 171:
                     ProtoWriter.WriteInt32(171, dest);
                     break;
-                case (global::WebEventPlayMode) 172:
+                case (global::Protocol.WebEventPlayMode) 172:
                     ProtoWriter.WriteInt32(172, dest);
                     break;
-                case (global::WebEventPlayMode) 200:
+                case (global::Protocol.WebEventPlayMode) 200:
                     ProtoWriter.WriteInt32(200, dest);
                     break;
-                case (global::WebEventPlayMode) 201:
+                case (global::Protocol.WebEventPlayMode) 201:
                     ProtoWriter.WriteInt32(201, dest);
                     break;
-                case (global::WebEventPlayMode) 202:
+                case (global::Protocol.WebEventPlayMode) 202:
                     ProtoWriter.WriteInt32(202, dest);
                     break;
-                case (global::WebEventPlayMode) 203:
+                case (global::Protocol.WebEventPlayMode) 203:
                     ProtoWriter.WriteInt32(203, dest);
                     break;
-                case (global::WebEventPlayMode) 204:
+                case (global::Protocol.WebEventPlayMode) 204:
                     ProtoWriter.WriteInt32(204, dest);
                     break;
-                case (global::WebEventPlayMode) 205:
+                case (global::Protocol.WebEventPlayMode) 205:
                     ProtoWriter.WriteInt32(205, dest);
                     break;
-                case (global::WebEventPlayMode) 206:
+                case (global::Protocol.WebEventPlayMode) 206:
                     ProtoWriter.WriteInt32(206, dest);
                     break;
-                case (global::WebEventPlayMode) 207:
+                case (global::Protocol.WebEventPlayMode) 207:
                     ProtoWriter.WriteInt32(207, dest);
                     break;
-                case (global::WebEventPlayMode) 300:
+                case (global::Protocol.WebEventPlayMode) 300:
                     ProtoWriter.WriteInt32(300, dest);
                     break;
-                case (global::WebEventPlayMode) 301:
+                case (global::Protocol.WebEventPlayMode) 301:
                     ProtoWriter.WriteInt32(301, dest);
                     break;
-                case (global::WebEventPlayMode) 302:
+                case (global::Protocol.WebEventPlayMode) 302:
                     ProtoWriter.WriteInt32(302, dest);
                     break;
-                case (global::WebEventPlayMode) 310:
+                case (global::Protocol.WebEventPlayMode) 310:
                     ProtoWriter.WriteInt32(310, dest);
                     break;
-                case (global::WebEventPlayMode) 320:
+                case (global::Protocol.WebEventPlayMode) 320:
                     ProtoWriter.WriteInt32(320, dest);
                     break;
-                case (global::WebEventPlayMode) 321:
+                case (global::Protocol.WebEventPlayMode) 321:
                     ProtoWriter.WriteInt32(321, dest);
                     break;
-                case (global::WebEventPlayMode) 322:
+                case (global::Protocol.WebEventPlayMode) 322:
                     ProtoWriter.WriteInt32(322, dest);
                     break;
-                case (global::WebEventPlayMode) 323:
+                case (global::Protocol.WebEventPlayMode) 323:
                     ProtoWriter.WriteInt32(323, dest);
                     break;
-                case (global::WebEventPlayMode) 324:
+                case (global::Protocol.WebEventPlayMode) 324:
                     ProtoWriter.WriteInt32(324, dest);
                     break;
-                case (global::WebEventPlayMode) 330:
+                case (global::Protocol.WebEventPlayMode) 330:
                     ProtoWriter.WriteInt32(330, dest);
                     break;
-                case (global::WebEventPlayMode) 340:
+                case (global::Protocol.WebEventPlayMode) 340:
                     ProtoWriter.WriteInt32(340, dest);
                     break;
-                case (global::WebEventPlayMode) 350:
+                case (global::Protocol.WebEventPlayMode) 350:
                     ProtoWriter.WriteInt32(350, dest);
                     break;
-                case (global::WebEventPlayMode) 351:
+                case (global::Protocol.WebEventPlayMode) 351:
                     ProtoWriter.WriteInt32(351, dest);
                     break;
-                case (global::WebEventPlayMode) 352:
+                case (global::Protocol.WebEventPlayMode) 352:
                     ProtoWriter.WriteInt32(352, dest);
                     break;
-                case (global::WebEventPlayMode) 353:
+                case (global::Protocol.WebEventPlayMode) 353:
                     ProtoWriter.WriteInt32(353, dest);
                     break;
-                case (global::WebEventPlayMode) 354:
+                case (global::Protocol.WebEventPlayMode) 354:
                     ProtoWriter.WriteInt32(354, dest);
                     break;
-                case (global::WebEventPlayMode) 360:
+                case (global::Protocol.WebEventPlayMode) 360:
                     ProtoWriter.WriteInt32(360, dest);
                     break;
                 default:
@@ -256,11 +256,11 @@ namespace Protocol {
         /// reads back as the same mode. The two lists must be kept in step when a code is added or
         /// removed.
         /// </summary>
-        static global::WebEventPlayMode Read(global::WebEventPlayMode value, ProtoBuf.ProtoReader source) {
+        static global::Protocol.WebEventPlayMode Read(global::Protocol.WebEventPlayMode value, ProtoBuf.ProtoReader source) {
             // This starts at the default only so the variable is definitely assigned for the
             // compiler. Every accepted code overwrites it, and the error branch below ends in the
             // enum error, so this default never reaches the caller.
-            global::WebEventPlayMode r = default(global::WebEventPlayMode);
+            global::Protocol.WebEventPlayMode r = default(global::Protocol.WebEventPlayMode);
             // Only the varint value is read here, with no field header, so the reader must already
             // be positioned on field 1's value. A code of 300 arrives as the two bytes 0xAC 0x02
             // and comes back as 300.
@@ -269,235 +269,235 @@ namespace Protocol {
             // an enum value outside the listed codes.
             switch (readValue) {
                 case 1:
-                    r = (global::WebEventPlayMode) 1;
+                    r = (global::Protocol.WebEventPlayMode) 1;
                     break;
                 case 20:
-                    r = (global::WebEventPlayMode) 20;
+                    r = (global::Protocol.WebEventPlayMode) 20;
                     break;
                 case 21:
-                    r = (global::WebEventPlayMode) 21;
+                    r = (global::Protocol.WebEventPlayMode) 21;
                     break;
                 case 22:
-                    r = (global::WebEventPlayMode) 22;
+                    r = (global::Protocol.WebEventPlayMode) 22;
                     break;
                 case 23:
-                    r = (global::WebEventPlayMode) 23;
+                    r = (global::Protocol.WebEventPlayMode) 23;
                     break;
                 case 24:
-                    r = (global::WebEventPlayMode) 24;
+                    r = (global::Protocol.WebEventPlayMode) 24;
                     break;
                 case 25:
-                    r = (global::WebEventPlayMode) 25;
+                    r = (global::Protocol.WebEventPlayMode) 25;
                     break;
                 case 26:
-                    r = (global::WebEventPlayMode) 26;
+                    r = (global::Protocol.WebEventPlayMode) 26;
                     break;
                 case 27:
-                    r = (global::WebEventPlayMode) 27;
+                    r = (global::Protocol.WebEventPlayMode) 27;
                     break;
                 case 28:
-                    r = (global::WebEventPlayMode) 28;
+                    r = (global::Protocol.WebEventPlayMode) 28;
                     break;
                 case 29:
-                    r = (global::WebEventPlayMode) 29;
+                    r = (global::Protocol.WebEventPlayMode) 29;
                     break;
                 case 30:
-                    r = (global::WebEventPlayMode) 30;
+                    r = (global::Protocol.WebEventPlayMode) 30;
                     break;
                 case 31:
-                    r = (global::WebEventPlayMode) 31;
+                    r = (global::Protocol.WebEventPlayMode) 31;
                     break;
                 case 32:
-                    r = (global::WebEventPlayMode) 32;
+                    r = (global::Protocol.WebEventPlayMode) 32;
                     break;
                 case 33:
-                    r = (global::WebEventPlayMode) 33;
+                    r = (global::Protocol.WebEventPlayMode) 33;
                     break;
                 case 34:
-                    r = (global::WebEventPlayMode) 34;
+                    r = (global::Protocol.WebEventPlayMode) 34;
                     break;
                 case 35:
-                    r = (global::WebEventPlayMode) 35;
+                    r = (global::Protocol.WebEventPlayMode) 35;
                     break;
                 case 36:
-                    r = (global::WebEventPlayMode) 36;
+                    r = (global::Protocol.WebEventPlayMode) 36;
                     break;
                 case 37:
-                    r = (global::WebEventPlayMode) 37;
+                    r = (global::Protocol.WebEventPlayMode) 37;
                     break;
                 case 38:
-                    r = (global::WebEventPlayMode) 38;
+                    r = (global::Protocol.WebEventPlayMode) 38;
                     break;
                 case 39:
-                    r = (global::WebEventPlayMode) 39;
+                    r = (global::Protocol.WebEventPlayMode) 39;
                     break;
                 case 100:
-                    r = (global::WebEventPlayMode) 100;
+                    r = (global::Protocol.WebEventPlayMode) 100;
                     break;
                 case 101:
-                    r = (global::WebEventPlayMode) 101;
+                    r = (global::Protocol.WebEventPlayMode) 101;
                     break;
                 case 102:
-                    r = (global::WebEventPlayMode) 102;
+                    r = (global::Protocol.WebEventPlayMode) 102;
                     break;
                 case 103:
-                    r = (global::WebEventPlayMode) 103;
+                    r = (global::Protocol.WebEventPlayMode) 103;
                     break;
                 case 110:
-                    r = (global::WebEventPlayMode) 110;
+                    r = (global::Protocol.WebEventPlayMode) 110;
                     break;
                 case 112:
-                    r = (global::WebEventPlayMode) 112;
+                    r = (global::Protocol.WebEventPlayMode) 112;
                     break;
                 case 113:
-                    r = (global::WebEventPlayMode) 113;
+                    r = (global::Protocol.WebEventPlayMode) 113;
                     break;
                 case 114:
-                    r = (global::WebEventPlayMode) 114;
+                    r = (global::Protocol.WebEventPlayMode) 114;
                     break;
                 case 115:
-                    r = (global::WebEventPlayMode) 115;
+                    r = (global::Protocol.WebEventPlayMode) 115;
                     break;
                 case 116:
-                    r = (global::WebEventPlayMode) 116;
+                    r = (global::Protocol.WebEventPlayMode) 116;
                     break;
                 case 117:
-                    r = (global::WebEventPlayMode) 117;
+                    r = (global::Protocol.WebEventPlayMode) 117;
                     break;
                 case 120:
-                    r = (global::WebEventPlayMode) 120;
+                    r = (global::Protocol.WebEventPlayMode) 120;
                     break;
                 case 121:
-                    r = (global::WebEventPlayMode) 121;
+                    r = (global::Protocol.WebEventPlayMode) 121;
                     break;
                 case 122:
-                    r = (global::WebEventPlayMode) 122;
+                    r = (global::Protocol.WebEventPlayMode) 122;
                     break;
                 case 123:
-                    r = (global::WebEventPlayMode) 123;
+                    r = (global::Protocol.WebEventPlayMode) 123;
                     break;
                 case 124:
-                    r = (global::WebEventPlayMode) 124;
+                    r = (global::Protocol.WebEventPlayMode) 124;
                     break;
                 case 130:
-                    r = (global::WebEventPlayMode) 130;
+                    r = (global::Protocol.WebEventPlayMode) 130;
                     break;
                 case 150:
-                    r = (global::WebEventPlayMode) 150;
+                    r = (global::Protocol.WebEventPlayMode) 150;
                     break;
                 case 151:
-                    r = (global::WebEventPlayMode) 151;
+                    r = (global::Protocol.WebEventPlayMode) 151;
                     break;
                 case 152:
-                    r = (global::WebEventPlayMode) 152;
+                    r = (global::Protocol.WebEventPlayMode) 152;
                     break;
                 case 153:
-                    r = (global::WebEventPlayMode) 153;
+                    r = (global::Protocol.WebEventPlayMode) 153;
                     break;
                 case 154:
-                    r = (global::WebEventPlayMode) 154;
+                    r = (global::Protocol.WebEventPlayMode) 154;
                     break;
                 case 155:
-                    r = (global::WebEventPlayMode) 155;
+                    r = (global::Protocol.WebEventPlayMode) 155;
                     break;
                 case 156:
-                    r = (global::WebEventPlayMode) 156;
+                    r = (global::Protocol.WebEventPlayMode) 156;
                     break;
                 case 160:
-                    r = (global::WebEventPlayMode) 160;
+                    r = (global::Protocol.WebEventPlayMode) 160;
                     break;
                 case 161:
-                    r = (global::WebEventPlayMode) 161;
+                    r = (global::Protocol.WebEventPlayMode) 161;
                     break;
                 case 170:
-                    r = (global::WebEventPlayMode) 170;
+                    r = (global::Protocol.WebEventPlayMode) 170;
                     break;
                 case 171:
-                    r = (global::WebEventPlayMode) 171;
+                    r = (global::Protocol.WebEventPlayMode) 171;
                     break;
                 case 172:
-                    r = (global::WebEventPlayMode) 172;
+                    r = (global::Protocol.WebEventPlayMode) 172;
                     break;
                 case 200:
-                    r = (global::WebEventPlayMode) 200;
+                    r = (global::Protocol.WebEventPlayMode) 200;
                     break;
                 case 201:
-                    r = (global::WebEventPlayMode) 201;
+                    r = (global::Protocol.WebEventPlayMode) 201;
                     break;
                 case 202:
-                    r = (global::WebEventPlayMode) 202;
+                    r = (global::Protocol.WebEventPlayMode) 202;
                     break;
                 case 203:
-                    r = (global::WebEventPlayMode) 203;
+                    r = (global::Protocol.WebEventPlayMode) 203;
                     break;
                 case 204:
-                    r = (global::WebEventPlayMode) 204;
+                    r = (global::Protocol.WebEventPlayMode) 204;
                     break;
                 case 205:
-                    r = (global::WebEventPlayMode) 205;
+                    r = (global::Protocol.WebEventPlayMode) 205;
                     break;
                 case 206:
-                    r = (global::WebEventPlayMode) 206;
+                    r = (global::Protocol.WebEventPlayMode) 206;
                     break;
                 case 207:
-                    r = (global::WebEventPlayMode) 207;
+                    r = (global::Protocol.WebEventPlayMode) 207;
                     break;
                 case 300:
-                    r = (global::WebEventPlayMode) 300;
+                    r = (global::Protocol.WebEventPlayMode) 300;
                     break;
                 case 301:
-                    r = (global::WebEventPlayMode) 301;
+                    r = (global::Protocol.WebEventPlayMode) 301;
                     break;
                 case 302:
-                    r = (global::WebEventPlayMode) 302;
+                    r = (global::Protocol.WebEventPlayMode) 302;
                     break;
                 case 310:
-                    r = (global::WebEventPlayMode) 310;
+                    r = (global::Protocol.WebEventPlayMode) 310;
                     break;
                 case 320:
-                    r = (global::WebEventPlayMode) 320;
+                    r = (global::Protocol.WebEventPlayMode) 320;
                     break;
                 case 321:
-                    r = (global::WebEventPlayMode) 321;
+                    r = (global::Protocol.WebEventPlayMode) 321;
                     break;
                 case 322:
-                    r = (global::WebEventPlayMode) 322;
+                    r = (global::Protocol.WebEventPlayMode) 322;
                     break;
                 case 323:
-                    r = (global::WebEventPlayMode) 323;
+                    r = (global::Protocol.WebEventPlayMode) 323;
                     break;
                 case 324:
-                    r = (global::WebEventPlayMode) 324;
+                    r = (global::Protocol.WebEventPlayMode) 324;
                     break;
                 case 330:
-                    r = (global::WebEventPlayMode) 330;
+                    r = (global::Protocol.WebEventPlayMode) 330;
                     break;
                 case 340:
-                    r = (global::WebEventPlayMode) 340;
+                    r = (global::Protocol.WebEventPlayMode) 340;
                     break;
                 case 350:
-                    r = (global::WebEventPlayMode) 350;
+                    r = (global::Protocol.WebEventPlayMode) 350;
                     break;
                 case 351:
-                    r = (global::WebEventPlayMode) 351;
+                    r = (global::Protocol.WebEventPlayMode) 351;
                     break;
                 case 352:
-                    r = (global::WebEventPlayMode) 352;
+                    r = (global::Protocol.WebEventPlayMode) 352;
                     break;
                 case 353:
-                    r = (global::WebEventPlayMode) 353;
+                    r = (global::Protocol.WebEventPlayMode) 353;
                     break;
                 case 354:
-                    r = (global::WebEventPlayMode) 354;
+                    r = (global::Protocol.WebEventPlayMode) 354;
                     break;
                 case 360:
-                    r = (global::WebEventPlayMode) 360;
+                    r = (global::Protocol.WebEventPlayMode) 360;
                     break;
                 default:
                     // Any number not listed above is reported as an enum error rather than mapped
                     // to a mode, so the caller never gets a fallback value for it. This includes 0
                     // and gaps such as 111.
-                    source.ThrowEnumException(typeof(global::WebEventPlayMode), readValue);
+                    source.ThrowEnumException(typeof(global::Protocol.WebEventPlayMode), readValue);
                     break;
             }
             return r;

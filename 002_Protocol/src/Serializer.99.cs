@@ -5,9 +5,9 @@ namespace Protocol {
         /// caller must pass the key that belongs to value's runtime type. A value of an unrelated
         /// type makes that case's cast throw InvalidCastException before anything reaches dest. A
         /// key outside 0..999 matches no case and returns with dest untouched, without any error.
-        /// protected internal lets both TypeModel subclasses and code in this assembly call it.
+        /// It overrides TypeModel.Serialize, which protobuf-net calls for every typed write.
         /// </summary>
-        protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
         {
             // There is no default branch, so an unknown key is silently ignored rather than
             // reported. Callers that need to detect a bad key must check it before calling. An

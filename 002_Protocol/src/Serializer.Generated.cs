@@ -13,16 +13,16 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterSkillTargetType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterSkillTargetType.MST_SELF:
+        case global::Protocol.MonsterSkillTargetType.MST_One:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterSkillTargetType.MST_FRIEND:
+        case global::Protocol.MonsterSkillTargetType.MST_All:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Protocol.MonsterSkillTargetType.MST_ENEMY:
+        case global::Protocol.MonsterSkillTargetType.MST_Team:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Protocol.MonsterSkillTargetType.MST_ALL:
+        case global::Protocol.MonsterSkillTargetType.MST_EntireAll:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -42,16 +42,16 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 1:
-            result = global::Protocol.MonsterSkillTargetType.MST_SELF;
+            result = global::Protocol.MonsterSkillTargetType.MST_One;
             break;
           case 2:
-            result = global::Protocol.MonsterSkillTargetType.MST_FRIEND;
+            result = global::Protocol.MonsterSkillTargetType.MST_All;
             break;
           case 3:
-            result = global::Protocol.MonsterSkillTargetType.MST_ENEMY;
+            result = global::Protocol.MonsterSkillTargetType.MST_Team;
             break;
           case 4:
-            result = global::Protocol.MonsterSkillTargetType.MST_ALL;
+            result = global::Protocol.MonsterSkillTargetType.MST_EntireAll;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterSkillTargetType), value);
@@ -65,16 +65,16 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterSkillType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterSkillType.MS_INITIATIVE:
+        case global::Protocol.MonsterSkillType.MS_Active:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterSkillType.MS_AUTO:
+        case global::Protocol.MonsterSkillType.MS_Leader:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Protocol.MonsterSkillType.MS_PASSIVE:
+        case global::Protocol.MonsterSkillType.MS_Default:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Protocol.MonsterSkillType.MS_ANTI_AUTO:
+        case global::Protocol.MonsterSkillType.MS_CondActive:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         default:
@@ -88,16 +88,16 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 1:
-            result = global::Protocol.MonsterSkillType.MS_INITIATIVE;
+            result = global::Protocol.MonsterSkillType.MS_Active;
             break;
           case 2:
-            result = global::Protocol.MonsterSkillType.MS_AUTO;
+            result = global::Protocol.MonsterSkillType.MS_Leader;
             break;
           case 3:
-            result = global::Protocol.MonsterSkillType.MS_PASSIVE;
+            result = global::Protocol.MonsterSkillType.MS_Default;
             break;
           case 4:
-            result = global::Protocol.MonsterSkillType.MS_ANTI_AUTO;
+            result = global::Protocol.MonsterSkillType.MS_CondActive;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterSkillType), value);
@@ -113,43 +113,43 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterSlotIndex data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterSlotIndex.MS_EMPTY:
+        case global::Protocol.MonsterSlotIndex.MSI_Story:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_1:
+        case global::Protocol.MonsterSlotIndex.MSI_Dungeon:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_2:
+        case global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonMon:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_3:
+        case global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonTue:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_4:
+        case global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonWed:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_5:
+        case global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonThr:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_6:
+        case global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonFri:
           global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_7:
+        case global::Protocol.MonsterSlotIndex.MSI_InfiniteDungeon:
           global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_8:
+        case global::Protocol.MonsterSlotIndex.MSI_ArenaAttack:
           global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_9:
+        case global::Protocol.MonsterSlotIndex.MSI_ArenaDefense:
           global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_10:
+        case global::Protocol.MonsterSlotIndex.MSI_DungeonAncientGolem:
           global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_11:
+        case global::Protocol.MonsterSlotIndex.MSI_DungeonDragon:
           global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
           break;
-        case global::Protocol.MonsterSlotIndex.MS_POS_12:
+        case global::Protocol.MonsterSlotIndex.MSI_Count:
           global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
           break;
         default:
@@ -163,43 +163,43 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 0:
-            result = global::Protocol.MonsterSlotIndex.MS_EMPTY;
+            result = global::Protocol.MonsterSlotIndex.MSI_Story;
             break;
           case 1:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_1;
+            result = global::Protocol.MonsterSlotIndex.MSI_Dungeon;
             break;
           case 2:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_2;
+            result = global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonMon;
             break;
           case 3:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_3;
+            result = global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonTue;
             break;
           case 4:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_4;
+            result = global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonWed;
             break;
           case 5:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_5;
+            result = global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonThr;
             break;
           case 6:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_6;
+            result = global::Protocol.MonsterSlotIndex.MSI_DayBeyondStoneDungeonFri;
             break;
           case 7:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_7;
+            result = global::Protocol.MonsterSlotIndex.MSI_InfiniteDungeon;
             break;
           case 8:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_8;
+            result = global::Protocol.MonsterSlotIndex.MSI_ArenaAttack;
             break;
           case 9:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_9;
+            result = global::Protocol.MonsterSlotIndex.MSI_ArenaDefense;
             break;
           case 10:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_10;
+            result = global::Protocol.MonsterSlotIndex.MSI_DungeonAncientGolem;
             break;
           case 11:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_11;
+            result = global::Protocol.MonsterSlotIndex.MSI_DungeonDragon;
             break;
           case 12:
-            result = global::Protocol.MonsterSlotIndex.MS_POS_12;
+            result = global::Protocol.MonsterSlotIndex.MSI_Count;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterSlotIndex), value);
@@ -215,22 +215,22 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterStatType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterStatType.MT_HP:
+        case global::Protocol.MonsterStatType.MS_None:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Protocol.MonsterStatType.MT_ATK:
+        case global::Protocol.MonsterStatType.MS_Attack:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterStatType.MT_DEF:
+        case global::Protocol.MonsterStatType.MS_Defence:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Protocol.MonsterStatType.MT_MAG:
+        case global::Protocol.MonsterStatType.MS_Heal:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
-        case global::Protocol.MonsterStatType.MT_SPIRIT:
+        case global::Protocol.MonsterStatType.MS_Balance:
           global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
-        case global::Protocol.MonsterStatType.MT_SPD:
+        case global::Protocol.MonsterStatType.MS_Hp:
           global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
@@ -244,22 +244,22 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 0:
-            result = global::Protocol.MonsterStatType.MT_HP;
+            result = global::Protocol.MonsterStatType.MS_None;
             break;
           case 1:
-            result = global::Protocol.MonsterStatType.MT_ATK;
+            result = global::Protocol.MonsterStatType.MS_Attack;
             break;
           case 2:
-            result = global::Protocol.MonsterStatType.MT_DEF;
+            result = global::Protocol.MonsterStatType.MS_Defence;
             break;
           case 3:
-            result = global::Protocol.MonsterStatType.MT_MAG;
+            result = global::Protocol.MonsterStatType.MS_Heal;
             break;
           case 4:
-            result = global::Protocol.MonsterStatType.MT_SPIRIT;
+            result = global::Protocol.MonsterStatType.MS_Balance;
             break;
           case 5:
-            result = global::Protocol.MonsterStatType.MT_SPD;
+            result = global::Protocol.MonsterStatType.MS_Hp;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterStatType), value);
@@ -274,10 +274,10 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterStatWeightType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterStatWeightType.MW_PERCENT:
+        case global::Protocol.MonsterStatWeightType.MS_Normal:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterStatWeightType.MW_FIXED:
+        case global::Protocol.MonsterStatWeightType.MS_Special:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
@@ -291,10 +291,10 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 1:
-            result = global::Protocol.MonsterStatWeightType.MW_PERCENT;
+            result = global::Protocol.MonsterStatWeightType.MS_Normal;
             break;
           case 2:
-            result = global::Protocol.MonsterStatWeightType.MW_FIXED;
+            result = global::Protocol.MonsterStatWeightType.MS_Special;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterStatWeightType), value);
@@ -309,16 +309,16 @@ namespace Protocol {
     private static void Write(global::Protocol.MonsterStorageType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(data) {
-        case global::Protocol.MonsterStorageType.MST_SAVED:
+        case global::Protocol.MonsterStorageType.MST_USER_INVEN:
           global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
-        case global::Protocol.MonsterStorageType.MST_UNHATCH:
+        case global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1:
           global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
-        case global::Protocol.MonsterStorageType.MST_STORAGED:
+        case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2:
           global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
-        case global::Protocol.MonsterStorageType.MST_TAKEN:
+        case global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3:
           global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
@@ -332,16 +332,16 @@ namespace Protocol {
         var value = source.ReadInt32();
         switch(value) {
           case 0:
-            result = global::Protocol.MonsterStorageType.MST_SAVED;
+            result = global::Protocol.MonsterStorageType.MST_USER_INVEN;
             break;
           case 1:
-            result = global::Protocol.MonsterStorageType.MST_UNHATCH;
+            result = global::Protocol.MonsterStorageType.MST_DEFAULT_STORAGE_1;
             break;
           case 2:
-            result = global::Protocol.MonsterStorageType.MST_STORAGED;
+            result = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_2;
             break;
           case 3:
-            result = global::Protocol.MonsterStorageType.MST_TAKEN;
+            result = global::Protocol.MonsterStorageType.MST_EXTEND_STORAGE_3;
             break;
           default:
             source.ThrowEnumException(typeof(global::Protocol.MonsterStorageType), value);
@@ -501,22 +501,22 @@ namespace Protocol {
     private static void Write(global::Protocol.Msg30daysPackage data, global::ProtoBuf.ProtoWriter dest) {
       if (data.GetType() != typeof(global::Protocol.Msg30daysPackage)) ThrowUnexpectedSubtype(typeof(global::Protocol.Msg30daysPackage), data.GetType());
       // PL_PERSON (wire 0) is omitted; the other restrict types are 1 to 4.
-      if (data.restrict_type != global::Protocol.RestrictType.PL_PERSON) {
+      if (data.restrict_type != global::Protocol.RestrictType.RT_None) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(data.restrict_type) {
-          case global::Protocol.RestrictType.PL_PERSON:
+          case global::Protocol.RestrictType.RT_None:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case global::Protocol.RestrictType.PL_GLOBAL:
+          case global::Protocol.RestrictType.RT_Once:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::Protocol.RestrictType.PL_REBUY_NORMAL:
+          case global::Protocol.RestrictType.RT_Period:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::Protocol.RestrictType.PL_REBUY_DOUBLE:
+          case global::Protocol.RestrictType.RT_Weekly:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case global::Protocol.RestrictType.PL_REBUY_TRIPLE:
+          case global::Protocol.RestrictType.RT_Monthly:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
             break;
           default:
@@ -561,19 +561,19 @@ namespace Protocol {
             int value = source.ReadInt32();
             switch(value) {
               case 0:
-                initial.restrict_type = global::Protocol.RestrictType.PL_PERSON;
+                initial.restrict_type = global::Protocol.RestrictType.RT_None;
                 break;
               case 1:
-                initial.restrict_type = global::Protocol.RestrictType.PL_GLOBAL;
+                initial.restrict_type = global::Protocol.RestrictType.RT_Once;
                 break;
               case 2:
-                initial.restrict_type = global::Protocol.RestrictType.PL_REBUY_NORMAL;
+                initial.restrict_type = global::Protocol.RestrictType.RT_Period;
                 break;
               case 3:
-                initial.restrict_type = global::Protocol.RestrictType.PL_REBUY_DOUBLE;
+                initial.restrict_type = global::Protocol.RestrictType.RT_Weekly;
                 break;
               case 4:
-                initial.restrict_type = global::Protocol.RestrictType.PL_REBUY_TRIPLE;
+                initial.restrict_type = global::Protocol.RestrictType.RT_Monthly;
                 break;
               default:
                 source.ThrowEnumException(typeof(global::Protocol.RestrictType), value);
@@ -630,25 +630,25 @@ namespace Protocol {
       }
       // AT_REGISTER is the value left off the wire even though its wire number is 3, not 0. When
       // field 2 is absent, a reader must start from AT_REGISTER for the round trip to hold.
-      if (data.account_type != Protocol.AccountType.AT_REGISTER) {
+      if (data.account_type != Protocol.AccountType.AT_User) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The wire numbers are 3, 5, 6, 7 and 9, taken from these literals and not from the enum's
         // own numeric values. Members mapped here must keep these exact numbers to stay compatible
         // with existing data.
         switch(data.account_type) {
-          case global::Protocol.AccountType.AT_REGISTER:
+          case global::Protocol.AccountType.AT_User:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
-          case global::Protocol.AccountType.AT_VISITOR:
+          case global::Protocol.AccountType.AT_QA:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
             break;
-          case global::Protocol.AccountType.AT_FACEBOOK:
+          case global::Protocol.AccountType.AT_GM:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
             break;
-          case global::Protocol.AccountType.AT_GOOGLE_PLAY:
+          case global::Protocol.AccountType.AT_Admin:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
             break;
-          case global::Protocol.AccountType.AT_IOS_GAMECENTER:
+          case global::Protocol.AccountType.AT_Bot:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
             break;
           default:
@@ -658,19 +658,19 @@ namespace Protocol {
       }
       // sms_alarm and push_alarm share one encoding, APS_DEFAULT 0 to APS_NO_SETTING 3.
       // APS_DEFAULT is omitted, so its case below is never written here.
-      if (data.sms_alarm != Protocol.AccountPushSetting.APS_DEFAULT) {
+      if (data.sms_alarm != Protocol.AccountPushSetting.APS_Block) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch(data.sms_alarm) {
-          case global::Protocol.AccountPushSetting.APS_DEFAULT:
+          case global::Protocol.AccountPushSetting.APS_Block:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_SETTING_TRUE:
+          case global::Protocol.AccountPushSetting.APS_Night:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_SETTING_FALSE:
+          case global::Protocol.AccountPushSetting.APS_Daylight:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_NO_SETTING:
+          case global::Protocol.AccountPushSetting.APS_Always:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           default:
@@ -678,19 +678,19 @@ namespace Protocol {
             break;
         }
       }
-      if (data.push_alarm != Protocol.AccountPushSetting.APS_DEFAULT) {
+      if (data.push_alarm != Protocol.AccountPushSetting.APS_Block) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         switch(data.push_alarm) {
-          case global::Protocol.AccountPushSetting.APS_DEFAULT:
+          case global::Protocol.AccountPushSetting.APS_Block:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_SETTING_TRUE:
+          case global::Protocol.AccountPushSetting.APS_Night:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_SETTING_FALSE:
+          case global::Protocol.AccountPushSetting.APS_Daylight:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
             break;
-          case global::Protocol.AccountPushSetting.APS_NO_SETTING:
+          case global::Protocol.AccountPushSetting.APS_Always:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
             break;
           default:

@@ -9,39 +9,39 @@ namespace Protocol {
             // Field 1 with wire type Variant gives the header byte (1 << 3) | 0 = 0x08.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj) {
-                case global::Protocol.RewardDataType.REWARD_ITEM_0:
+                case global::Protocol.RewardDataType.RDT_None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
                 // Each wire number equals the declared enum value. For example, REWARD_ITEM_GOLD
                 // is written as 2 and REWARD_ITEM_OIL as 10.
-                case global::Protocol.RewardDataType.REWARD_ITEM_GOLD:
+                case global::Protocol.RewardDataType.RDT_Gem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_JEWEL:
+                case global::Protocol.RewardDataType.RDT_Gold:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_1:
+                case global::Protocol.RewardDataType.RDT_Energy:
                     global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_2:
+                case global::Protocol.RewardDataType.RDT_ArenaTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_3:
+                case global::Protocol.RewardDataType.RDT_Uid:
                     global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_4:
+                case global::Protocol.RewardDataType.RDT_ClanPoint:
                     global::ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_5:
+                case global::Protocol.RewardDataType.RDT_DungeonTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_6:
+                case global::Protocol.RewardDataType.RDT_SoulStone:
                     global::ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_OIL:
+                case global::Protocol.RewardDataType.RDT_CostumeTicket:
                     global::ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::Protocol.RewardDataType.REWARD_ITEM_WEAPONSOUL:
+                case global::Protocol.RewardDataType.RDT_Costume:
                     global::ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 case global::Protocol.RewardDataType.REWARD_ITEM_7:
@@ -65,37 +65,37 @@ namespace Protocol {
             int fieldNumber = source.ReadInt32();
             switch (fieldNumber) {
                 case 1:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_0;
+                    result = global::Protocol.RewardDataType.RDT_None;
                     break;
                 case 2:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_GOLD;
+                    result = global::Protocol.RewardDataType.RDT_Gem;
                     break;
                 case 3:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_JEWEL;
+                    result = global::Protocol.RewardDataType.RDT_Gold;
                     break;
                 case 4:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_1;
+                    result = global::Protocol.RewardDataType.RDT_Energy;
                     break;
                 case 5:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_2;
+                    result = global::Protocol.RewardDataType.RDT_ArenaTicket;
                     break;
                 case 6:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_3;
+                    result = global::Protocol.RewardDataType.RDT_Uid;
                     break;
                 case 7:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_4;
+                    result = global::Protocol.RewardDataType.RDT_ClanPoint;
                     break;
                 case 8:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_5;
+                    result = global::Protocol.RewardDataType.RDT_DungeonTicket;
                     break;
                 case 9:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_6;
+                    result = global::Protocol.RewardDataType.RDT_SoulStone;
                     break;
                 case 10:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_OIL;
+                    result = global::Protocol.RewardDataType.RDT_CostumeTicket;
                     break;
                 case 11:
-                    result = global::Protocol.RewardDataType.REWARD_ITEM_WEAPONSOUL;
+                    result = global::Protocol.RewardDataType.RDT_Costume;
                     break;
                 case 12:
                     result = global::Protocol.RewardDataType.REWARD_ITEM_7;
@@ -115,13 +115,13 @@ namespace Protocol {
         private static void Write(global::Protocol.RewardGrade obj, global::ProtoBuf.ProtoWriter dest) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch (obj) {
-                case global::Protocol.RewardGrade.REWARD_ITEM_0:
+                case global::Protocol.RewardGrade.RG_Normal:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::Protocol.RewardGrade.REWARD_ITEM_1:
+                case global::Protocol.RewardGrade.RG_Rare:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::Protocol.RewardGrade.REWARD_ITEM_2:
+                case global::Protocol.RewardGrade.RG_SuperRare:
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 default:
@@ -138,13 +138,13 @@ namespace Protocol {
             int fieldNumber = source.ReadInt32();
             switch (fieldNumber) {
                 case 1:
-                    result = global::Protocol.RewardGrade.REWARD_ITEM_0;
+                    result = global::Protocol.RewardGrade.RG_Normal;
                     break;
                 case 2:
-                    result = global::Protocol.RewardGrade.REWARD_ITEM_1;
+                    result = global::Protocol.RewardGrade.RG_Rare;
                     break;
                 case 3:
-                    result = global::Protocol.RewardGrade.REWARD_ITEM_2;
+                    result = global::Protocol.RewardGrade.RG_SuperRare;
                     break;
                 default:
                     source.ThrowEnumException(typeof(global::Protocol.RewardGrade), fieldNumber);

@@ -485,16 +485,16 @@ namespace Protocol
 			}
 			// PROB_ODDS_VALUE is treated as the default and never written. A reader that sees no
 			// field 1 keeps whatever type the object started with.
-			if (obj.type != global::Protocol.MsgSubStageEffect.DataType.PROB_ODDS_VALUE)
+			if (obj.type != global::Protocol.MsgSubStageEffect.DataType.Gold)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 				// Enum names map to explicit wire numbers 1 and 2, not to the enum's own numeric
 				// values. Any other value throws instead of writing an unreadable number.
 				switch (obj.type)
 				{
-					case global::Protocol.MsgSubStageEffect.DataType.PROB_ODDS_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+					case global::Protocol.MsgSubStageEffect.DataType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
-					case global::Protocol.MsgSubStageEffect.DataType.PROB_ADD_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+					case global::Protocol.MsgSubStageEffect.DataType.Drop: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.type);
 					break;
@@ -525,9 +525,9 @@ namespace Protocol
 					int typeValue = src.ReadInt32();
 					switch (typeValue)
 					{
-						case 1: type = global::Protocol.MsgSubStageEffect.DataType.PROB_ODDS_VALUE;
+						case 1: type = global::Protocol.MsgSubStageEffect.DataType.Gold;
 						break;
-						case 2: type = global::Protocol.MsgSubStageEffect.DataType.PROB_ADD_GOLD;
+						case 2: type = global::Protocol.MsgSubStageEffect.DataType.Drop;
 						break;
 						default: src.ThrowEnumException(typeof(global::Protocol.MsgSubStageEffect.DataType), typeValue);
 						break;
@@ -558,9 +558,9 @@ namespace Protocol
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			switch (obj)
 			{
-				case global::Protocol.MsgSubStageEffect.DataType.PROB_ODDS_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+				case global::Protocol.MsgSubStageEffect.DataType.Gold: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-				case global::Protocol.MsgSubStageEffect.DataType.PROB_ADD_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+				case global::Protocol.MsgSubStageEffect.DataType.Drop: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
 				break;

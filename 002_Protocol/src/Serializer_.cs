@@ -9,10 +9,10 @@ namespace Protocol {
     private static MsgSubStageEffect.DataType Read(MsgSubStageEffect.DataType value, ProtoReader reader) {
       int raw = reader.ReadInt32();
       switch(raw) {
-        case (int)MsgSubStageEffect.DataType.DATA_TYPE_VALUE: {
-          return MsgSubStageEffect.DataType.DATA_TYPE_VALUE; }
-        case (int)MsgSubStageEffect.DataType.DATA_TYPE_PERCENT: {
-          return MsgSubStageEffect.DataType.DATA_TYPE_PERCENT; }
+        case (int)MsgSubStageEffect.DataType.Gold: {
+          return MsgSubStageEffect.DataType.Gold; }
+        case (int)MsgSubStageEffect.DataType.Drop: {
+          return MsgSubStageEffect.DataType.Drop; }
         default: {
           // ThrowEnumException throws, so the default return below is only there for the compiler.
           // An unknown number never decodes to a silent default.
@@ -184,9 +184,9 @@ namespace Protocol {
       // NORMAL is treated as the default and is never written, so when field 2 is absent the
       // reader leaves obj.type as it was. Any value other than NORMAL or SPECIAL throws instead of
       // putting an unknown number on the wire.
-      if(summonType != MsgSummon.SummonType.SUMMON_TYPE_NORMAL) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); switch(summonType) {
-        case MsgSummon.SummonType.SUMMON_TYPE_NORMAL: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.SUMMON_TYPE_NORMAL, writer); break; }
-        case MsgSummon.SummonType.SUMMON_TYPE_SPECIAL: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.SUMMON_TYPE_SPECIAL, writer); break; }
+      if(summonType != MsgSummon.SummonType.Normal) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); switch(summonType) {
+        case MsgSummon.SummonType.Normal: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Normal, writer); break; }
+        case MsgSummon.SummonType.Special: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Special, writer); break; }
         default: { ProtoWriter.ThrowEnumException(writer, summonType); break; } } }
 
       uint leftMonster = (uint)obj.left_monster;
@@ -287,11 +287,11 @@ namespace Protocol {
           // Only the two known numbers are accepted. Any other value throws, so a sender using a
           // further summon type number fails here rather than having it kept as an unknown field.
           switch(integer) {
-          case (int)MsgSummon.SummonType.SUMMON_TYPE_NORMAL: {
-            summonType = MsgSummon.SummonType.SUMMON_TYPE_NORMAL;
+          case (int)MsgSummon.SummonType.Normal: {
+            summonType = MsgSummon.SummonType.Normal;
             break; }
-          case (int)MsgSummon.SummonType.SUMMON_TYPE_SPECIAL: {
-            summonType = MsgSummon.SummonType.SUMMON_TYPE_SPECIAL;
+          case (int)MsgSummon.SummonType.Special: {
+            summonType = MsgSummon.SummonType.Special;
             break; }
           default: {
             reader.ThrowEnumException(typeof(MsgSummon.SummonType), integer);
@@ -364,8 +364,8 @@ namespace Protocol {
       // Unlike the summon type member field, the bare value is always written under field 1,
       // NORMAL included.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); switch(value) {
-        case MsgSummon.SummonType.SUMMON_TYPE_NORMAL: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.SUMMON_TYPE_NORMAL, writer); break; }
-        case MsgSummon.SummonType.SUMMON_TYPE_SPECIAL: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.SUMMON_TYPE_SPECIAL, writer); break; }
+        case MsgSummon.SummonType.Normal: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Normal, writer); break; }
+        case MsgSummon.SummonType.Special: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Special, writer); break; }
         default: { ProtoWriter.ThrowEnumException(writer, value); break; } } }
 
 
@@ -373,10 +373,10 @@ namespace Protocol {
     private static MsgSummon.SummonType Read(MsgSummon.SummonType value, ProtoReader reader) {
       int raw = reader.ReadInt32();
       switch(raw) {
-        case (int)MsgSummon.SummonType.SUMMON_TYPE_NORMAL: {
-          return MsgSummon.SummonType.SUMMON_TYPE_NORMAL; }
-        case (int)MsgSummon.SummonType.SUMMON_TYPE_SPECIAL: {
-          return MsgSummon.SummonType.SUMMON_TYPE_SPECIAL; }
+        case (int)MsgSummon.SummonType.Normal: {
+          return MsgSummon.SummonType.Normal; }
+        case (int)MsgSummon.SummonType.Special: {
+          return MsgSummon.SummonType.Special; }
         default: {
           reader.ThrowEnumException(typeof(MsgSummon.SummonType), raw);
           return default(MsgSummon.SummonType); } } }

@@ -36,7 +36,7 @@ namespace Protocol
             @clan_battle_type = obj.clan_battle_type;
             if (@clan_battle_type != default(uint)) {
                 // Varint size grows with the value: 100 takes one byte and 300 takes two.
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@clan_battle_type, dest);
             }
             else
@@ -45,7 +45,7 @@ namespace Protocol
             uint @grade_min;
             @grade_min = obj.grade_min;
             if (@grade_min != default(uint)) {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@grade_min, dest);
             }
             else
@@ -54,7 +54,7 @@ namespace Protocol
             uint @grade_max;
             @grade_max = obj.grade_max;
             if (@grade_max != default(uint)) {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@grade_max, dest);
             }
             else
@@ -64,7 +64,7 @@ namespace Protocol
             @is_champion = obj.is_champion;
             // false is never written, so only true reaches the wire.
             if (@is_champion != default(bool)) {
-                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(@is_champion, dest);
             }
             else

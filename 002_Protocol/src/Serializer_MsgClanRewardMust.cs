@@ -29,7 +29,7 @@ namespace Protocol
             uint @count;
             @count = obj.count;
             if (@count != default(uint)) {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@count, dest);
             }
             else

@@ -18,7 +18,7 @@ namespace Protocol
             uint @reward_count;
             @reward_count = obj.reward_count;
             if (@reward_count != default(uint)) {
-                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@reward_count, dest);
             }
             else

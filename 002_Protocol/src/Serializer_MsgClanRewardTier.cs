@@ -30,7 +30,7 @@ namespace Protocol
             uint @clan_battle_type;
             @clan_battle_type = obj.clan_battle_type;
             if (@clan_battle_type != default(uint)) {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@clan_battle_type, dest);
             }
             else
@@ -41,7 +41,7 @@ namespace Protocol
             // min and max are written independently. Nothing checks that min is not above max, and
             // a zero min is omitted like any other zero.
             if (@min != default(uint)) {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@min, dest);
             }
             else
@@ -50,7 +50,7 @@ namespace Protocol
             uint @max;
             @max = obj.max;
             if (@max != default(uint)) {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@max, dest);
             }
             else

@@ -28,7 +28,7 @@ namespace Protocol
             uint @idx;
             @idx = obj.idx;
             if (@idx != default(uint)) {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@idx, dest);
             }
             else
@@ -39,7 +39,7 @@ namespace Protocol
             // 64-bit varint with seven bits per byte, up to ten bytes in all. For example,
             // 1,000,000 takes three bytes.
             if (@open_date != default(ulong)) {
-                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(@open_date, dest);
             }
             else
@@ -49,7 +49,7 @@ namespace Protocol
             @close_date = obj.close_date;
             // Written independently of open_date. No ordering between the two is checked.
             if (@close_date != default(ulong)) {
-                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt64(@close_date, dest);
             }
             else
@@ -70,7 +70,7 @@ namespace Protocol
             // cvc_member_cnt_min and cvc_member_cnt_max are separate fields, and no relation
             // between them is enforced.
             if (@cvc_member_cnt_min != default(uint)) {
-                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@cvc_member_cnt_min, dest);
             }
             else
@@ -79,7 +79,7 @@ namespace Protocol
             uint @cvc_member_cnt_max;
             @cvc_member_cnt_max = obj.cvc_member_cnt_max;
             if (@cvc_member_cnt_max != default(uint)) {
-                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(@cvc_member_cnt_max, dest);
             }
             else

@@ -30,32 +30,32 @@ namespace Protocol
             // Monday is treated as the unset value and is never written here, even though it has
             // wire value 1. A reader that sees no field 2 keeps whatever battle_day its instance
             // already had.
-            if (@battle_day != MsgClanSeasonBattle.BattleDay.Monday) {
-                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            if (@battle_day != MsgClanSeasonBattle.BattleDay.Mon) {
+                ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 MsgClanSeasonBattle.BattleDay @value = @battle_day;
                 // Days map by name to fixed wire numbers, Monday 1 through Sunday 7, so the enum's
                 // own numeric values do not affect the bytes.
                 switch (@value)
                 {
-                    case MsgClanSeasonBattle.BattleDay.Monday:
+                    case MsgClanSeasonBattle.BattleDay.Mon:
                         ProtoWriter.WriteInt32(1, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Tuesday:
+                    case MsgClanSeasonBattle.BattleDay.Tue:
                         ProtoWriter.WriteInt32(2, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Wednesday:
+                    case MsgClanSeasonBattle.BattleDay.Wed:
                         ProtoWriter.WriteInt32(3, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Thursday:
+                    case MsgClanSeasonBattle.BattleDay.Thu:
                         ProtoWriter.WriteInt32(4, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Friday:
+                    case MsgClanSeasonBattle.BattleDay.Fri:
                         ProtoWriter.WriteInt32(5, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Saturday:
+                    case MsgClanSeasonBattle.BattleDay.Sat:
                         ProtoWriter.WriteInt32(6, dest);
                         break;
-                    case MsgClanSeasonBattle.BattleDay.Sunday:
+                    case MsgClanSeasonBattle.BattleDay.Sun:
                         ProtoWriter.WriteInt32(7, dest);
                         break;
                     default:
@@ -140,25 +140,25 @@ namespace Protocol
                             switch (val)
                             {
                                 case 1:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Monday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Mon;
                                     break;
                                 case 2:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Tuesday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Tue;
                                     break;
                                 case 3:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Wednesday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Wed;
                                     break;
                                 case 4:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Thursday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Thu;
                                     break;
                                 case 5:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Friday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Fri;
                                     break;
                                 case 6:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Saturday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Sat;
                                     break;
                                 case 7:
-                                    battleDay = MsgClanSeasonBattle.BattleDay.Sunday;
+                                    battleDay = MsgClanSeasonBattle.BattleDay.Sun;
                                     break;
                                 default:
                                     source.ThrowEnumException(typeof(MsgClanSeasonBattle.BattleDay), val);
@@ -261,29 +261,29 @@ namespace Protocol
         /// </summary>
         private static void Write(MsgClanSeasonBattle.BattleDay obj, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             MsgClanSeasonBattle.BattleDay @value = obj;
             switch (@value)
             {
-                case MsgClanSeasonBattle.BattleDay.Monday:
+                case MsgClanSeasonBattle.BattleDay.Mon:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Tuesday:
+                case MsgClanSeasonBattle.BattleDay.Tue:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Wednesday:
+                case MsgClanSeasonBattle.BattleDay.Wed:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Thursday:
+                case MsgClanSeasonBattle.BattleDay.Thu:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Friday:
+                case MsgClanSeasonBattle.BattleDay.Fri:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Saturday:
+                case MsgClanSeasonBattle.BattleDay.Sat:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case MsgClanSeasonBattle.BattleDay.Sunday:
+                case MsgClanSeasonBattle.BattleDay.Sun:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
                 default:
@@ -305,37 +305,37 @@ namespace Protocol
             {
                 case 1:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Monday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Mon;
                         break;
                     }
                 case 2:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Tuesday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Tue;
                         break;
                     }
                 case 3:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Wednesday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Wed;
                         break;
                     }
                 case 4:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Thursday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Thu;
                         break;
                     }
                 case 5:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Friday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Fri;
                         break;
                     }
                 case 6:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Saturday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Sat;
                         break;
                     }
                 case 7:
                     {
-                        battleDay = MsgClanSeasonBattle.BattleDay.Sunday;
+                        battleDay = MsgClanSeasonBattle.BattleDay.Sun;
                         break;
                     }
                 default:

@@ -848,7 +848,7 @@ namespace Protocol
             global::Protocol.MsgContract.Status e = a.contract_status;
             // None is the default and is not written, so a status of None and a missing field read
             // back the same.
-            if (e != global::Protocol.MsgContract.Status.None) {
+            if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
                 // Wire numbers are spelled out per member (None 0, Active 1, Full 2). Reordering
                 // or renumbering the C# enum does not change the encoding, but a new member must
@@ -861,17 +861,17 @@ namespace Protocol
                         pb::ProtoWriter.ThrowEnumException(b, e);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.None:
+                  case global::Protocol.MsgContract.Status.CB_Unavailable:
                       {
                         pb::ProtoWriter.WriteInt32(0, b);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.Active:
+                  case global::Protocol.MsgContract.Status.CB_Available:
                       {
                         pb::ProtoWriter.WriteInt32(1, b);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.Full:
+                  case global::Protocol.MsgContract.Status.CB_OnContract:
                       {
                         pb::ProtoWriter.WriteInt32(2, b);
                          break;
@@ -892,7 +892,7 @@ namespace Protocol
         /// Reads RspLightContract. `d` tracks the last status read and starts at None.
         /// </summary>
         private static global::Protocol.RspLightContract Read(global::Protocol.RspLightContract a, pb::ProtoReader b) {
-          global::Protocol.MsgContract.Status d = global::Protocol.MsgContract.Status.None;
+          global::Protocol.MsgContract.Status d = global::Protocol.MsgContract.Status.CB_Unavailable;
           int c;
           while ((c = b.ReadFieldHeader()) > 0) {
             switch (c) {
@@ -920,17 +920,17 @@ namespace Protocol
                           }
                       case 0:
                           {
-                            e = global::Protocol.MsgContract.Status.None;
+                            e = global::Protocol.MsgContract.Status.CB_Unavailable;
                              break;
                           }
                       case 1:
                           {
-                            e = global::Protocol.MsgContract.Status.Active;
+                            e = global::Protocol.MsgContract.Status.CB_Available;
                              break;
                           }
                       case 2:
                           {
-                            e = global::Protocol.MsgContract.Status.Full;
+                            e = global::Protocol.MsgContract.Status.CB_OnContract;
                              break;
                           }
                     }
@@ -993,7 +993,7 @@ namespace Protocol
             // Same explicit mapping as RspLightContract: None 0, Active 1, Full 2. A change to one
             // should be made to both.
             global::Protocol.MsgContract.Status e = a.contract_status;
-            if (e != global::Protocol.MsgContract.Status.None) {
+            if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
                 switch (e) {
                   default:
@@ -1001,17 +1001,17 @@ namespace Protocol
                         pb::ProtoWriter.ThrowEnumException(b, e);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.None:
+                  case global::Protocol.MsgContract.Status.CB_Unavailable:
                       {
                         pb::ProtoWriter.WriteInt32(0, b);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.Active:
+                  case global::Protocol.MsgContract.Status.CB_Available:
                       {
                         pb::ProtoWriter.WriteInt32(1, b);
                          break;
                       }
-                  case global::Protocol.MsgContract.Status.Full:
+                  case global::Protocol.MsgContract.Status.CB_OnContract:
                       {
                         pb::ProtoWriter.WriteInt32(2, b);
                          break;

@@ -169,11 +169,10 @@ namespace protocol
 		}
 
 		/// <summary>
-		/// Field 3 is a ulong written with ZigZag, while its DefaultValue is given as a float; the
-		/// value matches only when the stored number is zero, and both attributes must stay as they
-		/// are so existing encodings keep decoding.
+		/// Field 3 is a ulong written as a plain varint, while its DefaultValue is given as a float;
+		/// the value matches only when the stored number is zero.
 		/// </summary>
-		[ProtoMember(3, IsRequired = false, Name = "target_id", DataFormat = DataFormat.ZigZag)]
+		[ProtoMember(3, IsRequired = false, Name = "target_id", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0f)]
 		public ulong target_id
 		{

@@ -10,7 +10,7 @@ namespace Protocol
   /// </summary>
   [ProtoContract(Name="MsgCaptureFestivalRawData")]
   [Serializable]
-  public class MsgCaptureFestivalRawData : IExtensible
+  public partial class MsgCaptureFestivalRawData : IExtensible
   {
     public MsgCaptureFestivalRawData() {}
     

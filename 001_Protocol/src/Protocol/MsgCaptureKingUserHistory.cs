@@ -595,7 +595,7 @@ namespace Protocol
 	/// readers of that field.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name=@"MsgDailyBonusSeason")]
-	public class MsgDailyBonusSeason : IExtensible
+	public partial class MsgDailyBonusSeason : IExtensible
 	{
 		private uint _uid;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]

@@ -702,7 +702,7 @@ namespace Protocol
       set { _booster_package = value; }
     }
     /// <summary>
-    /// Field 44 is the highest number in this class, so a new field needs an unused number.
+    /// Field 50 is the highest number in this class, so a new field needs an unused number.
     /// </summary>
     [ProtoMember(44, IsRequired = false, Name=@"illust", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
@@ -710,6 +710,54 @@ namespace Protocol
     {
       get { return _illust; }
       set { _illust = value; }
+    }
+    private MsgClanBuffItem _clan_item = null;
+    [ProtoMember(45, IsRequired = false, Name=@"clan_item", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public MsgClanBuffItem clan_item
+    {
+      get { return _clan_item; }
+      set { _clan_item = value; }
+    }
+    private string _descMsgKey = "";
+    [ProtoMember(46, IsRequired = false, Name=@"descMsgKey", DataFormat = DataFormat.Default)]
+    [DefaultValue("")]
+    public string descMsgKey
+    {
+      get { return _descMsgKey; }
+      set { _descMsgKey = value; }
+    }
+    private MsgShopItemMetaAd _ad_meta = null;
+    [ProtoMember(47, IsRequired = false, Name=@"ad_meta", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public MsgShopItemMetaAd ad_meta
+    {
+      get { return _ad_meta; }
+      set { _ad_meta = value; }
+    }
+    private MsgShopItemMetaEquip _equip_meta = null;
+    [ProtoMember(48, IsRequired = false, Name=@"equip_meta", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public MsgShopItemMetaEquip equip_meta
+    {
+      get { return _equip_meta; }
+      set { _equip_meta = value; }
+    }
+    private MsgStarterPackage _starter_package = null;
+    [ProtoMember(49, IsRequired = false, Name=@"starter_package", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public MsgStarterPackage starter_package
+    {
+      get { return _starter_package; }
+      set { _starter_package = value; }
+    }
+    private MsgBattleZephyPackage _battle_zephy_package = null;
+    [ProtoMember(50, IsRequired = false, Name=@"battle_zephy_package", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
+    public MsgBattleZephyPackage battle_zephy_package
+    {
+      get { return _battle_zephy_package; }
+      set { _battle_zephy_package = value; }
     }
   }
   

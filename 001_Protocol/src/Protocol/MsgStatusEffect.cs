@@ -10,7 +10,7 @@ namespace Protocol
     /// new fields need unused numbers.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"MsgStatusEffect")]
-    public class MsgStatusEffect : global::ProtoBuf.IExtensible
+    public partial class MsgStatusEffect : global::ProtoBuf.IExtensible
     {
         /// <summary>
         /// All scalar fields here are optional (IsRequired = false) with a DefaultValue.

@@ -8,7 +8,7 @@ namespace Protocol
 	/// One festival entry pairing two monster uids under an index and title string.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"MsgSuperEvolutionFestivalRawData")]
-	public class MsgSuperEvolutionFestivalRawData : IExtensible
+	public partial class MsgSuperEvolutionFestivalRawData : IExtensible
 	{
 		public MsgSuperEvolutionFestivalRawData() {}
 		private uint _uid;

@@ -9,7 +9,7 @@ namespace Protocol
     /// unset field and a zero field both read back as zero.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"MsgUserCaptureFestival")]
-    public  class MsgUserCaptureFestival : global::ProtoBuf.IExtensible
+    public  partial class MsgUserCaptureFestival : global::ProtoBuf.IExtensible
     {
 		
 		/// <summary>

@@ -58,7 +58,7 @@ namespace Protocol
 	}
 
 	[Serializable, ProtoContract (Name = @"MsgClientDeviceInfo")]
-	public class MsgClientDeviceInfo : IExtensible
+	public partial class MsgClientDeviceInfo : IExtensible
 	{
 
 		/// <summary>

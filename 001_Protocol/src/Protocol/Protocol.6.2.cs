@@ -285,7 +285,7 @@ namespace Protocol{[global::System.Serializable, ProtoBuf.ProtoContract(Name=@"M
   }
   
     [global::System.Serializable, ProtoBuf.ProtoContract(Name=@"MsgArenaBattleHistory")]
-  public class MsgArenaBattleHistory : ProtoBuf.IExtensible
+  public partial class MsgArenaBattleHistory : ProtoBuf.IExtensible
   {
     public MsgArenaBattleHistory() {}
   

@@ -77,7 +77,7 @@ namespace Protocol {
   /// One arena opponent monster with its runes.
   /// </summary>
   [Serializable, ProtoContract(Name=@"MsgArenaMonster")]
-  public class MsgArenaMonster : IExtensible
+  public partial class MsgArenaMonster : IExtensible
   {
     private MsgUserMonster _monster = null;
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"monster", DataFormat = DataFormat.Default)]
@@ -107,7 +107,7 @@ namespace Protocol {
   /// Slot data for one clan-versus-clan member; user_id 0 is the default and is not written.
   /// </summary>
   [Serializable, ProtoContract(Name=@"MsgCVCMemberSlotInfo")]
-  public class MsgCVCMemberSlotInfo : IExtensible
+  public partial class MsgCVCMemberSlotInfo : IExtensible
   {
     private ulong _user_id = default(ulong);
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"user_id", DataFormat = DataFormat.TwosComplement), DefaultValue(default(ulong))]

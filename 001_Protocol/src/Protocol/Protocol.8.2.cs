@@ -280,7 +280,7 @@ namespace Protocol {
 
   [global::System.Serializable]
   [global::ProtoBuf.ProtoContract(Name = "RspUserMonsterDetailInfo")]
-  public class RspUserMonsterDetailInfo : global::ProtoBuf.IExtensible {
+  public partial class RspUserMonsterDetailInfo : global::ProtoBuf.IExtensible {
     private global::Protocol.MsgUserMonster userMonster_;
     /// <summary>
     /// user_runes is a repeated tag 2; an empty list is sent as nothing. A reader therefore gets an
@@ -482,7 +482,7 @@ namespace Protocol {
 
   [global::System.Serializable]
   [global::ProtoBuf.ProtoContract(Name = "RspVoteBoard")]
-  public class RspVoteBoard : global::ProtoBuf.IExtensible {
+  public partial class RspVoteBoard : global::ProtoBuf.IExtensible {
     /// <summary>
     /// A message_id or score of 0 is not written, because both default to 0. A reader cannot tell a
     /// zero score from a missing one.

@@ -12,7 +12,7 @@ namespace Protocol
 	/// </summary>
 	[Serializable]
 	[ProtoContract(Name = "RspClanAttendance")]
-	public class RspClanAttendance : IExtensible
+	public partial class RspClanAttendance : IExtensible
 	{
 		private MsgUser _user;
 		private uint _attendance_count;

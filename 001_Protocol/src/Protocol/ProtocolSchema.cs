@@ -6,7 +6,7 @@ namespace Protocol
   /// breaks decoding against peers built from the same schema.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgUserMonster")]
-  public class MsgUserMonster : global::ProtoBuf.IExtensible
+  public partial class MsgUserMonster : global::ProtoBuf.IExtensible
   {
     /// <summary>
     /// protobuf-net needs a parameterless constructor so it can create the instance and then fill

@@ -41,7 +41,13 @@ namespace Protocol
         /// Appending new kinds keeps older numbers stable for clients already in the field.
         /// </summary>
         [ProtoEnum(Name = @"RDT_Costume", Value = 11)]
-        RDT_Costume = 11
+        RDT_Costume = 11,
+
+        /// <summary>
+        /// Value 12 carries the name of the second copy of this enum (002 rewarddatatype.cs).
+        /// </summary>
+        [ProtoEnum(Name = @"REWARD_ITEM_7", Value = 12)]
+        REWARD_ITEM_7 = 12
     }
 
 }

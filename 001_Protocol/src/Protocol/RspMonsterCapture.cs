@@ -10,7 +10,7 @@ namespace Protocol
 	/// </summary>
 	[global::ProtoBuf.ProtoContract(Name=@"RspMonsterCapture")]
     [Serializable]
-	public class RspMonsterCapture : global::ProtoBuf.IExtensible
+	public partial class RspMonsterCapture : global::ProtoBuf.IExtensible
 	{
 		public RspMonsterCapture() {}
 		

@@ -12,7 +12,7 @@ namespace Protocol
 /// </summary>
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract(Name=@"MsgUserClanMember")]
-public class MsgUserClanMember : pb::IExtensible
+public partial class MsgUserClanMember : pb::IExtensible
 {
   public MsgUserClanMember() {}
   
@@ -229,7 +229,7 @@ public class MsgUserClanJoinApply : pb::IExtensible
 /// </summary>
 [global::System.Serializable]
 [global::ProtoBuf.ProtoContract(Name=@"MsgClan")]
-public class MsgClan : pb::IExtensible
+public partial class MsgClan : pb::IExtensible
 {
   public MsgClan() {}
   

@@ -29,7 +29,7 @@ namespace Protocol {
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RspUserLogin")]
-  public class RspUserLogin : ProtoBuf.IExtensible {
+  public partial class RspUserLogin : ProtoBuf.IExtensible {
     private MsgAccount _account = null;
     private MsgUser _user = null;
     private string _token = string.Empty;

@@ -9,7 +9,7 @@ namespace Protocol
     /// given, and an empty list produces a message with no fields.
     /// </summary>
     [Serializable, ProtoContract(Name = @"ReqSetFreeMonster")]
-    public class ReqSetFreeMonster : IExtensible
+    public partial class ReqSetFreeMonster : IExtensible
     {
         private readonly List<ulong> _user_monster_ids = new List<ulong>();
         private IExtension extensionObject;
@@ -28,7 +28,7 @@ namespace Protocol
     /// decodes as false.
     /// </summary>
     [Serializable, ProtoContract(Name = @"ReqExtendMonsterInven")]
-    public class ReqExtendMonsterInven : IExtensible
+    public partial class ReqExtendMonsterInven : IExtensible
     {
         private bool _is_max_extend;
         private IExtension extensionObject;

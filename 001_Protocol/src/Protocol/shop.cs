@@ -54,7 +54,7 @@ namespace Protocol
   /// scalars and empty lists are normal.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RspShopPurchase")]
-  public class RspShopPurchase : global::ProtoBuf.IExtensible
+  public partial class RspShopPurchase : global::ProtoBuf.IExtensible
   {
     private MsgUser _user;
 
