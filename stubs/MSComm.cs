@@ -110,7 +110,9 @@ namespace AxMSCommLib
             set
             {
                 if (client == null) throw Error(8018, "Operation valid only when the port is open");
-                client.Client.Send(Ansi.GetBytes((string)value));
+                // A serial line takes the bytes even when nothing listens: once the far end has closed, they are lost.
+                try { client.Client.Send(Ansi.GetBytes((string)value)); }
+                catch (SocketException) { }
             }
         }
     }

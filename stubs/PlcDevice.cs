@@ -1,9 +1,9 @@
 // Stand-in for the PLC / drive controller on the far end of Protocol.Protocol's RS-232 link. A loopback TCP
 // server (127.0.0.1, port 0; reach it through the MSComm stand-in with MSCOMM_COMn=127.0.0.1:<Port>) that
 // answers the "%00#..." frames TS, RD, WD, FD, FF, FC, SP, RT, WT from its own memory areas and registers:
-// replies are "%00$" + command + data + XOR BCC (2 hex) + "\r"; a frame with a bad BCC or an unknown command
-// gets "%00!" + error code + BCC. WD frames carry no area name, so WD writes area "D". Forced bytes (FD)
-// show over the area memory in RD until FF frees them.
+// replies are "%00$" + command + data + XOR BCC (2 hex) + "\r"; a frame with a bad BCC, an unknown command or
+// a body it cannot take (e.g. no hex where an address stands) gets "%00!" + error code + BCC. WD frames carry no
+// area name, so WD writes area "D". Forced bytes (FD) show over the area memory in RD until FF frees them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -102,7 +102,10 @@ namespace Stubs
                 if (f.Length < 9 || !f.StartsWith("%00#") || Bcc(f.Substring(0, f.Length - 3)) != f.Substring(f.Length - 3, 2))
                     reply = "%00!40";
                 else
-                    reply = Command(f.Substring(4, 2), f.Substring(6, f.Length - 9));
+                {
+                    try { reply = Command(f.Substring(4, 2), f.Substring(6, f.Length - 9)); }
+                    catch (FormatException) { reply = "%00!41"; }
+                }
                 string bcc = Bcc(reply);
                 if (BreakBcc) bcc = (Convert.ToInt32(bcc, 16) ^ 0xFF).ToString("X2");
                 reply += bcc + "\r";

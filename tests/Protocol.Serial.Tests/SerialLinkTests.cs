@@ -55,6 +55,19 @@ namespace SerialLink.Tests
         }
 
         [Fact]
+        public void AreaReadEx_Of_A_Wrong_Area_Fails_And_The_Link_Still_Reads()
+        {
+            byte[] d = new byte[3];
+            device.Area("D")[0x50] = 0x6C;
+            Assert.True(link.PortOpen());
+
+            Assert.False(link.AreaReadEx("DT", "0050", 3, ref d));
+            Assert.StartsWith("%00!", device.Replies.Last());
+            Assert.True(link.AreaReadEx("D", "0050", 3, ref d));
+            Assert.Equal(new byte[] { 0x6C, 0, 0 }, d);
+        }
+
+        [Fact]
         public void ForceCmd_Overrides_Area_Until_FreeCmd()
         {
             byte[] force = { 0xA5, 0x5A };
