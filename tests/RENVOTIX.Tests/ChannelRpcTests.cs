@@ -50,6 +50,15 @@ namespace RENVOTIX.Tests
         }
 
         [Fact]
+        public async Task CreatePoint_AfterFailedListen_ListensAgain()
+        {
+            CProtocolPoint a = await Point(m_oA);
+
+            await Assert.ThrowsAsync<SocketException>(() => m_oB.Frontend.CreatePoint(new SProtocolEndPoint(a.IPEndPoint, 0)));
+            Assert.NotEqual(a.IPEndPoint, (await Point(m_oB)).IPEndPoint);
+        }
+
+        [Fact]
         public async Task Dispose_FreesChannel()
         {
             CProtocolPoint p = await Point(m_oA, 9);
@@ -84,6 +93,17 @@ namespace RENVOTIX.Tests
 
             Assert.Equal("B:x", Text(await a.CallRpc(At(b), Bytes("x"), 5000)));
             Assert.Equal("A:y", Text(await b.CallRpc(At(a), Bytes("y"), 5000)));
+        }
+
+        [Fact]
+        public async Task CallRpc_FirstCallOnLateAcceptedLink_GetsAnswer()
+        {
+            using CService<CProtocolServiceFrontend> oLate = CProtocolServiceFrontend.Run(() => new LateAcceptTcp());
+            CProtocolPoint a = await Point(m_oA);
+            CProtocolPoint b = await Point(oLate);
+            Echo(b, "B:");
+
+            Assert.Equal("B:x", Text(await a.CallRpc(At(b), Bytes("x"), 2000)));
         }
 
         [Fact]
@@ -154,6 +174,52 @@ namespace RENVOTIX.Tests
             m_oB.Dispose();
 
             await Assert.ThrowsAsync<SocketException>(() => a.CallRpc(sTarget, Bytes("x"), 5000));
+        }
+    }
+
+    // TCP whose accept hands over each link 100 ms after the peer connected, so the first
+    // request is already waiting when the session starts.
+    internal class LateAcceptTcp : IProtocolHelper, IProtocolListener
+    {
+        private Socket m_oSocket;
+
+        public Task<IProtocolListener> Listen(IPEndPoint oIPEndPoint)
+        {
+            m_oSocket = new Socket(oIPEndPoint.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+            m_oSocket.Bind(oIPEndPoint);
+            m_oSocket.Listen(100);
+            return Task.FromResult<IProtocolListener>(this);
+        }
+
+        public async Task<IProtocolLinker> Connect(IPEndPoint oIPEndPoint)
+        {
+            Socket oSocket = new Socket(oIPEndPoint.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+            await oSocket.ConnectAsync(oIPEndPoint);
+            return new Link(oSocket);
+        }
+
+        public async Task<IProtocolLinker> Accept()
+        {
+            Socket oSocket = await m_oSocket.AcceptAsync();
+            await Task.Delay(100);
+            return new Link(oSocket);
+        }
+
+        public IPEndPoint GetLocalEndPoint() => (IPEndPoint)m_oSocket.LocalEndPoint;
+
+        public void Close() => m_oSocket.Close();
+
+        private class Link(Socket oSocket) : IProtocolLinker
+        {
+            public Task<int> SendSome(ArraySegment<byte> oBuffer) => oSocket.SendAsync(oBuffer, SocketFlags.None);
+
+            public Task<int> RecvSome(ArraySegment<byte> oBuffer) => oSocket.ReceiveAsync(oBuffer, SocketFlags.None);
+
+            public IPEndPoint GetLocalEndPoint() => (IPEndPoint)oSocket.LocalEndPoint;
+
+            public IPEndPoint GetRemoteEndPoint() => (IPEndPoint)oSocket.RemoteEndPoint;
+
+            public void Close() => oSocket.Close();
         }
     }
 

@@ -44,6 +44,11 @@ namespace RENVOTIX
             Task<CProtocolEntity> oListenTask;
             lock (this)
             {
+                // A failed listen is not kept, so a later point can listen again.
+                if (m_oListenTask is { IsCompleted: true, IsCompletedSuccessfully: false })
+                {
+                    m_oListenTask = null;
+                }
                 oListenTask = m_oListenTask ??= _Listen(sLocalEndPoint?.m_oIPEndPoint ?? new IPEndPoint(IPAddress.Any, 0));
             }
             CProtocolEntity oEntity = await oListenTask.ConfigureAwait(false);

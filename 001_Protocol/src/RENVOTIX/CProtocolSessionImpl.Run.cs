@@ -47,6 +47,7 @@ namespace RENVOTIX
             Entity = oEntity;
             m_oServiceBackend = oEntity.ServiceBackend;
             ConnectingTask = _Connect(oLinker);
+            _ = _Recv();
         }
 
         private async Task<ulong> _Connect(CProtocolLinker oLinker)
@@ -70,7 +71,6 @@ namespace RENVOTIX
                 }
             }
             Local = oLinker.GetLocalEndPoint();
-            _ = _Recv();
             return UID;
         }
 
@@ -103,6 +103,8 @@ namespace RENVOTIX
         {
             try
             {
+                // A call can be answered only once the session has its link and ConnectingTask.
+                await ConnectingTask;
                 for (;;)
                 {
                     CProtocolStream ps = new CProtocolStream();
