@@ -11,9 +11,9 @@ namespace Protocol
 			if (((object)message).GetType() != typeof(Protocol.MsgMonsterEvolution)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgMonsterEvolution), ((object)message).GetType());
 			{
 				global::Protocol.MonsterEvolution x = message.evolution;
-				// Field 1 is skipped when the value is MME_PRIMARY. A reader that sees no field 1
+				// Field 1 is skipped when the value is ME_1. A reader that sees no field 1
 				// keeps whatever evolution the target object already holds, so a fresh object and
-				// the sender only agree if MME_PRIMARY is also the object's initial value.
+				// the sender only agree if ME_1 is also the object's initial value.
 				if (x != global::Protocol.MonsterEvolution.ME_1)
 				{
 					// Enum values go on the wire as fixed protocol numbers (1 to 4), not as the C#
@@ -56,7 +56,7 @@ namespace Protocol
 			}
 			{
 				global::Protocol.MonsterGrade x = message.grade;
-				// MG_N is the skipped default. The numbers 1 to 6 below must stay in step with the
+				// MG_1 is the skipped default. The numbers 1 to 6 below must stay in step with the
 				// switch in Read.
 				if (x != global::Protocol.MonsterGrade.MG_1)
 				{
@@ -921,7 +921,7 @@ namespace Protocol
 			if (((object)message).GetType() != typeof(Protocol.MsgMonsterSkillTrigger)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgMonsterSkillTrigger), ((object)message).GetType());
 			{
 				MsgMonsterSkillTrigger.TriggerType x = message.type;
-				// MST_REALITY is the skipped default. Its wire number is 1 and the others follow
+				// None is the skipped default. Its wire number is 1 and the others follow
 				// in order up to 4.
 				if (x != global::Protocol.MsgMonsterSkillTrigger.TriggerType.None)
 				{

@@ -38,8 +38,8 @@ namespace Protocol {
                 }
             }
             MsgQuest.MainCondi main_condi = obj.main_condi;
-            // The default here is Level, which goes on the wire as 1, not 0. An absent field 3
-            // therefore has to be read back as Level for a round trip to hold.
+            // The default here is UserLevelUp, which goes on the wire as 1, not 0. An absent field 3
+            // therefore has to be read back as UserLevelUp for a round trip to hold.
             if (main_condi != MsgQuest.MainCondi.UserLevelUp) {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 // Wire values come from the member name, not from the enum's underlying number, so
@@ -315,7 +315,7 @@ namespace Protocol {
                 ProtoWriter.WriteBoolean(hidden, writer);
             }
             MsgQuest.QuestType type = obj.type;
-            // Unlike main_condi, this enum's default, NormalQuest, maps to wire value 0.
+            // Unlike main_condi, this enum's default, QuestNormal, maps to wire value 0.
             if (type != MsgQuest.QuestType.QuestNormal) {
                 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 switch (type) {
@@ -472,8 +472,8 @@ namespace Protocol {
                 ProtoWriter.WriteUInt32(reward_val_uid, writer);
             }
             MonsterStatWeightType reward_val_monster_weight_type = obj.reward_val_monster_weight_type;
-            // Constant is the default, yet it maps to wire value 1, so the absence of field 14
-            // stands for Constant.
+            // MS_Normal is the default, yet it maps to wire value 1, so the absence of field 14
+            // stands for MS_Normal.
             if (reward_val_monster_weight_type != MonsterStatWeightType.MS_Normal) {
                 ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 switch (reward_val_monster_weight_type) {
@@ -577,8 +577,8 @@ namespace Protocol {
                 ProtoWriter.WriteUInt32(shortcut_stage_uid, writer);
             }
             StageDifficultyType shortcut_stage_difficulty = obj.shortcut_stage_difficulty;
-            // Normal is the default and maps to wire value 1, so the absence of field 18 stands
-            // for Normal.
+            // SD_Normal is the default and maps to wire value 1, so the absence of field 18 stands
+            // for SD_Normal.
             if (shortcut_stage_difficulty != StageDifficultyType.SD_Normal) {
                 ProtoWriter.WriteFieldHeader(0x12, WireType.Variant, writer);
                 switch (shortcut_stage_difficulty) {
@@ -606,7 +606,7 @@ namespace Protocol {
             }
             BattleType shortcut_battle_type = obj.shortcut_battle_type;
             // Field 20 is written in decimal between its hex neighbours 0x13 and 0x15; it uses the
-            // same numbering. BattleType_Normal is the default and maps to 1, so the absence of
+            // same numbering. B_Story is the default and maps to 1, so the absence of
             // field 20 stands for it.
             if (shortcut_battle_type != BattleType.B_Story) {
                 ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);

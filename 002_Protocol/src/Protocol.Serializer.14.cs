@@ -742,7 +742,7 @@ namespace Protocol
 						msgQuestSubCondi = new MsgQuestSubCondi();
 						ProtoReader.NoteObject(msgQuestSubCondi, protoReader);
 					}
-					// Unlike most enum fields here, the rune colour accepts 0 (T_NONE). Valid
+					// Unlike most enum fields here, the rune colour accepts 0 (MRC_None). Valid
 					// values are 0 to 27, and anything else throws.
 					int num = protoReader.ReadInt32();
 					if (num == 0)
@@ -906,7 +906,7 @@ namespace Protocol
 						msgQuestSubCondi = new MsgQuestSubCondi();
 						ProtoReader.NoteObject(msgQuestSubCondi, protoReader);
 					}
-					// Shop categories are 1 to 14 plus 50 for MSI_STAGE. The values 15 to 49 are
+					// Shop categories are 1 to 14 plus 50 for CT_Etc. The values 15 to 49 are
 					// rejected, so a category added in that gap must also be added here before it
 					// can be received.
 					int num = protoReader.ReadInt32();
@@ -1026,7 +1026,7 @@ namespace Protocol
 						msgQuestSubCondi = new MsgQuestSubCondi();
 						ProtoReader.NoteObject(msgQuestSubCondi, protoReader);
 					}
-					// Scene values start at 0 (BEFORE_BATTLE) and run to 16. Anything outside 0 to
+					// Scene values start at 0 (Quest) and run to 16. Anything outside 0 to
 					// 16 throws.
 					int num = protoReader.ReadInt32();
 					if (num == 0)

@@ -18,7 +18,7 @@ namespace Protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(MsgRspBattleEndCVC), __key);
             {
                 var val = obj.result;
-                // BattleResultBothKill maps to wire value 0, the default, so it is not written at
+                // BERT_None maps to wire value 0, the default, so it is not written at
                 // all. On reading, an absent field 1 leaves result as the target object already
                 // holds it.
                 if (val != global::Protocol.BattleEndResultType.BERT_None)
@@ -53,7 +53,7 @@ namespace Protocol
             if (obj.round_results != null)
             {
                 // Round results are written unpacked, one header per value, and none is skipped.
-                // Zero values (BattleResultBothKill) therefore still appear, so the list keeps its
+                // Zero values (BERT_None) therefore still appear, so the list keeps its
                 // length and order.
                 foreach (global::Protocol.BattleEndResultType val in obj.round_results)
                 {
@@ -223,7 +223,7 @@ namespace Protocol
                                 var tok = ProtoReader.StartSubItem(reader);
                                 // HasSubValue stops when the packed block's length is used up.
                                 // Each varint inside is one round result; for example, a block
-                                // holding 1 then 2 yields StandardWin, then StandardLose.
+                                // holding 1 then 2 yields BERT_Draw, then BERT_Lose.
                                 while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
                                 {
                                     int value = reader.ReadInt32();

@@ -359,7 +359,7 @@ namespace Protocol {
                }
                {
                     MsgRunningServerEvent.ServerEventType value = obj.event_type;
-                    // ServerEventType has no wire value 0, so StageExtraGold (wire 1) is treated
+                    // ServerEventType has no wire value 0, so SVREVT_BattleResultMonsterExp (wire 1) is treated
                     // as the default and left out of the stream. A reader that finds no field 3
                     // never assigns event_type, so the object keeps whatever event_type it had
                     // before reading.
@@ -442,7 +442,7 @@ namespace Protocol {
                }
                {
                     MsgRunningServerEvent.ServerEventDurationType value = obj.duration_type;
-                    // ServerEventDurationNone (wire 0) is the default and is omitted. Only the
+                    // SVREDT_MonDay (wire 0) is the default and is omitted. Only the
                     // other durations reach the switch below.
                     if (value != MsgRunningServerEvent.ServerEventDurationType.SVREDT_MonDay)
                     {
@@ -470,7 +470,7 @@ namespace Protocol {
                              case MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                                  break;
-                             // The Max member is sent as 99. The reader at 556 must agree with
+                             // The SVREDT_AllDay member is sent as 99. The reader at 556 must agree with
                              // this number.
                              case MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay:
                                  ProtoBuf.ProtoWriter.WriteInt32((int)99, writer);
@@ -493,7 +493,7 @@ namespace Protocol {
                }
                {
                     MsgStageMonster.RareType value = obj.rare_type;
-                    // MonsterRare_Eternal is wire value 0 and is treated as the default, so it is
+                    // Normal is wire value 0 and is treated as the default, so it is
                     // never written. A missing field 8 leaves rare_type as it was before reading.
                     if (value != MsgStageMonster.RareType.Normal)
                     {
@@ -643,7 +643,7 @@ namespace Protocol {
                                            break;
                                        case 6: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay;
                                            break;
-                                       // ServerEventDurationMax travels as 99, not as 7. Values 7
+                                       // SVREDT_AllDay travels as 99, not as 7. Values 7
                                        // through 98 throw, so a new duration added between them
                                        // needs a case here and in both writer switches.
                                        case 99: value = MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay;
@@ -696,7 +696,7 @@ namespace Protocol {
           /// <summary>
           /// Writes a ServerEventDurationType by itself as field 1. Unlike field 6 of
           /// MsgRunningServerEvent, this always writes the header and the value, even for
-          /// ServerEventDurationNone.
+          /// SVREDT_MonDay.
           /// </summary>
           static void Write(MsgRunningServerEvent.ServerEventDurationType value, ProtoBuf.ProtoWriter writer)
           {

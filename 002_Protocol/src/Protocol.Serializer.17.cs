@@ -55,7 +55,7 @@ namespace Protocol
                     result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_SunDay;
                     return result;
                 }
-                // ALWAYS is 99 on the wire, not 7. Values 7 to 98 have no member and are rejected.
+                // SVREDT_AllDay is 99 on the wire, not 7. Values 7 to 98 have no member and are rejected.
                 if (num == 99)
                 {
                     result = MsgRunningServerEvent.ServerEventDurationType.SVREDT_AllDay;
@@ -648,12 +648,12 @@ namespace Protocol
                 ProtoWriter.WriteUInt32(num2, writer);
             }
             StageDifficultyType num3 = message.difficulty;
-            // NORMAL is treated as the default and is not written. A reader that sees no field 3
+            // SD_Normal is treated as the default and is not written. A reader that sees no field 3
             // leaves difficulty at whatever the instance already holds, not at a decoded value.
             if (num3 != StageDifficultyType.SD_Normal)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-                // Difficulty wire values start at 1: NORMAL is 1, HARD is 2 and HELL is 3. The
+                // Difficulty wire values start at 1: SD_Normal is 1, SD_Hard is 2 and SD_Hell is 3. The
                 // reader rejects 0.
                 StageDifficultyType num4 = num3;
                 if (num4 == StageDifficultyType.SD_Normal)
@@ -815,7 +815,7 @@ namespace Protocol
                 ProtoWriter.EndSubItem(token, writer);
             }
             MsgSetFreeMonsterInfo.RewardType reward_type = message.reward_type;
-            // ABSOLVE, wire 0, is the default and is not written. The reader's local also starts
+            // None, wire 0, is the default and is not written. The reader's local also starts
             // at the enum default.
             if (reward_type != MsgSetFreeMonsterInfo.RewardType.None)
             {
@@ -997,7 +997,7 @@ namespace Protocol
             return message;
         }
         /// <summary>
-        /// Writes a bare RewardType as field 1: ABSOLVE is 0, ENHANCE is 1 and STAR_UP is 2. Any
+        /// Writes a bare RewardType as field 1: None is 0, UserItem is 1 and Currency is 2. Any
         /// other value throws instead of being written as a raw number.
         /// </summary>
         private static void Write(MsgSetFreeMonsterInfo.RewardType value, ProtoWriter writer)

@@ -709,8 +709,8 @@ namespace Protocol
     {
       if ((object) a.GetType() != (object) typeof (MsgShopItemOptionalReward))
         ThrowUnexpectedSubtype(typeof (MsgShopItemOptionalReward), a.GetType());
-      // CASH is the value left off the wire, so a reader that sees no field 1 must treat it as
-      // CASH. Every other member goes out under its listed number; for example, SHIP is written as
+      // RDT_None is the value left off the wire, so a reader that sees no field 1 must treat it as
+      // RDT_None. Every other member goes out under its listed number; for example, RDT_Energy is written as
       // 4.
       RewardDataType num = a.data_type;
       if (num != RewardDataType.RDT_None)

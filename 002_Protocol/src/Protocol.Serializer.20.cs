@@ -299,14 +299,14 @@ namespace Protocol
         {
             if((object)((object)a).GetType() != (object)typeof(global::Protocol.MsgUIShortcut))ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUIShortcut), ((object)a).GetType());
             global::Protocol.MsgUIShortcut.Place field1 = (global::Protocol.MsgUIShortcut.Place)a.place;
-            // PLACE_HOME is never written. When field 1 is absent, the reader leaves place as it
-            // was, so PLACE_HOME only survives a round trip if a freshly built MsgUIShortcut
-            // already holds PLACE_HOME. The same holds for SHOP_PLACE_MAIN and STAGE_NORMAL below.
+            // P_Revive is never written. When field 1 is absent, the reader leaves place as it
+            // was, so P_Revive only survives a round trip if a freshly built MsgUIShortcut
+            // already holds P_Revive. The same holds for SP_Package and SD_Normal below.
             if(field1 != global::Protocol.MsgUIShortcut.Place.P_Revive)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
                 // Wire numbers start at 1, not 0, so a peer sending 0 for place is rejected on
-                // read. Example: PLACE_LUMP_STORE is encoded as header 0x08 and then 0x0A.
+                // read. Example: P_Shop is encoded as header 0x08 and then 0x0A.
                 switch (field1)
                 {
                     case global::Protocol.MsgUIShortcut.Place.P_Revive:
@@ -409,8 +409,8 @@ namespace Protocol
             {
             }
             global::Protocol.StageDifficultyType field4 = (global::Protocol.StageDifficultyType)a.stage_difficulty_type;
-            // STAGE_NORMAL is 1, STAGE_VERYHARD 2 and STAGE_TERROR 3 on the wire. Example:
-            // STAGE_TERROR is written as 20 03, where 0x20 is (4<<3)|0.
+            // SD_Normal is 1, SD_Hard 2 and SD_Hell 3 on the wire. Example:
+            // SD_Hell is written as 20 03, where 0x20 is (4<<3)|0.
             if(field4 != global::Protocol.StageDifficultyType.SD_Normal)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
@@ -645,7 +645,7 @@ namespace Protocol
         }
         /// <summary>
         /// Writes a Place as a lone value under field number 1. Unlike the message writer, this
-        /// always emits the value, PLACE_HOME included.
+        /// always emits the value, P_Revive included.
         /// </summary>
         private static void Write(Protocol.MsgUIShortcut.Place a, ProtoBuf.ProtoWriter b)
         {
@@ -780,7 +780,7 @@ namespace Protocol
             return val_13;
         }
         /// <summary>
-        /// ShopPlace written as a lone value under field 1. SHOP_PLACE_MAIN is written here, unlike
+        /// ShopPlace written as a lone value under field 1. SP_Package is written here, unlike
         /// in the message writer.
         /// </summary>
         private static void Write(Protocol.MsgUIShortcut.ShopPlace a, ProtoBuf.ProtoWriter b)

@@ -151,15 +151,15 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32(maxEnergy, writer);
             }
             UserCharType userCharType = obj.char_type;
-            // Brave, the value that maps to wire value 1, is never written. A record with Brave
+            // UC_Male, the value that maps to wire value 1, is never written. A record with UC_Male
             // and one with the field absent produce the same bytes. The reader then leaves
             // char_type at whatever the fresh object holds. The two round-trip only when that
-            // initial value is Brave.
+            // initial value is UC_Male.
             if (userCharType != UserCharType.UC_Male)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
                 // The mapping to wire values is explicit, so renumbering the enum members in C#
-                // does not change the bytes. Wire values must stay 1 = Brave and 2 = Wisdom to
+                // does not change the bytes. Wire values must stay 1 = UC_Male and 2 = UC_Female to
                 // match the reader. An undefined enum value raises an exception instead of being
                 // written.
                 switch (userCharType)
@@ -176,12 +176,12 @@ namespace Protocol
                 }
             }
             UserCharSkinType charSkinType = obj.skin_type;
-            // Normal, wire value 1, is skipped just as Brave is above. An absent field 25 must
-            // therefore mean Normal to whoever reads it.
+            // UCS_Skin1, wire value 1, is skipped just as UC_Male is above. An absent field 25 must
+            // therefore mean UCS_Skin1 to whoever reads it.
             if (charSkinType != UserCharSkinType.UCS_Skin1)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
-                // The wire values are fixed at 1 = Normal, 2 = Blue and 3 = Gold. They must match
+                // The wire values are fixed at 1 = UCS_Skin1, 2 = UCS_Skin2 and 3 = UCS_Skin3. They must match
                 // the reader's switch for field 25.
                 switch (charSkinType)
                 {

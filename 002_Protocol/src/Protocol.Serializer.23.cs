@@ -32,8 +32,8 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteString((string)val_2, dest);
       }
       global::Protocol.UserCharType val_3 = (global::Protocol.UserCharType)obj.char_type;
-      // UCT_Saber is the value left out, yet its wire number is 1, not 0. A missing field 4
-      // therefore reads back as UCT_Saber only if the new object already holds UCT_Saber. An
+      // UC_Male is the value left out, yet its wire number is 1, not 0. A missing field 4
+      // therefore reads back as UC_Male only if the new object already holds UC_Male. An
       // explicit 0 on the wire is rejected by Read.
       if(val_3 != global::Protocol.UserCharType.UC_Male) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
@@ -50,7 +50,7 @@ namespace Protocol {
         }
       }
       global::Protocol.UserCharSkinType val_4 = (global::Protocol.UserCharSkinType)obj.skin_type;
-      // UCST_Basic is skipped even though it goes out as 1. A missing field 5 means UCST_Basic
+      // UCS_Skin1 is skipped even though it goes out as 1. A missing field 5 means UCS_Skin1
       // only when the new object starts with that value.
       if(val_4 != global::Protocol.UserCharSkinType.UCS_Skin1) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, dest);
@@ -76,7 +76,7 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteUInt32((uint)val_5, dest);
       }
       global::Protocol.ClanMemberGrade val_6 = (global::Protocol.ClanMemberGrade)obj.member_grade;
-      // CMG_Basic is the skipped value and its wire number is 0, so for this field an absent value
+      // CMG_Apprentice is the skipped value and its wire number is 0, so for this field an absent value
       // and an explicit 0 mean the same grade.
       if(val_6 != global::Protocol.ClanMemberGrade.CMG_Apprentice) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, dest);
@@ -474,7 +474,7 @@ namespace Protocol {
       if((object)((object)obj).GetType() != (object)typeof(global::Protocol.MsgUserCVCMonsterSlot)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgUserCVCMonsterSlot), ((object)obj).GetType());
       #pragma warning disable CS0612
       global::Protocol.CVCMonsterSlotType val = (global::Protocol.CVCMonsterSlotType)obj.slot_type;
-      // INVALID (wire 0) is skipped, so field 1 appears only for ATTACK, DEFENCE or EXTRA.
+      // CMST_Attack1 (wire 0) is skipped, so field 1 appears only for CMST_Attack2, CMST_Attack3 or CMST_Defence.
       if(val != global::Protocol.CVCMonsterSlotType.CMST_Attack1) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
         switch (val) {

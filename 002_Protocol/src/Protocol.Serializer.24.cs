@@ -109,7 +109,7 @@ namespace Protocol {
 				}
 			}
 			{
-				// The skipped default is Random, which is wire value 1. This enum has no wire
+				// The skipped default is MS_Normal, which is wire value 1. This enum has no wire
 				// value 0, and Read rejects 0 for field 10.
 				var value = message.stat_weight_type;
 				if(value != MonsterStatWeightType.MS_Normal) {
@@ -177,8 +177,8 @@ namespace Protocol {
 				}
 			}
 			{
-				// Grade is shifted by one on the wire: Invalid is 1, Normal 2, and so on up to
-				// Uap4 at 6. Invalid is the skipped default, and Read throws on 0 for field 19.
+				// Grade is shifted by one on the wire: MG_1 is 1, MG_2 2, and so on up to
+				// MG_6 at 6. MG_1 is the skipped default, and Read throws on 0 for field 19.
 				var value = message.grade;
 				if(value != MonsterGrade.MG_1) {
 					pb::ProtoWriter.WriteFieldHeader(19, pb::WireType.Variant, writer);
@@ -281,7 +281,7 @@ namespace Protocol {
 				}
 			}
 			{
-				// The skipped default is UserMonster, which is wire value 0.
+				// The skipped default is MST_USER_INVEN, which is wire value 0.
 				var value = message.storage_type;
 				if(value != MonsterStorageType.MST_USER_INVEN) {
 					pb::ProtoWriter.WriteFieldHeader(31, pb::WireType.Variant, writer);
@@ -457,7 +457,7 @@ namespace Protocol {
 										message = created;
 									}
 									intValue = reader.ReadInt32();
-									// 0 maps to Invalid, even though Write never sends it. Any
+									// 0 maps to MS_None, even though Write never sends it. Any
 									// value outside 0 to 5 goes to ThrowEnumException.
 									if(intValue == 0) {
 										statType = MonsterStatType.MS_None;
@@ -490,7 +490,7 @@ namespace Protocol {
 									}
 									intValue = reader.ReadInt32();
 									// There is no 0 branch. A zero for field 10 is rejected, not
-									// read as Random.
+									// read as MS_Normal.
 									if(intValue == 1) {
 										statWeightType = MonsterStatWeightType.MS_Normal;
 									}
@@ -572,7 +572,7 @@ namespace Protocol {
 										message = created;
 									}
 									intValue = reader.ReadInt32();
-									// Matches Write's shift: 1 is Invalid and 6 is Uap4, with no
+									// Matches Write's shift: 1 is MG_1 and 6 is MG_6, with no
 									// branch for 0.
 									if(intValue == 1) {
 										grade = MonsterGrade.MG_1;

@@ -165,12 +165,12 @@ public sealed partial class Serializer : TypeModel {
             ProtoWriter.WriteUInt64(user_id, writer);
         }
         var change_type = i.change_type;
-        // NORMAL is skipped as the default even though it is written as 1, not 0. On read, a
+        // Promote is skipped as the default even though it is written as 1, not 0. On read, a
         // missing field 2 leaves change_type at whatever the object already holds, and a fresh
         // object starts at default(ChangeClanMemberGradeType).
         if(change_type != ChangeClanMemberGradeType.Promote) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            // Because the guard above skips NORMAL, only EXPERT is ever written by this chain; any
+            // Because the guard above skips Promote, only Demote is ever written by this chain; any
             // other enum value throws.
             if(change_type == ChangeClanMemberGradeType.Promote) ProtoWriter.WriteInt32(1, writer);
             else if(change_type == ChangeClanMemberGradeType.Demote) ProtoWriter.WriteInt32(2, writer);
@@ -193,8 +193,8 @@ public sealed partial class Serializer : TypeModel {
                 // than cast, so numbers that are not listed are rejected.
                 var num3 = reader.ReadInt32();
                 var change_type = default(ChangeClanMemberGradeType);
-                // Only 1 (NORMAL) and 2 (EXPERT) are accepted. A 0, which a peer could send as a
-                // proto3-style default, throws here rather than decoding to NORMAL.
+                // Only 1 (Promote) and 2 (Demote) are accepted. A 0, which a peer could send as a
+                // proto3-style default, throws here rather than decoding to Promote.
                 if(num3 != 1) { if(num3 != 2) reader.ThrowEnumException(typeof(ChangeClanMemberGradeType), num3); else change_type = ChangeClanMemberGradeType.Demote; } else change_type = ChangeClanMemberGradeType.Promote;
                 i.change_type = change_type;
                 continue;
@@ -247,9 +247,9 @@ public sealed partial class Serializer : TypeModel {
             ProtoWriter.WriteUInt32(change_rune_slot_idx, writer);
         }
         var select_rune_slot_shape = i.select_rune_slot_shape;
-        // rune_slot_shape_none is taken as the default and is never written, so a reader that sees
+        // MRSS_None is taken as the default and is never written, so a reader that sees
         // no field 3 keeps its own default for select_rune_slot_shape. Because of this guard, the
-        // none branch inside the chain below is never reached.
+        // MRSS_None branch inside the chain below is never reached.
         if(select_rune_slot_shape != MonsterRuneSlotShape.MRSS_None) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             if(select_rune_slot_shape == MonsterRuneSlotShape.MRSS_None) ProtoWriter.WriteInt32(0, writer);
@@ -280,8 +280,8 @@ public sealed partial class Serializer : TypeModel {
                 if(i == null) { i = new ReqChangeRuneSlotShape(); ProtoReader.NoteObject(i, reader); }
                 var num4 = reader.ReadInt32();
                 var select_rune_slot_shape = default(MonsterRuneSlotShape);
-                // Wire value 12345678 maps to rune_slot_shape_test_max and 0 to
-                // rune_slot_shape_none, so 0 decodes to none rather than failing. Any other number
+                // Wire value 12345678 maps to MRSS_All and 0 to
+                // MRSS_None, so 0 decodes to MRSS_None rather than failing. Any other number
                 // outside 0, 1, 2, 3 and 12345678 throws instead of being kept as an unknown enum
                 // value.
                 if(num4 != 0) { if(num4 != 12345678) { if(num4 != 1) { if(num4 != 2) { if(num4 != 3) reader.ThrowEnumException(typeof(MonsterRuneSlotShape), num4); else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Diamond; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Rectangle; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_Triangle; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_All; } else select_rune_slot_shape = MonsterRuneSlotShape.MRSS_None;
@@ -302,7 +302,7 @@ public sealed partial class Serializer : TypeModel {
             ProtoWriter.WriteString(name, writer);
         }
         var ship_type = i.ship_type;
-        // SLT_MAX is the value written as 0 and is treated as the default here, so it is skipped
+        // SLT_DEFAULT is the value written as 0 and is treated as the default here, so it is skipped
         // and never reaches the wire. The first branch of the chain below is therefore
         // unreachable, and any ShipLobbyType member not listed in it throws.
         if(ship_type != ShipLobbyType.SLT_DEFAULT) {
@@ -330,8 +330,8 @@ public sealed partial class Serializer : TypeModel {
                 var num2 = reader.ReadInt32();
                 var ship_type = default(ShipLobbyType);
                 // The accepted wire values are 0, 2, 3, 4 and 5; 1 and any other number throw. A 0
-                // decodes to SLT_MAX, so an absent field and an explicit 0 give the same result
-                // only if the type's default is SLT_MAX.
+                // decodes to SLT_DEFAULT, so an absent field and an explicit 0 give the same result
+                // only if the type's default is SLT_DEFAULT.
                 if(num2 != 0) { if(num2 != 2) { if(num2 != 3) { if(num2 != 4) { if(num2 != 5) reader.ThrowEnumException(typeof(ShipLobbyType), num2); else ship_type = ShipLobbyType.SLT_MAX_COUNT; } else ship_type = ShipLobbyType.SLT_SHIP_4; } else ship_type = ShipLobbyType.SLT_SHIP_3; } else ship_type = ShipLobbyType.SLT_SHIP_2; } else ship_type = ShipLobbyType.SLT_DEFAULT;
                 i.ship_type = ship_type;
                 continue;

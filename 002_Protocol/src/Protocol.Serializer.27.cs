@@ -309,9 +309,9 @@ namespace Protocol
 				global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
 			}
 			MsgLobbyReward.LobbyRewardType lobbyRewardType = a.reward_type;
-			// MobageCoin is never written because this writer treats it as the default. A reader
+			// Tree is never written because this writer treats it as the default. A reader
 			// that sees no field 3 keeps whatever reward_type the new object starts with. Only
-			// MobageCoin (1) and Battle (2) have wire numbers; any other value throws.
+			// Tree (1) and Nezz (2) have wire numbers; any other value throws.
 			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
@@ -329,7 +329,7 @@ namespace Protocol
 				}
 			}
 			ShipLobbyType shipLobbyType = a.ship_type;
-			// ABILITY maps to wire 0 and is omitted. SS, S, A and B map to 2, 3, 4 and 5, and no
+			// SLT_DEFAULT maps to wire 0 and is omitted. SLT_SHIP_2, SLT_SHIP_3, SLT_SHIP_4 and SLT_MAX_COUNT map to 2, 3, 4 and 5, and no
 			// value maps to 1. These numbers must stay in step with the switch in Read.
 			if (shipLobbyType != ShipLobbyType.SLT_DEFAULT)
 			{

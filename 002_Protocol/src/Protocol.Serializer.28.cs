@@ -7,7 +7,7 @@ namespace Protocol {
       // rejected.
       if (obj.GetType() != typeof(ReqTutorialProgress)) ThrowUnexpectedSubtype(typeof(ReqTutorialProgress), obj.GetType());
       TutorialStep tmp = obj.tutorial_step;
-      // TUTORIAL_STEP_1 is treated as the default and omitted, so a reader that sees no field 1
+      // TS_NewUser is treated as the default and omitted, so a reader that sees no field 1
       // leaves tutorial_step at its default; writing it would only add bytes.
       if (tmp != TutorialStep.TS_NewUser) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

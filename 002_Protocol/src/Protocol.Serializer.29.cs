@@ -26,7 +26,7 @@ namespace Protocol
             }
             global::Protocol.AccountPlatformType __pb__platform_type = instance.platform_type;
             // The zero-valued member is the default and is omitted from the wire. Readers then see
-            // the field as absent and keep the default. The DEVICE case in the switch below is
+            // the field as absent and keep the default. The APT_None case in the switch below is
             // therefore never taken.
             if (__pb__platform_type != AccountPlatformType.APT_None)
             {
@@ -263,7 +263,7 @@ namespace Protocol
         {
             if(instance.GetType() != typeof(global::Protocol.ReqUserMonsterStore)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.ReqUserMonsterStore), instance.GetType());
             global::Protocol.MonsterStorageType __pb__storage_type = instance.storage_type;
-            // NORMAL is the zero default and is left off the wire. The NORMAL case in the switch
+            // MST_USER_INVEN is the zero default and is left off the wire. The MST_USER_INVEN case in the switch
             // below is never taken.
             if (__pb__storage_type != MonsterStorageType.MST_USER_INVEN)
             {
@@ -461,7 +461,7 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.WriteString(__pb__name, writer);
             }
             global::Protocol.UserCharType __pb__char_type = instance.char_type;
-            // EASY is the default and is omitted. Only COOL or an undeclared value reaches the
+            // UC_Male is the default and is omitted. Only UC_Female or an undeclared value reaches the
             // switch, and an undeclared value throws.
             if (__pb__char_type != UserCharType.UC_Male)
             {
@@ -480,7 +480,7 @@ namespace Protocol
                 }
             }
             global::Protocol.UserCharSkinType __pb__skin_type = instance.skin_type;
-            // ORIGINAL is the default and is omitted from the wire.
+            // UCS_Skin1 is the default and is omitted from the wire.
             if (__pb__skin_type != UserCharSkinType.UCS_Skin1)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
@@ -521,7 +521,7 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.WriteString(__pb__arena_message, writer);
             }
             global::Protocol.AccountPushSetting __pb__sms_alarm = instance.sms_alarm;
-            // OFF is the zero default and is not written. The same rule applies to push_alarm
+            // APS_Block is the zero default and is not written. The same rule applies to push_alarm
             // below.
             if (__pb__sms_alarm != AccountPushSetting.APS_Block)
             {

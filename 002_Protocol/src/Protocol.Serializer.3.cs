@@ -161,12 +161,12 @@ namespace Protocol
 
         /// <summary>
         /// Writes a bare ChatColorType as field 1, a varint. The header is always written, even for
-        /// COLOR (0), unlike the message writers, which skip default values.
+        /// CCT_NONE (0), unlike the message writers, which skip default values.
         /// </summary>
         private static void Write(global::Protocol.MsgChatLikeColor.ChatColorType a, ProtoBuf.ProtoWriter b)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            // This mapping must stay the inverse of the Read below: COLOR is 0 and TOP3 is 1.
+            // This mapping must stay the inverse of the Read below: CCT_NONE is 0 and CCT_CLAN_VS is 1.
             // Changing either side alone breaks round trips with the peer.
             bool flag = a == global::Protocol.MsgChatLikeColor.ChatColorType.CCT_NONE;
             if (flag)
@@ -191,7 +191,7 @@ namespace Protocol
 
         /// <summary>
         /// Reads a bare ChatColorType varint. The parameter a is not used, and the result starts at
-        /// COLOR, so the method returns COLOR only when the wire value is 0.
+        /// CCT_NONE, so the method returns CCT_NONE only when the wire value is 0.
         /// </summary>
         private static global::Protocol.MsgChatLikeColor.ChatColorType Read(global::Protocol.MsgChatLikeColor.ChatColorType a, ProtoBuf.ProtoReader b)
         {
@@ -222,7 +222,7 @@ namespace Protocol
 
         /// <summary>
         /// Writes a MsgCheckDailyBonus. Each field is emitted only when it differs from its default
-        /// (false, 0, null, or the KEY enum member), so a message left all at defaults produces no
+        /// (false, 0, null, or the DBT_Daily enum member), so a message left all at defaults produces no
         /// field bytes apart from any extension data.
         /// </summary>
         private static void Write(global::Protocol.MsgCheckDailyBonus a, ProtoBuf.ProtoWriter b)
@@ -277,14 +277,14 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.EndSubItem(token, b);
             }
 
-            // KEY is treated as the default here: it is compared against to decide whether field 5
-            // is written. A KEY value is therefore omitted, and a reader fills in whatever default
+            // DBT_Daily is treated as the default here: it is compared against to decide whether field 5
+            // is written. A DBT_Daily value is therefore omitted, and a reader fills in whatever default
             // its own instance holds.
             global::Protocol.MsgDailyBonus.MsgDailyBonusType bonus_type = a.bonus_type;
             bool flag6 = bonus_type != global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
             if (flag6)
             {
-                // The enum maps to the wire as KEY 1, VIVI_PASS 2, GIFT 3 and COIN 4. These
+                // The enum maps to the wire as DBT_Daily 1, DBT_NewUser 2, DBT_ReturnUser 3 and DBT_Contract 4. These
                 // numbers must match the Read below and the peer's definition.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
                 bool flag7 = bonus_type == global::Protocol.MsgDailyBonus.MsgDailyBonusType.DBT_Daily;
@@ -489,7 +489,7 @@ namespace Protocol
 
         /// <summary>
         /// Writes a MsgClan with fields 1 to 27 in ascending order. Numeric fields equal to zero,
-        /// strings that are null or empty, and cvc_season_state equal to NO_APPLY are all omitted,
+        /// strings that are null or empty, and cvc_season_state equal to CVCSS_NOT_APPLY are all omitted,
         /// so the reader sees them as absent and keeps its own defaults.
         /// </summary>
         private static void Write(global::Protocol.MsgClan a, ProtoBuf.ProtoWriter b)
@@ -688,8 +688,8 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32(attendance_count, b);
             }
 
-            // NO_APPLY is the default and is omitted. The mapping on the wire is NO_APPLY 0,
-            // APPLYING 1, START 2, END 3 and ERROR 99, and the reader must use the same numbers.
+            // CVCSS_NOT_APPLY is the default and is omitted. The mapping on the wire is CVCSS_NOT_APPLY 0,
+            // CVCSS_NOT_MATCHING 1, CVCSS_MATCHING_AND_NOT_START_CVC 2, CVCSS_ON_CVC 3 and CVCSS_ON_MAINTENANCE_CVC 99, and the reader must use the same numbers.
             global::Protocol.CVCSeasonState cvc_season_state = a.cvc_season_state;
             bool flag24 = cvc_season_state != global::Protocol.CVCSeasonState.CVCSS_NOT_APPLY;
             if (flag24)
@@ -726,7 +726,7 @@ namespace Protocol
                                 bool flag29 = cvc_season_state == global::Protocol.CVCSeasonState.CVCSS_ON_MAINTENANCE_CVC;
                                 if (flag29)
                                 {
-                                    // ERROR is sent as 99, not 4. A peer that assumes consecutive
+                                    // CVCSS_ON_MAINTENANCE_CVC is sent as 99, not 4. A peer that assumes consecutive
                                     // numbering would reject or misread it.
                                     ProtoBuf.ProtoWriter.WriteInt32(99, b);
                                 }

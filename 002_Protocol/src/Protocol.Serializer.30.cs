@@ -115,7 +115,7 @@ namespace Protocol {
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                         tmpInt320 = source.ReadInt32();
-                        // AccountPushSetting starts at 0, so ON_ALL_DAY is a valid wire value
+                        // AccountPushSetting starts at 0, so APS_Block is a valid wire value
                         // here, unlike the 1-based enums in the same message.
                         switch(tmpInt320) {
                             case 0: tmpEnum2 = Protocol.AccountPushSetting.APS_Block; break;
@@ -225,7 +225,7 @@ namespace Protocol {
                 global::ProtoBuf.ProtoWriter.WriteUInt64(tmpUint64, dest);
             }
             tmpEnum0 = instance.join_member_grade;
-            // WITHDRAWAL maps to wire 0 and is the enum default, so it is never written. The
+            // CMG_Apprentice maps to wire 0 and is the enum default, so it is never written. The
             // reader gets it back by leaving the field at its default.
             if(tmpEnum0 != default(Protocol.ClanMemberGrade)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -321,12 +321,12 @@ namespace Protocol {
             if(instance.GetType() != typeof(Protocol.ReqUserShipModuleUpgrade)) TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqUserShipModuleUpgrade), instance.GetType());
             Protocol.ShipModuleType tmpEnum0;
             tmpEnum0 = instance.type;
-            // The field is skipped when the type is HEAD rather than when it is the CLR default.
-            // Because of this, the HEAD case in the switch below is never reached. A reader that
+            // The field is skipped when the type is SMT_ENGINE rather than when it is the CLR default.
+            // Because of this, the SMT_ENGINE case in the switch below is never reached. A reader that
             // sees no field 1 keeps its existing type value.
             if(tmpEnum0 != Protocol.ShipModuleType.SMT_ENGINE) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                // The wire numbers are 1-based, from HEAD = 1 to RIGHT_LEG = 5, and must match the
+                // The wire numbers are 1-based, from SMT_ENGINE = 1 to SMT_MAX = 5, and must match the
                 // reader's switch.
                 switch(tmpEnum0) {
                     case Protocol.ShipModuleType.SMT_ENGINE: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;

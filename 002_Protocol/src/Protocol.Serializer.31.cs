@@ -23,7 +23,7 @@ namespace Protocol {
         ProtoBuf.ProtoWriter.WriteInt32(protocolId, writer);
       }
       Result result = response.result;
-      // Result.OK is never written, so a reply with no field 3 reads back as OK. A successful
+      // Result.ResultOk is never written, so a reply with no field 3 reads back as ResultOk. A successful
       // reply therefore carries no result bytes at all.
       if (result != Result.ResultOk) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -31,7 +31,7 @@ namespace Protocol {
         // the contract with the client, so changing one number makes old and new builds misread
         // each other's codes. The order of the cases has no effect on the output.
         switch (result) {
-          // This case can't be reached, because the enclosing test already excludes OK.
+          // This case can't be reached, because the enclosing test already excludes ResultOk.
           case Result.ResultOk:
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;

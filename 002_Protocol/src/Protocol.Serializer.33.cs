@@ -19,7 +19,7 @@ namespace Protocol
             // here changes what the other side decodes for that status.
             switch (obj)
             {
-                // SUCCESS is written as 0. Zero still produces one varint byte after the header,
+                // ResultOk is written as 0. Zero still produces one varint byte after the header,
                 // so a successful result is always written out explicitly rather than left absent.
                 case Result.ResultOk:
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);

@@ -52,8 +52,8 @@ namespace Protocol {
 // Only the exact type is accepted: a subclass instance would lose its extra members, so it throws
 // instead of being written as the base type.
 if (message.GetType() != typeof(RspBattleEnd)) ThrowUnexpectedSubtype(typeof(RspBattleEnd), message.GetType());
-// SCENARIO is never written. A reader that finds no field 1 leaves battle_type as the instance
-// already holds it, so omitting SCENARIO only round-trips if that value is SCENARIO.
+// B_Story is never written. A reader that finds no field 1 leaves battle_type as the instance
+// already holds it, so omitting B_Story only round-trips if that value is B_Story.
 if (message.battle_type != BattleType.B_Story) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // The wire numbers are written as literals 1 to 16, but the reader matches them against (int)
 // casts of the enum. The enum's underlying values must stay equal to these numbers. Renumbering
@@ -308,7 +308,7 @@ SubItemToken token = ProtoWriter.StartSubItem(message.user, writer); Write(messa
 if (message.battle_id != 0UL) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 ProtoWriter.WriteUInt64(message.battle_id, writer);
 }
-// As in RspBattleEnd, SCENARIO is omitted and the remaining modes go out as 2 to 16.
+// As in RspBattleEnd, B_Story is omitted and the remaining modes go out as 2 to 16.
 if (message.battle_type != BattleType.B_Story) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 switch ( message.battle_type ) {
 case BattleType.B_Story: ProtoWriter.WriteInt32(  1, writer); break;
@@ -348,7 +348,7 @@ SubItemToken token = ProtoWriter.StartSubItem(message.infinite, writer); Write(m
 if (message.clan != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
 SubItemToken token = ProtoWriter.StartSubItem(message.clan, writer); Write(message.clan, writer); ProtoWriter.EndSubItem(token, writer);
 }
-// colossus appears only in this message. RspBattleEnd has no slot for it, even though COLOSSUS is
+// colossus appears only in this message. RspBattleEnd has no slot for it, even though B_ColossusDungeon is
 // a valid battle_type there.
 if (message.colossus != null) { ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
 SubItemToken token = ProtoWriter.StartSubItem(message.colossus, writer); Write(message.colossus, writer); ProtoWriter.EndSubItem(token, writer);

@@ -647,7 +647,7 @@ namespace Protocol
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 				global::Protocol.MonsterStorageType monsterStorageType = storage_type;
-				// Wire numbers are fixed here rather than taken from the enum's own values. GRIND,
+				// Wire numbers are fixed here rather than taken from the enum's own values. MST_DEFAULT_STORAGE_1,
 				// for example, always goes out as 1, so reordering the enum members does not
 				// change the wire format as long as this mapping stays.
 				if (monsterStorageType == global::Protocol.MonsterStorageType.MST_USER_INVEN)
@@ -716,8 +716,8 @@ namespace Protocol
 					}
 					global::Protocol.MonsterStorageType monsterStorageType2;
 					int storageValue = reader.ReadInt32();
-					// Must stay the exact inverse of the Write mapping (0 EXPLORATION, 1 GRIND, 2
-					// GRIND_SPECIAL, 3 EXPIRE), or values will not survive a round trip.
+					// Must stay the exact inverse of the Write mapping (0 MST_USER_INVEN, 1 MST_DEFAULT_STORAGE_1, 2
+					// MST_EXTEND_STORAGE_2, 3 MST_EXTEND_STORAGE_3), or values will not survive a round trip.
 					switch (storageValue)
 					{
 					case 0:

@@ -130,13 +130,13 @@ namespace Protocol
 			}
 			{
 				global::Protocol.UserCharType val = msgs.char_type;
-				// male is treated as the default and is never sent. The reader sets char_type only
-				// when field 4 arrives, so male survives a round trip only if a new message
-				// already holds male.
+				// UC_Male is treated as the default and is never sent. The reader sets char_type only
+				// when field 4 arrives, so UC_Male survives a round trip only if a new message
+				// already holds UC_Male.
 				if (val != global::Protocol.UserCharType.UC_Male)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-					// Wire values are fixed here: male is 1 and female is 2. Any other enum value
+					// Wire values are fixed here: UC_Male is 1 and UC_Female is 2. Any other enum value
 					// throws rather than writing a number the reader would reject.
 					switch (val)
 					{
@@ -154,7 +154,7 @@ namespace Protocol
 			}
 			{
 				global::Protocol.UserCharSkinType val = msgs.skin_type;
-				// free is omitted in the same way as male above. On the wire, free, two and three
+				// UCS_Skin1 is omitted in the same way as UC_Male above. On the wire, UCS_Skin1, UCS_Skin2 and UCS_Skin3
 				// map to 1, 2 and 3.
 				if (val != global::Protocol.UserCharSkinType.UCS_Skin1)
 				{
@@ -518,7 +518,7 @@ namespace Protocol
 			}
 			{
 				global::Protocol.ClanMemberGrade val = msgs.join_member_grade;
-				// leader, wire value 0, is the omitted default. The other grades go out as 1 to 3.
+				// CMG_Apprentice, wire value 0, is the omitted default. The other grades go out as 1 to 3.
 				if (val != global::Protocol.ClanMemberGrade.CMG_Apprentice)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
@@ -703,7 +703,7 @@ namespace Protocol
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgClanReward), msgs.GetType());
 			{
 				global::Protocol.RewardDataType val = msgs.data_type;
-				// first_time_bonus, wire value 1, is the omitted default. The wire numbers 1 to 12
+				// RDT_None, wire value 1, is the omitted default. The wire numbers 1 to 12
 				// follow the case order below, and changing any of them breaks compatibility with
 				// already-sent data.
 				if (val != global::Protocol.RewardDataType.RDT_None)

@@ -60,8 +60,8 @@ namespace Protocol {
             }
             {
                 UserCharType field = a.gift_sender_char_type;
-                // HERO is the default and is not written. The reader then leaves the field at its
-                // default, so HERO round-trips as an absent field.
+                // UC_Male is the default and is not written. The reader then leaves the field at its
+                // default, so UC_Male round-trips as an absent field.
                 if (field != UserCharType.UC_Male) {
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
@@ -85,7 +85,7 @@ namespace Protocol {
             }
             {
                 UserCharSkinType field = a.gift_sender_skin_type;
-                // CHAR_SKIN_TYPE_BASIC is the default and is skipped, just as HERO is for field 6.
+                // UCS_Skin1 is the default and is skipped, just as UC_Male is for field 6.
                 if (field != UserCharSkinType.UCS_Skin1) {
                     {
                         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);

@@ -262,15 +262,15 @@ namespace Protocol
             }
             {
                 global::Protocol.MonsterGrade grade = instance.repr_monster_grade;
-                // The first enum member, MST_GRADE_COMMON, is treated as the default and omitted
-                // from the output, so a reader that finds no field 8 must fall back to COMMON, not
+                // The first enum member, MG_1, is treated as the default and omitted
+                // from the output, so a reader that finds no field 8 must fall back to MG_1, not
                 // to whatever value 0 maps to.
                 if (grade != global::Protocol.MonsterGrade.MG_1)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                     // Grades go out as fixed protocol numbers from 1 to 6, not as the C# enum's
                     // underlying values, so reordering or renumbering the enum does not change the
-                    // wire value. The COMMON case cannot be reached because of the check above.
+                    // wire value. The MG_1 case cannot be reached because of the check above.
                     switch (grade)
                     {
                     case global::Protocol.MonsterGrade.MG_1:
@@ -302,8 +302,8 @@ namespace Protocol
             }
             {
                 global::Protocol.MonsterStatWeightType weightType = instance.repr_monster_type;
-                // MSWEIGHT_NORMAL is the value left out of the output. It goes on the wire as 1,
-                // so a reader has to treat a missing field 9 as NORMAL, not as 0.
+                // MS_Normal is the value left out of the output. It goes on the wire as 1,
+                // so a reader has to treat a missing field 9 as MS_Normal, not as 0.
                 if (weightType != global::Protocol.MonsterStatWeightType.MS_Normal)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
@@ -323,7 +323,7 @@ namespace Protocol
             }
             {
                 global::Protocol.MonsterStatType statType = instance.repr_monster_stat_type;
-                // Here the omitted default, MST_NONE, is also wire value 0, unlike grade, weight
+                // Here the omitted default, MS_None, is also wire value 0, unlike grade, weight
                 // type, char type and skin, whose defaults are 1.
                 if (statType != global::Protocol.MonsterStatType.MS_None)
                 {
@@ -438,8 +438,8 @@ namespace Protocol
             }
             {
                 global::Protocol.UserCharType charType = instance.char_type;
-                // Char_Type_1 is omitted as the default. When present, the values are 1 and 2, so
-                // a missing field 21 has to decode as Char_Type_1.
+                // UC_Male is omitted as the default. When present, the values are 1 and 2, so
+                // a missing field 21 has to decode as UC_Male.
                 if (charType != global::Protocol.UserCharType.UC_Male)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
@@ -459,7 +459,7 @@ namespace Protocol
             }
             {
                 global::Protocol.UserCharSkinType skinType = instance.skin_type;
-                // Char_Type_Skin_1 is the omitted default. Skins go out as 1 to 3.
+                // UCS_Skin1 is the omitted default. Skins go out as 1 to 3.
                 if (skinType != global::Protocol.UserCharSkinType.UCS_Skin1)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
@@ -546,8 +546,8 @@ namespace Protocol
             }
             {
                 global::Protocol.ShipLobbyType shipType = instance.ship_type;
-                // SLT_NONE is the omitted default, wire value 0. The wire numbers jump from 0 to
-                // 2, and THE_ELVES is 2, so 1 is never produced by this writer.
+                // SLT_DEFAULT is the omitted default, wire value 0. The wire numbers jump from 0 to
+                // 2, and SLT_SHIP_2 is 2, so 1 is never produced by this writer.
                 if (shipType != global::Protocol.ShipLobbyType.SLT_DEFAULT)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, dest);

@@ -632,12 +632,12 @@ namespace Protocol {
                 ProtoBuf.ProtoWriter.WriteUInt64(expiredDate, writer);
             }
             global::Protocol.FriendDungeonType type = message.type;
-            // Daily maps to 0, the default, so it is never written. A reader that finds no field 5
-            // gets Daily back.
+            // FDT_None maps to 0, the default, so it is never written. A reader that finds no field 5
+            // gets FDT_None back.
             if ((type != global::Protocol.FriendDungeonType.FDT_None)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                // The enum-to-wire mapping must match the one in Read: Daily is 0, GuildDaily is 1
-                // and Guild is 2. Any other enum value throws instead of writing an undefined
+                // The enum-to-wire mapping must match the one in Read: FDT_None is 0, FDT_User is 1
+                // and FDT_Gm is 2. Any other enum value throws instead of writing an undefined
                 // number.
                 global::Protocol.FriendDungeonType typeValue = type;
                 if ((typeValue == global::Protocol.FriendDungeonType.FDT_None)) {

@@ -165,7 +165,7 @@ namespace Protocol
         ProtoBuf.ProtoWriter.WriteUInt32(__val_name, writer);
       }
       global::Protocol.MsgGiftSender.GiftSenderType __val_type = instance.type;
-      // SENDER_FIELD is the skipped default, so the SENDER_FIELD case inside this guard is never
+      // GM is the skipped default, so the GM case inside this guard is never
       // reached here. When field 3 is absent, Read does not assign type, and the value is whatever
       // the instance already held.
       if (__val_type != global::Protocol.MsgGiftSender.GiftSenderType.GM)
@@ -310,7 +310,7 @@ namespace Protocol
         ProtoBuf.ProtoWriter.WriteUInt32(__val_uid, writer);
       }
       global::Protocol.MsgGiftTemplate.GiftTemplateType __val_type = instance.type;
-      // GTT_MSG is the default and is not written. Its wire value 1 therefore appears only through
+      // ServerInspection is the default and is not written. Its wire value 1 therefore appears only through
       // the standalone Write below.
       if (__val_type != global::Protocol.MsgGiftTemplate.GiftTemplateType.ServerInspection)
       {
@@ -431,7 +431,7 @@ namespace Protocol
     }
     
     /// <summary>
-    /// The cases must mirror the Write mapping exactly. For example, GTT_RUNE goes out as 12 and
+    /// The cases must mirror the Write mapping exactly. For example, Arena goes out as 12 and
     /// must come back from 12.
     /// </summary>
     private static global::Protocol.MsgGiftTemplate.GiftTemplateType Read(global::Protocol.MsgGiftTemplate.GiftTemplateType instance, ProtoBuf.ProtoReader reader)

@@ -472,7 +472,7 @@ namespace Protocol
 			}
 			MsgClanWallBoardMessage.MessageType msg_type;
 			msg_type = obj.message_type;
-			// UNION is the zero value and is never written, so its case in the switch below cannot
+			// MT_None is the zero value and is never written, so its case in the switch below cannot
 			// be reached from this path.
 			if(msg_type != (Protocol.MsgClanWallBoardMessage.MessageType.MT_None))
 			{
@@ -609,8 +609,8 @@ namespace Protocol
 						}
 						int read_field_number_5;
 						read_field_number_5 = reader.ReadInt32();
-						// UNION is the fallback, which matches the writer skipping UNION; an
-						// absent field 2 therefore reads back as UNION.
+						// MT_None is the fallback, which matches the writer skipping MT_None; an
+						// absent field 2 therefore reads back as MT_None.
 						MsgClanWallBoardMessage.MessageType message_type = MsgClanWallBoardMessage.MessageType.MT_None;
 						if(read_field_number_5 == 0)
 						{
@@ -691,7 +691,7 @@ namespace Protocol
 						}
 						int read_field_number_17;
 						read_field_number_17 = reader.ReadInt32();
-						// EMPTY (0) is the default, matching the writer, which omits it.
+						// CMG_Apprentice (0) is the default, matching the writer, which omits it.
 						ClanMemberGrade member_grade = ClanMemberGrade.CMG_Apprentice;
 						if(read_field_number_17 == 0)
 						{
@@ -806,7 +806,7 @@ namespace Protocol
 		#endregion
 		#region Value serializer: Protocol.MsgClanWallBoardMessage.MessageType
 		/// <summary>
-		/// Writes the bare enum as field 1 with no default skip, so UNION is emitted explicitly as
+		/// Writes the bare enum as field 1 with no default skip, so MT_None is emitted explicitly as
 		/// 0 here.
 		/// </summary>
 		private static void Write(Protocol.MsgClanWallBoardMessage.MessageType val, global::ProtoBuf.ProtoWriter writer)
@@ -831,7 +831,7 @@ namespace Protocol
 			} //end of switch
 		}
 		/// <summary>
-		/// The incoming val is ignored; the result depends only on the number read, with UNION as
+		/// The incoming val is ignored; the result depends only on the number read, with MT_None as
 		/// the fallback before an exception on an unknown value.
 		/// </summary>
 		private static Protocol.MsgClanWallBoardMessage.MessageType Read(Protocol.MsgClanWallBoardMessage.MessageType val, global::ProtoBuf.ProtoReader reader)
@@ -888,7 +888,7 @@ namespace Protocol
 		#region Value serializer: Protocol.MsgClientDeviceInfo
 		/// <summary>
 		/// Every string field in this message is omitted when it is null or empty, and the two
-		/// enums are omitted at their defaults, Android and OUYA.
+		/// enums are omitted at their defaults, AOT_iOS and AMT_AppStore.
 		/// </summary>
 		private static void Write(MsgClientDeviceInfo obj, global::ProtoBuf.ProtoWriter writer)
 		{
@@ -908,8 +908,8 @@ namespace Protocol
 			}
 			AccountOSType val;
 			val = obj.os;
-			// Android counts as the default OS and is skipped, even though its wire value is 1,
-			// not 0; only IOS (wire value 2) ever reaches the stream.
+			// AOT_iOS counts as the default OS and is skipped, even though its wire value is 1,
+			// not 0; only AOT_Android (wire value 2) ever reaches the stream.
 			if(val != (Protocol.AccountOSType.AOT_iOS))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
@@ -937,9 +937,9 @@ namespace Protocol
 			}
 			AccountMarketType market_type;
 			market_type = obj.market;
-			// OUYA is treated as the default market and is never written, so a reader that sees no
-			// field 4 must fall back to OUYA to round-trip; the wire values are not sequential:
-			// OUYA 11, PLAY_STORE 12, APP_STORE 13, ANDROID 31.
+			// AMT_AppStore is treated as the default market and is never written, so a reader that sees no
+			// field 4 must fall back to AMT_AppStore to round-trip; the wire values are not sequential:
+			// AMT_AppStore 11, AMT_PlayStore 12, AMT_ETC 13, AMT_Amazon 31.
 			if(market_type != (Protocol.AccountMarketType.AMT_AppStore))
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);

@@ -455,8 +455,8 @@ namespace Protocol
         }
       }
       MsgContract.Type type = a.type;
-      // Contractor is the default member and is left off the wire; the reader's local defaults to
-      // that same member, so a missing field 7 reads back as contractor.
+      // Default is the default member and is left off the wire; the reader's local defaults to
+      // that same member, so a missing field 7 reads back as Default.
       if (type != MsgContract.Type.Default)
       {
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);

@@ -326,7 +326,7 @@ namespace Protocol {
     }
 
     /// <summary>
-    /// Writes one phase history entry. Zero numbers, null or empty names and CVC_RESULT_NONE are
+    /// Writes one phase history entry. Zero numbers, null or empty names and CVCPR_WIN_BY_DEFAULT are
     /// all omitted, so they read back as the default values.
     /// </summary>
     private static void Write(Protocol.MsgCVCPhaseHistory obj, ProtoBuf.ProtoWriter writer) {
@@ -389,7 +389,7 @@ namespace Protocol {
         ProtoBuf.ProtoWriter.WriteUInt32(num_11, writer);
       }
       global::Protocol.CVCPhaseResult enum_12 = obj.phase_result;
-      // NONE is the zero value and is never written, so the NONE branch of the switch below is not
+      // CVCPR_WIN_BY_DEFAULT is the zero value and is never written, so the CVCPR_WIN_BY_DEFAULT branch of the switch below is not
       // reached from this path.
       if(enum_12 != global::Protocol.CVCPhaseResult.CVCPR_WIN_BY_DEFAULT) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);

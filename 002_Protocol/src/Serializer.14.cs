@@ -61,7 +61,7 @@ namespace Protocol
                 ProtoWriter.EndSubItem(token0, dest);
             }
             MsgDailyBonus.MsgDailyBonusItemShowType val0 = item.show_type;
-            // MDBIST_NORMAL is the default and is omitted. The MDBIST_NORMAL case in the switch
+            // DBIST_Normal is the default and is omitted. The DBIST_Normal case in the switch
             // below can therefore never be reached from this branch.
             if (val0 != MsgDailyBonus.MsgDailyBonusItemShowType.DBIST_Normal)
             {

@@ -34,9 +34,9 @@ namespace Protocol
                 {
                 }
                 MsgDailyBonusReturnUserSequence.Where num2 = __pbn__instance.@where;
-                // The user value is never written; only return_user goes on the wire. A reader
+                // The DBRUSW_Lobby value is never written; only DBRUSW_WorldMap goes on the wire. A reader
                 // with no field 3 therefore leaves where at whatever the new instance starts with,
-                // so user has to stay that initial value or it will not survive a round trip.
+                // so DBRUSW_Lobby has to stay that initial value or it will not survive a round trip.
                 if(num2 != MsgDailyBonusReturnUserSequence.Where.DBRUSW_Lobby)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
@@ -58,7 +58,7 @@ namespace Protocol
                 {
                 }
                 MsgShopItem.ItemType num4 = __pbn__instance.item_type;
-                // Same omission rule as for where: watcher_loads is never written. Any other value
+                // Same omission rule as for where: IT_Gem is never written. Any other value
                 // costs a header byte plus a varint. For example, friend_point is written as 0x20
                 // followed by 93.
                 if(num4 != MsgShopItem.ItemType.IT_Gem)
@@ -659,7 +659,7 @@ namespace Protocol
             return __pbn__instance;
         }
         /// <summary>
-        /// Writes a bare Where as field 1. Unlike the member inside the message, user is written
+        /// Writes a bare Where as field 1. Unlike the member inside the message, DBRUSW_Lobby is written
         /// here too, as the number 1. An unmapped value throws.
         /// </summary>
         private static void Write(MsgDailyBonusReturnUserSequence.Where value1, ProtoBuf.ProtoWriter dest)

@@ -63,7 +63,7 @@ namespace Protocol {
             Protocol.BattleType battle_type;
             battle_type = obj.battle_type;
             // Zero-valued enum default is not assumed here: the field is skipped only when it
-            // equals NewbieStage, so a reader that meets no field 6 must treat NewbieStage as the
+            // equals B_Story, so a reader that meets no field 6 must treat B_Story as the
             // missing value or the round trip changes the stage type.
             if (battle_type != Protocol.BattleType.B_Story)
             {
@@ -77,7 +77,7 @@ namespace Protocol {
                     // kept.
                     switch (tmpEnum)
                     {
-                        // Unreachable while the guard above excludes NewbieStage, but it keeps the
+                        // Unreachable while the guard above excludes B_Story, but it keeps the
                         // table complete and matching the reader's list.
                         case Protocol.BattleType.B_Story:
                             global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);

@@ -24,7 +24,7 @@ namespace Protocol
     		    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
     		    ProtoBuf.ProtoWriter.WriteUInt32(instance.uid, dest);
     		}
-    		// EMPTY is the default and is skipped, so the EMPTY case inside the switch is never
+    		// EVS_Stage is the default and is skipped, so the EVS_Stage case inside the switch is never
     		// reached from here.
     		if(instance.state != MsgEnforcementValue.MsgEnforcementValueState.EVS_Stage)
     		{
@@ -281,7 +281,7 @@ namespace Protocol
                     break;
             }
             // Reached only if ThrowEnumException returns without throwing, and then the result is
-            // EMPTY's default value.
+            // EVS_Stage's default value.
             return default(MsgEnforcementValue.MsgEnforcementValueState);
         }
         
@@ -455,7 +455,7 @@ namespace Protocol
     		    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
     		    ProtoBuf.ProtoWriter.WriteUInt32(instance.substage_uid, dest);
     		}
-    		// SD_NORMAL is the skipped default, so a stage sent with normal difficulty carries no
+    		// SD_Normal is the skipped default, so a stage sent with normal difficulty carries no
     		// field 2.
     		if(instance.difficulty != StageDifficultyType.SD_Normal)
     		{
@@ -566,7 +566,7 @@ namespace Protocol
     		    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
     		    ProtoBuf.ProtoWriter.WriteUInt32(instance.uid, dest);
     		}
-    		// EPT_None is the default slot and is omitted, so the EPT_None case below is
+    		// WEAPON is the default slot and is omitted, so the WEAPON case below is
     		// unreachable from this path.
     		if(instance.part != EquipPartType.WEAPON)
     		{
@@ -593,7 +593,7 @@ namespace Protocol
                         break;
                 }
     		}
-    		// ERT_None is skipped like the other enum defaults. Every other named rarity is
+    		// NONE is skipped like the other enum defaults. Every other named rarity is
     		// written as its number, and undefined values throw.
     		if(instance.rare != EquipRareType.NONE)
     		{

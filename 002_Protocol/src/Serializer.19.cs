@@ -202,7 +202,7 @@ namespace Protocol
 								source.ThrowEnumException(typeof(EquipRareType), num4);
 								// This is reached only if ThrowEnumException returns without
 								// throwing. The field then falls back to the last rarity read in
-								// this message, or USUAL if none was read.
+								// this message, or NONE if none was read.
 								equipRareType2 = equipRareType;
 								break;
 							}

@@ -857,7 +857,7 @@ namespace Protocol{
 
         /// <summary>
         /// Writes an endless-stage battle-start reply. Difficulty is written only for values other
-        /// than Normal.
+        /// than SD_Normal.
         /// </summary>
         static void Write(MsgRspBattleStartInfinite obj, ProtoWriter writer) {
             if(obj.GetType() != typeof(MsgRspBattleStartInfinite)) {
@@ -872,7 +872,7 @@ namespace Protocol{
                 ProtoWriter.EndSubItem(basicInfoToken, writer);
             }
             StageDifficultyType difficulty = obj.difficulty;
-            // Normal is never written, so a reader sees it only as an absent field. Any other
+            // SD_Normal is never written, so a reader sees it only as an absent field. Any other
             // value must be 1, 2 or 3, or the write throws.
             if(difficulty != global::Protocol.StageDifficultyType.SD_Normal)
             {

@@ -266,7 +266,7 @@ namespace Protocol
       {
         TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackage), ((object) a).GetType());
       }
-      // RT_NONE is not written, so a decoder cannot tell RT_NONE apart from a missing field.
+      // RT_None is not written, so a decoder cannot tell RT_None apart from a missing field.
       if ((a.restrict_type != RestrictType.RT_None))
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
@@ -449,7 +449,7 @@ namespace Protocol
       {
         TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackageReward), ((object) a).GetType());
       }
-      // Type_Normal, written on the wire as 1, is the skipped default here, so a reward with
+      // SD_Normal, written on the wire as 1, is the skipped default here, so a reward with
       // normal difficulty carries no field 1.
       if ((a.difficulty != StageDifficultyType.SD_Normal))
       {
@@ -712,7 +712,7 @@ namespace Protocol
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteBoolean(a.is_defense_battle, b);
       }
-      // BEType_None, wire value 0, is skipped. A record with no result therefore has no field 3.
+      // BERT_None, wire value 0, is skipped. A record with no result therefore has no field 3.
       if ((a.battle_result != BattleEndResultType.BERT_None))
       {
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
@@ -773,7 +773,7 @@ namespace Protocol
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteUInt64((ulong) a.battle_date, b);
       }
-      // ACT_USER, wire value 0, is the skipped default. Only ACT_DEFENCE_COPY_USER, wire value 1,
+      // ACT_Normal, wire value 0, is the skipped default. Only ACT_Random, wire value 1,
       // is ever written.
       if ((a.type != ArenaCandidateType.ACT_Normal))
       {
@@ -1088,7 +1088,7 @@ namespace Protocol
         ProtoWriter.WriteUInt32((uint) a.user_profile_icon_uid, b);
       }
       // Both UserCharType and UserCharSkinType start at wire value 1. The skipped defaults,
-      // UCT_NORMAL and UCST_NONE, are both encoded as 1.
+      // UC_Male and UCS_Skin1, are both encoded as 1.
       if ((a.char_type != UserCharType.UC_Male))
       {
         ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);

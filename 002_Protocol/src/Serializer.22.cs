@@ -144,8 +144,8 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp7, writer);
             }
             var tmp8 = obj.reset_method;
-            // kNoReset is the zero value and is not written at all, so an absent field 3 reads
-            // back as kNoReset. Only kPriceNotCountPerDay, value 1, actually reaches the wire
+            // RM_None is the zero value and is not written at all, so an absent field 3 reads
+            // back as RM_None. Only RM_Day, value 1, actually reaches the wire
             // here. Any other enum value throws instead of being sent as a raw number.
             if (tmp8 != global::Protocol.MsgGeneralDungeonStageInfo.ResetMethod.RM_None)
             {
@@ -183,9 +183,9 @@ namespace Protocol
             {
                 foreach(var i in tmp12)
                 {
-                    // Every list entry gets its own header, including kDayNone, because elements
-                    // of a repeated field are never skipped as defaults. For example, [kDay1,
-                    // kDay3] is written as two field 5 headers with the values 1 and 3.
+                    // Every list entry gets its own header, including OD_Mon, because elements
+                    // of a repeated field are never skipped as defaults. For example, [OD_Tue,
+                    // OD_Thu] is written as two field 5 headers with the values 1 and 3.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     switch(i)
                     {
@@ -535,7 +535,7 @@ namespace Protocol
         /// </summary>
         static void Write(global::Protocol.MsgGeneralDungeonStageInfo.OpenDay obj, global::ProtoBuf.ProtoWriter writer)
         {
-            // The header is written even for kDayNone (0), so a standalone value is never empty on
+            // The header is written even for OD_Mon (0), so a standalone value is never empty on
             // the wire.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch(obj)

@@ -689,7 +689,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// The enum is written as its wire number, not its C# ordinal: NORMAL is written as 2 and MAX
+    /// The enum is written as its wire number, not its C# ordinal: CCN_MIN is written as 2 and CCN_MAX
     /// as 40. Any other value throws rather than writing an unreadable number.
     /// </summary>
     private static void Write(MsgInputLengthCondition.ClanChattingNotice obj, global::ProtoBuf.ProtoWriter writer)
@@ -704,7 +704,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// The mapping is the inverse of the writer: 2 maps to NORMAL and 40 maps to MAX. Any other
+    /// The mapping is the inverse of the writer: 2 maps to CCN_MIN and 40 maps to CCN_MAX. Any other
     /// number throws, so the default assignment is only a placeholder.
     /// </summary>
     private static MsgInputLengthCondition.ClanChattingNotice Read(MsgInputLengthCondition.ClanChattingNotice obj, global::ProtoBuf.ProtoReader reader)
@@ -757,7 +757,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// Description lengths use different wire numbers: NORMAL is written as 20 and MAX as 400. Both
+    /// Description lengths use different wire numbers: CD_MIN is written as 20 and CD_MAX as 400. Both
     /// need 2 varint bytes, since each is above 127.
     /// </summary>
     private static void Write(MsgInputLengthCondition.ClanDesc obj, global::ProtoBuf.ProtoWriter writer)
@@ -852,7 +852,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// User names map KOREAN to 4 and ENGLISH to 12. Each fits in a single varint byte.
+    /// User names map UN_MIN to 4 and UN_MAX to 12. Each fits in a single varint byte.
     /// </summary>
     private static void Write(MsgInputLengthCondition.UserName obj, global::ProtoBuf.ProtoWriter writer)
     {

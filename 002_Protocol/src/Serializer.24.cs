@@ -86,8 +86,8 @@ namespace Protocol
                             {
                                 List<StageDifficultyType> list = fieldValue_4;
                                 enumValue = b.ReadInt32();
-                                // Wire numbers start at 1: 1 maps to Normal, 2 to Hard and 3 to
-                                // NightMare. A wire 0 or any other number is rejected instead of
+                                // Wire numbers start at 1: 1 maps to SD_Normal, 2 to SD_Hard and 3 to
+                                // SD_Hell. A wire 0 or any other number is rejected instead of
                                 // being mapped to a default.
                                 switch (enumValue)
                                 {
@@ -309,8 +309,8 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32(fieldValue, b);
             }
             MonsterStatWeightType fieldValue_1 = a.stat_weight_type;
-            // Standard is the default and is left off the wire. A reader that sees no field 2
-            // leaves stat_weight_type untouched. Non-default values are encoded with Custom as
+            // MS_Normal is the default and is left off the wire. A reader that sees no field 2
+            // leaves stat_weight_type untouched. Non-default values are encoded with MS_Special as
             // wire 2, so the wire numbers start at 1.
             if ((fieldValue_1 != MonsterStatWeightType.MS_Normal))
             {
@@ -331,8 +331,8 @@ namespace Protocol
                 }
             }
             MonsterStatType fieldValue_2 = a.stat_type;
-            // HP is the default and is omitted. Unlike the weight type, the stat numbering starts
-            // at 0, so HP would be wire 0 and BlockCooldown wire 5.
+            // MS_None is the default and is omitted. Unlike the weight type, the stat numbering starts
+            // at 0, so MS_None would be wire 0 and MS_Hp wire 5.
             if ((fieldValue_2 != MonsterStatType.MS_None))
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
@@ -397,8 +397,8 @@ namespace Protocol
                             a = fieldValue_8;
                         }
                         fieldValue_2 = b.ReadInt32();
-                        // Wire 1 maps to Standard and 2 to Custom. A 0 or any other number throws,
-                        // even though Standard itself is never written.
+                        // Wire 1 maps to MS_Normal and 2 to MS_Special. A 0 or any other number throws,
+                        // even though MS_Normal itself is never written.
                         switch (fieldValue_2)
                         {
                             case 1:
@@ -426,8 +426,8 @@ namespace Protocol
                             }
                             fieldValue_2 = b.ReadInt32();
                             // This mapping must stay in step with the switch in Write: wire 0
-                            // through 5 map to HP, HPRegeneration, PDefRate, MDefRate, Dodge and
-                            // BlockCooldown.
+                            // through 5 map to MS_None, MS_Attack, MS_Defence, MS_Heal, MS_Balance and
+                            // MS_Hp.
                             switch (fieldValue_2)
                             {
                                 case 0:

@@ -67,13 +67,13 @@ namespace Protocol {
             global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
 
-        // REWARDED is the default item kind and is left off the wire. A reader must therefore
-        // treat an absent field 9 as REWARDED, or the value will not round-trip.
+        // IT_Gem is the default item kind and is left off the wire. A reader must therefore
+        // treat an absent field 9 as IT_Gem, or the value will not round-trip.
         if (obj.item_type != global::Protocol.MsgShopItem.ItemType.IT_Gem)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
             // Each kind maps to a fixed wire number, not its C# numeric value. The wire numbers
-            // are the contract with the other side. For example, RAID_TREASURE_BOX goes out as 50.
+            // are the contract with the other side. For example, IT_BattleContinue goes out as 50.
             // The range jumps from 31 to 50, skips 54, and jumps from 81 to 90. A new enum member
             // needs its own case here with an unused wire number.
             switch (obj.item_type) {

@@ -282,13 +282,13 @@ namespace Protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgLevelupPackage), obj.GetType());
             }
             Protocol.RestrictType restrictType = obj.restrict_type;
-            // NOT is the default and is skipped. So the NOT case in the switch below is never
+            // RT_None is the default and is skipped. So the RT_None case in the switch below is never
             // reached from this branch.
             if (restrictType != Protocol.RestrictType.RT_None)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // Enum members are mapped to explicit wire numbers, so reordering the enum does
-                // not change the bytes. NOT is 0 and FIRST_BOOST is 4.
+                // not change the bytes. RT_None is 0 and RT_Monthly is 4.
                 switch (restrictType)
                 {
                     case Protocol.RestrictType.RT_None:
@@ -355,8 +355,8 @@ namespace Protocol
                         }
                         int value = reader.ReadInt32();
                         Protocol.RestrictType restrict_type;
-                        // Wire number to member: 0 is NOT, 1 is FIRST_CRASH, 2 is ETERNITY, 3 is
-                        // FIRST_INVADE and 4 is FIRST_BOOST, matching Write.
+                        // Wire number to member: 0 is RT_None, 1 is RT_Once, 2 is RT_Period, 3 is
+                        // RT_Weekly and 4 is RT_Monthly, matching Write.
                         if (value != 0)
                         {
                             if (value != 1)
@@ -569,12 +569,12 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32(hint, writer);
             }
             Protocol.MsgLinkBonus.LinkBonusType linkBonusType = obj.link_bonus_type;
-            // ATTACK is treated as the default and skipped, even though it maps to wire number 1
+            // LBT_Element is treated as the default and skipped, even though it maps to wire number 1
             // below. A reader that gets no field 5 restores its own default.
             if (linkBonusType != Protocol.MsgLinkBonus.LinkBonusType.LBT_Element)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-                // Wire numbers start at 1: ATTACK is 1 and ATTACK_STEAL is 5. Zero is never
+                // Wire numbers start at 1: LBT_Element is 1 and LBT_Hidden is 5. Zero is never
                 // written for this field.
                 switch (linkBonusType)
                 {
@@ -609,7 +609,7 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             Protocol.MsgStatusEffect.StatusEffectWhere statusEffectWhere = obj.@where;
-            // IN_NORMAL_BATTLE is the skipped default. The other battle kinds map to 2 through 6
+            // SEW_All is the skipped default. The other battle kinds map to 2 through 6
             // in the order listed.
             if (statusEffectWhere != Protocol.MsgStatusEffect.StatusEffectWhere.SEW_All)
             {
@@ -658,7 +658,7 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32(statusEffectUid, writer);
             }
             Protocol.MsgLinkBonus.LinkBonusTargetType target = obj.target;
-            // ME is the skipped default. ALLY is written as 2 and ENEMY as 3.
+            // LBTT_Target is the skipped default. LBTT_Party is written as 2 and LBTT_Enemy as 3.
             if (target != Protocol.MsgLinkBonus.LinkBonusTargetType.LBTT_Target)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);

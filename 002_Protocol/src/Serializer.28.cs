@@ -4,9 +4,9 @@ namespace Protocol {
         // Only this exact class is serialized here; a derived instance would lose its extra
         // members, so protobuf-net's subtype exception is raised instead.
         if(((object)obj).GetType() != typeof(global::Protocol.MsgLinkBonus.LinkBonusSubTypeValue)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgLinkBonus.LinkBonusSubTypeValue), ((object)obj).GetType());
-        // FLAME is skipped as the default even though it goes out on the wire as 1, not 0. A
+        // ME_None is skipped as the default even though it goes out on the wire as 1, not 0. A
         // reader that finds field 1 absent keeps whatever the constructor set, so this only
-        // round-trips if the constructor also starts element at FLAME.
+        // round-trips if the constructor also starts element at ME_None.
         if(obj.element != MonsterElementType.ME_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); switch(obj.element) {
         case MonsterElementType.ME_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
@@ -32,7 +32,7 @@ namespace Protocol {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.element); break;
         } } else {
         }
-        // GENDER_TYPE_MALE is the default and maps to wire value 0, so an absent field 2 and an
+        // Mon_Gender_Type_None is the default and maps to wire value 0, so an absent field 2 and an
         // explicit 0 both read back as male.
         if(obj.gender != MonsterGenderType.Mon_Gender_Type_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); switch(obj.gender) {
         case MonsterGenderType.Mon_Gender_Type_None:
@@ -47,8 +47,8 @@ namespace Protocol {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.gender); break;
         } } else {
         }
-        // STAT_TYPE_NONE maps to wire value 0 and is never written; a missing field 3 reads back
-        // as NONE only if the object's initial stat_type is NONE.
+        // MS_None maps to wire value 0 and is never written; a missing field 3 reads back
+        // as MS_None only if the object's initial stat_type is MS_None.
         if(obj.stat_type != MonsterStatType.MS_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); switch(obj.stat_type) {
         case MonsterStatType.MS_None:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer);
@@ -71,7 +71,7 @@ namespace Protocol {
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.stat_type); break;
         } } else {
         }
-        // EGG is treated as the default but travels as 1, the same pattern as element. Adding a
+        // ME_1 is treated as the default but travels as 1, the same pattern as element. Adding a
         // member with wire value 0 here would need the reader's switch extended too, or it throws
         // on read.
         if(obj.evolution != MonsterEvolution.ME_1) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); switch(obj.evolution) {
@@ -116,7 +116,7 @@ namespace Protocol {
         case MsgLinkBonus.LinkBonusTargetType.LBTT_Enemy:
           global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
           break;
-        // Only MONSTER=1, PLAYER=2 and CONSTANT=3 are legal; any other value throws instead of
+        // Only LBTT_Target=1, LBTT_Party=2 and LBTT_Enemy=3 are legal; any other value throws instead of
         // producing a number the reader would reject.
         default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
         }
@@ -169,7 +169,7 @@ namespace Protocol {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(obj.count, writer);
         }
-        // ONLY_ONE is wire value 0 and is the skipped default; RANDOM=1 and RANDOM_NO_REP=2 are
+        // TO_None is wire value 0 and is the skipped default; TO_Social=1 and TO_SpecificScene=2 are
         // always written when set.
         if(obj.option != MsgLoadingTemplate.TemplateOption.TO_None) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer); switch(obj.option) {
         case MsgLoadingTemplate.TemplateOption.TO_None:
@@ -776,7 +776,7 @@ namespace Protocol {
             }
         }
         // An empty template message still yields an object with its constructor defaults, such as
-        // option at ONLY_ONE if that is what the constructor sets.
+        // option at TO_None if that is what the constructor sets.
         if((object)obj == null) {
           global::Protocol.MsgLoadingTemplate instance = new global::Protocol.MsgLoadingTemplate();
           global::ProtoBuf.ProtoReader.NoteObject(instance, reader);

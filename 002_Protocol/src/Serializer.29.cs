@@ -7,8 +7,8 @@ namespace Protocol
 	public sealed partial class Serializer : TypeModel
 	{
 		/// <summary>
-		/// Writes the enum as field 1 of a wrapper message; values outside NONE, GRID and
-		/// LARGE_STRING raise an error rather than being written.
+		/// Writes the enum as field 1 of a wrapper message; values outside TO_None, TO_Social and
+		/// TO_SpecificScene raise an error rather than being written.
 		/// </summary>
 		private static void Write(MsgLoadingTemplate.TemplateOption value, ProtoWriter writer)
 		{
@@ -77,13 +77,13 @@ namespace Protocol
 				ProtoWriter.WriteUInt32(num, writer);
 			}
 			MsgLobbyReward.LobbyRewardType lobbyRewardType = value.reward_type;
-			// ONLY_JP is treated as the default and is never written, so a reader that gets no
-			// field 2 must already hold ONLY_JP for the round trip to match.
+			// Tree is treated as the default and is never written, so a reader that gets no
+			// field 2 must already hold Tree for the round trip to match.
 			if (lobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				MsgLobbyReward.LobbyRewardType result = lobbyRewardType;
-				// Always true inside the outer check, so the ONLY_JP branch below cannot run here;
+				// Always true inside the outer check, so the Tree branch below cannot run here;
 				// it mirrors the standalone enum writer.
 				if (result != MsgLobbyReward.LobbyRewardType.Tree)
 				{
@@ -464,7 +464,7 @@ namespace Protocol
 		}
 
 		/// <summary>
-		/// ONLY_JP maps to 1 and EXCEPT_JP to 2; there is no wire value 0 for this enum.
+		/// Tree maps to 1 and Nezz to 2; there is no wire value 0 for this enum.
 		/// </summary>
 		private static void Write(MsgLobbyReward.LobbyRewardType value, ProtoWriter writer)
 		{

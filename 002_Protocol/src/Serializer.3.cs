@@ -173,7 +173,7 @@ namespace Protocol
                             UserCharType char_type = default(UserCharType);
                             switch (value)
                             {
-                                // Wire value 1 maps to CHAR_86 and 2 to CHAR_JAOAH. Any other
+                                // Wire value 1 maps to UC_Male and 2 to UC_Female. Any other
                                 // number, 0 included, throws, so a sender using a new character
                                 // number makes the whole message fail to read.
                                 case 1:
@@ -201,7 +201,7 @@ namespace Protocol
                             UserCharSkinType skin_type = default(UserCharSkinType);
                             switch (value)
                             {
-                                // Skin numbers run 1 to 3 with SKIN_NONE as 1. A wire 0 throws
+                                // Skin numbers run 1 to 3 with UCS_Skin1 as 1. A wire 0 throws
                                 // rather than meaning "no skin".
                                 case 1:
                                     skin_type = UserCharSkinType.UCS_Skin1;
@@ -232,7 +232,7 @@ namespace Protocol
                             switch (value)
                             {
                                 // Unlike the other enums in this file, this one starts at 0: 0 is
-                                // NPC and 1 is USER. Any other number throws.
+                                // ACT_Normal and 1 is ACT_Random. Any other number throws.
                                 case 0:
                                     type = ArenaCandidateType.ACT_Normal;
                                     break;

@@ -173,7 +173,7 @@ namespace Protocol {
         }
 
         /// <summary>
-        /// Writes field 1 with a header every time, even for ATTACK_NEAREST (0). The numbers must
+        /// Writes field 1 with a header every time, even for None (0). The numbers must
         /// match the read mapping both here and in the readers; a value outside the 13 known ones
         /// throws.
         /// </summary>
@@ -260,12 +260,12 @@ namespace Protocol {
             }
 
             MonsterGrade grade = beyond.grade;
-            // Fields 1 and 2 are written only when they differ from N and NONE, so the cases for N
-            // and NONE inside the switches never run; on read, an absent field leaves whatever
+            // Fields 1 and 2 are written only when they differ from MG_1 and ME_None, so the cases for MG_1
+            // and ME_None inside the switches never run; on read, an absent field leaves whatever
             // default the object gives.
             if (grade != MonsterGrade.MG_1) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                // Grades go out as 1 to 6, one above their order in the switch (N is 1, LR is 6).
+                // Grades go out as 1 to 6, one above their order in the switch (MG_1 is 1, MG_6 is 6).
                 // A matching read must map back the same way and must not cast the raw number.
                 switch (grade) {
                     case MonsterGrade.MG_1:
@@ -295,7 +295,7 @@ namespace Protocol {
             MonsterElementType element = beyond.element;
             if (element != MonsterElementType.ME_None) {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-                // Elements go out as 1 to 6 in switch order, NONE as 1 and SHADOW as 6. There is
+                // Elements go out as 1 to 6 in switch order, ME_None as 1 and ME_Dark as 6. There is
                 // no LIGHT here, though the AI type list has ATTACK_ELEMENT_LIGHT.
                 switch (element) {
                     case MonsterElementType.ME_None:

@@ -152,8 +152,8 @@ namespace Protocol
                     {
                         ProtoBuf.ProtoReader.NoteObject(obj = new MsgMonsterBeyond(), source);
                     }
-                    // Grades travel as wire numbers 1 to 6 and map to MONSTER_GRADE_1 through
-                    // MONSTER_GRADE_6. Zero and anything above 6 throw, which means a grade-less
+                    // Grades travel as wire numbers 1 to 6 and map to MG_1 through
+                    // MG_6. Zero and anything above 6 throw, which means a grade-less
                     // message must simply omit field 1.
                     num2 = source.ReadInt32();
                     if (num2 != 1)
@@ -408,15 +408,15 @@ namespace Protocol
             }
 
             StageDifficultyType fieldDifficulty = obj.difficulty;
-            // NORMAL is treated as the default and omitted. The inner test therefore only ever
-            // reaches HARD or VERYHARD, and the wire value 1 is written only if that outer check
+            // SD_Normal is treated as the default and omitted. The inner test therefore only ever
+            // reaches SD_Hard or SD_Hell, and the wire value 1 is written only if that outer check
             // changes.
             if (fieldDifficulty != StageDifficultyType.SD_Normal)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 if (fieldDifficulty != StageDifficultyType.SD_Normal)
                 {
-                    // The wire numbers are fixed: HARD is 2 and VERYHARD is 3. They are chosen
+                    // The wire numbers are fixed: SD_Hard is 2 and SD_Hell is 3. They are chosen
                     // explicitly instead of casting, so the C# enum values may differ from the
                     // wire values.
                     if (fieldDifficulty == StageDifficultyType.SD_Hard)
@@ -453,7 +453,7 @@ namespace Protocol
 
         private static MsgMonsterCaptureData Read(MsgMonsterCaptureData obj, ProtoBuf.ProtoReader source)
         {
-            // Wire numbers 1, 2 and 3 map to NORMAL, HARD and VERYHARD. Any other number throws.
+            // Wire numbers 1, 2 and 3 map to SD_Normal, SD_Hard and SD_Hell. Any other number throws.
             StageDifficultyType fieldDifficulty = default;
             int num;
             while ((num = source.ReadFieldHeader()) > 0)
@@ -706,8 +706,8 @@ namespace Protocol
             }
 
             MsgShopItem.MarkType fieldMark = obj.mark;
-            // MARK_NONE is the default and is not sent. The remaining marks map explicitly to the
-            // wire numbers 2 to 13, in declaration order from MARK_NEW to MARK_MILEAGE_ITEM4.
+            // MT_Common is the default and is not sent. The remaining marks map explicitly to the
+            // wire numbers 2 to 13, in declaration order from MT_Hot to MARK_MILEAGE_ITEM4.
             if (fieldMark != MsgShopItem.MarkType.MT_Common)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);

@@ -231,8 +231,8 @@ namespace Protocol {
       if (value.GetType() != typeof(MsgMonsterType)) {
         TypeModel.ThrowUnexpectedSubtype(typeof(MsgMonsterType), value.GetType());
       }
-      // Attack maps to wire 0, the protobuf default, so it is never written. A message without
-      // field 1 stands for Attack. The Attack case inside the switch only keeps the mapping table
+      // MS_None maps to wire 0, the protobuf default, so it is never written. A message without
+      // field 1 stands for MS_None. The MS_None case inside the switch only keeps the mapping table
       // complete.
       MonsterStatType type_ = value.type;
       if (type_ != MonsterStatType.MS_None) {
@@ -268,9 +268,9 @@ namespace Protocol {
           }
         }
       }
-      // Unlike the stat type, Comprehend maps to wire 1, yet it is still left out when it is the
+      // Unlike the stat type, MS_Normal maps to wire 1, yet it is still left out when it is the
       // value. A reader that finds no field 2 keeps whatever weight_type the object held, so
-      // Comprehend only round-trips if that is the object's starting value.
+      // MS_Normal only round-trips if that is the object's starting value.
       MonsterStatWeightType weight_type = value.weight_type;
       if (weight_type != MonsterStatWeightType.MS_Normal) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
@@ -315,7 +315,7 @@ namespace Protocol {
       // and go to extension data.
       MonsterEvolution evolution = value.evolution;
       if (evolution != MonsterEvolution.ME_1) {
-        // Example: MonsterEvolutionOfficer is sent as tag 0x58 (11 << 3 | 0) followed by varint
+        // Example: ME_3 is sent as tag 0x58 (11 << 3 | 0) followed by varint
         // 0x03.
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         switch (evolution) {
@@ -646,7 +646,7 @@ namespace Protocol {
         ProtoWriter.WriteUInt32(uid, writer);
       }
       MonsterGrade born_grade = value.born_grade;
-      // MonsterGrade0Star is wire 1 and is omitted as the default. Grades 1 to 5 stars go out as 2
+      // MG_1 is wire 1 and is omitted as the default. Grades 1 to 5 stars go out as 2
       // to 6, one above the star count, e.g. 3 stars is varint 4.
       if (born_grade != MonsterGrade.MG_1) {
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);

@@ -257,9 +257,9 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::Protocol.MsgPrice value, ProtoWriter writer) {
 		if(((object)(value).GetType()) != (object)(typeof(global::Protocol.MsgPrice))) ThrowUnexpectedSubtype(typeof(global::Protocol.MsgPrice), ((value).GetType()));
 		PriceType ____type__type = (value.type);
-		// Diamond is never written, even though it maps to wire value 1. A reader leaves type at
-		// the object's own default, so an explicit Diamond survives a round trip only if that
-		// default is Diamond.
+		// P_Gold is never written, even though it maps to wire value 1. A reader leaves type at
+		// the object's own default, so an explicit P_Gold survives a round trip only if that
+		// default is P_Gold.
 		if(____type__type != PriceType.P_Gold) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch(____type__type) {
@@ -289,7 +289,7 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 		int num;
 		while ((num = reader.ReadFieldHeader()) > 0) switch(num) {
 			// The raw number is cast straight into type, so PriceType's numeric values must equal
-			// the wire numbers used in Write, from Diamond = 1 to CardSnatchPoint = 12.
+			// the wire numbers used in Write, from P_Gold = 1 to CardSnatchPoint = 12.
 			case 1 : if(value == null) ProtoReader.NoteObject(value = new global::Protocol.MsgPrice(), reader);
 				value.type = (PriceType)reader.ReadInt32();
 				{
@@ -327,8 +327,8 @@ public sealed partial class Serializer : global::ProtoBuf.Meta.TypeModel {
 			ProtoWriter.WriteUInt32((____uid__uid), writer);
 		}
 		MsgPromise.MsgPromiseType ____type__type = (value.type);
-		// N is never written, even though it maps to wire value 1. As with Diamond in MsgPrice, an
-		// explicit N survives a round trip only if it is the reader's default.
+		// PT_Newbie is never written, even though it maps to wire value 1. As with P_Gold in MsgPrice, an
+		// explicit PT_Newbie survives a round trip only if it is the reader's default.
 		if(____type__type != MsgPromise.MsgPromiseType.PT_Newbie) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			switch(____type__type) {

@@ -167,8 +167,8 @@ namespace Protocol
 		}
 
 		/// <summary>
-		/// Writes the promise kind as field 1. The numbers must match Read: MsgLogin is 1 and
-		/// MsgComment is 2. Any other value throws.
+		/// Writes the promise kind as field 1. The numbers must match Read: PT_Newbie is 1 and
+		/// PT_Return is 2. Any other value throws.
 		/// </summary>
 		private static void Write(global::Protocol.MsgPromise.MsgPromiseType obj, global::ProtoBuf.ProtoWriter writer)
 		{

@@ -15,8 +15,8 @@ namespace Protocol
       if (((object)a).GetType() != typeof(MsgQuestSubCondi))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (MsgQuestSubCondi), ((object) a).GetType());
       MsgQuestSubCondi.SubCondi subCondi = a.sub_condi;
-      // POWER_COST counts as the default for field 1, so a message carrying it writes no field 1
-      // at all. The reader must treat a missing field 1 as POWER_COST.
+      // BattleType counts as the default for field 1, so a message carrying it writes no field 1
+      // at all. The reader must treat a missing field 1 as BattleType.
       if (subCondi != MsgQuestSubCondi.SubCondi.BattleType)
       {
         // Field 1 as a varint has the header byte (1 << 3) | 0 = 8.
@@ -53,8 +53,8 @@ namespace Protocol
           case MsgQuestSubCondi.SubCondi.Revival:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-          // Wire number 11 is never produced. The numbering jumps from 10 for SP_DUNGEON to 12 for
-          // BATTLE_STAGE, so the gap must stay if the reader expects these numbers.
+          // Wire number 11 is never produced. The numbering jumps from 10 for Stage to 12 for
+          // Dungeon, so the gap must stay if the reader expects these numbers.
           case MsgQuestSubCondi.SubCondi.Stage:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
@@ -209,7 +209,7 @@ namespace Protocol
         ProtoBuf.ProtoWriter.WriteUInt32(vUid, b);
       }
       BattleType vBattleType = a.v_battle_type;
-      // NORMAL is the default for field 7 and is omitted. NORMAL maps to wire 1, so wire 0 never
+      // B_Story is the default for field 7 and is omitted. B_Story maps to wire 1, so wire 0 never
       // appears for this field.
       if (vBattleType != BattleType.B_Story)
       {
@@ -270,7 +270,7 @@ namespace Protocol
         }
       }
       MonsterStatWeightType vWeightType = a.v_weight_type;
-      // ACTIVE is the default and is omitted. Only OWN, as wire 2, is ever sent for field 8.
+      // MS_Normal is the default and is omitted. Only MS_Special, as wire 2, is ever sent for field 8.
       if (vWeightType != MonsterStatWeightType.MS_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
@@ -288,7 +288,7 @@ namespace Protocol
         }
       }
       MonsterElementType vElemType = a.v_elem_type;
-      // FIRE is the default for field 9 and is omitted.
+      // ME_None is the default for field 9 and is omitted.
       if (vElemType != MonsterElementType.ME_None)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
@@ -319,7 +319,7 @@ namespace Protocol
       }
       StageDifficultyType vDifficulty = a.v_difficulty;
       // Field 10 and field 13 both carry StageDifficultyType with the same mapping and the same
-      // EASY default. They are separate fields, so setting one does not set the other.
+      // SD_Normal default. They are separate fields, so setting one does not set the other.
       if (vDifficulty != StageDifficultyType.SD_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, b);
@@ -340,7 +340,7 @@ namespace Protocol
         }
       }
       MsgQuestSubCondi.BattleRewardType vRewardType = a.v_reward_type;
-      // KEY is the default for field 11 and is omitted.
+      // Gold is the default for field 11 and is omitted.
       if (vRewardType != MsgQuestSubCondi.BattleRewardType.Gold)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, b);
@@ -373,7 +373,7 @@ namespace Protocol
         }
       }
       MonsterRuneColor vRuneColor = a.v_rune_color;
-      // NONE is the default for field 12. This table starts at wire 0 rather than 1, so the same
+      // MRC_None is the default for field 12. This table starts at wire 0 rather than 1, so the same
       // position means a different number here than in the tables that start at 1.
       if (vRuneColor != MonsterRuneColor.MRC_None)
       {
@@ -395,8 +395,8 @@ namespace Protocol
           case MonsterRuneColor.MRC_Green:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-          // The U, E and L members run in blocks of eight wire numbers: U0 to U7 map to 5 to 12,
-          // E0 to E7 map to 13 to 20, and L1 to L7 map to 21 to 27. L has no zero member.
+          // The U, E and L members run in blocks of eight wire numbers: MRC_Blue to MRC_HealMyHp map to 5 to 12,
+          // MRC_HealMyMp to MRC_Inc_Green_Dec_Blue map to 13 to 20, and MRC_Inc_Red_Dec_Yellow to MRC_Inc_Yellow_Inc_Red map to 21 to 27. L has no zero member.
           case MonsterRuneColor.MRC_Blue:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
@@ -472,7 +472,7 @@ namespace Protocol
         }
       }
       StageDifficultyType vDifficultyType = a.v_difficulty_type;
-      // Field 13 uses the same EASY default as field 10 and is omitted independently of it.
+      // Field 13 uses the same SD_Normal default as field 10 and is omitted independently of it.
       if (vDifficultyType != StageDifficultyType.SD_Normal)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
@@ -493,7 +493,7 @@ namespace Protocol
         }
       }
       MsgShopItem.CategoryType vCategoryType = a.v_category_type;
-      // ALL is the default for field 14 and is omitted.
+      // CT_Cash is the default for field 14 and is omitted.
       if (vCategoryType != MsgShopItem.CategoryType.CT_Cash)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, b);
@@ -541,7 +541,7 @@ namespace Protocol
           case ((global::Protocol.MsgShopItem.CategoryType)14):
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-          // SUMMON_SCROLL jumps to wire 50 instead of following 14. It still fits in a one-byte
+          // CT_Etc jumps to wire 50 instead of following 14. It still fits in a one-byte
           // varint, because values up to 127 take a single byte.
           case MsgShopItem.CategoryType.CT_Etc:
             ProtoBuf.ProtoWriter.WriteInt32(50, b);
@@ -552,7 +552,7 @@ namespace Protocol
         }
       }
       MsgNPCTalkTopic.Scene vNpcScene = a.v_npc_scene;
-      // LOBBY is the default for field 15 and maps to wire 0, like the rune color table.
+      // Quest is the default for field 15 and maps to wire 0, like the rune color table.
       if (vNpcScene != MsgNPCTalkTopic.Scene.Quest)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, b);
@@ -615,7 +615,7 @@ namespace Protocol
         }
       }
       PriceType vPriceType = a.v_price_type;
-      // NONE is the default for field 16 and is omitted, although its table entry maps to wire 1,
+      // P_Gold is the default for field 16 and is omitted, although its table entry maps to wire 1,
       // not 0.
       if (vPriceType != PriceType.P_Gold)
       {
@@ -664,7 +664,7 @@ namespace Protocol
         }
       }
       MsgLobbyReward.LobbyRewardType vLobbyRewardType = a.v_lobby_reward_type;
-      // GACHA_POWER is the default for field 17 and is omitted. Only POWER_SHOP, as wire 2, is
+      // Tree is the default for field 17 and is omitted. Only Nezz, as wire 2, is
       // ever sent.
       if (vLobbyRewardType != MsgLobbyReward.LobbyRewardType.Tree)
       {

@@ -10,7 +10,7 @@ namespace Protocol
         #region Write methods
         /// <summary>
         /// Writes a bare enum as field 1. Unlike the message fields, no value is skipped as a
-        /// default: every member is written, CS_Empty included as 1. An undefined value throws
+        /// default: every member is written, BattleType included as 1. An undefined value throws
         /// instead of going out as a raw number.
         /// </summary>
         private static void Write(global::Protocol.MsgQuestSubCondi.SubCondi a, ProtoBuf.ProtoWriter b)
@@ -51,7 +51,7 @@ namespace Protocol
                     ProtoBuf.ProtoWriter.WriteInt32((int)10, b);
                     break;
                 case Protocol.MsgQuestSubCondi.SubCondi.Dungeon:
-                    // Wire value 11 is never produced: CS_DailyTrainQuality is 10 and CS_VipLevel
+                    // Wire value 11 is never produced: Stage is 10 and Dungeon
                     // jumps to 12. The reader has no case 11 either, so a stream carrying 11 for
                     // this field throws.
                     ProtoBuf.ProtoWriter.WriteInt32((int)12, b);
@@ -324,7 +324,7 @@ namespace Protocol
                 ProtoBuf.ProtoWriter.WriteUInt32((uint)amount, b);
             }
             RewardGrade grade = a.grade;
-            // A grade of Hot writes nothing for field 5, so only NewRelease (2) and LightBrand (3)
+            // A grade of RG_Normal writes nothing for field 5, so only RG_Rare (2) and RG_SuperRare (3)
             // reach the wire from here. When field 5 is absent, the reader leaves a.grade as the
             // constructor set it.
             if (grade != RewardGrade.RG_Normal)
@@ -561,7 +561,7 @@ namespace Protocol
                         int key = b.ReadInt32();
                         switch (key)
                         {
-                            // Wire value 0 is accepted and read as Item.
+                            // Wire value 0 is accepted and read as MONSTER.
                             case 0: _type = Protocol.MsgRandomItem.DataType.MONSTER; break;
                             case 1: _type = Protocol.MsgRandomItem.DataType.ITEM; break;
                             case 2: _type = Protocol.MsgRandomItem.DataType.APPELLATION; break;

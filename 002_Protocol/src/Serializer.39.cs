@@ -8,7 +8,7 @@ namespace Protocol
 	{
 		/// <summary>
 		/// Always emits field 1 and then a wire number, even for MONSTER, whose wire number is 0.
-		/// The kinds map to 0 through 25 in the order tested here, and NON_ALL_ATTACK_UP maps to
+		/// The kinds map to 0 through 25 in the order tested here, and BookForBF maps to
 		/// 99. Wire numbers 26 to 98 belong to no kind.
 		/// </summary>
 		private static void Write(MsgRandomItem.DataType a, ProtoWriter b)
@@ -422,7 +422,7 @@ namespace Protocol
 				ProtoWriter.WriteUInt64(id, b);
 			}
 			MonsterElementType element = a.element;
-			// FIRE is skipped like a default even though its wire number is 1, not 0. A reader
+			// ME_None is skipped like a default even though its wire number is 1, not 0. A reader
 			// that gets no field 2 keeps whatever element the object already has.
 			if (element != MonsterElementType.ME_None)
 			{
@@ -662,7 +662,7 @@ namespace Protocol
 				{
 					ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 					MonsterStatWeightType monsterStatWeightType = current2;
-					// ATK maps to 1 and HP to 2. Nothing maps to 0, so every entry in the list is
+					// MS_Normal maps to 1 and MS_Special to 2. Nothing maps to 0, so every entry in the list is
 					// written.
 					if (monsterStatWeightType != MonsterStatWeightType.MS_Normal)
 					{
@@ -784,7 +784,7 @@ namespace Protocol
 						do
 						{
 							int num3 = b.ReadInt32();
-							// Same mapping as Write: 1 is ATK, 2 is HP, and anything else raises
+							// Same mapping as Write: 1 is MS_Normal, 2 is MS_Special, and anything else raises
 							// an enum error.
 							if (num3 != 1)
 							{

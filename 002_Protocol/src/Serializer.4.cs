@@ -10,12 +10,12 @@ namespace Protocol
       if (((object) ((object) message).GetType()) != typeof (global::Protocol.MsgArenaSpecialReward))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgArenaSpecialReward), ((object) message).GetType());
       global::Protocol.MsgShopItem.ItemType itemType = message.item_type;
-      // Gold is treated as the default and is never put on the stream. A receiver that gets no
-      // field 1 therefore cannot tell Gold apart from an unset item type.
+      // IT_Gem is treated as the default and is never put on the stream. A receiver that gets no
+      // field 1 therefore cannot tell IT_Gem apart from an unset item type.
       if (itemType != global::Protocol.MsgShopItem.ItemType.IT_Gem)
       {
         // The header is written once, before the value is chosen. Field 1 with the varint wire
-        // type gives header byte 0x08, so MonsterBeta goes out as the two bytes 0x08 0x06.
+        // type gives header byte 0x08, so IT_BeyondStone goes out as the two bytes 0x08 0x06.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // These wire numbers must match the Read switch below exactly. The numbering has gaps:
         // nothing maps to 32–49, 54 or 82–89. Any enum value without a case here reaches the
@@ -621,7 +621,7 @@ namespace Protocol
       if (specialReward != null)
       {
         // Field 8 with the length-delimited wire type gives header byte 0x42. The body is produced
-        // by the MsgArenaSpecialReward writer above, so its Gold-omission and enum rules apply
+        // by the MsgArenaSpecialReward writer above, so its IT_Gem-omission and enum rules apply
         // inside this field too.
         ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
         ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem((object) specialReward, writer);

@@ -81,7 +81,7 @@ namespace Protocol
         {
             if (obj.GetType() != typeof(global::Protocol.MsgReward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgReward), obj.GetType());
             global::Protocol.ResourceType _val1 = obj.type;
-            // Gold is treated as the default and is never written, although its wire number is 1.
+            // RT_Exp is treated as the default and is never written, although its wire number is 1.
             // On read, an absent field 1 leaves the object's type as it was created.
             if (_val1 != ResourceType.RT_Exp)
             {
@@ -189,7 +189,7 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.WriteUInt32(_val3, writer);
             }
             global::Protocol.MonsterStatWeightType _val4 = obj.stat_weight_type;
-            // Hp is the skipped default here even though it maps to wire 1. An absent field 4
+            // MS_Normal is the skipped default here even though it maps to wire 1. An absent field 4
             // leaves stat_weight_type as the object was created.
             if (_val4 != MonsterStatWeightType.MS_Normal)
             {
@@ -329,7 +329,7 @@ namespace Protocol
                         break;
                     case 4:
                         if (obj == null) { obj = new global::Protocol.MsgReward(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-                        // Only 1 (Hp) and 2 (Attack) are valid. 0 throws.
+                        // Only 1 (MS_Normal) and 2 (MS_Special) are valid. 0 throws.
                         int _raw4 = reader.ReadInt32();
                         switch (_raw4)
                         {
@@ -374,7 +374,7 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.EndSubItem(_token1, writer);
             }
             global::Protocol.BattleEndResultType _val2 = obj.result;
-            // Victory maps to 0, so skipping it matches the wire default. A reader that sees no
+            // BERT_None maps to 0, so skipping it matches the wire default. A reader that sees no
             // field 2 keeps result at its initial value.
             if (_val2 != BattleEndResultType.BERT_None)
             {
@@ -564,7 +564,7 @@ namespace Protocol
         {
             if (obj.GetType() != typeof(global::Protocol.MsgRspBattleEndClan)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgRspBattleEndClan), obj.GetType());
             global::Protocol.BattleEndResultType _val1 = obj.result;
-            // Victory (wire 0) is the skipped default, as in the arena message.
+            // BERT_None (wire 0) is the skipped default, as in the arena message.
             if (_val1 != BattleEndResultType.BERT_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -53,7 +53,7 @@ namespace Protocol
                             a = msgRspBattleStartInfinite2;
                         }
                         // The wire integer is cast first and checked afterwards.
-                        // ThrowEnumException throws for anything other than EASY, NORMAL or HARD,
+                        // ThrowEnumException throws for anything other than SD_Normal, SD_Hard or SD_Hell,
                         // so the assignment below only ever stores a listed value. A difficulty
                         // added on the sending side fails the whole decode until it is added to
                         // this list, because it is not kept as unknown data.
@@ -285,7 +285,7 @@ namespace Protocol
         }
 
         /// <summary>
-        /// Writes a scenario battle-start reply. Null sub-messages, EASY difficulty and a false
+        /// Writes a scenario battle-start reply. Null sub-messages, SD_Normal difficulty and a false
         /// flag are all left off the wire.
         /// </summary>
         private static void Write(MsgRspBattleStartScenario a, ProtoWriter b)
@@ -311,13 +311,13 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.EndSubItem(token2, b);
             }
             StageDifficultyType difficulty = a.difficulty;
-            // EASY counts as the default and is never written. A reader that sees no field 3
+            // SD_Normal counts as the default and is never written. A reader that sees no field 3
             // leaves difficulty at whatever the target object already held, so both sides have to
             // agree on what a missing difficulty means.
             if (difficulty != StageDifficultyType.SD_Normal)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                // Only NORMAL and HARD get here, because EASY was filtered out just above. The
+                // Only SD_Hard and SD_Hell get here, because SD_Normal was filtered out just above. The
                 // reader casts the raw integer straight back to StageDifficultyType, so the
                 // literals 2 and 3 must equal the enum's numeric values, or a round trip changes
                 // the difficulty.
@@ -703,7 +703,7 @@ namespace Protocol
             if (type != RuneEffectType.RET_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                // ATTACK was filtered out above, so only wire values 1 to 12 go out here. The
+                // RET_None was filtered out above, so only wire values 1 to 12 go out here. The
                 // reader casts the wire integer straight to RuneEffectType, so each literal must
                 // equal that member's numeric value for a round trip to keep the effect type.
                 switch (type)
@@ -769,7 +769,7 @@ namespace Protocol
             if (element != MonsterElementType.ME_None)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                // FIRE was filtered out above, so only wire values 2 to 6 go out here. The reader
+                // ME_None was filtered out above, so only wire values 2 to 6 go out here. The reader
                 // casts straight to MonsterElementType, so each literal must equal that member's
                 // numeric value.
                 switch (element)

@@ -418,7 +418,7 @@ namespace Protocol
         }
 
         /// <summary>
-        /// Writes fields in ascending number order and omits fields holding 0, NONE or ALWAYS. A
+        /// Writes fields in ascending number order and omits fields holding 0, MRC_None or Always. A
         /// message holding only default values therefore encodes as nothing except its extension
         /// data.
         /// </summary>
@@ -452,7 +452,7 @@ namespace Protocol
 
             // field is used, so encode it
             var monsterRuneColor = instance.color;
-            // NONE is skipped, so an absent field 3 leaves color unchanged on read rather than
+            // MRC_None is skipped, so an absent field 3 leaves color unchanged on read rather than
             // resetting it. The 0–27 numbers below must stay identical to the reader's switch. A
             // new colour member needs a case in both places, or writing it throws.
             if (monsterRuneColor != global::Protocol.MonsterRuneColor.MRC_None)
@@ -584,8 +584,8 @@ namespace Protocol
             }
 
             MsgRuneSetEffect.SetEffectCond setEffectCond = instance.cond;
-            // ALWAYS is never written, so a reader leaves cond at whatever the instance already
-            // holds for it. On the wire ALWAYS is 1 and ON_BATTLE is 2. A value of 0 is not a
+            // Always is never written, so a reader leaves cond at whatever the instance already
+            // holds for it. On the wire Always is 1 and EachRoundStart is 2. A value of 0 is not a
             // member and makes the reader throw.
             if (setEffectCond != global::Protocol.MsgRuneSetEffect.SetEffectCond.Always)
             {
@@ -811,8 +811,8 @@ namespace Protocol
                             ProtoReader.NoteObject(instance, source);
                         }
 
-                        // Only 1 and 2 are accepted, matching the writer's encoding of ALWAYS and
-                        // ON_BATTLE. Any other number, including 0, throws.
+                        // Only 1 and 2 are accepted, matching the writer's encoding of Always and
+                        // EachRoundStart. Any other number, including 0, throws.
                         num3 = source.ReadInt32();
                         switch (num3)
                         {
@@ -865,7 +865,7 @@ namespace Protocol
 
         /// <summary>
         /// Unlike the cond member of MsgRuneSetEffect, the standalone writer always emits field 1,
-        /// even for ALWAYS. Its output is therefore never empty.
+        /// even for Always. Its output is therefore never empty.
         /// </summary>
         private static void Write(global::Protocol.MsgRuneSetEffect.SetEffectCond instance, global::ProtoBuf.ProtoWriter dest)
         {

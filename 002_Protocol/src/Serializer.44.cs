@@ -189,7 +189,7 @@ namespace Protocol
                 global::ProtoBuf.ProtoWriter.WriteUInt32(local, dest);
             }
             global::Protocol.ShipModuleType val = obj.type;
-            // ENGINE is the omitted default, just as Bool is for MsgSetting; a missing field 2
+            // SMT_ENGINE is the omitted default, just as Bool is for MsgSetting; a missing field 2
             // leaves the reader's initial type in place.
             if (val != global::Protocol.ShipModuleType.SMT_ENGINE)
             {

@@ -46,7 +46,7 @@ namespace Protocol
 			{
 				MsgShopItem.CategoryType val = obj.category;
 				// This switch fixes each member's wire number, not the enum's underlying C# value.
-				// For example, CATEGORY_SCROLL always goes out as 50, and the peer maps by these
+				// For example, CT_Etc always goes out as 50, and the peer maps by these
 				// exact numbers.
 				if (val != MsgShopItem.CategoryType.CT_Cash)
 				{
@@ -326,7 +326,7 @@ namespace Protocol
 			}
 			{
 				RewardDataType val = obj.data_type;
-				// TYPE_UID is the skipped default, so a reward typed TYPE_UID leaves no field 6 on
+				// RDT_None is the skipped default, so a reward typed RDT_None leaves no field 6 on
 				// the wire.
 				if (val != RewardDataType.RDT_None)
 				{

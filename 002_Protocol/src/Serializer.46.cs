@@ -22,7 +22,7 @@ namespace Protocol
         {
             // Every code goes out as field 1 with varint wire type, and this header is written
             // before the switch checks the value. The tag byte is (1 << 3) | 0 = 8, and each code
-            // here is below 128, so one value costs two bytes. For example, CategorySupply is
+            // here is below 128, so one value costs two bytes. For example, CT_BeyondStone is
             // written as 0x08 0x03.
             ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // The number of members without a case here is the number of values that fail to
@@ -72,8 +72,8 @@ namespace Protocol
                     ProtoWriter.WriteInt32(14, dest);
                     break;
                 case global::Protocol.MsgShopItem.CategoryType.CT_Etc:
-                    // CategoryTest sits at 50, apart from the 1–14 block. The same number 50 also
-                    // stands for ItemType.Soul and WhereType.WhereTest, because codes are only
+                    // CT_Etc sits at 50, apart from the 1–14 block. The same number 50 also
+                    // stands for ItemType.IT_JojeShopRefresh and WhereType.WT_Etc, because codes are only
                     // unique within one enum. Which member a 50 becomes depends on which Read
                     // overload the caller picks.
                     ProtoWriter.WriteInt32(50, dest);
@@ -99,7 +99,7 @@ namespace Protocol
             global::Protocol.MsgShopItem.CategoryType result = default(global::Protocol.MsgShopItem.CategoryType);
             // Only the value is read here, never a field header, so the caller must already have
             // consumed the field-1 tag that the matching Write emits. If the header is left
-            // unread, this would read the tag byte 8 as a code and map it to CategorycostKongy.
+            // unread, this would read the tag byte 8 as a code and map it to CT_ProfileIcon.
             int num = source.ReadInt32();
             // Cases 1–14 mirror the Write switch one to one. Keep both in step when a category is
             // added or renumbered.
@@ -147,7 +147,7 @@ namespace Protocol
                 case 14:
                     result = ((global::Protocol.MsgShopItem.CategoryType)14);
                     break;
-                // This case must stay paired with the Write case for CategoryTest. If one side
+                // This case must stay paired with the Write case for CT_Etc. If one side
                 // changes and the other does not, a value written by this serializer stops reading
                 // back as the same member.
                 case 50:
@@ -266,7 +266,7 @@ namespace Protocol
                     ProtoWriter.WriteInt32(31, dest);
                     break;
                 case global::Protocol.MsgShopItem.ItemType.IT_JojeShopRefresh:
-                    // Soul starts a second block at 50, and the codes from 32 to 49 have no
+                    // IT_JojeShopRefresh starts a second block at 50, and the codes from 32 to 49 have no
                     // member. Reading any of those numbers throws.
                     ProtoWriter.WriteInt32(50, dest);
                     break;
@@ -280,7 +280,7 @@ namespace Protocol
                     ProtoWriter.WriteInt32(53, dest);
                     break;
                 case global::Protocol.MsgShopItem.ItemType.IT_WinkyDisplay:
-                    // Code 54 is skipped between HumanCallItem (53) and GemOneLvup (55). A member
+                    // Code 54 is skipped between IT_MaxExtendMonsterSlot (53) and IT_WinkyDisplay (55). A member
                     // cannot be added at 54 here without also adding it to the Read switch.
                     ProtoWriter.WriteInt32(55, dest);
                     break;
@@ -608,7 +608,7 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// MarkType codes run without gaps from 1 to 13. NoMark is 1, not 0, so an explicit "no
+        /// MarkType codes run without gaps from 1 to 13. MT_Common is 1, not 0, so an explicit "no
         /// mark" still puts a nonzero code on the wire.
         /// </summary>
         private static void Write(global::Protocol.MsgShopItem.MarkType obj, global::ProtoBuf.ProtoWriter dest)
@@ -719,7 +719,7 @@ namespace Protocol
                     result = ((global::Protocol.MsgShopItem.MarkType)13);
                     break;
                 default:
-                    // A code of 0 is rejected even though NoMark exists. NoMark is only reached
+                    // A code of 0 is rejected even though MT_Common exists. MT_Common is only reached
                     // through code 1, and anything above 13 also throws.
                     source.ThrowEnumException(typeof(global::Protocol.MsgShopItem.MarkType), num);
                     break;
@@ -727,7 +727,7 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// WhereType codes skip 6, going from WhereEquip at 5 to WhereIntegral at 7. WhereTest is
+        /// WhereType codes skip 6, going from WT_Setting at 5 to WT_Gacha at 7. WT_Etc is
         /// set apart at 50, and 15–49 are unused.
         /// </summary>
         private static void Write(global::Protocol.MsgShopItem.WhereType obj, global::ProtoBuf.ProtoWriter dest)
@@ -752,7 +752,7 @@ namespace Protocol
                 case global::Protocol.MsgShopItem.WhereType.WT_Setting:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                // WhereIntegral is 7, not 6. The number 6 belongs to no WhereType member, so
+                // WT_Gacha is 7, not 6. The number 6 belongs to no WhereType member, so
                 // writing never produces it and reading it throws.
                 case global::Protocol.MsgShopItem.WhereType.WT_Gacha:
                     ProtoWriter.WriteInt32(7, dest);

@@ -32,7 +32,7 @@ namespace Protocol
 				}
 			}
 			Protocol.MsgShopItemBundle.ResetMethod resetMethod = a.reset_method;
-			// NONE (0) is never written because an absent field reads back as the enum default.
+			// RM_None (0) is never written because an absent field reads back as the enum default.
 			// That keeps a zero reset method off the wire.
 			if (resetMethod != Protocol.MsgShopItemBundle.ResetMethod.RM_None)
 			{

@@ -262,7 +262,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// In StatWeightTypeAndProb, field 1 carries the weight type as a wire number (RED 1, BLUE 2),
+    /// In StatWeightTypeAndProb, field 1 carries the weight type as a wire number (MS_Normal 1, MS_Special 2),
     /// independent of the enum's own numeric values. Field 2 carries the probability as a 4-byte
     /// float.
     /// </summary>
@@ -273,7 +273,7 @@ namespace Protocol
       if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaMonster.StatWeightTypeAndProb), instanceObj.GetType());
       global::Protocol.MonsterStatWeightType statWeightType = instanceObj.stat_weight_type;
-      // RED counts as the default and is not written at all, so a reader ends up with whatever
+      // MS_Normal counts as the default and is not written at all, so a reader ends up with whatever
       // stat_weight_type a new instance starts with.
       if (statWeightType != MonsterStatWeightType.MS_Normal)
       {
@@ -324,7 +324,7 @@ namespace Protocol
               instanceObjOrNull = weightTypeAndProb;
             }
             int fieldValue = source.ReadInt32();
-            // Wire values 1 and 2 map back to RED and BLUE. Anything else throws, so a peer
+            // Wire values 1 and 2 map back to MS_Normal and MS_Special. Anything else throws, so a peer
             // sending a newer enum value breaks the whole read instead of being skipped.
             switch (fieldValue)
             {
@@ -517,7 +517,7 @@ namespace Protocol
       if (instanceObj.GetType() != typeof (global::Protocol.MsgShopItemMetaPromisePackageReward))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.MsgShopItemMetaPromisePackageReward), instanceObj.GetType());
       global::Protocol.RewardDataType dataType = instanceObj.data_type;
-      // RDT_NONE is the default and is omitted, just as RED is for stat weights.
+      // RDT_None is the default and is omitted, just as MS_Normal is for stat weights.
       if (dataType != RewardDataType.RDT_None)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);

@@ -58,7 +58,7 @@ namespace Protocol
             {
                 RewardGrade val = obj.reward_grade;
 
-                // The default skipped here is ONE, not zero. A grade of ONE never reaches the
+                // The default skipped here is RG_Normal, not zero. A grade of RG_Normal never reaches the
                 // wire, so a reader keeps whatever grade its target object already held.
                 if (val != RewardGrade.RG_Normal)
                 {
@@ -68,7 +68,7 @@ namespace Protocol
                         case RewardGrade.RG_Normal: ProtoWriter.WriteInt32((int)val, dest); break;
                         case RewardGrade.RG_Rare: ProtoWriter.WriteInt32((int)val, dest); break;
                         case RewardGrade.RG_SuperRare: ProtoWriter.WriteInt32((int)val, dest); break;
-                        // Any value other than ONE, TWO or THREE, such as an undefined number cast
+                        // Any value other than RG_Normal, RG_Rare or RG_SuperRare, such as an undefined number cast
                         // to RewardGrade, fails the whole write instead of emitting a number the
                         // reader would reject.
                         default: ProtoWriter.ThrowEnumException(dest, val); break;

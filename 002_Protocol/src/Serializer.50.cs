@@ -150,12 +150,12 @@ namespace Protocol {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgShopPurchaseCond), ((object)(a)).GetType());
             }
             global::Protocol.MsgShopPurchaseCond.RuleType e = ((global::Protocol.MsgShopPurchaseCond)(a)).rule;
-            // DAILY is treated as the default and is not written. Read never sets rule when field
-            // 1 is absent, so DAILY survives a round trip only if the object being read into
-            // already holds DAILY.
+            // RT_All is treated as the default and is not written. Read never sets rule when field
+            // 1 is absent, so RT_All survives a round trip only if the object being read into
+            // already holds RT_All.
             if ((e != global::Protocol.MsgShopPurchaseCond.RuleType.RT_All)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                // Wire values start at 1 (DAILY=1 through ACCOUNT=6), so 0 is never a valid wire
+                // Wire values start at 1 (RT_All=1 through RT_AccountLife=6), so 0 is never a valid wire
                 // value and the reader throws on it. A member outside these six throws instead of
                 // being written.
                 switch (((int)(e))) {
@@ -195,8 +195,8 @@ namespace Protocol {
                 global::ProtoBuf.ProtoWriter.WriteInt32(f, b);
             }
             global::Protocol.MsgShopPurchaseCond.WeekValue g = ((global::Protocol.MsgShopPurchaseCond)(a)).week_value;
-            // SUN is the skipped default. Unlike RuleType, week numbers start at 0 (SUN=0 through
-            // SAT=6), matching the reader's mapping.
+            // WV_Mon is the skipped default. Unlike RuleType, week numbers start at 0 (WV_Mon=0 through
+            // WV_Sun=6), matching the reader's mapping.
             if ((g != global::Protocol.MsgShopPurchaseCond.WeekValue.WV_Mon)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
                 switch (((int)(g))) {
@@ -257,7 +257,7 @@ namespace Protocol {
                             global::ProtoBuf.ProtoReader.NoteObject((object) g, b);
                             a = g;
                         }
-                        // Same mapping as the writer, 1 to 6 only. A 0 throws even though DAILY is
+                        // Same mapping as the writer, 1 to 6 only. A 0 throws even though RT_All is
                         // what the writer leaves out.
                         e = b.ReadInt32();
                         switch (e) {
@@ -376,7 +376,7 @@ namespace Protocol {
         }
         /// <summary>
         /// Standalone form, used when a RuleType is the whole value. It always writes a field-1
-        /// header, including for DAILY, unlike the member field in the message writer.
+        /// header, including for RT_All, unlike the member field in the message writer.
         /// </summary>
         private static void Write(global::Protocol.MsgShopPurchaseCond.RuleType a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -445,7 +445,7 @@ namespace Protocol {
             return c;
         }
         /// <summary>
-        /// Standalone form that always writes field 1, so SUN goes out explicitly as 0 here.
+        /// Standalone form that always writes field 1, so WV_Mon goes out explicitly as 0 here.
         /// </summary>
         private static void Write(global::Protocol.MsgShopPurchaseCond.WeekValue a, global::ProtoBuf.ProtoWriter b) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -482,7 +482,7 @@ namespace Protocol {
             }
         }
         /// <summary>
-        /// a is ignored. Wire values 0 to 6 map to SUN through SAT, and anything else throws.
+        /// a is ignored. Wire values 0 to 6 map to WV_Mon through WV_Sun, and anything else throws.
         /// </summary>
         private static global::Protocol.MsgShopPurchaseCond.WeekValue Read(global::Protocol.MsgShopPurchaseCond.WeekValue a, global::ProtoBuf.ProtoReader b) {
             global::Protocol.MsgShopPurchaseCond.WeekValue c = default(global::Protocol.MsgShopPurchaseCond.WeekValue);

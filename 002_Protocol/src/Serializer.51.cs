@@ -9,7 +9,7 @@ namespace Protocol {
         
         /// <summary>
         /// Writes one MsgStage as protobuf fields in ascending field-number order. Scalars equal to
-        /// their default (0, null or empty string, MRC_INVALID, BT_PVE) are left out entirely, so a
+        /// their default (0, null or empty string, MRC_None, B_Story) are left out entirely, so a
         /// record with every field at its default writes only whatever extension data it carries.
         /// </summary>
         private static void Write(MsgStage record, ProtoWriter writer) {
@@ -83,7 +83,7 @@ namespace Protocol {
             }
             {
                 MonsterRuneColor value = record.rewards_rune_color;
-                // MRC_INVALID is the omitted default, so the MRC_INVALID branch of the switch
+                // MRC_None is the omitted default, so the MRC_None branch of the switch
                 // below is never reached from here.
                 if ((value != MonsterRuneColor.MRC_None)) {
                     ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
@@ -216,7 +216,7 @@ namespace Protocol {
             }
             {
                 BattleType value = record.battle_type;
-                // BT_PVE is the omitted default and is written as wire value 1, not 0. A reader
+                // B_Story is the omitted default and is written as wire value 1, not 0. A reader
                 // that finds no field 12 leaves battle_type untouched.
                 if ((value != BattleType.B_Story)) {
                     ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
@@ -440,7 +440,7 @@ namespace Protocol {
                             ProtoReader.NoteObject(value, reader);
                             instance = value;
                         }
-                        // Wire value 0 is accepted and maps to MRC_INVALID, even though the writer
+                        // Wire value 0 is accepted and maps to MRC_None, even though the writer
                         // never emits it.
                         int enumValue = reader.ReadInt32();
                         switch (enumValue) {

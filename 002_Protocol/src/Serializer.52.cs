@@ -30,7 +30,7 @@ namespace Protocol
  ProtoWriter.WriteUInt32(val, writer);
  }}
  {Protocol.MonsterStatWeightType val = obj.monster_weight_type;
- // Normal is skipped as the default, but the reader maps only 1 and 2, so Normal must be 1 on the
+ // MS_Normal is skipped as the default, but the reader maps only 1 and 2, so MS_Normal must be 1 on the
  // wire; if it were 0, an omitted field would still read back as 0 while an explicit 0 would be
  // rejected.
  if ((val != Protocol.MonsterStatWeightType.MS_Normal))
@@ -146,7 +146,7 @@ break;
  ProtoWriter.WriteUInt32(val, writer);
  }}
  {global::Protocol.MsgStageMonster.RareType val = obj.is_rare;
- // NORMAL is omitted as the default; the reader accepts 0 to 4, so an explicit NORMAL still
+ // Normal is omitted as the default; the reader accepts 0 to 4, so an explicit Normal still
  // round-trips if another writer sends it.
  if ((val != global::Protocol.MsgStageMonster.RareType.Normal))
  {
@@ -175,8 +175,8 @@ break;
 }
  }}
  {Protocol.MonsterGrade val = obj.monster_skill_grade;
- // ONE is omitted, and the reader accepts only 1 to 6, so an explicit 0 on the wire throws rather
- // than falling back to ONE.
+ // MG_1 is omitted, and the reader accepts only 1 to 6, so an explicit 0 on the wire throws rather
+ // than falling back to MG_1.
  if ((val != Protocol.MonsterGrade.MG_1))
  {
  ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
@@ -237,7 +237,7 @@ break;
  ProtoWriter.WriteSingle(val, writer);
  }}
  {global::Protocol.MsgStageMonster.MonsterCustomScaleMode val = obj.custom_scale_mode;
- // NONE is omitted as the default; the reader accepts 0 to 3.
+ // ScaleMode_None is omitted as the default; the reader accepts 0 to 3.
  if ((val != global::Protocol.MsgStageMonster.MonsterCustomScaleMode.ScaleMode_None))
  {
  ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
@@ -374,7 +374,7 @@ SubItemToken token = ProtoReader.StartSubItem(reader); global::Protocol.MsgUidAm
  if(obj == null) {MsgStageMonster __newMsg = new MsgStageMonster();ProtoReader.NoteObject(__newMsg, reader);obj = __newMsg;}val = reader.ReadUInt32();obj.mp_fill_count = val;
  break;
  case 25:
- // Starts from the current value so an exception leaves obj unchanged; NORMAL is 0 here, unlike
+ // Starts from the current value so an exception leaves obj unchanged; Normal is 0 here, unlike
  // weight type and grade.
  if(obj == null) {MsgStageMonster __newMsg = new MsgStageMonster();ProtoReader.NoteObject(__newMsg, reader);obj = __newMsg;}var is_rare = obj.is_rare;
  enumValue = reader.ReadInt32();

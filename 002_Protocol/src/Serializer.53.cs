@@ -49,7 +49,7 @@ namespace Protocol {
       MonsterElementType element = message.element;
       if (element != MonsterElementType.ME_None) {
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-// The None case can never run here because the enclosing check already skips None. Any value not
+// The ME_None case can never run here because the enclosing check already skips ME_None. Any value not
 // listed, such as one added to MonsterElementType later, lands in default and throws until a case
 // is added.
 switch (element) {
@@ -105,7 +105,7 @@ case MonsterElementType.ME_Dark:
       MsgStatusEffect.StatusEffectWhere effectWhere = message.where;
       if (effectWhere != MsgStatusEffect.StatusEffectWhere.SEW_All) {
         ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-// The Where_Null case cannot run because of the check above. An unlisted member falls to default
+// The SEW_All case cannot run because of the check above. An unlisted member falls to default
 // and throws.
 switch (effectWhere) {
 default:
@@ -202,7 +202,7 @@ case MsgStatusEffect.Fine_Type.high_def:
       MsgStatusEffect.Target_Team targetTeam = message.target_team;
       if (targetTeam != MsgStatusEffect.Target_Team.default_team) {
         ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-// Team_Null never reaches this switch. Any value other than Team_Enemy or Team_Mine throws.
+// default_team never reaches this switch. Any value other than enemy_team or team throws.
 switch (targetTeam) {
 default:
 	global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, targetTeam);

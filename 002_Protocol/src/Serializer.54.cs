@@ -1200,7 +1200,7 @@ namespace Protocol{
 							ProtoBuf.ProtoReader.NoteObject((object) obj16, source);
 							instance = obj16;
 						}
-						// Timing_Option None has wire value 1, not 0, so a zero here throws like
+						// Timing_Option none has wire value 1, not 0, so a zero here throws like
 						// any other unknown value.
 						int num3 = source.ReadInt32();
 						switch (num3)

@@ -433,14 +433,14 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// Writes a trigger condition as field 1 with its wire code: Damage 1, Heal 2, Attack 3.
+        /// Writes a trigger condition as field 1 with its wire code: SETC_Turn 1, SETC_Hit 2, SETC_Always 3.
         /// This table must stay the exact inverse of the matching Read. If a number changes on one
         /// side only, a value either comes back as a different member or is rejected on reading.
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectTriggerCond x, global::ProtoBuf.ProtoWriter dest)
         {
             // The tag is written before the value is checked. Field 1 with wire type Varint (0)
-            // gives the tag byte (1 << 3) | 0 = 8, so Damage goes out as the two bytes 0x08 0x01.
+            // gives the tag byte (1 << 3) | 0 = 8, so SETC_Turn goes out as the two bytes 0x08 0x01.
             // The field number is always 1 in these Write methods, whatever the value being
             // written.
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -493,7 +493,7 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// Writes a trigger target: Self 1, Target 2, Target_Fixed 3. It must agree with the Read
+        /// Writes a trigger target: SETT_EnemyAttacker 1, SETT_EnemyAll 2, SETT_Me 3. It must agree with the Read
         /// that follows, which accepts the same three codes and no others.
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectTriggerTarget x, global::ProtoBuf.ProtoWriter dest)
@@ -585,7 +585,7 @@ namespace Protocol
                 case global::Protocol.MsgStatusEffect.StatusEffectType.SET_Boss:
                     global::ProtoBuf.ProtoWriter.WriteInt32(12, dest);
                     break;
-                // Block jumps to 21. The matching Read rejects every code between 12 and 21. A new
+                // SET_LeaderBuff jumps to 21. The matching Read rejects every code between 12 and 21. A new
                 // effect type placed in that gap must be added to both methods with the same
                 // number, or it can be written but not read back.
                 case global::Protocol.MsgStatusEffect.StatusEffectType.SET_LeaderBuff:
@@ -669,9 +669,9 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// Writes where an effect applies, using codes 1-6. Normal_And_Battle (5) and All (6) are
-        /// separate codes, not bit combinations of Normal (2) and Battle (3). OR-ing those two
-        /// gives 2 | 3 = 3, which is Battle itself, so these values must never be combined or
+        /// Writes where an effect applies, using codes 1-6. SEW_Clan (5) and SEW_Arena (6) are
+        /// separate codes, not bit combinations of SEW_Story (2) and SEW_Dungeon (3). OR-ing those two
+        /// gives 2 | 3 = 3, which is SEW_Dungeon itself, so these values must never be combined or
         /// masked.
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.StatusEffectWhere x, global::ProtoBuf.ProtoWriter dest)
@@ -703,8 +703,8 @@ namespace Protocol
             }
         }
         /// <summary>
-        /// Accepts exactly the codes 1-6. A reader that gets 5 receives Normal_And_Battle as a
-        /// single member, not Normal and Battle. Zero, negatives and 7 upward are rejected.
+        /// Accepts exactly the codes 1-6. A reader that gets 5 receives SEW_Clan as a
+        /// single member, not SEW_Story and SEW_Dungeon. Zero, negatives and 7 upward are rejected.
         /// </summary>
         private static global::Protocol.MsgStatusEffect.StatusEffectWhere Read(global::Protocol.MsgStatusEffect.StatusEffectWhere x, global::ProtoBuf.ProtoReader source)
         {
@@ -737,7 +737,7 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// Writes the team target: Attacker_Team 1, Defender_Team 2, Raid_Actor 3. It uses the same
+        /// Writes the team target: default_team 1, enemy_team 2, team 3. It uses the same
         /// field-1 varint tag, 0x08, as the other Write methods.
         /// </summary>
         private static void Write(global::Protocol.MsgStatusEffect.Target_Team x, global::ProtoBuf.ProtoWriter dest)
@@ -785,7 +785,7 @@ namespace Protocol
             return result;
         }
         /// <summary>
-        /// Writes the timing option using the contiguous codes 1-11, from Get (1) to ParentCancel
+        /// Writes the timing option using the contiguous codes 1-11, from none (1) to ParentCancel
         /// (11). Every value fits in one varint byte, so each encoded field is two bytes: the tag
         /// 0x08 followed by the code.
         /// </summary>

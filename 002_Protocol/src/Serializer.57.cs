@@ -171,8 +171,8 @@ namespace Protocol {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(obj.uid, writer);
             }
-            // uType is treated as the default and omitted. The number written comes from this
-            // switch (uType 1, uTitle 2), not from the enum's underlying value, and any other
+            // T_Share is treated as the default and omitted. The number written comes from this
+            // switch (T_Share 1, T_Wish 2), not from the enum's underlying value, and any other
             // value throws.
             if(obj.type != Protocol.MsgSuperEvolutionFestivalReward.Type.T_Share) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -182,7 +182,7 @@ namespace Protocol {
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.type); break;
                 }
             }
-            // MASTER is treated as the default and omitted. FRIEND is written as 2, and any other
+            // A_Self is treated as the default and omitted. A_All is written as 2, and any other
             // value throws.
             if(obj.actor != Protocol.MsgSuperEvolutionFestivalReward.Actor.A_Self) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
@@ -273,7 +273,7 @@ namespace Protocol {
             }
         }
         /// <summary>
-        /// Maps the wire number to Actor: 1 is MASTER and 2 is FRIEND. Any other number throws, so
+        /// Maps the wire number to Actor: 1 is A_Self and 2 is A_All. Any other number throws, so
         /// an unlisted Actor value fails to decode instead of falling back to a default.
         /// </summary>
         private static Protocol.MsgSuperEvolutionFestivalReward.Actor Read(Protocol.MsgSuperEvolutionFestivalReward.Actor value, ProtoBuf.ProtoReader reader) {
@@ -295,7 +295,7 @@ namespace Protocol {
             }
         }
         /// <summary>
-        /// Same scheme as Actor: 1 is uType and 2 is uTitle, and any other number throws.
+        /// Same scheme as Actor: 1 is T_Share and 2 is T_Wish, and any other number throws.
         /// </summary>
         private static Protocol.MsgSuperEvolutionFestivalReward.Type Read(Protocol.MsgSuperEvolutionFestivalReward.Type value, ProtoBuf.ProtoReader reader) {
             Protocol.MsgSuperEvolutionFestivalReward.Type result = default(Protocol.MsgSuperEvolutionFestivalReward.Type);

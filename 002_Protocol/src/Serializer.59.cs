@@ -227,8 +227,8 @@ namespace Protocol {
                 ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
             }
             enumVal = instance.booster_type;
-            // None is treated as the default and written as no field at all. Because of this, the
-            // None branch in the switch below is never reached.
+            // NO_BOOSTER is treated as the default and written as no field at all. Because of this, the
+            // NO_BOOSTER branch in the switch below is never reached.
             if ((enumVal != BoosterType.NO_BOOSTER)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 switch (enumVal) {
@@ -241,7 +241,7 @@ namespace Protocol {
                     case BoosterType.INCREASE_APPEAR_BOOSTER:
                         ProtoBuf.ProtoWriter.WriteInt32(((int)(BoosterType.INCREASE_APPEAR_BOOSTER)), dest);
                         break;
-                    // Any BoosterType value outside None, Single and Session throws rather than
+                    // Any BoosterType value outside NO_BOOSTER, EXP_BOOSTER and INCREASE_APPEAR_BOOSTER throws rather than
                     // writing an unknown number. New enum members must be added both here and in
                     // Read.
                     default:
@@ -290,8 +290,8 @@ namespace Protocol {
                         if ((instance == null)) {
                             ProtoBuf.ProtoReader.NoteObject(instance = new MsgUserBooster(), source);
                         }
-                        // The enum travels on the wire as a plain int32: 0 is None, 1 is Single
-                        // and 2 is Session. Any other number throws, so an unknown booster type
+                        // The enum travels on the wire as a plain int32: 0 is NO_BOOSTER, 1 is EXP_BOOSTER
+                        // and 2 is INCREASE_APPEAR_BOOSTER. Any other number throws, so an unknown booster type
                         // fails the whole read instead of going into extension data.
                         int rawVal = source.ReadInt32();
                         switch (rawVal) {

@@ -172,13 +172,13 @@ namespace Protocol
         ProtoWriter.WriteUInt64(findUserId, b);
       }
       FriendDungeonType type = a.type;
-      // FRIEND is the default and is never written. An absent field 4 therefore leaves type at
+      // FDT_None is the default and is never written. An absent field 4 therefore leaves type at
       // whatever the target holds.
       if (type != FriendDungeonType.FDT_None)
       {
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        // The wire numbers are fixed here, not taken from the C# enum: FRIEND=0, CONTRACT=1,
-        // HOUSE=2. A new enum member needs a case here and in Read, or writing it goes to
+        // The wire numbers are fixed here, not taken from the C# enum: FDT_None=0, FDT_User=1,
+        // FDT_Gm=2. A new enum member needs a case here and in Read, or writing it goes to
         // ThrowEnumException.
         switch (type)
         {
@@ -285,7 +285,7 @@ namespace Protocol
         Serializer.Write(monsterSlot, b);
         ProtoWriter.EndSubItem(subItemToken, b);
       }
-      // Unlike FriendDungeonType, this mapping starts at 1: NORMAL=1, HARD=2, HELL=3. NORMAL is
+      // Unlike FriendDungeonType, this mapping starts at 1: SD_Normal=1, SD_Hard=2, SD_Hell=3. SD_Normal is
       // skipped, so an absent field 3 leaves difficulty as the target already holds it.
       StageDifficultyType difficulty = a.difficulty;
       if (difficulty != StageDifficultyType.SD_Normal)

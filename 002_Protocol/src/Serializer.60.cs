@@ -579,8 +579,8 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteUInt32(num2, writer);
       }
       global::Protocol.MsgUserGift.GiftSenderType num3 = instance.sender_type;
-      // GiftSenderTypeUnknown is the default and is never written. The wire values are Unknown=0,
-      // All=1 and Csr=2.
+      // GST_None is the default and is never written. The wire values are GST_None=0,
+      // GST_System=1 and GST_Friend=2.
       if(num3 != global::Protocol.MsgUserGift.GiftSenderType.GST_None) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         switch (num3) {
@@ -607,8 +607,8 @@ namespace Protocol {
         global::ProtoBuf.ProtoWriter.WriteUInt32(num4, writer);
       }
       global::Protocol.MsgUserGift.GiftType num5 = instance.gift_type;
-      // GiftType.None is the default and is skipped, so field 5 appears only for the other
-      // members. Their wire numbers run from RaidBoss=2 to AddShelf=29, and None's own wire number
+      // GiftType.GT_Currency is the default and is skipped, so field 5 appears only for the other
+      // members. Their wire numbers run from GT_Food=2 to AddShelf=29, and GT_Currency's own wire number
       // is 1, not 0.
       if(num5 != global::Protocol.MsgUserGift.GiftType.GT_Currency) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);

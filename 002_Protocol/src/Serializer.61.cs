@@ -54,7 +54,7 @@ namespace Protocol {
                             instance = new MsgUserGift();
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        // Wire value 0 is User. Unknown numbers throw rather than being cast, so a
+                        // Wire value 0 is GST_None. Unknown numbers throw rather than being cast, so a
                         // new sender type needs a case here, in the standalone Read and in Write,
                         // with the same number in all three.
                         var num6 = source.ReadInt32();
@@ -295,7 +295,7 @@ namespace Protocol {
         }
         /// <summary>
         /// Writes a GiftSenderType as a standalone varint under field 1. The tag byte is (1
-        /// &lt;&lt; 3) | 0 = 0x08, so Npc encodes as 0x08 0x02.
+        /// &lt;&lt; 3) | 0 = 0x08, so GST_Friend encodes as 0x08 0x02.
         /// </summary>
         private static void Write(MsgUserGift.GiftSenderType value, global::ProtoBuf.ProtoWriter dest)
         {
@@ -339,7 +339,7 @@ namespace Protocol {
             }
         }
         /// <summary>
-        /// Same framing as the sender type: field 1, varint. Monster is number 13, so it encodes as
+        /// Same framing as the sender type: field 1, varint. GT_Booster is number 13, so it encodes as
         /// 0x08 0x0D.
         /// </summary>
         private static void Write(MsgUserGift.GiftType value, global::ProtoBuf.ProtoWriter dest)
@@ -526,8 +526,8 @@ namespace Protocol {
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
             var stat_weight_type = instance.stat_weight_type;
-            // Any is never written. A reader that sees no field 2 keeps whatever stat_weight_type
-            // its target already holds. Jigab goes out as tag (2 << 3) | 0 = 0x10 followed by
+            // MS_Normal is never written. A reader that sees no field 2 keeps whatever stat_weight_type
+            // its target already holds. MS_Special goes out as tag (2 << 3) | 0 = 0x10 followed by
             // 0x02.
             if (stat_weight_type != MonsterStatWeightType.MS_Normal)
             {
@@ -589,7 +589,7 @@ namespace Protocol {
                             global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Only wire values 1 and 2 are accepted; 0 and anything else throw. An
-                        // explicit Any arriving as 1 is therefore still read.
+                        // explicit MS_Normal arriving as 1 is therefore still read.
                         var num2 = source.ReadInt32();
                         switch (num2)
                         {

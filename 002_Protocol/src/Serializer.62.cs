@@ -188,7 +188,7 @@ namespace Protocol {
 		private static void Write(MsgUserMeta instance, ProtoWriter dest) {
 			if (instance.GetType() != typeof(MsgUserMeta)) ThrowUnexpectedSubtype(typeof(MsgUserMeta), instance.GetType());
 			var tmp0 = instance.type;
-			// The default member _ is never written, so a missing field 1 leaves type at its
+			// The default member UMT_All is never written, so a missing field 1 leaves type at its
 			// default.
 			if (tmp0 != UserMetaType.UMT_All) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -237,7 +237,7 @@ namespace Protocol {
 				}
             }
 			var tmp1 = instance.value_type;
-			// Wire numbers for UserMetaValueType start at 1, so _ maps to 1, not 0. Because _ is
+			// Wire numbers for UserMetaValueType start at 1, so UMVT_Bool maps to 1, not 0. Because UMVT_Bool is
 			// skipped by this check, this writer never sends 1.
 			if (tmp1 != UserMetaValueType.UMVT_Bool) {
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);

@@ -471,7 +471,7 @@ namespace Protocol
 
 		/// <summary>
 		/// Defaults are skipped as elsewhere. For the enum fields the skipped value is the member
-		/// checked first: M, Hp, TYPE_MIN, Monster and Base.
+		/// checked first: MG_1, MS_Normal, MS_None, UC_Male and UCS_Skin1.
 		/// </summary>
 		private static void Write(MsgUserProfileData obj, ProtoWriter writer)
 		{

@@ -27,7 +27,7 @@ namespace Protocol
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // The wire number comes from this switch, not from the C# enum member's numeric
-                // value, so reordering the enum leaves the bytes unchanged. Example: GRADE_MANAGER
+                // value, so reordering the enum leaves the bytes unchanged. Example: CMG_ViceMaster
                 // goes out as 2. A value with no case here throws instead of being sent.
                 switch (obj.join_member_grade)
                 {
@@ -235,7 +235,7 @@ namespace Protocol
             if (obj.GetType() != typeof(Protocol.ReqArenaCandidates))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqArenaCandidates), obj.GetType());
 
-            // ARENA_TYPE_DAILY maps to 0, the default, and is omitted. A missing field 1 leaves
+            // RT_Get maps to 0, the default, and is omitted. A missing field 1 leaves
             // type as it was before reading.
             if (obj.type != Protocol.RefreshArenaCandidatesType.RT_Get)
             {
@@ -327,7 +327,7 @@ namespace Protocol
             if (obj.GetType() != typeof(Protocol.ReqBattleContinue))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqBattleContinue), obj.GetType());
 
-            // Auto is the value left off the wire, yet Auto maps to 1, not 0. When field 1 is
+            // B_Story is the value left off the wire, yet B_Story maps to 1, not 0. When field 1 is
             // absent, the reader never assigns battle_type, so it keeps whatever value the new
             // instance starts with.
             if (obj.battle_type != Protocol.BattleType.B_Story)
@@ -484,7 +484,7 @@ namespace Protocol
             if (obj.GetType() != typeof(Protocol.ReqBattleEnd))
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ReqBattleEnd), obj.GetType());
 
-            // This uses the same table as ReqBattleContinue, and Auto is never put on the wire.
+            // This uses the same table as ReqBattleContinue, and B_Story is never put on the wire.
             if (obj.battle_type != Protocol.BattleType.B_Story)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -20,14 +20,14 @@ namespace Protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqPushSetting), obj.GetType());
             }
             AccountPushSetting val = default(AccountPushSetting);
-            // All is the default and is never put on the wire. A reader that sees no field 1 keeps
-            // the value the constructor gave, so both sides must agree that All is the default.
+            // APS_Block is the default and is never put on the wire. A reader that sees no field 1 keeps
+            // the value the constructor gave, so both sides must agree that APS_Block is the default.
             // Changing the default here without changing the message type would silently change
             // how absent fields decode.
             if ((val = obj.push_alarm)!= AccountPushSetting.APS_Block)
             {
-                // Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. For example, Guild
-                // encodes as 08 01 and None as 08 03.
+                // Field 1 as a varint has the header byte (1 << 3) | 0 = 0x08. For example, APS_Night
+                // encodes as 08 01 and APS_Always as 08 03.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 switch(val)
                 {
@@ -51,12 +51,12 @@ namespace Protocol
                 }
             }
             AccountOSType val2 = default(AccountOSType);
-            // The skipped default is OsIos, whose wire number is 1, not 0. An absent field 2
-            // therefore means OsIos, not "unset". A reader that assumes proto3 zero defaults would
+            // The skipped default is AOT_iOS, whose wire number is 1, not 0. An absent field 2
+            // therefore means AOT_iOS, not "unset". A reader that assumes proto3 zero defaults would
             // see a different value.
             if ((val2 = obj.os)!= AccountOSType.AOT_iOS)
             {
-                // The header for field 2 as a varint is (2 << 3) | 0 = 0x10. For example, OsAos
+                // The header for field 2 as a varint is (2 << 3) | 0 = 0x10. For example, AOT_Android
                 // encodes as 10 02.
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(val2)
@@ -203,8 +203,8 @@ namespace Protocol
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqQuestClientEvent), obj.GetType());
             }
             MsgQuest.MainCondi val = default(MsgQuest.MainCondi);
-            // Level, wire number 1, is the skipped default. A reader that sees no field 1 keeps
-            // the constructor value, which must therefore be Level for the round trip to hold.
+            // UserLevelUp, wire number 1, is the skipped default. A reader that sees no field 1 keeps
+            // the constructor value, which must therefore be UserLevelUp for the round trip to hold.
             if ((val = obj.main_condi)!= MsgQuest.MainCondi.UserLevelUp)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -249,8 +249,8 @@ namespace Protocol
                     case MsgQuest.MainCondi.BattleContWin:
                         ProtoWriter.WriteInt32((int)11, writer);
                         break;
-                    // NONE is wire number 13, not 0. It is still written explicitly, because only
-                    // Level is treated as the default.
+                    // SetRune is wire number 13, not 0. It is still written explicitly, because only
+                    // UserLevelUp is treated as the default.
                     case MsgQuest.MainCondi.SetRune:
                         ProtoWriter.WriteInt32((int)13, writer);
                         break;
@@ -398,10 +398,10 @@ namespace Protocol
                 }
             }
             MsgNPCTalkTopic.Scene val2 = default(MsgNPCTalkTopic.Scene);
-            // TutorialBefore, wire number 0, is the skipped default for field 2.
+            // Quest, wire number 0, is the skipped default for field 2.
             if ((val2 = obj.v_npc_scene)!= MsgNPCTalkTopic.Scene.Quest)
             {
-                // The header for field 2 as a varint is 0x10. For example, QuestFinish encodes as
+                // The header for field 2 as a varint is 0x10. For example, Association encodes as
                 // 10 0B.
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 switch(val2)

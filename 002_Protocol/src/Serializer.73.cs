@@ -88,7 +88,7 @@ namespace Protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(ReqReceiveAllUserGift), obj.GetType());
       }
       MsgUserGift.GiftSenderType senderType = obj.gift_sender_type;
-      // UNKNOWN is omitted as the default. A missing field 1 leaves gift_sender_type untouched on
+      // GST_None is omitted as the default. A missing field 1 leaves gift_sender_type untouched on
       // read, so it round-trips as the default.
       if (senderType != MsgUserGift.GiftSenderType.GST_None)
       {
@@ -553,7 +553,7 @@ namespace Protocol
         TypeModel.ThrowUnexpectedSubtype(typeof(ReqRefreshDungeonHistory), obj.GetType());
       }
       RefreshDungeonType type = obj.type;
-      // RDT_ALL is the omitted default. When field 1 is absent, the reader never assigns type, so
+      // RT_Dungeon is the omitted default. When field 1 is absent, the reader never assigns type, so
       // the object keeps its initial value.
       if (type != RefreshDungeonType.RT_Dungeon)
       {

@@ -262,7 +262,7 @@ namespace Protocol {
 
         static void Write(ReqSelectStageSceneFooter obj, ProtoBuf.ProtoWriter dest) {
             if(obj.GetType() != typeof(ReqSelectStageSceneFooter)) ThrowUnexpectedSubtype(typeof(ReqSelectStageSceneFooter), obj.GetType());
-            // RDT_TowerDiff1 counts as the default and is never written, so a reader that finds no
+            // RT_Dungeon counts as the default and is never written, so a reader that finds no
             // field 1 leaves dungeon_type as it already was.
             if(obj.dungeon_type != RefreshDungeonType.RT_Dungeon) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

@@ -112,8 +112,8 @@ namespace Protocol
 			}
 
 			global::Protocol.IngameShopType shop_type__ = obj.shop_type;
-			// IreneShop is treated as the "absent" value and is never written. A reader that sees
-			// no field 5 leaves shop_type as the constructor set it, so IreneShop must stay the
+			// IST_Normal_Shop is treated as the "absent" value and is never written. A reader that sees
+			// no field 5 leaves shop_type as the constructor set it, so IST_Normal_Shop must stay the
 			// default for purchases from that shop to survive a round trip.
 			if(shop_type__ != global::Protocol.IngameShopType.IST_Normal_Shop)
 			{
@@ -227,9 +227,9 @@ namespace Protocol
 			if (obj.GetType() != typeof(global::Protocol.ReqShopPurchase.ReceiptInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.ReqShopPurchase.ReceiptInfo), obj.GetType());	
 		
 			global::Protocol.AppStore store__ = obj.store;
-			// GooglePlay is never written because absence stands for it. The receiving side must
-			// treat a missing field 1 as GooglePlay, and ReceiptInfo's default must stay
-			// GooglePlay.
+			// AS_UnityEditor is never written because absence stands for it. The receiving side must
+			// treat a missing field 1 as AS_UnityEditor, and ReceiptInfo's default must stay
+			// AS_UnityEditor.
 			if(store__ != global::Protocol.AppStore.AS_UnityEditor)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -437,8 +437,8 @@ namespace Protocol
 			if (obj.GetType() != typeof(global::Protocol.ReqSNSLogin)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.ReqSNSLogin), obj.GetType());	
 		
 			global::Protocol.AccountPlatformType sns_type__ = obj.sns_type;
-			// Facebook is never written because absence stands for it. The reader keeps the
-			// constructor's sns_type when field 1 is missing, so Facebook must remain the default.
+			// APT_None is never written because absence stands for it. The reader keeps the
+			// constructor's sns_type when field 1 is missing, so APT_None must remain the default.
 			if(sns_type__ != global::Protocol.AccountPlatformType.APT_None)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -490,7 +490,7 @@ namespace Protocol
 
 			global::Protocol.ReqSNSLogin.Option option__ = obj.option;
 			// default(Option) is the enum's zero, so zero is never sent. The reader maps wire 0 to
-			// New, so New must stay the zero member, or a New that was sent and a New that was
+			// None, so None must stay the zero member, or a None that was sent and a None that was
 			// left out would decode differently.
 			if(option__ != default(global::Protocol.ReqSNSLogin.Option))
 			{
@@ -640,7 +640,7 @@ namespace Protocol
 		private static void Write(global::Protocol.ReqSNSLogin.Option obj, global::ProtoBuf.ProtoWriter writer)
 		{
 
-			// Used for an Option standing alone. Here field 1 is always written, including New,
+			// Used for an Option standing alone. Here field 1 is always written, including None,
 			// unlike field 4 of ReqSNSLogin, where the zero value is left out.
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(obj)

@@ -24,8 +24,8 @@ namespace Protocol
                 ProtoWriter.WriteUInt64(userMonsterId, writer);
             }
             EquipPartType partType = value.part_type;
-            // NONE is the default and is skipped, so it never reaches the switch below. An absent
-            // field 2 reads back as NONE.
+            // WEAPON is the default and is skipped, so it never reaches the switch below. An absent
+            // field 2 reads back as WEAPON.
             if (partType != EquipPartType.WEAPON)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);

@@ -78,7 +78,7 @@ namespace Protocol
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
 				ProtoBuf.ProtoWriter.WriteString(a.private_key, b);
 			}
-			// LIAR is treated as the default and never written, so a reader that finds no field 3
+			// APT_None is treated as the default and never written, so a reader that finds no field 3
 			// keeps whatever platform_type the target object already held.
 			if (a.platform_type != AccountPlatformType.APT_None)
 			{
@@ -552,7 +552,7 @@ namespace Protocol
 		{
 			// Only returned as is when ThrowEnumException does not throw.
 			ResourceType result = default(ResourceType);
-			// For example, a wire value of 205 yields RES_TYPE_MONSTER_ITEM_WL, and 12 or 102
+			// For example, a wire value of 205 yields RT_Rune, and 12 or 102
 			// reaches the default case and throws.
 			int num = b.ReadInt32();
 			switch (num)

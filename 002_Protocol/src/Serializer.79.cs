@@ -53,7 +53,7 @@ namespace Protocol {
                     case 3:
                     if(instance == null) { ProtoReader.NoteObject(instance = new Protocol.RspBattleRealStart(), source); }
                     // Wire values are mapped one by one and not cast, so renumbering the C# enum
-                    // does not change the protocol. For example, wire 5 reads as BT_Arena. Wire 0
+                    // does not change the protocol. For example, wire 5 reads as B_DayRuneDungeon. Wire 0
                     // and anything above 16 throw.
                     int tmpEnum0 = source.ReadInt32();
                     switch(tmpEnum0)
@@ -222,12 +222,12 @@ namespace Protocol {
             // carry, so it throws instead of losing them silently.
             if((object)instance.GetType() != (object)typeof(Protocol.RspBattleStart)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.RspBattleStart), instance.GetType()); }
             Protocol.BattleType val = (Protocol.BattleType)instance.battle_type;
-            // BT_Normal counts as the default and is not written. Read leaves battle_type
-            // untouched when field 1 is absent, so BT_Normal survives a round trip only when a new
+            // B_Story counts as the default and is not written. Read leaves battle_type
+            // untouched when field 1 is absent, so B_Story survives a round trip only when a new
             // RspBattleStart starts with that value.
             if(val != Protocol.BattleType.B_Story){
                 // The header for field 1 as a varint is the single byte 0x08. For example,
-                // BT_Arena goes out as 08 05.
+                // B_DayRuneDungeon goes out as 08 05.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch(val){
                     case Protocol.BattleType.B_Story:

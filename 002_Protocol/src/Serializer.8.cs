@@ -41,13 +41,13 @@ namespace Protocol {
       // uid 5 takes 4 bytes here, where a varint would take 1. The reader reads the field by the
       // wire type in its header, so this choice must match on both sides.
       if(message.uid != default(uint)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer); global::ProtoBuf.ProtoWriter.WriteUInt32(message.uid, writer); }
-      // LOGIN is treated as the default and is never written. When the field is absent, the reader
+      // TCT_Share is treated as the default and is never written. When the field is absent, the reader
       // leaves whatever value the new instance starts with. The switch maps each member to a fixed
-      // wire number (LOGIN 1, CRYSTAL_COLLECTION 2, CAPTURE_POINT_COLLECTION 3). Reordering the C#
+      // wire number (TCT_Share 1, TCT_Wish 2, TCT_CaptureSuccess 3). Reordering the C#
       // enum therefore does not change the wire, but any member without a case throws.
       if(message.type != MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_Share) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); switch (message.type) { case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_Share: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_Wish: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_CaptureSuccess: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, message.type); break; } }
-      // Same scheme as type. ATTACKER is skipped as the default, and the wire numbers are ATTACKER
-      // 1 and DEFENDER 2.
+      // Same scheme as type. TCA_Self is skipped as the default, and the wire numbers are TCA_Self
+      // 1 and TCA_All 2.
       if(message.actor != MsgCaptureFestivalTicketCondition.TicketConditionActor.TCA_Self) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer); switch (message.actor) { case MsgCaptureFestivalTicketCondition.TicketConditionActor.TCA_Self: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case MsgCaptureFestivalTicketCondition.TicketConditionActor.TCA_All: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, message.actor); break; } }
       // Zero values are skipped, so a count of 0 and a missing count read back the same.
       if(message.count != default(uint)) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer); global::ProtoBuf.ProtoWriter.WriteUInt32(message.count, writer); }
@@ -90,8 +90,8 @@ namespace Protocol {
     private static global::Protocol.MsgCaptureFestivalTicketCondition.TicketConditionActor Read(global::Protocol.MsgCaptureFestivalTicketCondition.TicketConditionActor value, global::ProtoBuf.ProtoReader reader) { int number = reader.ReadInt32(); switch (number) { case 1: value = MsgCaptureFestivalTicketCondition.TicketConditionActor.TCA_Self; break; case 2: value = MsgCaptureFestivalTicketCondition.TicketConditionActor.TCA_All; break; default: reader.ThrowEnumException(typeof(global::Protocol.MsgCaptureFestivalTicketCondition.TicketConditionActor), number); break; }
     return value; }
     /// <summary>
-    /// This writes a bare type value under field 1, with LOGIN 1, CRYSTAL_COLLECTION 2 and
-    /// CAPTURE_POINT_COLLECTION 3.
+    /// This writes a bare type value under field 1, with TCT_Share 1, TCT_Wish 2 and
+    /// TCT_CaptureSuccess 3.
     /// </summary>
     private static void Write(global::Protocol.MsgCaptureFestivalTicketCondition.TicketConditionType value, global::ProtoBuf.ProtoWriter writer) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); switch (value) { case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_Share: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_Wish: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case MsgCaptureFestivalTicketCondition.TicketConditionType.TCT_CaptureSuccess: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break; } }
     /// <summary>

@@ -637,7 +637,7 @@ namespace Protocol {
             if (obj.contract_status != default(global::Protocol.MsgContract.Status)) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 var value = obj.contract_status;
-                // Each member maps to a fixed wire number: None 0, Finished 1, Canceled 2. Any
+                // Each member maps to a fixed wire number: CB_Unavailable 0, CB_Available 1, CB_OnContract 2. Any
                 // other value, such as (Status)7, throws instead of being sent.
                 switch (value) {
                     default:
@@ -750,7 +750,7 @@ namespace Protocol {
                 var value = obj.contract_status;
                 switch (value) {
                     default:
-                        // Values outside None, Finished and Canceled throw here rather than
+                        // Values outside CB_Unavailable, CB_Available and CB_OnContract throw here rather than
                         // writing a number a reader would reject.
                         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
                         break;

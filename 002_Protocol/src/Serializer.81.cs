@@ -653,8 +653,8 @@ namespace Protocol {
                 TypeModel.ThrowUnexpectedSubtype(typeof(RspDarkContract), obj.GetType());
             }
             MsgContract.Status contract_status = obj.contract_status;
-            // NOT_PURCHASED (0) counts as the default and is not written. A reader then sees no
-            // field 1 and keeps whatever contract_status the target object already had. ONGOING
+            // CB_Unavailable (0) counts as the default and is not written. A reader then sees no
+            // field 1 and keeps whatever contract_status the target object already had. CB_Available
             // goes out as 08 01.
             if ((contract_status != MsgContract.Status.CB_Unavailable)) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);

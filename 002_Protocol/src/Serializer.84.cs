@@ -475,8 +475,8 @@ namespace Protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(RspGetClanSeasonHistory), obj.GetType());
             }
             ClanBattleSeasonState season_state = obj.season_state;
-            // None is the zero value, so it is omitted like any other default. A reader that finds
-            // field 1 absent ends up with None again.
+            // CBSS_Not_Clan_Join is the zero value, so it is omitted like any other default. A reader that finds
+            // field 1 absent ends up with CBSS_Not_Clan_Join again.
             if (season_state != ClanBattleSeasonState.CBSS_Not_Clan_Join)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -521,7 +521,7 @@ namespace Protocol
 
         private static RspGetClanSeasonHistory Read(RspGetClanSeasonHistory obj, ProtoReader reader)
         {
-            // The state starts at None so that an absent field 1 keeps the default. This local is
+            // The state starts at CBSS_Not_Clan_Join so that an absent field 1 keeps the default. This local is
             // only copied to the object when field 1 is present.
             ClanBattleSeasonState seasonState = ClanBattleSeasonState.CBSS_Not_Clan_Join;
             int num2;
@@ -538,7 +538,7 @@ namespace Protocol
                             obj = history;
                         }
                         // The value arrives as a signed varint and is mapped back by number. 2
-                        // gives Campagin, and 3 gives Max.
+                        // gives CBSS_Not_Join, and 3 gives CBSS_Join.
                         int num = reader.ReadInt32();
                         switch (num)
                         {
@@ -729,7 +729,7 @@ namespace Protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof(RspGetCVCHistory), obj.GetType());
             }
             CVCHistoryType type = obj.type;
-            // MY is the zero value and is never written, so an absent field means MY.
+            // CHT_Attack is the zero value and is never written, so an absent field means CHT_Attack.
             if (type != CVCHistoryType.CHT_Attack)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -780,7 +780,7 @@ namespace Protocol
                             ProtoReader.NoteObject(history, reader);
                             obj = history;
                         }
-                        // 0 maps to MY and 1 maps to OTHER_CLAN. Any other number throws rather
+                        // 0 maps to CHT_Attack and 1 maps to CHT_Defence. Any other number throws rather
                         // than being preserved.
                         int num = reader.ReadInt32();
                         switch (num)

@@ -9,10 +9,10 @@ namespace Protocol{
 			// have no field numbers here.
 			if(obj.GetType() != typeof(global::Protocol.RspRefreshDungeonHistory)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.RspRefreshDungeonHistory), obj.GetType());
 			global::Protocol.RefreshDungeonType val_type = obj.type;
-			// RefreshDungeon_UserHarmonica is the value left off the wire, not the enum member
+			// RT_Dungeon is the value left off the wire, not the enum member
 			// numbered zero. Read assigns type only when field 1 arrives. A message without field
 			// 1 therefore keeps whatever type the newly built object holds, so this omission
-			// round-trips only if that initial value is RefreshDungeon_UserHarmonica.
+			// round-trips only if that initial value is RT_Dungeon.
 			if (val_type != global::Protocol.RefreshDungeonType.RT_Dungeon)
 			{
 				ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, writer);
@@ -199,7 +199,7 @@ namespace Protocol{
 				ProtoWriter.EndSubItem(token_clan_data, writer);
 			}
 			global::Protocol.ClanBattleSeasonState val_season_state = obj.season_state;
-			// NONE, wire value 0, is the default and is not written. Read assigns season_state
+			// CBSS_Not_Clan_Join, wire value 0, is the default and is not written. Read assigns season_state
 			// only when field 2 arrives, so a missing field leaves the value the object was built
 			// with.
 			if (val_season_state != ClanBattleSeasonState.CBSS_Not_Clan_Join)

@@ -43,7 +43,6 @@ namespace Protocol {
 						if((object)a == null) { RspFriendArenaDefenseMonsters _a = new RspFriendArenaDefenseMonsters(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
                         // Elements are appended, so reading into an object that already has a list
                         // extends it.
-                        if (a.arena_monsters == null) a.arena_monsters = new List<MsgArenaMonster>();
                         {
                         MsgArenaMonster field;
                         int fieldNumber2 = b.FieldNumber;

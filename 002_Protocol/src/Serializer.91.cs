@@ -626,7 +626,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// Writes a social-login response. Defaults (GAME_CENTER, false, null or empty, zero) are left
+    /// Writes a social-login response. Defaults (APT_None, false, null or empty, zero) are left
     /// out to keep the message small.
     /// </summary>
     private static void Write(RspSNSLogin a, ProtoBuf.ProtoWriter b)
@@ -634,16 +634,16 @@ namespace Protocol
       if (((object) a).GetType() != typeof (RspSNSLogin))
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (RspSNSLogin), ((object) a).GetType());
       AccountPlatformType accountPlatformType = a.sns_type;
-      // GAME_CENTER is the default and is never written. An instance with that value sends no
+      // APT_None is the default and is never written. An instance with that value sends no
       // field 1, and a reader that finds no field 1 keeps whatever sns_type its instance already
       // holds. Moving the default to another member changes which platform goes unsent.
       if (accountPlatformType != AccountPlatformType.APT_None)
       {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         AccountPlatformType platformType;
-        // Wire numbers are set per member here, not taken from the enum's own values: GAME_CENTER
-        // is 3, NAVER_LINE 4, DEVICE_ACCOUNT 5, CLEARPORTAL 6, GUEST 7, APPLE_ID 11, GOOGLE 12,
-        // AMAZON 13. Any other member throws instead of writing. Keep this table in step with the
+        // Wire numbers are set per member here, not taken from the enum's own values: APT_None
+        // is 3, APT_Facebook 4, APT_Guest 5, APT_GameCenter 6, APT_Google 7, APT_QQ 11, APT_WeChat 12,
+        // APT_ZplayUser 13. Any other member throws instead of writing. Keep this table in step with the
         // one in Read.
         switch (platformType = accountPlatformType)
         {
@@ -763,7 +763,7 @@ namespace Protocol
               a = instance;
             }
             int fieldValue1 = b.ReadInt32();
-            // Inverse of the table in Write. For example, wire value 11 becomes APPLE_ID. A number
+            // Inverse of the table in Write. For example, wire value 11 becomes APT_QQ. A number
             // not listed, such as 8, throws through ThrowEnumException, so a newer server value
             // fails the whole message rather than being stored as extension data.
             switch (fieldValue1)

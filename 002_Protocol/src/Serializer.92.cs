@@ -484,7 +484,7 @@ namespace Protocol
       // upgrade_skill is a varint enum in field 4. The switch maps each named member to a fixed
       // wire number, so reordering the enum members does not change the encoding.
       RspUpgradeUserMonsterSkill.SkillUpgradeDirection upgradeSkill = a.upgrade_skill;
-      // Empty is the zero value and is omitted, like any default. Right is written as field 4,
+      // UpgradeSkillNone is the zero value and is omitted, like any default. UpgradeSkillActive is written as field 4,
       // varint 2, which gives the bytes 0x20 0x02 (4 << 3 = 0x20).
       if (upgradeSkill != RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone)
       {
@@ -501,7 +501,7 @@ namespace Protocol
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
           default:
-            // A numeric value outside Empty, Left and Right throws here rather than being written
+            // A numeric value outside UpgradeSkillNone, UpgradeSkillDefault and UpgradeSkillActive throws here rather than being written
             // as a raw integer that a reader would reject.
             ProtoBuf.ProtoWriter.ThrowEnumException(b, (object) upgradeSkill);
             break;
@@ -512,7 +512,7 @@ namespace Protocol
 
     private static RspUpgradeUserMonsterSkill Read(RspUpgradeUserMonsterSkill a, ProtoBuf.ProtoReader b)
     {
-      // The direction stays Empty until field 4 is seen. Absent input therefore leaves the
+      // The direction stays UpgradeSkillNone until field 4 is seen. Absent input therefore leaves the
       // default.
       RspUpgradeUserMonsterSkill.SkillUpgradeDirection local = RspUpgradeUserMonsterSkill.SkillUpgradeDirection.UpgradeSkillNone;
       int num;
@@ -630,7 +630,7 @@ namespace Protocol
     }
 
     /// <summary>
-    /// This standalone enum writer emits its own header for field 1 before the value. Empty is
+    /// This standalone enum writer emits its own header for field 1 before the value. UpgradeSkillNone is
     /// written explicitly here as 0, unlike inside the message writer, where it is skipped.
     /// </summary>
     private static void Write(RspUpgradeUserMonsterSkill.SkillUpgradeDirection a, ProtoBuf.ProtoWriter b)

@@ -370,15 +370,15 @@ namespace Protocol
                 ProtoWriter.EndSubItem(token, dest);
             }
             MsgContract.Status contract_status = instance.contract_status;
-            // NotStarted is the enum default and maps to wire value 0, so it is never written. The
-            // NotStarted case inside the switch below is therefore unreachable from this branch;
+            // CB_Unavailable is the enum default and maps to wire value 0, so it is never written. The
+            // CB_Unavailable case inside the switch below is therefore unreachable from this branch;
             // it only keeps the mapping table complete.
             if (contract_status != MsgContract.Status.CB_Unavailable)
             {
                 ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
                 // The enum is mapped explicitly to wire integers rather than cast. This keeps the
                 // wire values fixed even if the C# enum's members are reordered or renumbered:
-                // NotStarted is 0, InProgress is 1, Completed is 2.
+                // CB_Unavailable is 0, CB_Available is 1, CB_OnContract is 2.
                 switch (contract_status)
                 {
                     case MsgContract.Status.CB_Unavailable:
@@ -594,9 +594,9 @@ namespace Protocol
                 ProtoWriter.EndSubItem(token, dest);
             }
             AccountPlatformType platform_type = instance.platform_type;
-            // The default here is AuthFree, not a zero-valued member. AuthFree maps to wire value
+            // The default here is APT_None, not a zero-valued member. APT_None maps to wire value
             // 3, so a reader that sees field 52 missing falls back to its own default, which needs
-            // to agree with AuthFree for the round trip to hold.
+            // to agree with APT_None for the round trip to hold.
             if (platform_type != AccountPlatformType.APT_None)
             {
                 ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
@@ -604,7 +604,7 @@ namespace Protocol
                 // are never produced by this mapping. Any enum member not listed below throws.
                 switch (platform_type)
                 {
-                    // Unreachable from this branch, since AuthFree is filtered out by the test
+                    // Unreachable from this branch, since APT_None is filtered out by the test
                     // above; it only keeps the mapping table complete.
                     case AccountPlatformType.APT_None:
                         ProtoWriter.WriteInt32(3, dest);

@@ -645,7 +645,7 @@ namespace Protocol
         }
         /// <summary>
         /// Writes two strings and platform_type. Strings are skipped when null or empty, and
-        /// platform_type is skipped when it equals Device.
+        /// platform_type is skipped when it equals APT_None.
         /// </summary>
         private static void Write(RspUserRegister instance, ProtoWriter dest)
         {
@@ -669,8 +669,8 @@ namespace Protocol
                 ProtoWriter.WriteString(field_public_key, dest);
             }
             global::Protocol.AccountPlatformType field_platform_type = instance.platform_type;
-            // The skip test compares against Device, not against the enum default, and Device's
-            // wire number is 3 rather than 0. A Device value is never written. On read, field 3 is
+            // The skip test compares against APT_None, not against the enum default, and APT_None's
+            // wire number is 3 rather than 0. A APT_None value is never written. On read, field 3 is
             // then absent and platform_type keeps whatever value the new instance starts with.
             if(field_platform_type != global::Protocol.AccountPlatformType.APT_None)
             {

@@ -107,7 +107,7 @@ namespace Protocol {
     }
     
     /// <summary>
-    /// MS_EMPTY is wire 0 and MS_POS_1 to MS_POS_12 are wire 1 to 12. Anything else is rejected on
+    /// MSI_Story is wire 0 and MSI_Dungeon to MSI_Count are wire 1 to 12. Anything else is rejected on
     /// both sides.
     /// </summary>
     private static void Write(global::Protocol.MonsterSlotIndex data, global::ProtoBuf.ProtoWriter dest) {
@@ -209,7 +209,7 @@ namespace Protocol {
     }
     
     /// <summary>
-    /// Stat types use wire 0 to 5, starting with MT_HP at 0, whereas target and skill types start
+    /// Stat types use wire 0 to 5, starting with MS_None at 0, whereas target and skill types start
     /// at 1.
     /// </summary>
     private static void Write(global::Protocol.MonsterStatType data, global::ProtoBuf.ProtoWriter dest) {
@@ -304,7 +304,7 @@ namespace Protocol {
     }
     
     /// <summary>
-    /// Storage types use wire 0 to 3, with MST_SAVED at 0.
+    /// Storage types use wire 0 to 3, with MST_USER_INVEN at 0.
     /// </summary>
     private static void Write(global::Protocol.MonsterStorageType data, global::ProtoBuf.ProtoWriter dest) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -500,7 +500,7 @@ namespace Protocol {
     
     private static void Write(global::Protocol.Msg30daysPackage data, global::ProtoBuf.ProtoWriter dest) {
       if (data.GetType() != typeof(global::Protocol.Msg30daysPackage)) ThrowUnexpectedSubtype(typeof(global::Protocol.Msg30daysPackage), data.GetType());
-      // PL_PERSON (wire 0) is omitted; the other restrict types are 1 to 4.
+      // RT_None (wire 0) is omitted; the other restrict types are 1 to 4.
       if (data.restrict_type != global::Protocol.RestrictType.RT_None) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch(data.restrict_type) {
@@ -628,8 +628,8 @@ namespace Protocol {
         // range takes up to ten. An id of 0 is omitted.
         global::ProtoBuf.ProtoWriter.WriteUInt64(data.account_id, dest);
       }
-      // AT_REGISTER is the value left off the wire even though its wire number is 3, not 0. When
-      // field 2 is absent, a reader must start from AT_REGISTER for the round trip to hold.
+      // AT_User is the value left off the wire even though its wire number is 3, not 0. When
+      // field 2 is absent, a reader must start from AT_User for the round trip to hold.
       if (data.account_type != Protocol.AccountType.AT_User) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         // The wire numbers are 3, 5, 6, 7 and 9, taken from these literals and not from the enum's
@@ -656,8 +656,8 @@ namespace Protocol {
             break;
         }
       }
-      // sms_alarm and push_alarm share one encoding, APS_DEFAULT 0 to APS_NO_SETTING 3.
-      // APS_DEFAULT is omitted, so its case below is never written here.
+      // sms_alarm and push_alarm share one encoding, APS_Block 0 to APS_Always 3.
+      // APS_Block is omitted, so its case below is never written here.
       if (data.sms_alarm != Protocol.AccountPushSetting.APS_Block) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         switch(data.sms_alarm) {

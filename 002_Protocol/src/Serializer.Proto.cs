@@ -12,8 +12,8 @@ namespace Protocol {
                 case global::Protocol.RewardDataType.RDT_None:
                     global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                // Each wire number equals the declared enum value. For example, REWARD_ITEM_GOLD
-                // is written as 2 and REWARD_ITEM_OIL as 10.
+                // Each wire number equals the declared enum value. For example, RDT_Gem
+                // is written as 2 and RDT_CostumeTicket as 10.
                 case global::Protocol.RewardDataType.RDT_Gem:
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;

@@ -483,7 +483,7 @@ namespace Protocol
 			{
 				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MsgSubStageEffect), obj.GetType());
 			}
-			// PROB_ODDS_VALUE is treated as the default and never written. A reader that sees no
+			// Gold is treated as the default and never written. A reader that sees no
 			// field 1 keeps whatever type the object started with.
 			if (obj.type != global::Protocol.MsgSubStageEffect.DataType.Gold)
 			{
@@ -550,7 +550,7 @@ namespace Protocol
 		}
 
 		/// <summary>
-		/// Unlike the embedded writer above, this always writes the field 1 header, PROB_ODDS_VALUE
+		/// Unlike the embedded writer above, this always writes the field 1 header, Gold
 		/// included, and emits value 1 for it.
 		/// </summary>
 		private static void Write(global::Protocol.MsgSubStageEffect.DataType obj, global::ProtoBuf.ProtoWriter dest)

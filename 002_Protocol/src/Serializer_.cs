@@ -181,8 +181,8 @@ namespace Protocol {
         ProtoWriter.WriteUInt32(uid, writer); }
 
       MsgSummon.SummonType summonType = (MsgSummon.SummonType)obj.type;
-      // NORMAL is treated as the default and is never written, so when field 2 is absent the
-      // reader leaves obj.type as it was. Any value other than NORMAL or SPECIAL throws instead of
+      // Normal is treated as the default and is never written, so when field 2 is absent the
+      // reader leaves obj.type as it was. Any value other than Normal or Special throws instead of
       // putting an unknown number on the wire.
       if(summonType != MsgSummon.SummonType.Normal) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); switch(summonType) {
         case MsgSummon.SummonType.Normal: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Normal, writer); break; }
@@ -362,7 +362,7 @@ namespace Protocol {
     // Sender write method.
     private static void Write(MsgSummon.SummonType value, ProtoWriter writer) {
       // Unlike the summon type member field, the bare value is always written under field 1,
-      // NORMAL included.
+      // Normal included.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); switch(value) {
         case MsgSummon.SummonType.Normal: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Normal, writer); break; }
         case MsgSummon.SummonType.Special: { ProtoWriter.WriteInt32((int)MsgSummon.SummonType.Special, writer); break; }

@@ -27,13 +27,13 @@ namespace Protocol
             }
             MsgClanSeasonBattle.BattleDay @battle_day;
             @battle_day = obj.battle_day;
-            // Monday is treated as the unset value and is never written here, even though it has
+            // Mon is treated as the unset value and is never written here, even though it has
             // wire value 1. A reader that sees no field 2 keeps whatever battle_day its instance
             // already had.
             if (@battle_day != MsgClanSeasonBattle.BattleDay.Mon) {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 MsgClanSeasonBattle.BattleDay @value = @battle_day;
-                // Days map by name to fixed wire numbers, Monday 1 through Sunday 7, so the enum's
+                // Days map by name to fixed wire numbers, Mon 1 through Sun 7, so the enum's
                 // own numeric values do not affect the bytes.
                 switch (@value)
                 {
@@ -257,7 +257,7 @@ namespace Protocol
 
         /// <summary>
         /// Standalone BattleDay writer. Unlike the member path above, it always writes the field 1
-        /// header, Monday included.
+        /// header, Mon included.
         /// </summary>
         private static void Write(MsgClanSeasonBattle.BattleDay obj, ProtoWriter dest)
         {

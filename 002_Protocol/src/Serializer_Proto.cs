@@ -846,11 +846,11 @@ namespace Protocol
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContract), a.GetType());
             }
             global::Protocol.MsgContract.Status e = a.contract_status;
-            // None is the default and is not written, so a status of None and a missing field read
+            // CB_Unavailable is the default and is not written, so a status of CB_Unavailable and a missing field read
             // back the same.
             if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {
                 pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-                // Wire numbers are spelled out per member (None 0, Active 1, Full 2). Reordering
+                // Wire numbers are spelled out per member (CB_Unavailable 0, CB_Available 1, CB_OnContract 2). Reordering
                 // or renumbering the C# enum does not change the encoding, but a new member must
                 // be added here too.
                 switch (e) {
@@ -889,7 +889,7 @@ namespace Protocol
         }
         
         /// <summary>
-        /// Reads RspLightContract. `d` tracks the last status read and starts at None.
+        /// Reads RspLightContract. `d` tracks the last status read and starts at CB_Unavailable.
         /// </summary>
         private static global::Protocol.RspLightContract Read(global::Protocol.RspLightContract a, pb::ProtoReader b) {
           global::Protocol.MsgContract.Status d = global::Protocol.MsgContract.Status.CB_Unavailable;
@@ -905,7 +905,7 @@ namespace Protocol
                     }
                     global::Protocol.MsgContract.Status e;
                     int f = b.ReadInt32();
-                    // Maps wire numbers back to members: 0 None, 1 Active, 2 Full. Any other
+                    // Maps wire numbers back to members: 0 CB_Unavailable, 1 CB_Available, 2 CB_OnContract. Any other
                     // number is an error, not an unknown value to keep.
                     switch (f) {
                       default:
@@ -983,14 +983,14 @@ namespace Protocol
 #region LightContractBonus
         /// <summary>
         /// RspLightContractBonus has the same wire layout as RspLightContract: field 1 status, with
-        /// None left out and unknown members throwing, and field 2 contract.
+        /// CB_Unavailable left out and unknown members throwing, and field 2 contract.
         /// </summary>
         private static void Write(global::Protocol.RspLightContractBonus a, pb::ProtoWriter b)
         {
             if (a.GetType() != typeof (global::Protocol.RspLightContractBonus)) {
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContractBonus), a.GetType());
             }
-            // Same explicit mapping as RspLightContract: None 0, Active 1, Full 2. A change to one
+            // Same explicit mapping as RspLightContract: CB_Unavailable 0, CB_Available 1, CB_OnContract 2. A change to one
             // should be made to both.
             global::Protocol.MsgContract.Status e = a.contract_status;
             if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {

@@ -224,9 +224,9 @@ namespace Protocol
             // A count of 0 is left out.
             if(count != (uint)0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(count, writer); }
             global::Protocol.RefreshDungeonType dungeonType = obj.dungeon_type;
-            // RDT_GENERAL counts as the default and is never written, so a reader that finds no
+            // RT_Dungeon counts as the default and is never written, so a reader that finds no
             // field 2 leaves dungeon_type unchanged. The other values go on the wire as fixed
-            // numbers, for example RDT_AUTOCLEAR as 3 and RDT_ACQUIRE as 5. Any enum value outside
+            // numbers, for example RT_InfiniteDungeon as 3 and RT_DragonDungeon as 5. Any enum value outside
             // these five throws.
             if(dungeonType != global::Protocol.RefreshDungeonType.RT_Dungeon) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); switch(dungeonType) { case global::Protocol.RefreshDungeonType.RT_Dungeon: ProtoWriter.WriteInt32(1, writer);  break; case global::Protocol.RefreshDungeonType.RT_FriendDungeon: ProtoWriter.WriteInt32(2, writer);  break; case global::Protocol.RefreshDungeonType.RT_InfiniteDungeon: ProtoWriter.WriteInt32(3, writer);  break; case global::Protocol.RefreshDungeonType.RT_AncientDungeon: ProtoWriter.WriteInt32(4, writer);  break; case global::Protocol.RefreshDungeonType.RT_DragonDungeon: ProtoWriter.WriteInt32(5, writer);  break; default: ProtoWriter.ThrowEnumException(writer, dungeonType); break; } }
             List<global::Protocol.MsgClanListData> clanList = obj.clan_list_data;

@@ -12,7 +12,11 @@ namespace Protocol
     private string _xigncode_cookie3 = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"xigncode_cookie3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string xigncode_cookie3 { get { return _xigncode_cookie3; } set { _xigncode_cookie3 = value; } }
+    public string xigncode_cookie3
+    {
+      get { return _xigncode_cookie3; }
+      set { _xigncode_cookie3 = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -22,9 +26,12 @@ namespace Protocol
   public partial class ReqApplyCVC : global::ProtoBuf.IExtensible
   {
     public ReqApplyCVC() {}
-    private global::System.Collections.Generic.List<ulong> _cvc_member_user_ids = new global::System.Collections.Generic.List<ulong>();
+    private readonly global::System.Collections.Generic.List<ulong> _cvc_member_user_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(1, Name=@"cvc_member_user_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> cvc_member_user_ids { get { return _cvc_member_user_ids; } set { _cvc_member_user_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> cvc_member_user_ids
+    {
+      get { return _cvc_member_user_ids; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -37,7 +44,11 @@ namespace Protocol
     private uint _stage_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint stage_uid { get { return _stage_uid; } set { _stage_uid = value; } }
+    public uint stage_uid
+    {
+      get { return _stage_uid; }
+      set { _stage_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -59,7 +70,11 @@ namespace Protocol
     private RefreshArenaCandidatesType _type = RefreshArenaCandidatesType.RT_Get;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(RefreshArenaCandidatesType.RT_Get)]
-    public RefreshArenaCandidatesType type { get { return _type; } set { _type = value; } }
+    public RefreshArenaCandidatesType type
+    {
+      get { return _type; }
+      set { _type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -99,7 +114,11 @@ namespace Protocol
     private ulong _battle_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"battle_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong battle_id { get { return _battle_id; } set { _battle_id = value; } }
+    public ulong battle_id
+    {
+      get { return _battle_id; }
+      set { _battle_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -121,7 +140,11 @@ namespace Protocol
     private ulong _clan_member_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clan_member_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong clan_member_id { get { return _clan_member_id; } set { _clan_member_id = value; } }
+    public ulong clan_member_id
+    {
+      get { return _clan_member_id; }
+      set { _clan_member_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -134,15 +157,27 @@ namespace Protocol
     private ulong _enemy_member_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"enemy_member_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong enemy_member_user_id { get { return _enemy_member_user_id; } set { _enemy_member_user_id = value; } }
+    public ulong enemy_member_user_id
+    {
+      get { return _enemy_member_user_id; }
+      set { _enemy_member_user_id = value; }
+    }
     private bool _include_rune = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"include_rune", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool include_rune { get { return _include_rune; } set { _include_rune = value; } }
+    public bool include_rune
+    {
+      get { return _include_rune; }
+      set { _include_rune = value; }
+    }
     private bool _include_equip = default(bool);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"include_equip", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool include_equip { get { return _include_equip; } set { _include_equip = value; } }
+    public bool include_equip
+    {
+      get { return _include_equip; }
+      set { _include_equip = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -209,7 +244,11 @@ namespace Protocol
     private string _msg = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string msg { get { return _msg; } set { _msg = value; } }
+    public string msg
+    {
+      get { return _msg; }
+      set { _msg = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -222,19 +261,35 @@ namespace Protocol
     private uint _emblem_id = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"emblem_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint emblem_id { get { return _emblem_id; } set { _emblem_id = value; } }
+    public uint emblem_id
+    {
+      get { return _emblem_id; }
+      set { _emblem_id = value; }
+    }
     private string _chatting_notice = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"chatting_notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string chatting_notice { get { return _chatting_notice; } set { _chatting_notice = value; } }
+    public string chatting_notice
+    {
+      get { return _chatting_notice; }
+      set { _chatting_notice = value; }
+    }
     private string _comment = "";
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"comment", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string comment { get { return _comment; } set { _comment = value; } }
+    public string comment
+    {
+      get { return _comment; }
+      set { _comment = value; }
+    }
     private string _desc = "";
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"desc", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string desc { get { return _desc; } set { _desc = value; } }
+    public string desc
+    {
+      get { return _desc; }
+      set { _desc = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -247,7 +302,11 @@ namespace Protocol
     private string _clan_festival_message = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clan_festival_message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string clan_festival_message { get { return _clan_festival_message; } set { _clan_festival_message = value; } }
+    public string clan_festival_message
+    {
+      get { return _clan_festival_message; }
+      set { _clan_festival_message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -260,7 +319,11 @@ namespace Protocol
     private ulong _new_master_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_master_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong new_master_user_id { get { return _new_master_user_id; } set { _new_master_user_id = value; } }
+    public ulong new_master_user_id
+    {
+      get { return _new_master_user_id; }
+      set { _new_master_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -273,11 +336,19 @@ namespace Protocol
     private ulong _user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_id { get { return _user_id; } set { _user_id = value; } }
+    public ulong user_id
+    {
+      get { return _user_id; }
+      set { _user_id = value; }
+    }
     private ChangeClanMemberGradeType _change_type = ChangeClanMemberGradeType.Promote;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"change_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(ChangeClanMemberGradeType.Promote)]
-    public ChangeClanMemberGradeType change_type { get { return _change_type; } set { _change_type = value; } }
+    public ChangeClanMemberGradeType change_type
+    {
+      get { return _change_type; }
+      set { _change_type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -290,7 +361,11 @@ namespace Protocol
     private string _msg = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"msg", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string msg { get { return _msg; } set { _msg = value; } }
+    public string msg
+    {
+      get { return _msg; }
+      set { _msg = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -303,15 +378,27 @@ namespace Protocol
     private uint _user_monster_id = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public uint user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private uint _change_rune_slot_idx = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"change_rune_slot_idx", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint change_rune_slot_idx { get { return _change_rune_slot_idx; } set { _change_rune_slot_idx = value; } }
+    public uint change_rune_slot_idx
+    {
+      get { return _change_rune_slot_idx; }
+      set { _change_rune_slot_idx = value; }
+    }
     private MonsterRuneSlotShape _select_rune_slot_shape = MonsterRuneSlotShape.MRSS_None;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"select_rune_slot_shape", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(MonsterRuneSlotShape.MRSS_None)]
-    public MonsterRuneSlotShape select_rune_slot_shape { get { return _select_rune_slot_shape; } set { _select_rune_slot_shape = value; } }
+    public MonsterRuneSlotShape select_rune_slot_shape
+    {
+      get { return _select_rune_slot_shape; }
+      set { _select_rune_slot_shape = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -324,11 +411,19 @@ namespace Protocol
     private string _name = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string name { get { return _name; } set { _name = value; } }
+    public string name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
     private ShipLobbyType _ship_type = ShipLobbyType.SLT_DEFAULT;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"ship_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(ShipLobbyType.SLT_DEFAULT)]
-    public ShipLobbyType ship_type { get { return _ship_type; } set { _ship_type = value; } }
+    public ShipLobbyType ship_type
+    {
+      get { return _ship_type; }
+      set { _ship_type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -341,15 +436,27 @@ namespace Protocol
     private string _domain = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"domain", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string domain { get { return _domain; } set { _domain = value; } }
+    public string domain
+    {
+      get { return _domain; }
+      set { _domain = value; }
+    }
     private string _channel = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string channel { get { return _channel; } set { _channel = value; } }
+    public string channel
+    {
+      get { return _channel; }
+      set { _channel = value; }
+    }
     private string _message = "";
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string message { get { return _message; } set { _message = value; } }
+    public string message
+    {
+      get { return _message; }
+      set { _message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -371,11 +478,19 @@ namespace Protocol
     private string _name = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string name { get { return _name; } set { _name = value; } }
+    public string name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
     private string _language = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string language { get { return _language; } set { _language = value; } }
+    public string language
+    {
+      get { return _language; }
+      set { _language = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -397,7 +512,11 @@ namespace Protocol
     private uint _item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint item_uid { get { return _item_uid; } set { _item_uid = value; } }
+    public uint item_uid
+    {
+      get { return _item_uid; }
+      set { _item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -410,7 +529,11 @@ namespace Protocol
     private bool _is_rapid = default(bool);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"is_rapid", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool is_rapid { get { return _is_rapid; } set { _is_rapid = value; } }
+    public bool is_rapid
+    {
+      get { return _is_rapid; }
+      set { _is_rapid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -423,11 +546,19 @@ namespace Protocol
     private uint _contractor_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"contractor_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint contractor_uid { get { return _contractor_uid; } set { _contractor_uid = value; } }
+    public uint contractor_uid
+    {
+      get { return _contractor_uid; }
+      set { _contractor_uid = value; }
+    }
     private uint _monster_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"monster_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint monster_uid { get { return _monster_uid; } set { _monster_uid = value; } }
+    public uint monster_uid
+    {
+      get { return _monster_uid; }
+      set { _monster_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -449,11 +580,19 @@ namespace Protocol
     private uint _contractor_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"contractor_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint contractor_uid { get { return _contractor_uid; } set { _contractor_uid = value; } }
+    public uint contractor_uid
+    {
+      get { return _contractor_uid; }
+      set { _contractor_uid = value; }
+    }
     private uint _monster_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"monster_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint monster_uid { get { return _monster_uid; } set { _monster_uid = value; } }
+    public uint monster_uid
+    {
+      get { return _monster_uid; }
+      set { _monster_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -475,7 +614,11 @@ namespace Protocol
     private uint _id = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint id { get { return _id; } set { _id = value; } }
+    public uint id
+    {
+      get { return _id; }
+      set { _id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -497,7 +640,11 @@ namespace Protocol
     private uint _item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"item_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint item_uid { get { return _item_uid; } set { _item_uid = value; } }
+    public uint item_uid
+    {
+      get { return _item_uid; }
+      set { _item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -510,14 +657,26 @@ namespace Protocol
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private EquipPartType _part_type;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"part_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public EquipPartType part_type { get { return _part_type; } set { _part_type = value; } }
+    public EquipPartType part_type
+    {
+      get { return _part_type; }
+      set { _part_type = value; }
+    }
     private ulong _equip_id = default(ulong);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"equip_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong equip_id { get { return _equip_id; } set { _equip_id = value; } }
+    public ulong equip_id
+    {
+      get { return _equip_id; }
+      set { _equip_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -529,15 +688,27 @@ namespace Protocol
     public ReqExpandUserMonsterStorage() {}
     private MonsterStorageType _storage_type;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"storage_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public MonsterStorageType storage_type { get { return _storage_type; } set { _storage_type = value; } }
+    public MonsterStorageType storage_type
+    {
+      get { return _storage_type; }
+      set { _storage_type = value; }
+    }
     private bool _is_full_Expand = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_full_Expand", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool is_full_Expand { get { return _is_full_Expand; } set { _is_full_Expand = value; } }
+    public bool is_full_Expand
+    {
+      get { return _is_full_Expand; }
+      set { _is_full_Expand = value; }
+    }
     private uint _full_expand_state = default(uint);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"full_expand_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint full_expand_state { get { return _full_expand_state; } set { _full_expand_state = value; } }
+    public uint full_expand_state
+    {
+      get { return _full_expand_state; }
+      set { _full_expand_state = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -550,7 +721,11 @@ namespace Protocol
     private uint _continent_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"continent_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint continent_uid { get { return _continent_uid; } set { _continent_uid = value; } }
+    public uint continent_uid
+    {
+      get { return _continent_uid; }
+      set { _continent_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -563,7 +738,11 @@ namespace Protocol
     private MsgUserExplorationState _state = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"state", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgUserExplorationState state { get { return _state; } set { _state = value; } }
+    public MsgUserExplorationState state
+    {
+      get { return _state; }
+      set { _state = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -594,7 +773,11 @@ namespace Protocol
     private string _name = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string name { get { return _name; } set { _name = value; } }
+    public string name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -607,7 +790,11 @@ namespace Protocol
     private ulong _friend_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friend_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong friend_user_id { get { return _friend_user_id; } set { _friend_user_id = value; } }
+    public ulong friend_user_id
+    {
+      get { return _friend_user_id; }
+      set { _friend_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -620,7 +807,11 @@ namespace Protocol
     private ulong _friend_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friend_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong friend_user_id { get { return _friend_user_id; } set { _friend_user_id = value; } }
+    public ulong friend_user_id
+    {
+      get { return _friend_user_id; }
+      set { _friend_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -633,7 +824,11 @@ namespace Protocol
     private ulong _friend_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friend_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong friend_user_id { get { return _friend_user_id; } set { _friend_user_id = value; } }
+    public ulong friend_user_id
+    {
+      get { return _friend_user_id; }
+      set { _friend_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -664,7 +859,11 @@ namespace Protocol
     private ulong _target_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"target_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong target_id { get { return _target_id; } set { _target_id = value; } }
+    public ulong target_id
+    {
+      get { return _target_id; }
+      set { _target_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -677,7 +876,11 @@ namespace Protocol
     private CVCHistoryType _history_type = CVCHistoryType.CHT_Attack;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"history_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(CVCHistoryType.CHT_Attack)]
-    public CVCHistoryType history_type { get { return _history_type; } set { _history_type = value; } }
+    public CVCHistoryType history_type
+    {
+      get { return _history_type; }
+      set { _history_type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -717,7 +920,11 @@ namespace Protocol
     private uint _emblem_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"emblem_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint emblem_uid { get { return _emblem_uid; } set { _emblem_uid = value; } }
+    public uint emblem_uid
+    {
+      get { return _emblem_uid; }
+      set { _emblem_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -775,7 +982,11 @@ namespace Protocol
     private string _language = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string language { get { return _language; } set { _language = value; } }
+    public string language
+    {
+      get { return _language; }
+      set { _language = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -815,15 +1026,27 @@ namespace Protocol
     private uint _uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint uid { get { return _uid; } set { _uid = value; } }
+    public uint uid
+    {
+      get { return _uid; }
+      set { _uid = value; }
+    }
     private uint _number = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"number", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint number { get { return _number; } set { _number = value; } }
+    public uint number
+    {
+      get { return _number; }
+      set { _number = value; }
+    }
     private string _currencyCode = "";
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"currencyCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string currencyCode { get { return _currencyCode; } set { _currencyCode = value; } }
+    public string currencyCode
+    {
+      get { return _currencyCode; }
+      set { _currencyCode = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -872,11 +1095,19 @@ namespace Protocol
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private bool _force_refresh = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"force_refresh", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool force_refresh { get { return _force_refresh; } set { _force_refresh = value; } }
+    public bool force_refresh
+    {
+      get { return _force_refresh; }
+      set { _force_refresh = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -889,7 +1120,11 @@ namespace Protocol
     private ulong _shop_item_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong shop_item_id { get { return _shop_item_id; } set { _shop_item_id = value; } }
+    public ulong shop_item_id
+    {
+      get { return _shop_item_id; }
+      set { _shop_item_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -902,11 +1137,19 @@ namespace Protocol
     private uint _contractor_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"contractor_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint contractor_uid { get { return _contractor_uid; } set { _contractor_uid = value; } }
+    public uint contractor_uid
+    {
+      get { return _contractor_uid; }
+      set { _contractor_uid = value; }
+    }
     private uint _monster_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"monster_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint monster_uid { get { return _monster_uid; } set { _monster_uid = value; } }
+    public uint monster_uid
+    {
+      get { return _monster_uid; }
+      set { _monster_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -925,12 +1168,18 @@ namespace Protocol
   public partial class ReqLogAtlasMap : global::ProtoBuf.IExtensible
   {
     public ReqLogAtlasMap() {}
-    private global::System.Collections.Generic.List<MsgLogAtlasMap> _add_list = new global::System.Collections.Generic.List<MsgLogAtlasMap>();
+    private readonly global::System.Collections.Generic.List<MsgLogAtlasMap> _add_list = new global::System.Collections.Generic.List<MsgLogAtlasMap>();
     [global::ProtoBuf.ProtoMember(1, Name=@"add_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<MsgLogAtlasMap> add_list { get { return _add_list; } set { _add_list = value; } }
-    private global::System.Collections.Generic.List<MsgLogAtlasMap> _update_list = new global::System.Collections.Generic.List<MsgLogAtlasMap>();
+    public global::System.Collections.Generic.List<MsgLogAtlasMap> add_list
+    {
+      get { return _add_list; }
+    }
+    private readonly global::System.Collections.Generic.List<MsgLogAtlasMap> _update_list = new global::System.Collections.Generic.List<MsgLogAtlasMap>();
     [global::ProtoBuf.ProtoMember(2, Name=@"update_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<MsgLogAtlasMap> update_list { get { return _update_list; } set { _update_list = value; } }
+    public global::System.Collections.Generic.List<MsgLogAtlasMap> update_list
+    {
+      get { return _update_list; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -943,19 +1192,35 @@ namespace Protocol
     private uint _part = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"part", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint part { get { return _part; } set { _part = value; } }
+    public uint part
+    {
+      get { return _part; }
+      set { _part = value; }
+    }
     private uint _grade = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint grade { get { return _grade; } set { _grade = value; } }
+    public uint grade
+    {
+      get { return _grade; }
+      set { _grade = value; }
+    }
     private bool _use_grade_up = default(bool);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"use_grade_up", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool use_grade_up { get { return _use_grade_up; } set { _use_grade_up = value; } }
+    public bool use_grade_up
+    {
+      get { return _use_grade_up; }
+      set { _use_grade_up = value; }
+    }
     private uint _lucky_grade = default(uint);
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"lucky_grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint lucky_grade { get { return _lucky_grade; } set { _lucky_grade = value; } }
+    public uint lucky_grade
+    {
+      get { return _lucky_grade; }
+      set { _lucky_grade = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -968,11 +1233,19 @@ namespace Protocol
     private ulong _base_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"base_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong base_monster_id { get { return _base_monster_id; } set { _base_monster_id = value; } }
+    public ulong base_monster_id
+    {
+      get { return _base_monster_id; }
+      set { _base_monster_id = value; }
+    }
     private uint _to_monster_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"to_monster_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint to_monster_uid { get { return _to_monster_uid; } set { _to_monster_uid = value; } }
+    public uint to_monster_uid
+    {
+      get { return _to_monster_uid; }
+      set { _to_monster_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1003,7 +1276,11 @@ namespace Protocol
     private ulong _clan_gift_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"clan_gift_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong clan_gift_id { get { return _clan_gift_id; } set { _clan_gift_id = value; } }
+    public ulong clan_gift_id
+    {
+      get { return _clan_gift_id; }
+      set { _clan_gift_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1025,7 +1302,11 @@ namespace Protocol
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1038,7 +1319,11 @@ namespace Protocol
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1051,10 +1336,18 @@ namespace Protocol
     private MsgQuest.MainCondi _main_condi = MsgQuest.MainCondi.UserLevelUp;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"main_condi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(MsgQuest.MainCondi.UserLevelUp)]
-    public MsgQuest.MainCondi main_condi { get { return _main_condi; } set { _main_condi = value; } }
+    public MsgQuest.MainCondi main_condi
+    {
+      get { return _main_condi; }
+      set { _main_condi = value; }
+    }
     private MsgNPCTalkTopic.Scene _v_npc_scene;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"v_npc_scene", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public MsgNPCTalkTopic.Scene v_npc_scene { get { return _v_npc_scene; } set { _v_npc_scene = value; } }
+    public MsgNPCTalkTopic.Scene v_npc_scene
+    {
+      get { return _v_npc_scene; }
+      set { _v_npc_scene = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1067,11 +1360,19 @@ namespace Protocol
     private uint _quest_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"quest_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint quest_uid { get { return _quest_uid; } set { _quest_uid = value; } }
+    public uint quest_uid
+    {
+      get { return _quest_uid; }
+      set { _quest_uid = value; }
+    }
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1092,10 +1393,17 @@ namespace Protocol
     public ReqReceiveAllUserGift() {}
     private MsgUserGift.GiftSenderType _gift_sender_type;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gift_sender_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public MsgUserGift.GiftSenderType gift_sender_type { get { return _gift_sender_type; } set { _gift_sender_type = value; } }
-    private global::System.Collections.Generic.List<uint> _receive_type = new global::System.Collections.Generic.List<uint>();
+    public MsgUserGift.GiftSenderType gift_sender_type
+    {
+      get { return _gift_sender_type; }
+      set { _gift_sender_type = value; }
+    }
+    private readonly global::System.Collections.Generic.List<uint> _receive_type = new global::System.Collections.Generic.List<uint>();
     [global::ProtoBuf.ProtoMember(2, Name=@"receive_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<uint> receive_type { get { return _receive_type; } set { _receive_type = value; } }
+    public global::System.Collections.Generic.List<uint> receive_type
+    {
+      get { return _receive_type; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1105,9 +1413,12 @@ namespace Protocol
   public partial class ReqReceiveMonsterDictRewardAll : global::ProtoBuf.IExtensible
   {
     public ReqReceiveMonsterDictRewardAll() {}
-    private global::System.Collections.Generic.List<uint> _user_monster_uids = new global::System.Collections.Generic.List<uint>();
+    private readonly global::System.Collections.Generic.List<uint> _user_monster_uids = new global::System.Collections.Generic.List<uint>();
     [global::ProtoBuf.ProtoMember(1, Name=@"user_monster_uids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<uint> user_monster_uids { get { return _user_monster_uids; } set { _user_monster_uids = value; } }
+    public global::System.Collections.Generic.List<uint> user_monster_uids
+    {
+      get { return _user_monster_uids; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1120,11 +1431,19 @@ namespace Protocol
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private uint _reward_index = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"reward_index", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint reward_index { get { return _reward_index; } set { _reward_index = value; } }
+    public uint reward_index
+    {
+      get { return _reward_index; }
+      set { _reward_index = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1137,11 +1456,19 @@ namespace Protocol
     private ulong _gift_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gift_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong gift_id { get { return _gift_id; } set { _gift_id = value; } }
+    public ulong gift_id
+    {
+      get { return _gift_id; }
+      set { _gift_id = value; }
+    }
     private ulong _select_monster_uid = default(ulong);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"select_monster_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong select_monster_uid { get { return _select_monster_uid; } set { _select_monster_uid = value; } }
+    public ulong select_monster_uid
+    {
+      get { return _select_monster_uid; }
+      set { _select_monster_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1154,7 +1481,11 @@ namespace Protocol
     private bool _request_prev_phase_data = default(bool);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"request_prev_phase_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool request_prev_phase_data { get { return _request_prev_phase_data; } set { _request_prev_phase_data = value; } }
+    public bool request_prev_phase_data
+    {
+      get { return _request_prev_phase_data; }
+      set { _request_prev_phase_data = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1182,9 +1513,12 @@ namespace Protocol
   public partial class ReqRejectMakeFriend : global::ProtoBuf.IExtensible
   {
     public ReqRejectMakeFriend() {}
-    private global::System.Collections.Generic.List<ulong> _friend_user_ids = new global::System.Collections.Generic.List<ulong>();
+    private readonly global::System.Collections.Generic.List<ulong> _friend_user_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(1, Name=@"friend_user_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> friend_user_ids { get { return _friend_user_ids; } set { _friend_user_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> friend_user_ids
+    {
+      get { return _friend_user_ids; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1197,11 +1531,19 @@ namespace Protocol
     private string _name = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"name", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string name { get { return _name; } set { _name = value; } }
+    public string name
+    {
+      get { return _name; }
+      set { _name = value; }
+    }
     private string _language = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"language", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string language { get { return _language; } set { _language = value; } }
+    public string language
+    {
+      get { return _language; }
+      set { _language = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1214,7 +1556,11 @@ namespace Protocol
     private uint _stage_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint stage_uid { get { return _stage_uid; } set { _stage_uid = value; } }
+    public uint stage_uid
+    {
+      get { return _stage_uid; }
+      set { _stage_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1233,13 +1579,20 @@ namespace Protocol
   public partial class ReqSaveSkillBookSelections : global::ProtoBuf.IExtensible
   {
     public ReqSaveSkillBookSelections() {}
-    private global::System.Collections.Generic.List<uint> _monster_uids = new global::System.Collections.Generic.List<uint>();
+    private readonly global::System.Collections.Generic.List<uint> _monster_uids = new global::System.Collections.Generic.List<uint>();
     [global::ProtoBuf.ProtoMember(1, Name=@"monster_uids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<uint> monster_uids { get { return _monster_uids; } set { _monster_uids = value; } }
+    public global::System.Collections.Generic.List<uint> monster_uids
+    {
+      get { return _monster_uids; }
+    }
     private uint _grade = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"grade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint grade { get { return _grade; } set { _grade = value; } }
+    public uint grade
+    {
+      get { return _grade; }
+      set { _grade = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1252,7 +1605,11 @@ namespace Protocol
     private MsgUserClanMonsterSlotList _monster_slot_list = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"monster_slot_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgUserClanMonsterSlotList monster_slot_list { get { return _monster_slot_list; } set { _monster_slot_list = value; } }
+    public MsgUserClanMonsterSlotList monster_slot_list
+    {
+      get { return _monster_slot_list; }
+      set { _monster_slot_list = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1262,9 +1619,12 @@ namespace Protocol
   public partial class ReqSellEquip : global::ProtoBuf.IExtensible
   {
     public ReqSellEquip() {}
-    private global::System.Collections.Generic.List<ulong> _equip_ids = new global::System.Collections.Generic.List<ulong>();
+    private readonly global::System.Collections.Generic.List<ulong> _equip_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(1, Name=@"equip_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> equip_ids { get { return _equip_ids; } set { _equip_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> equip_ids
+    {
+      get { return _equip_ids; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1277,11 +1637,19 @@ namespace Protocol
     private uint _item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint item_uid { get { return _item_uid; } set { _item_uid = value; } }
+    public uint item_uid
+    {
+      get { return _item_uid; }
+      set { _item_uid = value; }
+    }
     private uint _item_count = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"item_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint item_count { get { return _item_count; } set { _item_count = value; } }
+    public uint item_count
+    {
+      get { return _item_count; }
+      set { _item_count = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1294,7 +1662,11 @@ namespace Protocol
     private MsgCaptureFestivalEventMessage _event_message = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"event_message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgCaptureFestivalEventMessage event_message { get { return _event_message; } set { _event_message = value; } }
+    public MsgCaptureFestivalEventMessage event_message
+    {
+      get { return _event_message; }
+      set { _event_message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1307,7 +1679,11 @@ namespace Protocol
     private ulong _friend_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friend_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong friend_user_id { get { return _friend_user_id; } set { _friend_user_id = value; } }
+    public ulong friend_user_id
+    {
+      get { return _friend_user_id; }
+      set { _friend_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1317,9 +1693,12 @@ namespace Protocol
   public partial class ReqSendGiftToFriends : global::ProtoBuf.IExtensible
   {
     public ReqSendGiftToFriends() {}
-    private global::System.Collections.Generic.List<ulong> _friend_user_ids = new global::System.Collections.Generic.List<ulong>();
+    private readonly global::System.Collections.Generic.List<ulong> _friend_user_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(1, Name=@"friend_user_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> friend_user_ids { get { return _friend_user_ids; } set { _friend_user_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> friend_user_ids
+    {
+      get { return _friend_user_ids; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1332,7 +1711,11 @@ namespace Protocol
     private MsgCaptureFestivalEventMessage _wish_message = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"wish_message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgCaptureFestivalEventMessage wish_message { get { return _wish_message; } set { _wish_message = value; } }
+    public MsgCaptureFestivalEventMessage wish_message
+    {
+      get { return _wish_message; }
+      set { _wish_message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1345,11 +1728,19 @@ namespace Protocol
     private MsgUserCVCMonsterSlot _monster_slot = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"monster_slot", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgUserCVCMonsterSlot monster_slot { get { return _monster_slot; } set { _monster_slot = value; } }
+    public MsgUserCVCMonsterSlot monster_slot
+    {
+      get { return _monster_slot; }
+      set { _monster_slot = value; }
+    }
     private string _cvc_message = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"cvc_message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string cvc_message { get { return _cvc_message; } set { _cvc_message = value; } }
+    public string cvc_message
+    {
+      get { return _cvc_message; }
+      set { _cvc_message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1362,11 +1753,19 @@ namespace Protocol
     private ulong _equip_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"equip_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong equip_id { get { return _equip_id; } set { _equip_id = value; } }
+    public ulong equip_id
+    {
+      get { return _equip_id; }
+      set { _equip_id = value; }
+    }
     private bool _locked = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"locked", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool locked { get { return _locked; } set { _locked = value; } }
+    public bool locked
+    {
+      get { return _locked; }
+      set { _locked = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1379,11 +1778,19 @@ namespace Protocol
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private bool _locked = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"locked", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool locked { get { return _locked; } set { _locked = value; } }
+    public bool locked
+    {
+      get { return _locked; }
+      set { _locked = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1393,13 +1800,20 @@ namespace Protocol
   public partial class ReqSetMonsterCostume : global::ProtoBuf.IExtensible
   {
     public ReqSetMonsterCostume() {}
-    private global::System.Collections.Generic.List<ulong> _monster_ids = new global::System.Collections.Generic.List<ulong>();
+    private readonly global::System.Collections.Generic.List<ulong> _monster_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(1, Name=@"monster_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> monster_ids { get { return _monster_ids; } set { _monster_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> monster_ids
+    {
+      get { return _monster_ids; }
+    }
     private uint _monster_costume_uid = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"monster_costume_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint monster_costume_uid { get { return _monster_costume_uid; } set { _monster_costume_uid = value; } }
+    public uint monster_costume_uid
+    {
+      get { return _monster_costume_uid; }
+      set { _monster_costume_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1412,7 +1826,11 @@ namespace Protocol
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1434,7 +1852,11 @@ namespace Protocol
     private uint _select_monster = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"select_monster", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint select_monster { get { return _select_monster; } set { _select_monster = value; } }
+    public uint select_monster
+    {
+      get { return _select_monster; }
+      set { _select_monster = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1447,23 +1869,43 @@ namespace Protocol
     private uint _shop_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"shop_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint shop_item_uid { get { return _shop_item_uid; } set { _shop_item_uid = value; } }
+    public uint shop_item_uid
+    {
+      get { return _shop_item_uid; }
+      set { _shop_item_uid = value; }
+    }
     private int _purchase_item_cnt = default(int);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"purchase_item_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
-    public int purchase_item_cnt { get { return _purchase_item_cnt; } set { _purchase_item_cnt = value; } }
+    public int purchase_item_cnt
+    {
+      get { return _purchase_item_cnt; }
+      set { _purchase_item_cnt = value; }
+    }
     private ReqShopPurchase.ReceiptInfo _receipt_info = null;
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"receipt_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public ReqShopPurchase.ReceiptInfo receipt_info { get { return _receipt_info; } set { _receipt_info = value; } }
+    public ReqShopPurchase.ReceiptInfo receipt_info
+    {
+      get { return _receipt_info; }
+      set { _receipt_info = value; }
+    }
     private ulong _purchase_id = default(ulong);
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"purchase_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong purchase_id { get { return _purchase_id; } set { _purchase_id = value; } }
+    public ulong purchase_id
+    {
+      get { return _purchase_id; }
+      set { _purchase_id = value; }
+    }
     private IngameShopType _shop_type = IngameShopType.IST_Normal_Shop;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"shop_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(IngameShopType.IST_Normal_Shop)]
-    public IngameShopType shop_type { get { return _shop_type; } set { _shop_type = value; } }
+    public IngameShopType shop_type
+    {
+      get { return _shop_type; }
+      set { _shop_type = value; }
+    }
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReceiptInfo")]
     public partial class ReceiptInfo : global::ProtoBuf.IExtensible
     {
@@ -1471,31 +1913,59 @@ namespace Protocol
       private AppStore _store = AppStore.AS_UnityEditor;
       [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"store", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       [global::System.ComponentModel.DefaultValue(AppStore.AS_UnityEditor)]
-      public AppStore store { get { return _store; } set { _store = value; } }
+      public AppStore store
+      {
+        get { return _store; }
+        set { _store = value; }
+      }
       private string _pid = "";
       [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
-      public string pid { get { return _pid; } set { _pid = value; } }
+      public string pid
+      {
+        get { return _pid; }
+        set { _pid = value; }
+      }
       private string _token = "";
       [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"token", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
-      public string token { get { return _token; } set { _token = value; } }
+      public string token
+      {
+        get { return _token; }
+        set { _token = value; }
+      }
       private string _signature = "";
       [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"signature", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
-      public string signature { get { return _signature; } set { _signature = value; } }
+      public string signature
+      {
+        get { return _signature; }
+        set { _signature = value; }
+      }
       private string _currency_unit = "";
       [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"currency_unit", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
-      public string currency_unit { get { return _currency_unit; } set { _currency_unit = value; } }
+      public string currency_unit
+      {
+        get { return _currency_unit; }
+        set { _currency_unit = value; }
+      }
       private float _price = default(float);
       [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"price", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
       [global::System.ComponentModel.DefaultValue(default(float))]
-      public float price { get { return _price; } set { _price = value; } }
+      public float price
+      {
+        get { return _price; }
+        set { _price = value; }
+      }
       private string _etc = "";
       [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"etc", DataFormat = global::ProtoBuf.DataFormat.Default)]
       [global::System.ComponentModel.DefaultValue("")]
-      public string etc { get { return _etc; } set { _etc = value; } }
+      public string etc
+      {
+        get { return _etc; }
+        set { _etc = value; }
+      }
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1512,11 +1982,19 @@ namespace Protocol
     private uint _book_uid1 = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"book_uid1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint book_uid1 { get { return _book_uid1; } set { _book_uid1 = value; } }
+    public uint book_uid1
+    {
+      get { return _book_uid1; }
+      set { _book_uid1 = value; }
+    }
     private uint _book_uid2 = default(uint);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"book_uid2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint book_uid2 { get { return _book_uid2; } set { _book_uid2 = value; } }
+    public uint book_uid2
+    {
+      get { return _book_uid2; }
+      set { _book_uid2 = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1538,11 +2016,19 @@ namespace Protocol
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private EquipPartType _part_type = EquipPartType.WEAPON;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"part_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(EquipPartType.WEAPON)]
-    public EquipPartType part_type { get { return _part_type; } set { _part_type = value; } }
+    public EquipPartType part_type
+    {
+      get { return _part_type; }
+      set { _part_type = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1555,7 +2041,11 @@ namespace Protocol
     private ulong _update_user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"update_user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong update_user_id { get { return _update_user_id; } set { _update_user_id = value; } }
+    public ulong update_user_id
+    {
+      get { return _update_user_id; }
+      set { _update_user_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1568,7 +2058,11 @@ namespace Protocol
     private MsgUserProfileIcon _icon = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgUserProfileIcon icon { get { return _icon; } set { _icon = value; } }
+    public MsgUserProfileIcon icon
+    {
+      get { return _icon; }
+      set { _icon = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1581,13 +2075,23 @@ namespace Protocol
     private ulong _equip_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"equip_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong equip_id { get { return _equip_id; } set { _equip_id = value; } }
-    private global::System.Collections.Generic.List<ulong> _material_equip_ids = new global::System.Collections.Generic.List<ulong>();
+    public ulong equip_id
+    {
+      get { return _equip_id; }
+      set { _equip_id = value; }
+    }
+    private readonly global::System.Collections.Generic.List<ulong> _material_equip_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(2, Name=@"material_equip_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> material_equip_ids { get { return _material_equip_ids; } set { _material_equip_ids = value; } }
-    private global::System.Collections.Generic.List<MsgUidAndAmount> _material_exp_stones = new global::System.Collections.Generic.List<MsgUidAndAmount>();
+    public global::System.Collections.Generic.List<ulong> material_equip_ids
+    {
+      get { return _material_equip_ids; }
+    }
+    private readonly global::System.Collections.Generic.List<MsgUidAndAmount> _material_exp_stones = new global::System.Collections.Generic.List<MsgUidAndAmount>();
     [global::ProtoBuf.ProtoMember(3, Name=@"material_exp_stones", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<MsgUidAndAmount> material_exp_stones { get { return _material_exp_stones; } set { _material_exp_stones = value; } }
+    public global::System.Collections.Generic.List<MsgUidAndAmount> material_exp_stones
+    {
+      get { return _material_exp_stones; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1600,7 +2104,11 @@ namespace Protocol
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1622,7 +2130,11 @@ namespace Protocol
     private uint _rewardable_idx = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"rewardable_idx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint rewardable_idx { get { return _rewardable_idx; } set { _rewardable_idx = value; } }
+    public uint rewardable_idx
+    {
+      get { return _rewardable_idx; }
+      set { _rewardable_idx = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1635,15 +2147,27 @@ namespace Protocol
     private MsgUserBingoData _user_bingo_data = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_bingo_data", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
-    public MsgUserBingoData user_bingo_data { get { return _user_bingo_data; } set { _user_bingo_data = value; } }
+    public MsgUserBingoData user_bingo_data
+    {
+      get { return _user_bingo_data; }
+      set { _user_bingo_data = value; }
+    }
     private float _elapsed = default(float);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"elapsed", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(float))]
-    public float elapsed { get { return _elapsed; } set { _elapsed = value; } }
+    public float elapsed
+    {
+      get { return _elapsed; }
+      set { _elapsed = value; }
+    }
     private bool _isMultiReward = default(bool);
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"isMultiReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool isMultiReward { get { return _isMultiReward; } set { _isMultiReward = value; } }
+    public bool isMultiReward
+    {
+      get { return _isMultiReward; }
+      set { _isMultiReward = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1683,11 +2207,19 @@ namespace Protocol
     private ulong _user_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_id { get { return _user_id; } set { _user_id = value; } }
+    public ulong user_id
+    {
+      get { return _user_id; }
+      set { _user_id = value; }
+    }
     private ulong _user_monster_id = default(ulong);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"user_monster_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong user_monster_id { get { return _user_monster_id; } set { _user_monster_id = value; } }
+    public ulong user_monster_id
+    {
+      get { return _user_monster_id; }
+      set { _user_monster_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1699,18 +2231,33 @@ namespace Protocol
     public ReqUserMonsterStore() {}
     private MonsterStorageType _storage_type;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"storage_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public MonsterStorageType storage_type { get { return _storage_type; } set { _storage_type = value; } }
+    public MonsterStorageType storage_type
+    {
+      get { return _storage_type; }
+      set { _storage_type = value; }
+    }
     private bool _is_store = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_store", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool is_store { get { return _is_store; } set { _is_store = value; } }
-    private global::System.Collections.Generic.List<ulong> _user_monster_ids = new global::System.Collections.Generic.List<ulong>();
+    public bool is_store
+    {
+      get { return _is_store; }
+      set { _is_store = value; }
+    }
+    private readonly global::System.Collections.Generic.List<ulong> _user_monster_ids = new global::System.Collections.Generic.List<ulong>();
     [global::ProtoBuf.ProtoMember(3, Name=@"user_monster_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public global::System.Collections.Generic.List<ulong> user_monster_ids { get { return _user_monster_ids; } set { _user_monster_ids = value; } }
+    public global::System.Collections.Generic.List<ulong> user_monster_ids
+    {
+      get { return _user_monster_ids; }
+    }
     private bool _isOnBattle = default(bool);
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"isOnBattle", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool isOnBattle { get { return _isOnBattle; } set { _isOnBattle = value; } }
+    public bool isOnBattle
+    {
+      get { return _isOnBattle; }
+      set { _isOnBattle = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1732,10 +2279,17 @@ namespace Protocol
     private ShipModuleType _type = ShipModuleType.SMT_ENGINE;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(ShipModuleType.SMT_ENGINE)]
-    public ShipModuleType type { get { return _type; } set { _type = value; } }
-    private global::System.Collections.Generic.List<MsgUidAndAmount> _materials = new global::System.Collections.Generic.List<MsgUidAndAmount>();
+    public ShipModuleType type
+    {
+      get { return _type; }
+      set { _type = value; }
+    }
+    private readonly global::System.Collections.Generic.List<MsgUidAndAmount> _materials = new global::System.Collections.Generic.List<MsgUidAndAmount>();
     [global::ProtoBuf.ProtoMember(2, Name=@"materials", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<MsgUidAndAmount> materials { get { return _materials; } set { _materials = value; } }
+    public global::System.Collections.Generic.List<MsgUidAndAmount> materials
+    {
+      get { return _materials; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1757,7 +2311,11 @@ namespace Protocol
     private string _xigncode_cookie3 = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"xigncode_cookie3", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string xigncode_cookie3 { get { return _xigncode_cookie3; } set { _xigncode_cookie3 = value; } }
+    public string xigncode_cookie3
+    {
+      get { return _xigncode_cookie3; }
+      set { _xigncode_cookie3 = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1770,7 +2328,11 @@ namespace Protocol
     private uint _ad_item_uid = default(uint);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ad_item_uid", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
     [global::System.ComponentModel.DefaultValue(default(uint))]
-    public uint ad_item_uid { get { return _ad_item_uid; } set { _ad_item_uid = value; } }
+    public uint ad_item_uid
+    {
+      get { return _ad_item_uid; }
+      set { _ad_item_uid = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1783,7 +2345,11 @@ namespace Protocol
     private ulong _gift_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"gift_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong gift_id { get { return _gift_id; } set { _gift_id = value; } }
+    public ulong gift_id
+    {
+      get { return _gift_id; }
+      set { _gift_id = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1796,11 +2362,19 @@ namespace Protocol
     private ulong _message_id = default(ulong);
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"message_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(ulong))]
-    public ulong message_id { get { return _message_id; } set { _message_id = value; } }
+    public ulong message_id
+    {
+      get { return _message_id; }
+      set { _message_id = value; }
+    }
     private bool _is_dislike = default(bool);
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_dislike", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(default(bool))]
-    public bool is_dislike { get { return _is_dislike; } set { _is_dislike = value; } }
+    public bool is_dislike
+    {
+      get { return _is_dislike; }
+      set { _is_dislike = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1813,15 +2387,27 @@ namespace Protocol
     private string _user_lang = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"user_lang", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string user_lang { get { return _user_lang; } set { _user_lang = value; } }
+    public string user_lang
+    {
+      get { return _user_lang; }
+      set { _user_lang = value; }
+    }
     private string _monster_uid = "";
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"monster_uid", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string monster_uid { get { return _monster_uid; } set { _monster_uid = value; } }
+    public string monster_uid
+    {
+      get { return _monster_uid; }
+      set { _monster_uid = value; }
+    }
     private string _message = "";
     [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string message { get { return _message; } set { _message = value; } }
+    public string message
+    {
+      get { return _message; }
+      set { _message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -1834,7 +2420,11 @@ namespace Protocol
     private string _message = "";
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"message", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
-    public string message { get { return _message; } set { _message = value; } }
+    public string message
+    {
+      get { return _message; }
+      set { _message = value; }
+    }
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
