@@ -2,10 +2,13 @@
 // to). It opens a pseudo-terminal itself (posix_openpt / grantpt / unlockpt / ptsname, put raw
 // with cfmakeraw) and answers on the master side; PortName is the slave side that a CIO's
 // portName points at. It answers DCON commands (CR-terminated, optional checksum) and Modbus RTU
-// (CRC-16) and ASCII (':' LRC CR LF) requests from its own state: name, firmware, analog inputs
-// and outputs, digital outputs and inputs, counters, temperature offsets, DALI lamps, RU-87 slot
-// IDs, vibrating-wire settings, Modbus registers. A wrong address gets no answer; an unknown or
-// malformed DCON command gets "?AA", an unknown Modbus function an exception reply.
+// (CRC-16) and ASCII (':' LRC CR LF) requests from its own state: name, firmware, communication
+// settings, analog inputs (engineering or hex format), CJC, alarm limits, linear mapping, analog
+// outputs and their power-on values, digital outputs and inputs, DO power-on and safe values,
+// PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps, RU-87 slot IDs,
+// firmware and reset time, vibrating-wire settings and frequencies, Modbus registers. A wrong
+// address gets no answer; an unknown or malformed DCON command gets "?AA", an unknown Modbus
+// function an exception reply 01, a coil outside the map an exception reply 02.
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
@@ -20,17 +23,25 @@ namespace LANNOTRA.Tests
         public byte Address = 1;
         public string Name = "7017";
         public ushort Firmware = 0x0203;
-        public int TypeCode = 8, BaudCode = 6, DataFormat;      // %AANNTTCCFF; DataFormat bit 6 = checksum
-        public short AiCh = 8, CfCh, DoCh = 8, DiCh = 8;         // #AAN reads an AI, or a counter when AiCh is 0
+        public int TypeCode = 8, BaudCode = 6, DataFormat;      // %AANNTTCCFF; DataFormat bit 6 = checksum, bits 0-1 = 2 hex
+        public byte ParityCode, ProtocolCode = 1, SupportedProtocols = 3;   // Modbus 0x46 sub-functions 05 / 06
+        public short AiCh = 8, AoCh = 4, CfCh, DoCh = 8, DiCh = 8;   // #AAN reads an AI, or a counter when AiCh is 0
         public float[] Ai = new float[8];
-        public float[] Ao = new float[4];
+        public bool Cjc;
+        public float[] AlarmHi = new float[8], AlarmLo = new float[8];
+        public float[] LinearMap = new float[4];                // source low, high, target low, high
+        public float[] Ao = new float[4], AoPowerOn = new float[4];
         public sbyte[] TempOffset = new sbyte[8];                // tenths of a degree
-        public uint Do, Di;
-        public uint[] Counters = new uint[8];
+        public uint Do, Di, DoPowerOn, DoSafe;
+        public float[] PwmDuty = new float[8];                   // percent
+        public uint[] Counters = new uint[8], Presets = new uint[8];   // counts, or Hz at type code 51 (frequency mode)
         public byte[] DaliLevel = new byte[64];
         public byte DaliDtr;
         public string[] SlotIds = new string[8];
-        public int VwFreqIndex = 1;
+        public ushort[] SlotFirmware = new ushort[8];           // major.minor
+        public int IoResetTime;
+        public int VwFreqIndex = 1, VwTriggerTime;
+        public float[,] VwFreq = new float[5, 8];                // board, channel
         public ushort[] Holding = new ushort[0x10000];
         public bool BadCrc;                                      // line fault: replies go out with a wrong CRC/LRC
 
@@ -146,21 +157,45 @@ namespace LANNOTRA.Tests
         private string DconAnswer(char lead, string c)
         {
             string ok = string.Format("!{0:X2}", Address);
-            uint v;
+            uint v, w;
+            float f, g;
             switch (lead)
             {
                 case '$':
                     if (c == "M") return ok + Name;
                     if (c == "F") return ok + Firmware.ToString("X4");
                     if (c == "2") return ok + string.Format("{0:X2}{1:X2}{2:X2}", TypeCode, BaudCode, DataFormat);
-                    if (c.Length == 2 && c[0] == '8' && Hex(c.Substring(1), out v) && v < Ao.Length)
+                    if (c.Length == 2 && c[0] == '8' && Hex(c.Substring(1), out v) && v < AoCh)
                         return ok + Signed(Ao[v]);
+                    if (c.Length == 2 && c[0] == '4' && Hex(c.Substring(1), out v) && v < AoCh)
+                    {
+                        AoPowerOn[v] = Ao[v];                    // the present output becomes the power-on value
+                        return ok;
+                    }
+                    if (c.Length == 2 && c[0] == '7' && Hex(c.Substring(1), out v) && v < AoCh)
+                        return ok + Signed(AoPowerOn[v]);
+                    if (c.Length >= 3 && c[0] == 'C' && c[2] == 'D' && Hex(c.Substring(1, 1), out v) && v < PwmDuty.Length)
+                    {
+                        if (c.Length == 3)
+                            return ok + PwmDuty[v].ToString("00.0", CultureInfo.InvariantCulture);
+                        if (Float(c.Substring(3), out f))
+                        {
+                            PwmDuty[v] = f;
+                            return ok;
+                        }
+                    }
                     if (c.Length == 2 && c[0] == '6' && Hex(c.Substring(1), out v) && v < Counters.Length)
                     {
                         Counters[v] = 0;
                         return ok;
                     }
                     if (c == "VS") return ok + VwFreqIndex;
+                    if (c == "G") return ok + VwTriggerTime.ToString("D2");
+                    if (c.Length == 3 && c[0] == 'G' && char.IsDigit(c[1]) && char.IsDigit(c[2]))
+                    {
+                        VwTriggerTime = int.Parse(c.Substring(1));
+                        return ok;
+                    }
                     if (c.Length == 3 && c.StartsWith("VS") && c[2] >= '0' && c[2] <= '4')
                     {
                         VwFreqIndex = c[2] - '0';
@@ -170,16 +205,24 @@ namespace LANNOTRA.Tests
                 case '#':
                     if (c.Length == 1 && Hex(c, out v))
                     {
-                        if (v < AiCh) return ">" + Signed(Ai[v]);
-                        if (v < CfCh) return ">" + Counters[v].ToString("X8");
+                        if (v < AiCh) return ">" + ((DataFormat & 3) == 2 ? Counts(Ai[v]).ToString("X4") : Signed(Ai[v]));
+                        if (v < CfCh) return ">" + Counters[v].ToString(TypeCode == 0x51 ? "D8" : "X8");
                     }
-                    float f;
-                    if (c.Length == 8 && Hex(c.Substring(0, 1), out v) && v < Ao.Length
+                    if (c.Length == 8 && Hex(c.Substring(0, 1), out v) && v < AoCh
                         && float.TryParse(c.Substring(1), NumberStyles.Float, CultureInfo.InvariantCulture, out f))
                     {
                         Ao[v] = f;
                         return ">";
                     }
+                    if (c.Length == 4 && c[0] >= 'A' && c[0] <= 'D' && Hex(c.Substring(1, 1), out v) && v < 8
+                        && (c.EndsWith("00") || c.EndsWith("01")))
+                    {
+                        int bit = (c[0] - 'A') * 8 + (int)v;     // one DO bit, banks A to D of 8
+                        Do = c[3] == '1' ? Do | 1u << bit : Do & ~(1u << bit);
+                        return ">";
+                    }
+                    if (c.Length == 4 && c.StartsWith("F0") && Hex(c.Substring(2, 1), out v) && v < 5 && Hex(c.Substring(3), out w) && w < 8)
+                        return ok + VwFreq[v, w].ToString("00000.00", CultureInfo.InvariantCulture);
                     return null;
                 case '@':
                     if (c.Length == 0)
@@ -198,6 +241,34 @@ namespace LANNOTRA.Tests
                     }
                     if (c == "DS0")
                         return ok + daliResp.ToString("X2") + daliState.ToString("X2");
+                    if (c == "CE" && AiCh > 0)
+                    {
+                        Array.Clear(Counters, 0, Counters.Length);   // the DI counters of a module with inputs
+                        return ok;
+                    }
+                    if (c.Length == 11 && (c.StartsWith("HI") || c.StartsWith("LO")) && c[9] == 'C'
+                        && Hex(c.Substring(10), out v) && v < AiCh && Float(c.Substring(2, 7), out f))
+                    {
+                        (c[0] == 'H' ? AlarmHi : AlarmLo)[v] = f;
+                        return ok;
+                    }
+                    if (c.Length == 4 && (c.StartsWith("RH") || c.StartsWith("RL")) && c[2] == 'C' && Hex(c.Substring(3), out v) && v < AiCh)
+                        return ok + Seven((c[1] == 'H' ? AlarmHi : AlarmLo)[v]);
+                    if (AiCh > 0 && (c == "6" || c == "7"))
+                        return ok + Seven(LinearMap[c == "6" ? 0 : 2]) + Seven(LinearMap[c == "6" ? 1 : 3]);
+                    if (AiCh > 0 && c.Length == 15 && (c[0] == '6' || c[0] == '7') && Float(c.Substring(1, 7), out f) && Float(c.Substring(8), out g))
+                    {
+                        LinearMap[c[0] == '6' ? 0 : 2] = f;
+                        LinearMap[c[0] == '6' ? 1 : 3] = g;
+                        return ok;
+                    }
+                    if (c.Length == 10 && c[0] == 'P' && Hex(c.Substring(1, 1), out v) && v < CfCh && Hex(c.Substring(2), out w))
+                    {
+                        Presets[v] = w;
+                        return ok;
+                    }
+                    if (c.Length == 2 && c[0] == 'G' && Hex(c.Substring(1), out v) && v < CfCh)
+                        return ok + Presets[v].ToString("X8");
                     if (c.Length == (DoCh <= 4 ? 1 : 2 * ((DoCh + 7) / 8)) && Hex(c, out v))
                     {
                         Do = v;                                  // DO write
@@ -207,6 +278,27 @@ namespace LANNOTRA.Tests
                 case '~':
                     if (c.Length == 3 && c.StartsWith("HN") && Hex(c.Substring(2), out v) && v < SlotIds.Length)
                         return ok + SlotIds[v];
+                    if (c.Length == 3 && c.StartsWith("HF") && Hex(c.Substring(2), out v) && v < SlotFirmware.Length)
+                        return ok + (SlotFirmware[v] >> 8).ToString("X2") + "." + (SlotFirmware[v] & 0xFF).ToString("X2");
+                    if (c == "RC") return ok + IoResetTime.ToString("X2");
+                    if (c.Length == 4 && c.StartsWith("RC") && Hex(c.Substring(2), out v))
+                    {
+                        IoResetTime = (int)v;
+                        return ok;
+                    }
+                    if (c == "C") return ok + (Cjc ? "1" : "0");
+                    if (c == "C0" || c == "C1")
+                    {
+                        Cjc = c == "C1";
+                        return ok;
+                    }
+                    if (c == "4") return ok + ((byte)DoPowerOn).ToString("X2") + ((byte)DoSafe).ToString("X2");
+                    if (c.Length == 5 && c[0] == '5' && Hex(c.Substring(1), out v))
+                    {
+                        DoPowerOn = v >> 8;
+                        DoSafe = v & 0xFF;
+                        return ok;
+                    }
                     return null;
                 case '%':
                     if (c.Length == 8 && Hex(c, out v))
@@ -295,12 +387,16 @@ namespace LANNOTRA.Tests
                     case 1:
                     case 2:
                     {
-                        uint bits = fc == 1 ? Do : Di;
                         byte[] r = Head(f, 1 + (q + 7) / 8);
                         r[2] = (byte)((q + 7) / 8);
                         for (int i = 0; i < q; i++)
-                            if (a + i < 32 && (bits >> (a + i) & 1) != 0)
+                        {
+                            if (fc == 1 && !IsCoil(a + i))
+                                return Exception(f, 2);
+                            uint bits = fc == 1 ? Coils(a + i) : a + i < 32 ? Di : 0;
+                            if ((bits >> ((a + i) & 0x1F) & 1) != 0)
                                 r[3 + i / 8] |= (byte)(1 << (i % 8));
+                        }
                         return r;
                     }
                     case 3:
@@ -313,28 +409,32 @@ namespace LANNOTRA.Tests
                         for (int i = 0; i < q; i++)
                         {
                             // input registers 0.. are the AI channels in counts of +-10 V full scale
-                            ushort v = fc == 4 && a + i < AiCh ? (ushort)(short)Math.Round(Ai[a + i] * 3276.7) : Holding[a + i];
+                            ushort v = fc == 4 && a + i < AiCh ? Counts(Ai[a + i]) : Register(a + i);
                             r[3 + 2 * i] = (byte)(v >> 8);
                             r[4 + 2 * i] = (byte)v;
                         }
                         return r;
                     }
                     case 5:
-                        if (a < 32)
-                            Do = q == 0xFF00 ? Do | 1u << a : Do & ~(1u << a);
+                        if (!IsCoil(a))
+                            return Exception(f, 2);
+                        SetCoil(a, q == 0xFF00);
                         return Echo(f, 6);
                     case 6:
-                        Holding[a] = (ushort)q;
+                        SetRegister(a, (ushort)q);
                         return Echo(f, 6);
                     case 15:
-                        for (int i = 0; i < q && a + i < 32; i++)
-                            Do = (f[7 + i / 8] >> (i % 8) & 1) != 0 ? Do | 1u << (a + i) : Do & ~(1u << (a + i));
+                        for (int i = 0; i < q; i++)
+                            if (!IsCoil(a + i))
+                                return Exception(f, 2);
+                        for (int i = 0; i < q; i++)
+                            SetCoil(a + i, (f[7 + i / 8] >> (i % 8) & 1) != 0);
                         return Echo(f, 6);
                     case 16:
                         if (len < 7 + 2 * q)
                             return Exception(f, 3);
                         for (int i = 0; i < q; i++)
-                            Holding[(a + i) & 0xFFFF] = (ushort)(f[7 + 2 * i] << 8 | f[8 + 2 * i]);
+                            SetRegister((a + i) & 0xFFFF, (ushort)(f[7 + 2 * i] << 8 | f[8 + 2 * i]));
                         return Echo(f, 6);
                     case 0x46:
                         if (len >= 3 && f[2] == 0x00)
@@ -353,6 +453,36 @@ namespace LANNOTRA.Tests
                             r[3] = (byte)(Firmware >> 8);
                             r[4] = (byte)Firmware;
                             return r;
+                        }
+                        if (len >= 3 && f[2] == 0x05)
+                        {
+                            // protocols supported, then baud, parity and protocol, each followed by a zero byte
+                            byte[] r = Head(f, 8);
+                            r[2] = 0x05;
+                            r[3] = SupportedProtocols;
+                            r[4] = (byte)BaudCode;
+                            r[6] = ParityCode;
+                            r[8] = ProtocolCode;
+                            return r;
+                        }
+                        if (len >= 11 && f[2] == 0x06)
+                        {
+                            BaudCode = f[4];
+                            ParityCode = f[6];
+                            ProtocolCode = f[8];
+                            return Echo(f, 3);
+                        }
+                        if (len >= 3 && f[2] == 0x2D)
+                        {
+                            byte[] r = Head(f, 2);
+                            r[2] = 0x2D;
+                            r[3] = (byte)(Cjc ? 1 : 0);
+                            return r;
+                        }
+                        if (len >= 5 && f[2] == 0x2E && f[4] <= 1)
+                        {
+                            Cjc = f[4] == 1;
+                            return Echo(f, 3);
                         }
                         return Exception(f, 1);
                 }
@@ -380,6 +510,54 @@ namespace LANNOTRA.Tests
             return new byte[] { f[0], (byte)(f[1] | 0x80), code };
         }
 
+        // Coils: 0.. the DOs, 0x60.. their safe values, 0xC0.. their power-on values.
+        private static bool IsCoil(int a)
+        {
+            return a < 32 || a >= 0x60 && a < 0x80 || a >= 0xC0 && a < 0xE0;
+        }
+
+        private ref uint Coils(int a)
+        {
+            if (a >= 0xC0) return ref DoPowerOn;
+            if (a >= 0x60) return ref DoSafe;
+            return ref Do;
+        }
+
+        private void SetCoil(int a, bool on)
+        {
+            ref uint bits = ref Coils(a);
+            bits = on ? bits | 1u << (a & 0x1F) : bits & ~(1u << (a & 0x1F));
+        }
+
+        // Holding registers: on a counter module (CfCh > 0) the counters from 0, two words each, low
+        // word first; on a module with analog outputs (AoCh > 0) the outputs in counts from 0 (from
+        // 32 when it has inputs too), read back from 64; otherwise the DALI gateway's command slot
+        // at 0x20 and its answer (high byte) and state at 0. PWM duty in tenths at 0x20C. The rest
+        // is plain memory.
+        private ushort Register(int a)
+        {
+            int ao = AiCh > 0 ? 32 : 0;
+            if (CfCh > 0 && a < 2 * CfCh) return (ushort)(Counters[a / 2] >> (a % 2 * 16));
+            if (AoCh > 0 && a >= 64 && a < 64 + AoCh) return Counts(Ao[a - 64]);
+            if (AoCh > 0 && a >= ao && a < ao + AoCh) return Counts(Ao[a - ao]);
+            if (AoCh == 0 && CfCh == 0 && a == 0) return (ushort)(daliResp << 8 | daliState);
+            if (a >= 0x20C && a < 0x20C + PwmDuty.Length) return (ushort)Math.Round(PwmDuty[a - 0x20C] * 10);
+            return Holding[a];
+        }
+
+        private void SetRegister(int a, ushort v)
+        {
+            int ao = AiCh > 0 ? 32 : 0;
+            if (AoCh > 0 && a >= ao && a < ao + AoCh)
+                Ao[a - ao] = (short)v / 3276.7f;
+            else if (AoCh == 0 && CfCh == 0 && a == 0x20)
+                Dali((byte)(v >> 8), (byte)v);
+            else if (a >= 0x20C && a < 0x20C + PwmDuty.Length)
+                PwmDuty[a - 0x20C] = v / 10f;
+            else
+                Holding[a] = v;
+        }
+
         // ---- helpers ----
 
         private static string Signed(float v)
@@ -387,9 +565,27 @@ namespace LANNOTRA.Tests
             return (v < 0 ? "-" : "+") + Math.Abs(v).ToString("00.000", CultureInfo.InvariantCulture);
         }
 
+        // A signed value in seven characters, the decimals following its size: +5.5000, +100.00.
+        private static string Seven(float v)
+        {
+            float a = Math.Abs(v);
+            return (v < 0 ? "-" : "+") + a.ToString(a < 10 ? "0.0000" : a < 100 ? "00.000" : a < 1000 ? "000.00" : "0000.0", CultureInfo.InvariantCulture);
+        }
+
+        // A value in counts of +-10 V full scale.
+        private static ushort Counts(float v)
+        {
+            return (ushort)(short)Math.Round(v * 3276.7);
+        }
+
         private static bool Hex(string s, out uint v)
         {
             return uint.TryParse(s, NumberStyles.HexNumber, null, out v);
+        }
+
+        private static bool Float(string s, out float v)
+        {
+            return float.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out v);
         }
 
         private static string Sum(string s)

@@ -49,6 +49,21 @@ namespace LANNOTRA.Tests
         }
 
         [Fact]
+        public void ModuleConfigAfterAClearFollowsTheNewAddress()
+        {
+            // the latch clears tag the record as the DI latch clear does
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            CmdDebug ai = new CmdDebug("ai"), cf = new CmdDebug("cf");
+            Assert.Equal(0, AIProtocol.ClearAI_AlarmLatch(offline, ref ai, 0, -1));
+            Assert.Equal(0, CFProtocol.ClearAlarmLatch_CF(offline, ref cf));
+            Assert.Equal(0, DIOProtocol.ClearDIAlarmLatch(offline, ref p));
+            Assert.Equal((p.cmdType, p.cmdType), (ai.cmdType, cf.cmdType));
+            // a record last used by a clear does not stop the probe at the new address
+            Assert.Equal(0, Protocol.SetModuleConfig(io, ref p, 6, 8, 6, 0));
+            Assert.Equal(6, io.netAddress);
+        }
+
+        [Fact]
         public void HostOkBroadcastGetsNoReply()
         {
             Assert.Equal(0, DIOProtocol.HostOK(io, ref p));
@@ -64,6 +79,8 @@ namespace LANNOTRA.Tests
             Assert.Equal(5.123f, v);
             Assert.Equal("#013", p.cmd);
             Assert.Equal(">+05.123", p.rec);
+            // a channel the module does not have: "?01"
+            Assert.Equal(12, AIProtocol.ReadAI(io, ref p, 9, 0, 8, ref v, ref raw));
         }
 
         [Theory]
@@ -105,6 +122,16 @@ namespace LANNOTRA.Tests
             Assert.Equal(new byte[] { 1, 0, 1, 0, 0, 1, 0, 1 }, bits);
             Assert.Equal(0, DIOProtocol.ReadDI(io, ref p, ref diValue, bits));
             Assert.Equal(0x3Cu, diValue);
+        }
+
+        [Fact]
+        public void PwmDutyOverModbus()
+        {
+            io.useProtocol = 1;
+            float duty = 0;
+            Assert.Equal(0, DIOProtocol.SetPWMDuty(io, ref p, 1, 25.5f));
+            Assert.Equal(0, DIOProtocol.GetPWMDuty(io, ref p, 1, ref duty));
+            Assert.Equal(25.5f, duty);
         }
 
         [Fact]
@@ -193,6 +220,24 @@ namespace LANNOTRA.Tests
             Assert.Equal("%0000080A00", p.cmd);
             Assert.Equal(0, Protocol.GetModuleConfig(slot0, ref p, ref tt, ref cc, ref ff));
             Assert.Equal((0x08, 0x0A, 0x00), (tt, cc, ff));
+        }
+
+        [Fact]
+        public void OfflineSlotEntriesReadBack()
+        {
+            // a slot entry carries "S2C0" before the value, a stand-alone one does not
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 2 };
+            slot.module.moduleType = 0;
+            short cjc = 0; uint preset = 0, max = 0, limit = 0;
+            Assert.Equal(0, AIProtocol.SetCJCStatus(slot, ref p, 1));
+            Assert.Equal(0, AIProtocol.GetCJCStatus(slot, ref p, ref cjc));
+            Assert.Equal(0, CFProtocol.SetPresetCounterValue_CF(slot, ref p, 0, 0xABCDEF));
+            Assert.Equal(0, CFProtocol.GetPresetCounterValue_CF(slot, ref p, 0, ref preset));
+            Assert.Equal(0, CFProtocol.SetMaxCounter_CF(slot, ref p, 0, 0xABCDE0));
+            Assert.Equal(0, CFProtocol.GetMaxCounter_CF(slot, ref p, 0, ref max));
+            Assert.Equal(0, CFProtocol.SetAlarmHiLimit_CF(slot, ref p, 0, 0xABCDE1));
+            Assert.Equal(0, CFProtocol.GetAlarmHiLimit_CF(slot, ref p, 0, ref limit));
+            Assert.Equal((1, 0xABCDEFu, 0xABCDE0u, 0xABCDE1u), (cjc, preset, max, limit));
         }
 
         [Fact]

@@ -315,10 +315,9 @@ namespace LANNOTRA
 					}
 				}
 			}   
-			// The offline ASCII path has already returned 0, and the other ASCII paths return
-			// inside their branches. This line is reached only after the Modbus mapping-table
-			// branch.
-			return Const.RES_PASS;
+			// The offline ASCII path has already returned 0. A reply that does not start with '>'
+			// and the Modbus mapping-table branch end here with their status.
+			return res;
 		}//end ReadAI
 
 		//***************************THESE API CONTROLS COLD-JUNCTION COMPENSATION(CJC) OF 17-7019 ***********************/
@@ -724,7 +723,7 @@ namespace LANNOTRA
 					else
 					{
 						cmd = (Convert.ToChar(Convert.ToByte(res_str.Substring(res_str.Length - 3,2),16))).ToString();
-						string tmph=res_str.Substring(3,1);
+						string tmph=res_str.Substring(res_str.Length - 4,1);
 						rxStr = string.Format("{0}{1:X2}{2}", cmd,io.netAddress, tmph);
 						res = Const.RES_PASS;
 					}

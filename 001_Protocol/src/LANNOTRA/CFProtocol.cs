@@ -626,10 +626,9 @@ namespace LANNOTRA
                         // decoded back into the reply's lead character. An entry shorter than 3
                         // characters makes Substring throw.
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        // The cached entry starts with the 2-digit lead code and the command
-                        // letter, and for this command a channel digit. The 8 value digits
-                        // therefore start at index 4.
-                        string v1 = str.Substring(4, 8);
+                        // The 8 value digits sit just before those 3 characters, in both the
+                        // stand-alone ("40P0...21F") and the slot ("40S2C0P...21F") layout.
+                        string v1 = str.Substring(str.Length - 11, 8);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }
@@ -853,7 +852,7 @@ namespace LANNOTRA
                     else
                     {
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        string v1 = str.Substring(4, 8);
+                        string v1 = str.Substring(str.Length - 11, 8);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }
@@ -1433,7 +1432,7 @@ namespace LANNOTRA
                     else
                     {
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        string v1 = str.Substring(4, 8);
+                        string v1 = str.Substring(str.Length - 11, 8);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }

@@ -78,17 +78,17 @@ namespace LANNOTRA
     public enum ecodeS { NO_ERROR = 0, ERRFORMAT = 12, HANDSHAKING = 13, SLOTNOTEXIST = 15, VALOUTLIMIT = 18, VALTOOSMALL = 19 }
     public enum enumStatus { RESPONSE_ERROR = 12, NOT_SUPPORT_CMD = 13, CHECKSUM_ERROR = 14 }
 
-    // command-type tags of the debug record: 10 get, 11 set, 2 clear, 20 module config
+    // command-type tags of the debug record: 10 get, 11 set, 20 clear, 12 module config
     public static class CmdType
     {
-        public const short CMD_QUERY = 10, CMD_GETTER = 10, CMD_GETTER_ONLY = 10, CMD_SETTER = 11, CMD_MODULE_CONFIG = 20,
+        public const short CMD_QUERY = 10, CMD_GETTER = 10, CMD_GETTER_ONLY = 10, CMD_SETTER = 11, CMD_MODULE_CONFIG = 12,
             GET = 10, READ = 10, SET = 11, WRITE = 11, cmet07LinearMapConfig = 10, cmet08LinearMapConfig = 11,
             netModuleTest = 11, readUserDefined = 10, readMulti_AI_DOStatus = 10;
     }
     public enum CommandType { VALUE_ABS_RETURN = 10, ACTION = 11 }
     public enum MyCmdType { Get = 10, Set = 11 }
-    public enum CmdTab { OPARA = 10, IPARA = 11, SPECICAL1 = 2 }
-    public enum ModuleCmd { ALARM_DO_ON = 10, ALARM_DO_CHANNELS = 10, ALARM_MODE = 10, ALARM_STATUS = 10, SIMPLE_AI_ALARM_DIO_STATUS = 10, ALARM_LATCH = 2, MF_MODULE_PARM = 11 }
+    public enum CmdTab { OPARA = 10, IPARA = 11, SPECICAL1 = 20 }
+    public enum ModuleCmd { ALARM_DO_ON = 10, ALARM_DO_CHANNELS = 10, ALARM_MODE = 10, ALARM_STATUS = 10, SIMPLE_AI_ALARM_DIO_STATUS = 10, ALARM_LATCH = 20, MF_MODULE_PARM = 11 }
     public enum enumCmdType { ResponseForCheckSum = 10, NoResponseSForC = 10, NoResponseForCheckSum = 11 }
 
     // other small sets

@@ -3061,7 +3061,7 @@ namespace LANNOTRA
             {
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 3;
-                p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 01", io.netAddress, dev, 0xc0 + chIndex);
+                p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 01", io.netAddress, dev, 0xc + chIndex);
                 byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
                 num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
