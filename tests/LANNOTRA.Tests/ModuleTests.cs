@@ -238,6 +238,18 @@ namespace LANNOTRA.Tests
             Assert.Equal(0, CFProtocol.SetAlarmHiLimit_CF(slot, ref p, 0, 0xABCDE1));
             Assert.Equal(0, CFProtocol.GetAlarmHiLimit_CF(slot, ref p, 0, ref limit));
             Assert.Equal((1, 0xABCDEFu, 0xABCDE0u, 0xABCDE1u), (cjc, preset, max, limit));
+            short mode = 0, input = 0, gate = 0, filter = 0; float duty = 0;
+            Assert.Equal(0, CFProtocol.SetModuleMode_CF(slot, ref p, 5));
+            Assert.Equal(0, CFProtocol.GetModuleMode_CF(slot, ref p, ref mode));
+            Assert.Equal(0, CFProtocol.SetInputSignalMode_CF(slot, ref p, 0, 3));
+            Assert.Equal(0, CFProtocol.GetInputSignalMode_CF(slot, ref p, 0, ref input));
+            Assert.Equal(0, CFProtocol.SetGateMode_CF(slot, ref p, 1));
+            Assert.Equal(0, CFProtocol.GetGateMode_CF(slot, ref p, ref gate));
+            Assert.Equal(0, CFProtocol.SetFilterStatus_CF(slot, ref p, 4));
+            Assert.Equal(0, CFProtocol.GetFilterStatus_CF(slot, ref p, ref filter));
+            Assert.Equal(0, DIOProtocol.SetPWMDuty(slot, ref p, 1, 25.5f));
+            Assert.Equal(0, DIOProtocol.GetPWMDuty(slot, ref p, 1, ref duty));
+            Assert.Equal((5, 3, 1, 4, 25.5f), (mode, input, gate, filter, duty));
         }
 
         [Fact]

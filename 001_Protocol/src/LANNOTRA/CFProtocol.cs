@@ -1045,9 +1045,9 @@ namespace LANNOTRA
                     else
                     {
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        // The mode digit sits at index 3 of the cached entry, right after the
-                        // 2-digit lead code and 'A'.
-                        string v1 = str.Substring(3,1);
+                        // The mode digit sits just before the closing "21F", in both the
+                        // stand-alone ("7EA5...") and the slot ("7ES2A5...") layout.
+                        string v1 = str.Substring(str.Length - 4,1);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }
@@ -2682,7 +2682,7 @@ namespace LANNOTRA
                     else
                     {
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        string v1 = str.Substring(3, 1);
+                        string v1 = str.Substring(str.Length - 4, 1);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }
@@ -3452,7 +3452,7 @@ namespace LANNOTRA
                     else
                     {
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
-                        string v1 = str.Substring(3, 1);
+                        string v1 = str.Substring(str.Length - 4, 1);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }
@@ -3703,9 +3703,9 @@ namespace LANNOTRA
                         string ts = Convert.ToChar(Convert.ToByte(str.Substring(str.Length - 3, 2), 16)).ToString();
                         string v1 = string.Empty;
                         // The cached entry holds a 2-digit mask for 8-channel modules and 1 digit
-                        // otherwise, both at index 3.
-                        if (io.module.cfCh == 8) v1 = str.Substring(3, 2);
-                        else v1 = str.Substring(3, 1);
+                        // otherwise, both just before the last 3 characters.
+                        if (io.module.cfCh == 8) v1 = str.Substring(str.Length - 5, 2);
+                        else v1 = str.Substring(str.Length - 4, 1);
                         rec = string.Format("{0}{1:X2}{2}", ts, io.netAddress, v1);
                         ret = (int)ecodeS.NO_ERROR;
                     }

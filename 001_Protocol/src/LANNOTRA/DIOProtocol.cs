@@ -3014,9 +3014,9 @@ namespace LANNOTRA
                     else
                     {
                         string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                        // The four characters after the 5-character stored prefix hold the duty
-                        // text.
-                        string str6 = str4.Substring(5, 4);
+                        // The four characters after the last 'D' hold the duty text, in both the
+                        // stand-alone ("24C1D...") and the slot ("24S2C1D...") layout.
+                        string str6 = str4.Substring(str4.LastIndexOf('D') + 1, 4);
                         strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
                         num3 = 0;
                     }
