@@ -54,10 +54,9 @@ namespace LANNOTRA
                             p.responseTime = parameter2;
                             p.rec = recStr;
 
-                            // Only a reply starting with '!' counts as acceptance. Indexing at 0
-                            // assumes the call returned a non-empty reply whenever it reported
-                            // NORMAL.
-                            if (recStr[0] != '!')
+                            // Only a reply starting with '!' counts as acceptance; an offline call
+                            // has no reply and gets CMDDATAFORMAT.
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
                                 ret = CommuIO.Common.CMDDATAFORMAT;
                             }
@@ -67,7 +66,7 @@ namespace LANNOTRA
                                 // parsing starts at index 3 to skip the marker and the two hex
                                 // address digits. A reply shorter than four characters throws here
                                 // rather than returning a status code.
-                                offset = Convert.ToDouble(recStr.Substring(3));  
+                                offset = Convert.ToDouble(recStr.Substring(3), Var.provider);  
                             }
                         }
                     }
@@ -132,10 +131,10 @@ namespace LANNOTRA
                             // prints a sign for negatives. For example, 1.5 gives "TO+001.50" and
                             // -1.5 gives "TO-001.50".
                             if (offset >= 0)
-                                cmdStr = String.Format("@{0:X2}TO+{1:000.00}",
+                                cmdStr = String.Format(Var.provider, "@{0:X2}TO+{1:000.00}",
                                                 io.netAddress, offset);
                             else
-                                cmdStr = String.Format("@{0:X2}TO{1:000.00}",
+                                cmdStr = String.Format(Var.provider, "@{0:X2}TO{1:000.00}",
                                                 io.netAddress, offset);
                         }
 
@@ -153,7 +152,7 @@ namespace LANNOTRA
                             p.responseTime = parameter2;
                             p.rec = recStr;
 
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
                                 ret = CommuIO.Common.CMDDATAFORMAT;
                             }
@@ -182,7 +181,7 @@ namespace LANNOTRA
                     // The offset is scaled to hundredths, and the fraction beyond two places is
                     // truncated, so 1.237 becomes 123. Values outside about ±327.67 do not fit in
                     // a short.
-                    short value = (short)(offset * 100); 
+                    short value = (short)Math.Round(offset * 100, 6); 
                     ret = ModFun.modWriteInt(io, ref p, cmd, value);
                     if(ret == 0)
                         ret = CommuIO.Common.NORMAL;
@@ -245,7 +244,7 @@ namespace LANNOTRA
                             p.rec = recStr;
 
                             //!AAYYMMDDhhmmss, 15 characters
-                            if (recStr[0] != '!' || recStr.Length != 15)
+                            if (recStr.Length != 15 || recStr[0] != '!')
                             {
                                 ret = CommuIO.Common.CMDDATAFORMAT;
                             }
@@ -353,7 +352,7 @@ namespace LANNOTRA
                             p.responseTime = parameter2;
                             p.rec = recStr;
 
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
                                 ret = CommuIO.Common.CMDDATAFORMAT;
                             }
