@@ -70,8 +70,8 @@ namespace LANNOTRA
                         p.responseTime = responseTime;
                         p.rec = rec;
                         // A reply counts as accepted only if it starts with '!'. An empty reply
-                        // string would throw here instead of returning a status.
-                        if (rec[0] != '!')
+                        // string is treated as not accepted.
+                        if (string.IsNullOrEmpty(rec) || rec[0] != '!')
                         {
                             status = 12;
                         }
@@ -196,7 +196,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = responseTime;
                     p.rec = rec;
-                    if (rec[0] == '!')
+                    if (rec.Length > 0 && rec[0] == '!')
                     {
                         // The reply's fourth and fifth characters are one signed byte in tenths of
                         // a degree: "FB" gives -5 / 10 = -0.5.
@@ -216,9 +216,9 @@ namespace LANNOTRA
                             // the hex code 21 (the '!' reply character) and the trailing
                             // character, so the prefix decoding above can read it again.
                             if (io.module.moduleType == -1)
-                                temp = "40A2C" + chIndex + "T" + c_prefix + "21F";
+                                temp = "40A2C" + chIndex.ToString("X1") + "T" + c_prefix + "21F";
                             else
-                                temp = "40S" + string.Format("{0:X1}", io.slotLocate) + "C" + chIndex + "A2T" + c_prefix + "21F";
+                                temp = "40S" + string.Format("{0:X1}", io.slotLocate) + "C" + chIndex.ToString("X1") + "A2T" + c_prefix + "21F";
 
                             string up_c_prefix = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref p_Num, p_Name, temp);
 
@@ -472,7 +472,7 @@ namespace LANNOTRA
                             p.responseTime = responseTime;
                             p.rec = recBuff;
 
-                            if (recBuff[0] != '!')
+                            if (recBuff.Length == 0 || recBuff[0] != '!')
                             {
                                 status = 12;
                             }
@@ -600,7 +600,7 @@ namespace LANNOTRA
                     p.responseTime = responseTime;
                     p.rec = recBuff;
 
-                    if (recBuff[0] == '!')
+                    if (recBuff.Length > 0 && recBuff[0] == '!')
                     {
                         // Reads only the single hex character at position 3. For a dual-channel
                         // entry this gives 3, not 32.
@@ -703,7 +703,7 @@ namespace LANNOTRA
                             p.responseTime = responseTime;
                             p.rec = recBuff;
 
-                            if (recBuff[0] != '!')
+                            if (recBuff.Length == 0 || recBuff[0] != '!')
                             {
                                 status = 12;
                             }
@@ -816,7 +816,7 @@ namespace LANNOTRA
                         p.responseTime = responseTime;
                         p.rec = recBuff;
 
-                        if (recBuff[0] == '!')
+                        if (recBuff.Length > 0 && recBuff[0] == '!')
                         {
                             BridgeVal = (short)Convert.ToInt16(recBuff.Substring(3, 2), 16);
 
@@ -899,7 +899,7 @@ namespace LANNOTRA
                             p.responseTime = responseTime;
                             p.rec = recBuff;
 
-                            if (recBuff[0] != '!')
+                            if (recBuff.Length == 0 || recBuff[0] != '!')
                             {
                                 status = 12;
                             }
@@ -941,16 +941,16 @@ namespace LANNOTRA
                         // A '+' sign is added only for zero and positive values; negative values
                         // already carry '-'. There are always three decimals: 2.5 gives "+2.500".
                         if (excitation >= 0)
-                            cmd = string.Format("${0:X2}S+{1:F3}", io.netAddress, excitation);
+                            cmd = string.Format(Var.provider, "${0:X2}S+{1:F3}", io.netAddress, excitation);
                         else
-                            cmd = string.Format("${0:X2}S{1:F3}", io.netAddress, excitation);
+                            cmd = string.Format(Var.provider, "${0:X2}S{1:F3}", io.netAddress, excitation);
                     }
                     else
                     {
                         if (excitation >= 0)
-                            cmd = string.Format("${0:X2}S{1}S+{2:F3}", io.netAddress, io.slotLocate, excitation);
+                            cmd = string.Format(Var.provider, "${0:X2}S{1}S+{2:F3}", io.netAddress, io.slotLocate, excitation);
                         else
-                            cmd = string.Format("${0:X2}S{1}S{2:F3}", io.netAddress, io.slotLocate, excitation);
+                            cmd = string.Format(Var.provider, "${0:X2}S{1}S{2:F3}", io.netAddress, io.slotLocate, excitation);
                     }
 
                     p.cmd = cmd;
@@ -979,7 +979,7 @@ namespace LANNOTRA
                     {
                         p.responseTime = responseTime;
                         p.rec = rec;
-                        if (rec[0] != '!')
+                        if (rec.Length == 0 || rec[0] != '!')
                         {
                             status = 12;
                         }
