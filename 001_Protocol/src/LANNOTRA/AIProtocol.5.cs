@@ -69,7 +69,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -106,7 +106,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -142,7 +142,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -379,7 +379,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -444,7 +444,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -501,7 +501,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = wR;
 					p.rec = s;
-					if (s[0] != '!')
+					if (s.Length == 0 || s[0] != '!')
 					{
 						wRt = (short)ErrCode.ValueRange;
 					}
@@ -761,7 +761,7 @@ namespace LANNOTRA
                 }
                 else
                 {
-                    byte[] bitval = new byte[1];
+                    byte[] bitval = new byte[bytes];
                     wRt = ModFun.modReadCoils(io, ref p, (ushort)fc, (ushort)addr, io.module.doCh, bytes, bitval);
                     if (wRt == (short)ErrCode.Success)
                     {
