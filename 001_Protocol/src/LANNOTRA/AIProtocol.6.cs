@@ -270,9 +270,9 @@ namespace LANNOTRA
                                     err = Err.NoError;
                                 }
                             }
-                            // err is forced back to NoError, so a missing stored setting does not
-                            // stop the call; rec then stays empty when no branch set it.
-                            err = Err.NoError;
+                            // Online, err is forced back to NoError, so a missing stored setting
+                            // does not stop the call; the module's reply below decides the result.
+                            if (!io.isOffline) err = Err.NoError;
                         }
                         // When online, the module's own reply replaces the simulated one.
                         if (!io.isOffline)
@@ -281,7 +281,7 @@ namespace LANNOTRA
                         if (err == Err.NoError)
                         {
                             p.responseTime = ms; p.rec = rec;
-                            if (rec[0] == '!')
+                            if (rec.Length > 0 && rec[0] == '!')
                             {
                                 // Reply layout: character 3 is the alarm status, 4-5 the DO byte
                                 // and 6-7 the DI byte, all in hex.
@@ -500,7 +500,7 @@ namespace LANNOTRA
                                 else if (ALM_Mode.IndexOf("L") >= 0) rec = "!012";
                                 err = Err.NoError;
                             }
-                            err = Err.NoError;
+                            if (!io.isOffline) err = Err.NoError;
                         }
                         if (!io.isOffline)
                             err = IOAPI.doDCONCmd(io, p, ref ic, cmds, ref rec, ref ms);
@@ -508,7 +508,7 @@ namespace LANNOTRA
                         if (err == Err.NoError)
                         {
                             p.responseTime = ms; p.rec = rec;
-                            if (rec[0] == '!')
+                            if (rec.Length > 0 && rec[0] == '!')
                             {
                                 AlarmMode = Convert.ToInt16(rec.Substring(3, 1), 16);
 
@@ -571,10 +571,8 @@ namespace LANNOTRA
                                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                             }
                             err = ModFun.modReadCoils(io, ref p, fc, ra, 1, 1, codes);
-                            // The mode coil's 0/1 is shifted to modes 1/2. err is set to NoError
-                            // whatever the read returned.
-                            AlarmMode = (short)(codes[0] + 1);
-                            err = Err.NoError;
+                            // The mode coil's 0/1 is shifted to modes 1/2 when the read succeeds.
+                            if (err == Err.NoError) AlarmMode = (short)(codes[0] + 1);
                         }
                         break;
                     }
@@ -650,7 +648,7 @@ namespace LANNOTRA
                         if (err == Err.NoError)
                         {
                             p.responseTime = ms; p.rec = rec;
-                            if (rec[0] == '!')
+                            if (rec.Length > 0 && rec[0] == '!')
                             {
                                 // Characters 3-4 are the high mask and 5-6 the low mask in hex.
                                 // For "!010302" HiCh is 3 and LoCh is 2.
@@ -710,7 +708,9 @@ namespace LANNOTRA
                             if (err == Err.NoError)
                             {
                                 HiCh = (short)(ch >> 8);
+                                Protocol.toBinary((uint)HiCh, io.module.aiCh, HiBitArr);
                                 LoCh = (short)(ch & 0xff);
+                                Protocol.toBinary((uint)LoCh, io.module.aiCh, LoBitArr);
                                 err = Err.NoError;
                             }
                         }
@@ -861,7 +861,7 @@ namespace LANNOTRA
                             if (err == Err.NoError)
                             {
                                 p.responseTime = ms; p.rec = rec;
-                                if (rec[0] != '!')
+                                if (rec.Length == 0 || rec[0] != '!')
                                 {
                                     err = Err.Status_FailResponse;
                                 }
