@@ -88,7 +88,7 @@ namespace LANNOTRA
 					p.rec = recTemp;
 					// The reply is '!', two address digits, power-on byte, safe byte. For example,
 					// "!010A05" gives PO = 0x0A and SA = 0x05.
-					if (recTemp[0] == '!')
+					if (recTemp.Length > 0 && recTemp[0] == '!')
 					{
 						PO = Convert.ToUInt16(recTemp.Substring(3, 2), 16);
 						SA = Convert.ToUInt16(recTemp.Substring(5, 2), 16);
@@ -372,27 +372,27 @@ namespace LANNOTRA
 							{
 								case 1:
 									if (limit >= 0F)
-										recTemp = string.Format("+{0:0000.0}", limit);
+										recTemp = string.Format(Var.provider, "+{0:0000.0}", limit);
 									else
-										recTemp = string.Format("-{0:0000.0}", Math.Abs(limit));
+										recTemp = string.Format(Var.provider, "-{0:0000.0}", Math.Abs(limit));
 									break;
 								case 2:
 									if (limit >= 0F)
-										recTemp = string.Format("+{0:000.00}", limit);
+										recTemp = string.Format(Var.provider, "+{0:000.00}", limit);
 									else
-										recTemp = string.Format("-{0:000.00}", Math.Abs(limit));
+										recTemp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(limit));
 									break;
 								case 3:
 									if (limit >= 0F)
-										recTemp = string.Format("+{0:00.000}", limit);
+										recTemp = string.Format(Var.provider, "+{0:00.000}", limit);
 									else
-										recTemp = string.Format("-{0:00.000}", Math.Abs(limit));
+										recTemp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(limit));
 									break;
 								case 4:
 									if (limit >= 0F)
-										recTemp = string.Format("+{0:0.0000}", limit);
+										recTemp = string.Format(Var.provider, "+{0:0.0000}", limit);
 									else
-										recTemp = string.Format("-{0:0.0000}", Math.Abs(limit));
+										recTemp = string.Format(Var.provider, "-{0:0.0000}", Math.Abs(limit));
 									break;
 								default:
 									return 4;
@@ -482,7 +482,7 @@ namespace LANNOTRA
 						{
 							p.responseTime = ret;
 							p.rec = tempCmd;
-							if (tempCmd[0] != '!')
+							if (tempCmd.Length == 0 || tempCmd[0] != '!')
 							{
 								f = 12;
 							}
@@ -551,7 +551,10 @@ namespace LANNOTRA
 							// The format "00000." gives five integer digits and no decimals. For
 							// example, 35 becomes "+00035", and a '.' is then appended before the
 							// channel.
-							recTemp = string.Format("+{0:00000.}", limit);
+							if (limit >= 0F)
+								recTemp = string.Format("+{0:00000.}", limit);
+							else
+								recTemp = string.Format("-{0:00000.}", Math.Abs(limit));
 							// For example, address 1, limit 35, channel 2 gives "@01HI+00035.C2".
 							cmd = string.Format("@{0:X2}HI{1}.C{2}", io.netAddress, recTemp, chIndex & 0x0F);
 						}
@@ -603,7 +606,7 @@ namespace LANNOTRA
 						{
 							p.responseTime = ret;
 							p.rec = tempCmd;
-							if (tempCmd[0] != '!')
+							if (tempCmd.Length == 0 || tempCmd[0] != '!')
 							{
 								f = 12;
 							}
@@ -709,7 +712,7 @@ namespace LANNOTRA
 						{
 							p.responseTime = ret;
 							p.rec = recTemp;
-							if (recTemp[0] != '!')
+							if (recTemp.Length == 0 || recTemp[0] != '!')
 							{
 								f = 12;
 							}
@@ -808,7 +811,7 @@ namespace LANNOTRA
 						{
 							p.responseTime = ret;
 							p.rec = recTemp;
-							if (recTemp[0] != '!')
+							if (recTemp.Length == 0 || recTemp[0] != '!')
 							{
 								f = 12;
 							}
@@ -926,7 +929,7 @@ namespace LANNOTRA
 						{
 							p.responseTime = ret;
 							p.rec = recTemp;
-							if (recTemp[0] != '!')
+							if (recTemp.Length == 0 || recTemp[0] != '!')
 							{
 								f = 12;
 							}
@@ -1094,7 +1097,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = ret;
 					p.rec = recTemp;
-					if (recTemp[0] == '!')
+					if (recTemp.Length > 0 && recTemp[0] == '!')
 					{
 						// Parsing uses Var.provider rather than the current culture, so the '.' in
 						// the device text is read as the decimal point.
@@ -1246,27 +1249,27 @@ namespace LANNOTRA
 						{
 							case 1:
 								if (limit >= 0F)
-									recTemp = string.Format("+{0:0000.0}", limit);
+									recTemp = string.Format(Var.provider, "+{0:0000.0}", limit);
 								else
-									recTemp = string.Format("{0:0000.0}", limit);
+									recTemp = string.Format(Var.provider, "{0:0000.0}", limit);
 								break;
 							case 2:
 								if (limit >= 0F)
-									recTemp = string.Format("+{0:000.00}", limit);
+									recTemp = string.Format(Var.provider, "+{0:000.00}", limit);
 								else
-									recTemp = string.Format("{0:000.00}", limit);
+									recTemp = string.Format(Var.provider, "{0:000.00}", limit);
 								break;
 							case 3:
 								if (limit >= 0F)
-									recTemp = string.Format("+{0:00.000}", limit);
+									recTemp = string.Format(Var.provider, "+{0:00.000}", limit);
 								else
-									recTemp = string.Format("{0:00.000}", limit);
+									recTemp = string.Format(Var.provider, "{0:00.000}", limit);
 								break;
 							case 4:
 								if (limit >= 0F)
-									recTemp = string.Format("+{0:0.0000}", limit);
+									recTemp = string.Format(Var.provider, "+{0:0.0000}", limit);
 								else
-									recTemp = string.Format("{0:0.0000}", limit);
+									recTemp = string.Format(Var.provider, "{0:0.0000}", limit);
 								break;
 							default:
 								return 4;
@@ -1321,7 +1324,7 @@ namespace LANNOTRA
 					{
 						p.responseTime = ret;
 						p.rec = tempCmd;
-						if (tempCmd[0] != '!')
+						if (tempCmd.Length == 0 || tempCmd[0] != '!')
 						{
 							f = 12;
 						}
