@@ -111,14 +111,13 @@ namespace LANNOTRA
                         if (CommErr == 0)
                         {
                             // EnStatus is taken from reply characters 3 and 4 as a decimal number
-                            // before the '!' check below. Callers must check the return code
+                            // after the '!' check below. Callers must check the return code
                             // before trusting it.
-                            EnStatus = Convert.ToInt16(chkSum.Substring(3, 2));
-
                             p.responseTime = TimeOut;
                             p.rec = chkSum;
 
                             if (chkSum[0] != '!') CommErr = (short)12;
+                            else EnStatus = Convert.ToInt16(chkSum.Substring(3, 2));
                         }
                         return CommErr;
                     }
@@ -249,7 +248,7 @@ namespace LANNOTRA
                             p.responseTime = TimeOut;
                             p.rec = chkSum;
 
-                            if (chkSum[0] == '!')//error-free, do flush!
+                            if (chkSum.Length > 0 && chkSum[0] == '!')//error-free, do flush!
                             {
                                 // Reply layout: characters 3 to 9 hold the limit, 10 the mode and
                                 // 12 the output channel. The limit is parsed with Var.provider so
@@ -594,7 +593,7 @@ namespace LANNOTRA
                             p.rec = chkSum;
 
                             // The live reply must start with '!'; otherwise 12 is returned.
-                            if (chkSum[0] != '!') CommErr = (short)12;
+                            if (chkSum.Length == 0 || chkSum[0] != '!') CommErr = (short)12;
                         }
                     }
                     break;
