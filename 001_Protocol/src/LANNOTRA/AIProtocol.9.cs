@@ -44,9 +44,9 @@ namespace LANNOTRA
                                         // "+05.500" and -1.25 becomes "-01.250".
                                         case 7: case 8: case 13: case 26:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:00.000}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:00.000}", limit);
                                             else
-                                                inputType = string.Format("{0:00.000}", limit);
+                                                inputType = string.Format(Var.provider, "{0:00.000}", limit);
                                             // Example: address 0x01, limit "+05.500", channel 2,
                                             // mode "M", output 0 gives "@01LO+05.500C2MO0". {2:X1}
                                             // and {4:X1} print one hex digit for values up to 15
@@ -58,18 +58,18 @@ namespace LANNOTRA
                                         // four decimals. Example: 1.25 becomes "+1.2500".
                                         case 9: case 10:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:0.0000}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:0.0000}", limit);
                                             else
-                                                inputType = string.Format("{0:0.0000}", limit);
+                                                inputType = string.Format(Var.provider, "{0:0.0000}", limit);
                                             cmd = string.Format("@{0:X2}LO{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                             break;
                                         // For these type codes the limit has three integer digits
                                         // and two decimals. Example: 12.3 becomes "+012.30".
                                         case 11: case 12:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:000.00}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:000.00}", limit);
                                             else
-                                                inputType = string.Format("{0:000.00}", limit);
+                                                inputType = string.Format(Var.provider, "{0:000.00}", limit);
                                             cmd = string.Format("@{0:X2}LO{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                             break;
                                     }
@@ -82,23 +82,23 @@ namespace LANNOTRA
                                         // only in the "HI" command letters.
                                         case 7: case 8: case 13: case 26:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:00.000}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:00.000}", limit);
                                             else
-                                                inputType = string.Format("{0:00.000}", limit);
+                                                inputType = string.Format(Var.provider, "{0:00.000}", limit);
                                             cmd = string.Format("@{0:X2}HI{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                             break;
                                         case 9: case 10:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:0.0000}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:0.0000}", limit);
                                             else
-                                                inputType = string.Format("{0:0.0000}", limit);
+                                                inputType = string.Format(Var.provider, "{0:0.0000}", limit);
                                             cmd = string.Format("@{0:X2}HI{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                             break;
                                         case 11: case 12:
                                             if (limit >= 0.0f)
-                                                inputType = string.Format("+{0:000.00}", limit);
+                                                inputType = string.Format(Var.provider, "+{0:000.00}", limit);
                                             else
-                                                inputType = string.Format("{0:000.00}", limit);
+                                                inputType = string.Format(Var.provider, "{0:000.00}", limit);
                                             cmd = string.Format("@{0:X2}HI{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                             break;
                                     }
@@ -110,9 +110,9 @@ namespace LANNOTRA
                                 // form whatever typeCode is. The sign is added by hand because the
                                 // custom format prints "-" but never "+".
                                 if (limit >= 0.0f)
-                                    inputType = string.Format("+{0:000.00}", limit);
+                                    inputType = string.Format(Var.provider, "+{0:000.00}", limit);
                                 else
-                                    inputType = string.Format("{0:000.00}", limit);
+                                    inputType = string.Format(Var.provider, "{0:000.00}", limit);
                                 if (HiLo == 0)
                                     cmd = string.Format("@{0:X2}LO{1}C{2:X1}{3}O{4:X1}", io.netAddress, inputType, AIChIndex, ModeStr, DOChIndex);
                                 else
@@ -161,12 +161,12 @@ namespace LANNOTRA
                             err = IOAPI.doDCONCmd(io, p, ref rdLength, p.cmd, ref recStr, ref startIdx);//it will check CRC when commiuDllType is not "UDP"
                         }
                         // A zero err only means a reply arrived. The reply is accepted only if it
-                        // starts with '!', so recStr must be non-empty here.
+                        // starts with '!'; an empty one is not.
                         if (err == 0)//IO有应答
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -538,7 +538,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -612,7 +612,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -694,7 +694,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -767,7 +767,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -844,7 +844,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -916,7 +916,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -993,17 +993,16 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (recStr.Length == 0 || recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
                             }
                             else
                             {
-                                // Everything after "!" and the address is parsed with the current
-                                // culture. Example: "!01+012.50" gives 12.5 under a culture that
-                                // uses '.' as the decimal separator.
-                                offset = Convert.ToDouble(recStr.Substring(3));
+                                // Everything after "!" and the address is parsed with Var.provider.
+                                // Example: "!01+012.50" gives 12.5.
+                                offset = Convert.ToDouble(recStr.Substring(3), Var.provider);
                             }
                         }
                     }
@@ -1053,9 +1052,9 @@ namespace LANNOTRA
                         {
                             {
                                 if (offset >= 0.0)
-                                    cmd = string.Format("@{0:X2}HO+{1:000.00}", io.netAddress, offset);
+                                    cmd = string.Format(Var.provider, "@{0:X2}HO+{1:000.00}", io.netAddress, offset);
                                 else
-                                    cmd = string.Format("@{0:X2}HO{1:000.00}", io.netAddress, offset);
+                                    cmd = string.Format(Var.provider, "@{0:X2}HO{1:000.00}", io.netAddress, offset);
                             }
                         }
                         p.cmd = cmd;
@@ -1078,7 +1077,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = startIdx;//将响应时间记录下来
                             p.rec = recStr;//将响应字符串记录下
-                            if (recStr[0] != '!')
+                            if (!io.isOffline && recStr[0] != '!')
                             {
 
                                 err = (Int16)SubErrCode.WrongRespond;
@@ -1106,7 +1105,7 @@ namespace LANNOTRA
                     // The offset is scaled to hundredths and truncated toward zero. Example:
                     // 12.345 is written as 1234 and -0.019 as -1. The documented range of ±99.99
                     // keeps the result within Int16.
-                    err = ModFun.modWriteInt(io, ref p, addr, (Int16)(100 * offset));
+                    err = ModFun.modWriteInt(io, ref p, addr, (Int16)Math.Round(100 * offset, 6));
                     if (err == (Int16)SubErrCode.NoError)//IO有应答
                     {
                         err = (Int16)SubErrCode.NoError;
