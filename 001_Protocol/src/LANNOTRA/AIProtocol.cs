@@ -396,7 +396,7 @@ namespace LANNOTRA
 							p.rec = res_str;
 							// After a failed device call the method waits 300 ms. A reply that
 							// does not start with '!' counts as a rejected command.
-							if(res_str[0] != '!')
+							if(res_str.Length == 0 || res_str[0] != '!')
 							{
 								res = Const.RES_INCORRECT_CMD;
 							}
@@ -493,11 +493,11 @@ namespace LANNOTRA
 					}
 				}   
 				  
-				// Offline, res is forced to pass even if the offline lookup failed. In that case
-				// rxStr is still empty, and rxStr[0] will throw.
+				// Offline, res passes only when the offline lookup has filled rxStr.
 				if(io.isOffline)
 				{
-					res=Const.RES_PASS;
+					if(rxStr == string.Empty) res = Const.RES_INCORRECT_LOCATE;
+					else res=Const.RES_PASS;
 				}
 				else
 				{
@@ -643,7 +643,7 @@ namespace LANNOTRA
 					{
 						p.responseTime = responseTime;
 						p.rec = res_str;
-						if(res_str[0] != '!')
+						if(res_str.Length == 0 || res_str[0] != '!')
 						{
 							res = Const.RES_INCORRECT_CMD;
 						}
@@ -738,7 +738,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = responseTime;
 					p.rec = rxStr;
-					if (rxStr[0] == '!')
+					if (rxStr.Length > 0 && rxStr[0] == '!')
 					{
 						// The status is one decimal digit after "!AA".
 						CJCStatus = Convert.ToInt16(rxStr.Substring(3,1));
@@ -909,7 +909,7 @@ namespace LANNOTRA
 					{
 						p.responseTime = responseTime;
 						p.rec = rxStr;
-						if(rxStr[0] != '!')
+						if(rxStr.Length == 0 || rxStr[0] != '!')
 						{
 							res = Const.RES_INCORRECT_CMD;
 						}
@@ -1053,7 +1053,7 @@ namespace LANNOTRA
 				{
 					p.responseTime = responseTime;
 					p.rec = rxStr;
-					if(rxStr[0] == '!')
+					if(rxStr.Length > 0 && rxStr[0] == '!')
 					{
 						// The reply has the form "!AA±VVVV". The sign is at index 3 and four hex
 						// digits follow it.
