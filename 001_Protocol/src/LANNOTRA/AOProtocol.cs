@@ -709,7 +709,11 @@ namespace LANNOTRA
                     strCmd = string.Format("${0:X2}B", io.netAddress);
                 }
                 else//Smart Module(I-7000)
-                    p.cmd = strCmd;
+                {
+                    strCmd = string.Format("${0:X2}S{1:X1}B", io.netAddress,
+                        io.slotLocate);
+                }
+                p.cmd = strCmd;
                 delWOk = IOAPI.doDCONCmd(io, p, ref iReturn, strCmd,
                     ref strRet, ref msec);
                 if (delWOk == GlbConst.RET_OK)
@@ -1177,9 +1181,9 @@ namespace LANNOTRA
                                 strTemp3 = string.Format("CH0_AO_FOR_POWER");
                                 strTemp4 = OffLineIO.GetCmd(io.slotLocate, strTemp3, ref readAddr);
                                 // The rebuilt single-channel record is the hex of '#' ("23"), the
-                                // channel "0", the value, and the tail "3EF". This is the layout
+                                // value, and the tail "3EF". This is the layout
                                 // the offline read above takes apart.
-                                strTemp4 = "230" + strNum + "3EF";
+                                strTemp4 = "23" + strNum + "3EF";
                                 str = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate,
                                     ref readAddr, strTemp3, strTemp4);
                             }
