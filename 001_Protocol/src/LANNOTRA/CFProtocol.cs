@@ -1826,11 +1826,11 @@ namespace LANNOTRA
                             }
                             else if (status == 77)
                             {
-                                cmd = string.Format("@{0:X2}S{1:X1}DA0", io.netAddress, io.slotLocate);
+                                cmd = string.Format("@{0:X2}S{1:X1}EAM", io.netAddress, io.slotLocate);
                             }
                             else
                             {
-                                cmd = string.Format("@{0:X2}S{1:X1}DA0", io.netAddress, io.slotLocate);
+                                cmd = string.Format("@{0:X2}S{1:X1}EAL", io.netAddress, io.slotLocate);
                             }
 
                             p = new CmdDebug("");
@@ -3256,16 +3256,16 @@ namespace LANNOTRA
                             {
                                 name = "LOW_LEVEL_MIN_WIDTH";
                                 st = OffLineIO.GetCmd(io.slotLocate, name, ref v);
-                                // The rebuilt entry uses "1L" and "1H", the trigger-level letters,
+                                // The rebuilt entry uses "0L" and "0H", the width letters,
                                 // followed by the width digits.
-                                st = "241L" + st1 + "21F";
+                                st = "240L" + st1 + "21F";
                                 ou = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref v, name, st);
                             }
                             else
                             {
                                 name = "HIGH_LEVEL_MAX_WIDTH";
                                 st = OffLineIO.GetCmd(io.slotLocate, name, ref v);
-                                st = "241H" + st1 + "21F";
+                                st = "240H" + st1 + "21F";
                                 ou = OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref v, name, st);
                             }
                         }
@@ -4434,9 +4434,9 @@ namespace LANNOTRA
                     }
                     else
                     {
-                        // The slotted command uses "H" after the slot, the same letter as the
-                        // slotted frequency-mode set.
-                        cmd = string.Format("${0:X2}S{1:X1}H{2:X2}", io.netAddress, io.slotLocate, freqTimeout);
+                        // The slotted command uses "FT" after the slot, the same letters as the
+                        // slotted frequency-timeout read.
+                        cmd = string.Format("@{0:X2}S{1:X1}FT{2:X2}", io.netAddress, io.slotLocate, freqTimeout);
                     }
                     p.cmd = cmd;
 
@@ -5709,7 +5709,7 @@ namespace LANNOTRA
                         p.rec = rec;
                         if (io.module.moduleType == -1)
                         {
-                            if (rec[0] == '!')
+                            if (rec.Length > 0 && rec[0] == '!')
                             {
                                 // Two hex digits each. The XOR mask is at index 3 and the filter
                                 // mask at index 5.
@@ -5825,7 +5825,7 @@ namespace LANNOTRA
             Protocol.toBinary(diXOR, io.module.cfCh, diXORBit);
             Protocol.toBinary(diLPF, io.module.cfCh, diLPFBit);
             
-            return (short)ecodeS.HANDSHAKING;
+            return ret;
         }
 
         //BatteryBackup------------
@@ -5843,6 +5843,10 @@ namespace LANNOTRA
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}BB{1:X2}", io.netAddress, status);
+                    }
+                    else
+                    {
+                        return (short)ecodeS.HANDSHAKING;
                     }
                     p.cmd = cmd;
 
@@ -6012,7 +6016,7 @@ namespace LANNOTRA
 
         /// <summary>
         /// Reads a synchronised encoder value with "$aaZ&lt;ch&gt;". For IDs starting with "87"
-        /// nothing is sent, ret stays 0 and rec stays empty.
+        /// nothing is sent and HANDSHAKING is returned.
         /// </summary>
         public static short GetSync_Encode(CIO io, ref CmdDebug p, short chIndex, ref int EncoderVal)
         {
@@ -6029,6 +6033,7 @@ namespace LANNOTRA
                         }
                         p.cmd = cmd;
 
+                        ret = (short)ecodeS.HANDSHAKING;
                         // The ID must have at least 2 characters, or Substring throws.
                         if (io.module.ID.Substring(0, 2) == "87")
                         { 
@@ -6048,7 +6053,7 @@ namespace LANNOTRA
                             }
                             else
                             {
-                                EncoderVal = Convert.ToInt16(rec.Substring(1, 8),16);
+                                EncoderVal = Convert.ToInt32(rec.Substring(3), 16);
                             }
                         }
                         break;
