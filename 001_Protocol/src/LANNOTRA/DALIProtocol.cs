@@ -25,8 +25,8 @@ namespace LANNOTRA
 
         public static short DALI_GoToSecene(CIO io, ref CmdDebug p, short address, short seceneIndex)
         {
-            // Scene commands are 16 plus the index. An index outside 0 to 16 falls back to command
-            // 16, that is scene 0. The check allows 16 itself, which gives 32.
+            // Scene commands are 16 plus the index. An index outside 0 to 15 falls back to command
+            // 16, that is scene 0.
             short CampCommand = (short)(16 + seceneIndex);
             short DALIAddr = address;
             short status = TProtocol.TLecmLab.nError;
@@ -35,7 +35,7 @@ namespace LANNOTRA
             short RespStatus = TProtocol.TEcmLab.nError;
             string RespDesc = string.Empty;
 
-            if (seceneIndex > 16 || seceneIndex < 0)
+            if (seceneIndex > 15 || seceneIndex < 0)
                 CampCommand = 16;
             p.cmdType = TProtocol.TLecmLab.nSetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
@@ -587,6 +587,8 @@ namespace LANNOTRA
                         }
                     }
                 }
+                if (status == 0 && respStatus < 3)
+                    status = TProtocol.TLecmLab.nError;
             }
             // The high byte holds the send result and the low byte the last poll result, so 0
             // means both steps succeeded. Example: send ok (0) and poll error 3 gives 0x0003; send
@@ -648,6 +650,8 @@ namespace LANNOTRA
                         }
                     }
                 }
+                if (status == 0 && respStatus < 3)
+                    status = TProtocol.TLecmLab.nError;
             }
             // Same packing as DALI_SendRec: send result in the high byte, last poll result in the
             // low byte.
