@@ -2,8 +2,8 @@
 // server (127.0.0.1, port 0; reach it through the MSComm stand-in with MSCOMM_COMn=127.0.0.1:<Port>) that
 // answers the "%00#..." frames TS, RD, WD, FD, FF, FC, SP, RT, WT from its own memory areas and registers:
 // replies are "%00$" + command + data + XOR BCC (2 hex) + "\r"; a frame with a bad BCC, an unknown command or
-// a body it cannot take (e.g. no hex where an address stands) gets "%00!" + error code + BCC. WD frames carry no
-// area name, so WD writes area "D". Forced bytes (FD) show over the area memory in RD until FF frees them.
+// a body it cannot take (e.g. no hex where an address stands) gets "%00!" + error code + BCC. Forced bytes (FD)
+// show over the area memory in RD until FF frees them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -116,12 +116,12 @@ namespace Stubs
 
         private static int Hex(string s) { return int.Parse(s, NumberStyles.HexNumber); }
 
-        // body = [area] start(4 hex) end(4 hex) [2 hex per byte]; the area name has no fixed length.
-        private static bool Block(string body, bool withArea, bool withData, out string area, out int start, out int count)
+        // body = area start(4 hex) end(4 hex) [2 hex per byte]; the area name has no fixed length.
+        private static bool Block(string body, bool withData, out string area, out int start, out int count)
         {
-            for (int k = withArea ? 1 : 0; k <= (withArea ? 3 : 0) && k + 8 <= body.Length; k++)
+            for (int k = 1; k <= 3 && k + 8 <= body.Length; k++)
             {
-                area = withArea ? body.Substring(0, k) : "D";
+                area = body.Substring(0, k);
                 start = Hex(body.Substring(k, 4));
                 count = Hex(body.Substring(k + 4, 4)) - start + 1;
                 if (count > 0 && body.Length == k + 8 + (withData ? 2 * count : 0))
@@ -141,7 +141,7 @@ namespace Stubs
                 case "TS":
                     return ok;
                 case "RD":
-                    if (!Block(body, true, false, out area, out start, out count)) break;
+                    if (!Block(body, false, out area, out start, out count)) break;
                     byte[] a = Area(area);
                     Dictionary<int, byte> f;
                     forced.TryGetValue(area, out f);
@@ -154,7 +154,7 @@ namespace Stubs
                     return sb.ToString();
                 case "WD":
                 case "FD":
-                    if (!Block(body, cmd == "FD", true, out area, out start, out count)) break;
+                    if (!Block(body, true, out area, out start, out count)) break;
                     byte[] m = Area(area);
                     if (cmd == "FD" && !forced.ContainsKey(area)) forced[area] = new Dictionary<int, byte>();
                     int data = body.Length - 2 * count;

@@ -55,6 +55,17 @@ namespace SerialLink.Tests
         }
 
         [Fact]
+        public void AreaWriteEx_Writes_The_Named_Area()
+        {
+            byte[] data = { 0x11, 0x22 };
+            Assert.True(link.PortOpen());
+
+            Assert.True(link.AreaWriteEx("R", "0020", 2, ref data));
+            Assert.Equal(data, device.Area("R").Skip(0x20).Take(2));
+            Assert.Equal(0, device.Area("D")[0x20]);
+        }
+
+        [Fact]
         public void AreaReadEx_Of_A_Wrong_Area_Fails_And_The_Link_Still_Reads()
         {
             byte[] d = new byte[3];

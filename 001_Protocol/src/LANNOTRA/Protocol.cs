@@ -1224,7 +1224,7 @@ namespace LANNOTRA
                 status = IOAPI.doDCONCmd(io, p, ref lenW, p.cmd, ref recString, ref timeo); 
             }
 
-			if (status == (short)ERROR.NO_ERROR) 
+			if (status == (short)ERROR.NO_ERROR && recString.Length > 0) 
 			{
                 p.responseTime = timeo; 
                 p.rec = recString;
@@ -2401,7 +2401,7 @@ namespace LANNOTRA
                                 ds = cmd.Substring(4, 1);
                                 // The stored entry keeps only the state digit, so "1" is put back
                                 // as the support flag when a reply is rebuilt offline.
-                                recString = string.Format("{0}1{1:X2}{2}", hd, io.netAddress, ds);
+                                recString = string.Format("{0}{1:X2}1{2}", hd, io.netAddress, ds);
                                 status = (short)ERROR.NO_ERROR;
                             }
                         }
@@ -2883,7 +2883,7 @@ namespace LANNOTRA
                             status = IOAPI.doDCONCmd(io, p, ref lenW, p.cmd, ref recString,ref timeo); 
                         }
 			    
-                        if (status == (short)ERROR.NO_ERROR) 
+                        if (status == (short)ERROR.NO_ERROR && recString.Length > 0) 
 			            {
                             if (recString[0] != '!')
                             {
@@ -3053,7 +3053,7 @@ namespace LANNOTRA
                             status = IOAPI.doDCONCmd(io, p, ref lenW, p.cmd, ref recString,ref timeo); 
                         }
 			    
-                        if (status == (short)ERROR.NO_ERROR) 
+                        if (status == (short)ERROR.NO_ERROR && recString.Length > 0) 
 			            {
                             if (recString[0] != '!')
                             {
@@ -3926,7 +3926,7 @@ namespace LANNOTRA
                         wp = 3;
                         gain = 153;
                         ratio = 100000;
-                        scale = 6;
+                        scale = 5;
                         sign = true;
                     }
                     else if (ioType == 2)
@@ -4090,7 +4090,7 @@ namespace LANNOTRA
                     wp = 3;
                     gain = 6104;
                     ratio = 10000000;
-                    scale = 6;
+                    scale = 7;
                     sign = true;
                     break;
                 case 14:
@@ -4193,7 +4193,7 @@ namespace LANNOTRA
                     sign = true;
                     break;
                 case 25:
-                    hi = 90.0f;
+                    hi = 900.0f;
                     lo = -200.0f;
                     wp = 2;
                     gain = 275;
@@ -4261,7 +4261,7 @@ namespace LANNOTRA
                     wp = 2;
                     gain = 183;
                     ratio = 10000;
-                    scale = 5;
+                    scale = 4;
                     sign = true;
                     break;
                 case 36:
