@@ -151,6 +151,9 @@ namespace LANNOTRA
             short recLen = 0;
             short responseT = 0;
 
+            //向模块发送指令
+            p.cmdType = (short)enumCmdType.NoResponseForCheckSum;
+
             // Unlike the getters, this switch lists DCON and ModbusRtu by name. Any protocol value
             // not listed falls through with status 0, reported as success without sending
             // anything.
