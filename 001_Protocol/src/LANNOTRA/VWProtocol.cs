@@ -266,10 +266,9 @@ namespace LANNOTRA
 
                 if (io.module.moduleType == -1)
                 {
-                    // trigT & 0x0f keeps only the low four bits, so 10 is sent as "10" but 20 is
-                    // sent as "04" and 16 as "00". D2 zero-pads to two decimal digits, giving
-                    // "$01G10" for address 1.
-                    cmd = string.Format("${0:X2}G{1:D2}", io.netAddress, trigT & 0x0f);
+                    // trigT is sent as given, so 10 is sent as "10" and 20 as "20". D2 zero-pads
+                    // to two decimal digits, giving "$01G10" for address 1.
+                    cmd = string.Format("${0:X2}G{1:D2}", io.netAddress, trigT);
                 }
                 else
                 {
