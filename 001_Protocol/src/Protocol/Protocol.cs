@@ -29,7 +29,7 @@ namespace Protocol
 
         #region[Sleep DELL声明]
         [DllImport("kernel32", EntryPoint = "Sleep")]
-        private static extern void Sleep(long ms);
+        private static extern void Sleep(int ms);
         #endregion
 
         #region RXD
@@ -478,7 +478,7 @@ namespace Protocol
             s1 = s1.PadLeft(4, '0');
             string s2 = intEndAddress.ToString("X");
             s2 = s2.PadLeft(4, '0');
-            strWrite = strWrite + s1 + s2;
+            strWrite = strWrite + strAreaName + s1 + s2;
             for (int i = 0; i < intCount; i++)
             {
                 string s = Data[i].ToString("X");
