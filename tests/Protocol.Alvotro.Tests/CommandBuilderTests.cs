@@ -1,3 +1,4 @@
+using System.Globalization;
 using Protocol;
 using Protocol.Alvotro;
 using Xunit;
@@ -98,6 +99,22 @@ namespace Protocol.Alvotro.Tests
             Assert.Equal(0, Resolver.ResolveToInt32("QN=abc", "QN=(\\w+)", 1));
             Assert.Equal(0f, Resolver.ResolveToFloat("QN=1", "X=(\\d+)", 1));
             Assert.Equal(0.0, Resolver.ResolveToDouble("V=x", "V=(\\w+)", 1));
+        }
+
+        [Fact]
+        public void Resolver_reads_a_point_decimal_under_a_comma_culture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(20.5f, Resolver.ResolveToFloat("Avg=20.5", "Avg=([\\d.]+)", 1));
+                Assert.Equal(20.5, Resolver.ResolveToDouble("Avg=20.5", "Avg=([\\d.]+)", 1));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

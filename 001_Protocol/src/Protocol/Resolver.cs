@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using System.Globalization;
 
 namespace Protocol
 {
@@ -67,7 +68,7 @@ namespace Protocol
 				try
 				{
 					if (matchIndex < m.Groups.Count)
-						return float.Parse(m.Groups[matchIndex].Value);
+						return float.Parse(m.Groups[matchIndex].Value, CultureInfo.InvariantCulture);
 					else
 						return 0.0f;
 				}
@@ -90,7 +91,7 @@ namespace Protocol
 				try
 				{
 					if (matchIndex < m.Groups.Count)
-						return double.Parse(m.Groups[matchIndex].Value);
+						return double.Parse(m.Groups[matchIndex].Value, CultureInfo.InvariantCulture);
 					else
 						return 0.0;
 				}
