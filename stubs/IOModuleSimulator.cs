@@ -6,9 +6,10 @@
 // settings, analog inputs (engineering or hex format), CJC, alarm limits, linear mapping, analog
 // outputs and their power-on values, digital outputs and inputs, DO power-on and safe values,
 // PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps, RU-87 slot IDs,
-// firmware and reset time, vibrating-wire settings and frequencies, Modbus registers. A wrong
-// address gets no answer; an unknown or malformed DCON command gets "?AA", an unknown Modbus
-// function an exception reply 01, a coil outside the map an exception reply 02.
+// firmware and reset time, vibrating-wire settings and frequencies, DL30x humidity offset,
+// Modbus registers. A wrong address gets no answer; an unknown or malformed DCON command gets
+// "?AA", an unknown Modbus function an exception reply 01, a coil outside the map an exception
+// reply 02.
 using System;
 using System.Globalization;
 using System.Runtime.InteropServices;
@@ -32,11 +33,14 @@ namespace LANNOTRA.Tests
         public float[] LinearMap = new float[4];                // source low, high, target low, high
         public float[] Ao = new float[4], AoPowerOn = new float[4];
         public sbyte[] TempOffset = new sbyte[8];                // tenths of a degree
+        public float HumidityOffset;                             // DL30x, percent
         public uint Do, Di, DoPowerOn, DoSafe;
         public float[] PwmDuty = new float[8];                   // percent
         public uint[] Counters = new uint[8], Presets = new uint[8];   // counts, or Hz at type code 51 (frequency mode)
+        public uint DiXorLpf;                                    // coils 0x20.. DI XOR bits, 0x28.. DI low-pass filter bits
         public byte[] DaliLevel = new byte[64];
         public byte DaliDtr;
+        public bool DaliBusy;                                    // the gateway never finishes a command: state 2
         public string[] SlotIds = new string[8];
         public ushort[] SlotFirmware = new ushort[8];           // major.minor
         public int IoResetTime;
@@ -240,7 +244,14 @@ namespace LANNOTRA.Tests
                         return ok;
                     }
                     if (c == "DS0")
-                        return ok + daliResp.ToString("X2") + daliState.ToString("X2");
+                        return ok + daliResp.ToString("X2") + (DaliBusy ? 2 : daliState).ToString("X2");
+                    if (c == "HO")
+                        return ok + (HumidityOffset < 0 ? "-" : "+") + Math.Abs(HumidityOffset).ToString("000.00", CultureInfo.InvariantCulture);
+                    if (c.Length == 9 && c.StartsWith("HO") && Float(c.Substring(2), out f))
+                    {
+                        HumidityOffset = f;
+                        return ok;
+                    }
                     if (c == "CE" && AiCh > 0)
                     {
                         Array.Clear(Counters, 0, Counters.Length);   // the DI counters of a module with inputs
@@ -510,16 +521,18 @@ namespace LANNOTRA.Tests
             return new byte[] { f[0], (byte)(f[1] | 0x80), code };
         }
 
-        // Coils: 0.. the DOs, 0x60.. their safe values, 0xC0.. their power-on values.
+        // Coils: 0.. the DOs, 0x20.. the DI XOR and filter bits, 0x60.. the DO safe values, 0xC0..
+        // their power-on values.
         private static bool IsCoil(int a)
         {
-            return a < 32 || a >= 0x60 && a < 0x80 || a >= 0xC0 && a < 0xE0;
+            return a < 0x30 || a >= 0x60 && a < 0x80 || a >= 0xC0 && a < 0xE0;
         }
 
         private ref uint Coils(int a)
         {
             if (a >= 0xC0) return ref DoPowerOn;
             if (a >= 0x60) return ref DoSafe;
+            if (a >= 0x20) return ref DiXorLpf;
             return ref Do;
         }
 

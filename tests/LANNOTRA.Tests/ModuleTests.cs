@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Xunit;
 
 namespace LANNOTRA.Tests
@@ -93,6 +94,119 @@ namespace LANNOTRA.Tests
             Assert.Equal(0, AIProtocol.SetTemperatureOffset(io, ref p, 2, -5));
             Assert.Equal(0, AIProtocol.GetTemperatureOffset(io, ref p, 2, ref offset));
             Assert.Equal(-0.5f, offset);
+        }
+
+        [Fact]
+        public void OfflineRemote8KTemperatureOffsetIsStatus12()
+        {
+            // remote8K never uses the store, and offline nothing is sent: no reply at all
+            io.isOffline = true;
+            io.module.remote8K = true;
+            Assert.Equal(12, AIProtocol.SetTemperatureOffset(io, ref p, 2, -5));
+        }
+
+        [Fact]
+        public void DecimalsAreSentWithAPointUnderACommaCulture()
+        {
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(0, AIProtocol.Set16_ExcitationAO(offline, ref p, 2.5f));
+                Assert.Equal("$01S+2.500", p.cmd);
+                io.module.ID = "7024";
+                io.module.aoCh = 4;
+                Assert.Equal(0, AOProtocol.Write_AO(io, ref p, 2, 0, 5.5f, 0));
+                Assert.Equal("#012+05.500", p.cmd);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void OfflineSingleEndedMissingEntryIsStatus15()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 5 };
+            byte singleEnded = 0;
+            Assert.Equal(15, AIProtocol.Get17ZSingleEnded(slot, ref p, ref singleEnded));
+        }
+
+        [Fact]
+        public void OfflineAlarmStatusMissingEntryIsStatus15()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 5 };
+            short status = 0, doVal = 0, diVal = 0;
+            Assert.Equal(15, AIProtocol.GetSimpleAI_AlarmStatus_DIO(slot, ref p, ref status, ref doVal, ref diVal));
+        }
+
+        [Fact]
+        public void OfflineAlarmModeMissingEntryIsStatus15()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 5 };
+            short mode = 0;
+            Assert.Equal(15, AIProtocol.GetAI_ChAlarmMode(slot, ref p, 3, ref mode));
+        }
+
+        [Fact]
+        public void NegativeDL30xAlarmLimitHasOneSign()
+        {
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            Assert.Equal(0, AIProtocol.SetDL30xAlarmLimit(offline, ref p, 2, 1, -35));
+            Assert.Equal("@01HI-00035.C2", p.cmd);
+        }
+
+        [Fact]
+        public void SoftWdtRejectedIsStatus12()
+        {
+            short enabled = 0;
+            // the module does not know ~AARD and answers "?01"
+            Assert.Equal(12, AIProtocol.GetSoftWDT(io, ref p, ref enabled));
+            Assert.Equal("?01", p.rec);
+        }
+
+        [Fact]
+        public void OfflineDL30xBuzzerAndBackLight()
+        {
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            short interval = 0, light = 0;
+            Assert.Equal(0, AIProtocol.SetDL30xBuzzer(offline, ref p, 10));
+            Assert.Equal(12, AIProtocol.GetDL30xBuzzer(offline, ref p, ref interval));
+            Assert.Equal(12, AIProtocol.GetDL30xBackLight(offline, ref p, ref light));
+        }
+
+        [Fact]
+        public void DL30xHumidityOffsetUnderACommaCulture()
+        {
+            double offset = 0;
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(0, AIProtocol.SetDL30xHumidityOffset(io, ref p, 12.5));
+                Assert.Equal("@01HO+012.50", p.cmd);
+                Assert.Equal(0, AIProtocol.GetDL30xHumidityOffset(io, ref p, ref offset));
+                Assert.Equal(12.5, offset);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void DL30xOffsetsOverModbusKeepHundredths()
+        {
+            io.useProtocol = 1;
+            double humidity = 0, temperature = 0;
+            Assert.Equal(0, AIProtocol.SetDL30xHumidityOffset(io, ref p, 0.29));
+            Assert.Equal(0, AIProtocol.GetDL30xHumidityOffset(io, ref p, ref humidity));
+            Assert.Equal(0.29, humidity);
+            Assert.Equal(0, AIProtocol.SetDL30xTemperatureOffset(io, ref p, 0.29));
+            Assert.Equal(0, AIProtocol.GetDL30xTemperatureOffset(io, ref p, ref temperature));
+            Assert.Equal(0.29, temperature);
         }
 
         [Fact]
@@ -299,6 +413,155 @@ namespace LANNOTRA.Tests
             sim.BadCrc = true;
             string name = null;
             Assert.Equal(14, Protocol.GetModuleName(io, ref name));
+        }
+
+        // ---- AO, CF, DALI, module settings, VW ----
+
+        [Fact]
+        public void AOLineStatusOfASlotModuleSendsTheSlotCommand()
+        {
+            io.module.moduleType = 0;
+            io.slotLocate = 2;
+            io.module.aoCh = 4;
+            short status = 0;
+            AOProtocol.Read_AOLineStatus(io, ref p, ref status, new byte[4]);
+            Assert.Equal("$01S2B", p.cmd);
+        }
+
+        [Fact]
+        public void AOPowerOnReadLiveIsReadBackOffline()
+        {
+            // a live read of a slot-located module rewrites the stored entry
+            io.module.ID = "7021";
+            io.module.aoCh = 1;
+            io.slotLocate = 12;
+            sim.AoPowerOn[0] = 5.5f;
+            float v = 0; int code = 0;
+            Assert.Equal(0, AOProtocol.GetPowerOn_AO(io, ref p, 0, 0, ref v, ref code));
+            CIO off = new CIO { isOffline = true, netAddress = 1, slotLocate = 12 };
+            off.module.ID = "7021";
+            off.module.aoCh = 1;
+            v = 0;
+            Assert.Equal(0, AOProtocol.GetPowerOn_AO(off, ref p, 0, 0, ref v, ref code));
+            Assert.Equal(5.5f, v);
+        }
+
+        [Fact]
+        public void CFSlotAlarmEnableSendsTheEnableCommand()
+        {
+            io.module.moduleType = 0;
+            io.slotLocate = 3;
+            CFProtocol.SetAlarmStatus_CF(io, ref p, 1, 77);
+            Assert.Equal("@01S3EAM", p.cmd);
+            CFProtocol.SetAlarmStatus_CF(io, ref p, 1, 1);
+            Assert.Equal("@01S3EAL", p.cmd);
+        }
+
+        [Fact]
+        public void CFSlotFrequencyTimeoutSendsFT()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 3 };
+            slot.module.moduleType = 0;
+            Assert.Equal(0, CFProtocol.SetFreqTimeout_CF(slot, ref p, 10));
+            Assert.Equal("@01S3FT0A", p.cmd);
+        }
+
+        [Fact]
+        public void CFDiXorFilterOfflineWithNoReplyIsAnError()
+        {
+            CIO off = new CIO { isOffline = true, netAddress = 1 };
+            uint xor = 0, lpf = 0;
+            Assert.Equal(12, CFProtocol.ReadDI_XOR_LPF(off, ref p, ref xor, ref lpf, new byte[8], new byte[8]));
+        }
+
+        [Fact]
+        public void CFDiXorFilterOverModbus()
+        {
+            io.useProtocol = 1;
+            io.module.cfCh = 8;
+            sim.DiXorLpf = 0x101;
+            uint xor = 0, lpf = 0;
+            Assert.Equal(0, CFProtocol.ReadDI_XOR_LPF(io, ref p, ref xor, ref lpf, new byte[8], new byte[8]));
+            Assert.Equal((1u, 1u), (xor, lpf));
+        }
+
+        [Fact]
+        public void CFBatteryBackupOfASlotModuleIsNotSupported()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 3 };
+            slot.module.moduleType = 0;
+            Assert.Equal(13, CFProtocol.EnableBatteryBackup_CF(slot, ref p, 1));
+        }
+
+        [Fact]
+        public void CFSyncEncoderOfAn87ModuleIsNotSupported()
+        {
+            io.module.ID = "87084";
+            int value = 0;
+            Assert.Equal(13, CFProtocol.GetSync_Encode(io, ref p, 0, ref value));
+        }
+
+        [Fact]
+        public void DaliSceneSixteenIsNoReset()
+        {
+            DALIProtocol.DALI_GoToSecene(io, ref p, 0x05, 16);
+            Assert.Equal("@01DC00510", p.cmd);
+        }
+
+        [Fact]
+        public void DaliCommandNotFinishedInTimeIsAnError()
+        {
+            sim.DaliBusy = true;
+            io.useTimeout = 100;
+            short level = 7;
+            Assert.NotEqual(0, DALIProtocol.DALI_GetLampLevel(io, ref p, 0x05, ref level));
+            Assert.Equal(7, level);
+            Assert.NotEqual(0, DALIProtocol.DALI_DirectLampOutput(io, ref p, 0x04, 200));
+        }
+
+        [Fact]
+        public void INIPinOfflineSendsNothing()
+        {
+            CIO off = new CIO { isOffline = true, netAddress = 1 };
+            bool init = false;
+            Assert.Equal(0, Protocol.GetINIPin(off, ref p, ref init));
+        }
+
+        [Fact]
+        public void DipSwitchesOfflineSendNothing()
+        {
+            CIO off = new CIO { isOffline = true, netAddress = 1 };
+            short rotary = 0, sw = 0;
+            Assert.Equal(0, Protocol.ReadDipSW(off, ref p, ref sw, new byte[16]));
+            Assert.Equal(0, Protocol.ReadLCDipSW(off, ref p, ref rotary, ref sw, new byte[16]));
+        }
+
+        [Fact]
+        public void RFEncryptionOfflineAtAddress10()
+        {
+            CIO single = new CIO { isOffline = true, netAddress = 0x10 };
+            bool supported = false; short cryption = 0;
+            Assert.Equal(0, Protocol.SetRFEncryption(single, ref p, 1));
+            Assert.Equal(0, Protocol.GetRFEncryption(single, ref p, ref supported, ref cryption));
+            Assert.Equal((true, (short)1), (supported, cryption));
+        }
+
+        [Fact]
+        public void AnalogHexToFloatRanges()
+        {
+            Assert.Equal(25.06752f, Protocol.AnalogHexToFloat(io, 1, 16384, 0));     // 10^5: 5 digits
+            Assert.Equal(10.0007936f, Protocol.AnalogHexToFloat(io, 13, 16384, 0));  // 10^7: 7 digits
+            Assert.Equal(450.56f, Protocol.AnalogHexToFloat(io, 25, 16384, 0));      // up to 900
+            Assert.Equal(299.8272f, Protocol.AnalogHexToFloat(io, 35, 16384, 0));    // 10^4: 4 digits
+        }
+
+        [Fact]
+        public void VWTriggerTimeAboveFifteen()
+        {
+            short t = 0;
+            Assert.Equal(0, VWProtocol.SetVW_TriggerTime(io, ref p, 20));
+            Assert.Equal(0, VWProtocol.GetVW_TriggerTime(io, ref p, ref t));
+            Assert.Equal(20, t);
         }
     }
 }
