@@ -99,38 +99,38 @@ namespace LANNOTRA
             switch (rngcod)
             {
                 case 1:
-                    if (fSourceLow >= 0) rel = string.Format("+{0:0000.0}", fSourceLow);
-                    else rel = string.Format("{0:0000.0}", fSourceLow);
+                    if (fSourceLow >= 0) rel = string.Format(Var.provider, "+{0:0000.0}", fSourceLow);
+                    else rel = string.Format(Var.provider, "{0:0000.0}", fSourceLow);
 
-                    if (fSourceHigh >= 0) rem = string.Format("+{0:0000.0}", fSourceHigh);
-                    else rem = string.Format("{0:0000.0}", fSourceHigh);
+                    if (fSourceHigh >= 0) rem = string.Format(Var.provider, "+{0:0000.0}", fSourceHigh);
+                    else rem = string.Format(Var.provider, "{0:0000.0}", fSourceHigh);
 
                     sro = rel + rem;
                     break;
                 case 2:
-                    if (fSourceLow >= 0) rel = string.Format("+{0:000.00}", fSourceLow);
-                    else rel = string.Format("{0:000.00}", fSourceLow);
+                    if (fSourceLow >= 0) rel = string.Format(Var.provider, "+{0:000.00}", fSourceLow);
+                    else rel = string.Format(Var.provider, "{0:000.00}", fSourceLow);
 
-                    if (fSourceHigh >= 0) rem = string.Format("+{0:000.00}", fSourceHigh);
-                    else rem = string.Format("{0:000.00}", fSourceHigh);
+                    if (fSourceHigh >= 0) rem = string.Format(Var.provider, "+{0:000.00}", fSourceHigh);
+                    else rem = string.Format(Var.provider, "{0:000.00}", fSourceHigh);
 
                     sro = rel + rem;
                     break;
                 case 3:
-                    if (fSourceLow >= 0) rel = string.Format("+{0:00.000}", fSourceLow);
-                    else rel = string.Format("{0:00.000}", fSourceLow);
+                    if (fSourceLow >= 0) rel = string.Format(Var.provider, "+{0:00.000}", fSourceLow);
+                    else rel = string.Format(Var.provider, "{0:00.000}", fSourceLow);
 
-                    if (fSourceHigh >= 0) rem = string.Format("+{0:00.000}", fSourceHigh);
-                    else rem = string.Format("{0:00.000}", fSourceHigh);
+                    if (fSourceHigh >= 0) rem = string.Format(Var.provider, "+{0:00.000}", fSourceHigh);
+                    else rem = string.Format(Var.provider, "{0:00.000}", fSourceHigh);
 
                     sro = rel + rem;
                     break;
                 case 4:
-                    if (fSourceLow >= 0) rel = string.Format("+{0:0.0000}", fSourceLow);
-                    else rel = string.Format("{0:0.0000}", fSourceLow);
+                    if (fSourceLow >= 0) rel = string.Format(Var.provider, "+{0:0.0000}", fSourceLow);
+                    else rel = string.Format(Var.provider, "{0:0.0000}", fSourceLow);
 
-                    if (fSourceHigh >= 0) rem = string.Format("+{0:0.0000}", fSourceHigh);
-                    else rem = string.Format("{0:0.0000}", fSourceHigh);
+                    if (fSourceHigh >= 0) rem = string.Format(Var.provider, "+{0:0.0000}", fSourceHigh);
+                    else rem = string.Format(Var.provider, "{0:0.0000}", fSourceHigh);
 
                     sro = rel + rem;
                     break;
@@ -158,28 +158,28 @@ namespace LANNOTRA
             
             if (fAbs >= 10000)
             {
-                if (fTargetLow >= 0) tel = string.Format("+{0:0000.0}", fTargetLow);
-                else tel = string.Format("{0:0000.0}", fTargetLow);
+                if (fTargetLow >= 0) tel = string.Format(Var.provider, "+{0:0000.0}", fTargetLow);
+                else tel = string.Format(Var.provider, "{0:0000.0}", fTargetLow);
             }
             else if (fAbs >= 1000 && fAbs < 10000)
             {
-                if (fTargetLow >= 0) tel = string.Format("+{0:0000.0}", fTargetLow);
-                else tel = string.Format("{0:0000.0}", fTargetLow);
+                if (fTargetLow >= 0) tel = string.Format(Var.provider, "+{0:0000.0}", fTargetLow);
+                else tel = string.Format(Var.provider, "{0:0000.0}", fTargetLow);
             }
             else if (fAbs >= 100 && fAbs < 1000)
             {
-                if (fTargetLow >= 0) tel = string.Format("+{0:000.00}", fTargetLow);
-                else tel = string.Format("{0:000.00}", fTargetLow);
+                if (fTargetLow >= 0) tel = string.Format(Var.provider, "+{0:000.00}", fTargetLow);
+                else tel = string.Format(Var.provider, "{0:000.00}", fTargetLow);
             }
             else if (fAbs >= 10 && fAbs < 100)
             {
-                if (fTargetLow >= 0) tel = string.Format("+{0:00.000}", fTargetLow);
-                else tel = string.Format("{0:00.000}", fTargetLow);
+                if (fTargetLow >= 0) tel = string.Format(Var.provider, "+{0:00.000}", fTargetLow);
+                else tel = string.Format(Var.provider, "{0:00.000}", fTargetLow);
             }
             else if (fAbs >= 0 && fAbs < 10)
             {
-                if (fTargetLow >= 0) tel = string.Format("+{0:0.0000}", fTargetLow);
-                else tel = string.Format("{0:0.0000}", fTargetLow);
+                if (fTargetLow >= 0) tel = string.Format(Var.provider, "+{0:0.0000}", fTargetLow);
+                else tel = string.Format(Var.provider, "{0:0.0000}", fTargetLow);
             }
            
             // The target high value gets the same limit and magnitude-based width as the target
@@ -192,33 +192,33 @@ namespace LANNOTRA
             }
             if (fTemp >= 10000 )
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:0000.0}", fTargetHigh);
-                else tem = string.Format("{0:0000.0}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:0000.0}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:0000.0}", fTargetHigh);
             }
             else if (fTemp >= 1000 && fTemp < 10000 )
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:0000.0}", fTargetHigh);
-                else tem = string.Format("{0:0000.0}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:0000.0}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:0000.0}", fTargetHigh);
             }
             else if (fTemp >= 1000 && fTemp < 10000)
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:000.00}", fTargetHigh);
-                else tem = string.Format("{0:000.00}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:000.00}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:000.00}", fTargetHigh);
             }
             else if (fTemp >= 100 && fTemp < 1000)
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:000.00}", fTargetHigh);
-                else tem = string.Format("{0:000.00}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:000.00}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:000.00}", fTargetHigh);
             }
             else if (fTemp >= 10 && fTemp < 100)
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:00.000}", fTargetHigh);
-                else tem = string.Format("{0:00.000}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:00.000}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:00.000}", fTargetHigh);
             }
             else if (fTemp >= 0 && fTemp < 10)
             {
-                if (fTargetHigh >= 0) tem = string.Format("+{0:0.0000}", fTargetHigh);
-                else tem = string.Format("{0:0.0000}", fTargetHigh);
+                if (fTargetHigh >= 0) tem = string.Format(Var.provider, "+{0:0.0000}", fTargetHigh);
+                else tem = string.Format(Var.provider, "{0:0.0000}", fTargetHigh);
             }
             // For DCON, work is only done when the module type is atIO. For any other type, retVal
             // stays eOK and no command is issued.
@@ -319,9 +319,8 @@ namespace LANNOTRA
                         {
                             p.responseTime = responseTime;
                             p.rec = sCmd;
-                            // sCmd[0] throws on an empty string, so the reply or store result must
-                            // not be empty when retVal is eOK.
-                            if (sCmd[0] != '!')
+                            // An empty reply or store result is not accepted either.
+                            if (sCmd.Length == 0 || sCmd[0] != '!')
                             {
                                 retVal = SE.eCmdStrInvalid;
                             }
@@ -404,7 +403,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = responseTime;
                             p.rec = sCmd;
-                            if (sCmd[0] != '!')
+                            if (sCmd.Length == 0 || sCmd[0] != '!')
                             {
                                 retVal = SE.eCmdStrInvalid;
                             }
@@ -582,7 +581,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = responseTime;
                     p.rec = sCmd;
-                    if (sCmd[0] == '!')
+                    if (sCmd.Length > 0 && sCmd[0] == '!')
                     {
                         // The reply is laid out as one status character, two address characters,
                         // then a 7-character low value and a 7-character high value. For example,
@@ -732,7 +731,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = responseTime;
                     p.rec = sCmd;
-                    if (sCmd[0] == '!')
+                    if (sCmd.Length > 0 && sCmd[0] == '!')
                     {
                         // This uses the same layout as the source reply: values at index 3 and
                         // index 10, each seven characters.
@@ -916,7 +915,7 @@ namespace LANNOTRA
                             p.rec = sCmd;
                             // A reply that does not start with '!' counts as rejected even when
                             // the transport succeeded.
-                            if (sCmd[0] != '!')
+                            if (sCmd.Length == 0 || sCmd[0] != '!')
                             {
                                 retVal = SE.eCmdStrInvalid;
                             }

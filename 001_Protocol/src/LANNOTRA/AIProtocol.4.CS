@@ -75,7 +75,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = response;
                     p.rec = reStr;
-                    if (reStr[0] == '!')
+                    if (reStr.Length > 0 && reStr[0] == '!')
                     {
                         LinearMode = System.Convert.ToInt16(reStr.Substring(3, 1), 16);
 
@@ -292,7 +292,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = response;
                             p.rec = reStr;
-                            if (reStr[0] != '!')
+                            if (reStr.Length == 0 || reStr[0] != '!')
                             {
                                 ioRet = (short)ErrorType.DRV_INVALID_CMD_RESULT;
                             }
@@ -424,7 +424,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = response;
                     p.rec = reStr;
-                    if (reStr[0] == '!')
+                    if (reStr.Length > 0 && reStr[0] == '!')
                     {
                         ledMode = System.Convert.ToInt16(reStr.Substring(3, 1), 16);
 
@@ -578,7 +578,7 @@ namespace LANNOTRA
                         {
                             p.responseTime = response;
                             p.rec = reStr;
-                            if (reStr[0] != '!')
+                            if (reStr.Length == 0 || reStr[0] != '!')
                             {
                                 ioRet = (short)ErrorType.DRV_INVALID_CMD_RESULT;
                             }
@@ -675,7 +675,7 @@ namespace LANNOTRA
                 {
                     p.responseTime = response;
                     p.rec = reStr;
-                    if (reStr[0] == '!')
+                    if (reStr.Length > 0 && reStr[0] == '!')
                     {
                         CF = System.Convert.ToInt16(reStr.Substring(3, 1), 16);
 
