@@ -43,13 +43,13 @@ namespace LANNOTRA
                     {
                         if (fValue >= 0)
                         {
-                            strTmp = string.Format("+{0:00.000}", fValue);
+                            strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                         }
                         else
                         {
                             // For a negative number the format string supplies the minus sign
                             // itself, so -5.5 becomes "-05.500". No extra sign is added.
-                            strTmp = string.Format("{0:00.000}", fValue);
+                            strTmp = string.Format(Var.provider, "{0:00.000}", fValue);
                         }
                         p.cmd = string.Format("#{0:X2}{1" + ":X1}{2}", io.netAddress, chIndex, strTmp);
                     }
@@ -57,11 +57,11 @@ namespace LANNOTRA
                     {
                         if (fValue >= 0)
                         {
-                            strTmp = string.Format("+{0:00.000}", fValue);
+                            strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                         }
                         else
                         {
-                            strTmp = string.Format("{0:00.000}", fValue);
+                            strTmp = string.Format(Var.provider, "{0:00.000}", fValue);
                         }
                         p.cmd = string.Format("${0:X2}7{1}", io.netAddress, strTmp);
                     }
@@ -81,22 +81,22 @@ namespace LANNOTRA
                                         case 0:
                                             if (fValue >= 0)
                                             {
-                                                strTmp = string.Format("+{0:00.000}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                             }
                                             else
                                             {
                                                 // The sign is written out and the magnitude is
                                                 // formatted separately. This keeps the width fixed:
                                                 // -2.5 becomes "-02.500".
-                                                strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
                                             }
                                             break;
                                         case 1:
                                             // Two-decimal layout: 50 becomes "+050.00".
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:000.00}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:000.00}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:000.00}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(fValue));
                                             break;
                                         case 2: strTmp = string.Format("{0:X4}", lValue); break;
                                     }
@@ -108,17 +108,17 @@ namespace LANNOTRA
                                     {
                                         case 0:
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:00.000}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
 
                                             p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                             break;
                                         case 1:
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:000.00}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:000.00}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:000.00}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(fValue));
                                             p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                             break;
                                         case 2:
@@ -135,11 +135,11 @@ namespace LANNOTRA
                                     // layout. fmt is ignored here.
                                     if (fValue >= 0)
                                     {
-                                        strTmp = string.Format("+{0:00.000}", fValue);
+                                        strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                     }
                                     else
                                     {
-                                        strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                                        strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
                                     }
                                     p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                 }
@@ -156,7 +156,7 @@ namespace LANNOTRA
                                         // "+-01.000".
                                         if (io.module.ID.IndexOf("7028C") >= 0)
                                         {
-                                            strTmp = string.Format("+{0:00.000}", fValue);
+                                            strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                             p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                         }
                                         else
@@ -166,24 +166,24 @@ namespace LANNOTRA
                                             // negatives keep the format's own minus.
                                             if (io.module.ID.IndexOf("22") >= 0 || io.module.ID == "87026")
                                             {
-                                                strTmp = string.Format("{0:00.000}", fValue);
+                                                strTmp = string.Format(Var.provider, "{0:00.000}", fValue);
                                                 p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                             }
                                             else
                                             {
                                                 if (fValue >= 0)
-                                                    strTmp = string.Format("+{0:00.000}", fValue);
+                                                    strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                                 else
-                                                    strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                                                    strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
                                                 p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                             }
                                         }
                                         break;
                                     case 1:
                                         if (fValue >= 0)
-                                            strTmp = string.Format("+{0:000.00}", fValue);
+                                            strTmp = string.Format(Var.provider, "+{0:000.00}", fValue);
                                         else
-                                            strTmp = string.Format("-{0:000.00}", Math.Abs(fValue));
+                                            strTmp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(fValue));
                                         p.cmd = string.Format("#{0:X2}{1:X1}{2}", io.netAddress, chIndex, strTmp);
                                         break;
                                     case 2:
@@ -209,14 +209,14 @@ namespace LANNOTRA
                                         case 0:
                                             // No plus sign is added here. A positive 5 is sent as
                                             // "05.000".
-                                            strTmp = string.Format("{0:00.000}", fValue);
+                                            strTmp = string.Format(Var.provider, "{0:00.000}", fValue);
                                             p.cmd = string.Format("#{0:X2}{1}", io.netAddress, strTmp);
                                             break;
                                         case 1:
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:000.00}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:000.00}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:000.00}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(fValue));
                                             p.cmd = string.Format("#{0:X2}{1}", io.netAddress, strTmp);
                                             break;
                                         case 2:
@@ -232,16 +232,16 @@ namespace LANNOTRA
                                     {
                                         case 0:
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:00.000}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
                                             p.cmd = string.Format("#{0:X2}0{1}", io.netAddress, strTmp);
                                             break;
                                         case 1:
                                             if (fValue >= 0)
-                                                strTmp = string.Format("+{0:000.00}", fValue);
+                                                strTmp = string.Format(Var.provider, "+{0:000.00}", fValue);
                                             else
-                                                strTmp = string.Format("-{0:000.00}", Math.Abs(fValue));
+                                                strTmp = string.Format(Var.provider, "-{0:000.00}", Math.Abs(fValue));
                                             p.cmd = string.Format("#{0:X2}0{1}", io.netAddress, strTmp);
                                             break;
                                         case 2:
@@ -264,11 +264,11 @@ namespace LANNOTRA
                     // channel: "#AAS{slot}C{ch}" followed by the signed value.
                     if (fValue >= 0)
                     {
-                        strTmp = string.Format("+{0:00.000}", fValue);
+                        strTmp = string.Format(Var.provider, "+{0:00.000}", fValue);
                     }
                     else
                     {
-                        strTmp = string.Format("-{0:00.000}", Math.Abs(fValue));
+                        strTmp = string.Format(Var.provider, "-{0:00.000}", Math.Abs(fValue));
                     }
                     p.cmd = string.Format("#{0:X2}S{1:X1}C{2:X1}{3}", io.netAddress,
                         io.slotLocate, chIndex, strTmp);
@@ -796,11 +796,11 @@ namespace LANNOTRA
                     {
                         if (fValue >= 0)
                         {
-                            strSetCmd = string.Format("{0:X1}+{1:00.000}", chIndex, fValue);
+                            strSetCmd = string.Format(Var.provider, "{0:X1}+{1:00.000}", chIndex, fValue);
                         }
                         else
                         {
-                            strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                            strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                         }
                     }
                     else
@@ -815,17 +815,17 @@ namespace LANNOTRA
                                     case 0:
                                         if (io.module.ID.IndexOf("22") >= 0 || io.module.ID == "87026")
                                         {
-                                            strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                         }
                                         else
                                         {
                                             if (fValue >= 0)
                                             {
-                                                strSetCmd = string.Format("{0:X1}+{1:00.000}", chIndex, fValue);
+                                                strSetCmd = string.Format(Var.provider, "{0:X1}+{1:00.000}", chIndex, fValue);
                                             }
                                             else
                                             {
-                                                strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                                strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                             }
                                         }
                                         break;
@@ -833,7 +833,7 @@ namespace LANNOTRA
                                         // fmt 1 always adds "+". A negative value therefore
                                         // becomes "+-05.00", so only non-negative percentages give
                                         // a clean layout here.
-                                        strSetCmd = string.Format("{0:X1}+{1:000.00}", chIndex, fValue);
+                                        strSetCmd = string.Format(Var.provider, "{0:X1}+{1:000.00}", chIndex, fValue);
                                         break;
                                     case 2:
                                         if (io.module.ID == "87028C" || io.module.ID == "87024C")
@@ -863,29 +863,29 @@ namespace LANNOTRA
                                         // single-channel ID leaves strSetCmd empty for fmt 0.
                                         if (io.module.ID == "7021")
                                         {
-                                            strSetCmd = string.Format("{0:00.000}", fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:00.000}", fValue);
                                         }
                                         else if (io.module.ID == "7021A")
                                         {
                                             if (fValue >= 0)
                                             {
-                                                strSetCmd = string.Format("+{0:00.000}", fValue);
+                                                strSetCmd = string.Format(Var.provider, "+{0:00.000}", fValue);
                                             }
                                             else
                                             {
-                                                strSetCmd = string.Format("{0:00.000}", fValue);
+                                                strSetCmd = string.Format(Var.provider, "{0:00.000}", fValue);
                                             }
                                         }
                                         else if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")
                                         {
-                                            strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                         }
                                         break;
                                     case 1:
                                         if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")
-                                            strSetCmd = string.Format("{0:X1}+{1:000.00}", chIndex, fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:X1}+{1:000.00}", chIndex, fValue);
                                         else
-                                            strSetCmd = string.Format("+{0:000.00}", fValue);
+                                            strSetCmd = string.Format(Var.provider, "+{0:000.00}", fValue);
                                         break;
                                     case 2:
                                         if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")
@@ -1331,22 +1331,22 @@ namespace LANNOTRA
                                 case 0:
                                     if (io.module.ID.IndexOf("22") >= 0 || io.module.ID == "87026")
                                     {
-                                        strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                        strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                     }
                                     else
                                     {
                                         if (fValue >= 0)
                                         {
-                                            strSetCmd = string.Format("{0:X1}+{1:00.000}", chIndex, fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:X1}+{1:00.000}", chIndex, fValue);
                                         }
                                         else
                                         {
-                                            strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                         }
                                     }
                                     break;
                                 case 1:
-                                    strSetCmd = string.Format("{0:X1}+{1:000.00}", chIndex, fValue);
+                                    strSetCmd = string.Format(Var.provider, "{0:X1}+{1:000.00}", chIndex, fValue);
                                     break;
                                 case 2:
                                     if (io.module.ID == "87028C") strSetCmd = string.Format("{0:X1}{1:X3}", chIndex, hValue & 0xfff);
@@ -1366,29 +1366,29 @@ namespace LANNOTRA
                                 case 0:
                                     if (io.module.ID == "7021")
                                     {
-                                        strSetCmd = string.Format("{0:00.000}", fValue);
+                                        strSetCmd = string.Format(Var.provider, "{0:00.000}", fValue);
                                     }
                                     else if (io.module.ID == "7021A")
                                     {
                                         if (fValue >= 0)
                                         {
-                                            strSetCmd = string.Format("+{0:00.000}", fValue);
+                                            strSetCmd = string.Format(Var.provider, "+{0:00.000}", fValue);
                                         }
                                         else
                                         {
-                                            strSetCmd = string.Format("{0:00.000}", fValue);
+                                            strSetCmd = string.Format(Var.provider, "{0:00.000}", fValue);
                                         }
                                     }
                                     else if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")
                                     {
-                                        strSetCmd = string.Format("{0:X1}{1:00.000}", chIndex, fValue);
+                                        strSetCmd = string.Format(Var.provider, "{0:X1}{1:00.000}", chIndex, fValue);
                                     }
                                     break;
                                 case 1:
                                     if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")
-                                        strSetCmd = string.Format("{0:X1}+{1:000.00}", chIndex, fValue);
+                                        strSetCmd = string.Format(Var.provider, "{0:X1}+{1:000.00}", chIndex, fValue);
                                     else
-                                        strSetCmd = string.Format("+{0:000.00}", fValue);
+                                        strSetCmd = string.Format(Var.provider, "+{0:000.00}", fValue);
                                     break;
                                 case 2:
                                     if (io.module.ID == "LC221" || io.module.ID == "tDA1P1R1")

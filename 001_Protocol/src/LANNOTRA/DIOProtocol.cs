@@ -2904,11 +2904,11 @@ namespace LANNOTRA
                     if (io.module.moduleType == -1)
                     {
                         // For example, 25.5 gives "D25.5". Values of 100 or more widen the field.
-                        cmd = string.Format("${0:X2}C{1:X1}D{2:00.0}", io.netAddress, chIndex, duty);
+                        cmd = string.Format(Var.provider, "${0:X2}C{1:X1}D{2:00.0}", io.netAddress, chIndex, duty);
                     }
                     else
                     {
-                        cmd = string.Format("${0:X2}S{1:X1}C{2:X1}D{3:00.0}", new object[] { io.netAddress, io.slotLocate, chIndex, duty });
+                        cmd = string.Format(Var.provider, "${0:X2}S{1:X1}C{2:X1}D{3:00.0}", new object[] { io.netAddress, io.slotLocate, chIndex, duty });
                     }
                     p.cmd = cmd;
                     if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
