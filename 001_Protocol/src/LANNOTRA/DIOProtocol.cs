@@ -19,13 +19,13 @@ namespace LANNOTRA
         /// </summary>
         public static short WriteDO(CIO io, ref CmdDebug p, uint doValue)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
             // Byte count for the output word; for example, 12 channels give 2 bytes for the coil
             // payload.
-            num3 = toByte(io.module.doCh);
+            doBytes = toByte(io.module.doCh);
             p.cmdType = 2;
             p.cmdName = "DO";
             // A useProtocol of 0 or -1 selects the ASCII protocol. Every other value goes to the
@@ -33,7 +33,7 @@ namespace LANNOTRA
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 // A moduleType of -1 marks a standalone module addressed only by net address. Any
                 // other type is a slot module, and its commands carry "S" plus the slot number.
                 if (io.module.moduleType == -1)
@@ -86,14 +86,14 @@ namespace LANNOTRA
                     cmd = string.Format("@{0:X2}S{1}{2:X8}", io.netAddress, io.slotLocate, doValue);
                 }
                 p.cmd = cmd;
-                num4 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                if (num4 == 0)
+                ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
+                    p.responseTime = responseTime;
+                    p.rec = reply;
                     // The ASCII protocol answers an output write with '>' on success. Any other
                     // lead character is treated as a rejected command.
-                    if (strA[0] == '>')
+                    if (reply[0] == '>')
                     {
                         return 0;
                     }
@@ -105,9 +105,9 @@ namespace LANNOTRA
                         EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                     }
                     // The write reached the module but was refused.
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -120,7 +120,7 @@ namespace LANNOTRA
                 // The buffer is fixed at 8 bytes, so the loop below assumes at most 64 output
                 // channels.
                 byte[] txData = new byte[8];
-                for (int i = 0; i < num3; i++)
+                for (int i = 0; i < doBytes; i++)
                 {
                     // Least significant byte first. For example, 0x0312 over 12 channels becomes {
                     // 0x12, 0x03 }.
@@ -128,8 +128,8 @@ namespace LANNOTRA
                     doValue /= 0x100;
                 }
                 short funCount = io.module.doCh;
-                num4 = ModFun.modWriteCoils(io, ref p, countRegAddr, funCount, num3, txData);
-                if (num4 == 0)
+                ret = ModFun.modWriteCoils(io, ref p, countRegAddr, funCount, doBytes, txData);
+                if (ret == 0)
                 {
                     // The watchdog event is raised even after a successful write, because the
                     // module may still be in safe-value mode.
@@ -139,28 +139,28 @@ namespace LANNOTRA
                     }
                     return 0;
                 }
-                return num4;
+                return ret;
             }
             // Fallback when the table has no entry: a raw Modbus write-multiple-coils request
             // (function 0F) starting at coil 0.
             Document.TLog(io.module.ID, p.cmdName + " not supported");
-            string str3 = string.Empty;
-            for (int j = 0; j < num3; j++)
+            string dataHex = string.Empty;
+            for (int j = 0; j < doBytes; j++)
             {
-                str3 = str3 + string.Format(" {0:X2}", (doValue % 0x100) & 0xff);
+                dataHex = dataHex + string.Format(" {0:X2}", (doValue % 0x100) & 0xff);
                 doValue /= 0x100;
             }
             // Fallback frame layout: address, function 0F, start 00 00, a high byte of 00 and then
             // the coil count as one byte, the byte count, and the data bytes. The coil count
             // therefore must stay below 256 here.
-            p.cmd = string.Format("{0:X2}", io.netAddress) + " 0F 00 00 00 " + string.Format("{0:X2} {1:X2}" + str3, io.module.doCh, num3);
-            byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
-            byte[] buffer3 = new byte[0x400];
-            short num6 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, buffer3, ref readLen);
-            if (num6 == 0)
+            p.cmd = string.Format("{0:X2}", io.netAddress) + " 0F 00 00 00 " + string.Format("{0:X2} {1:X2}" + dataHex, io.module.doCh, doBytes);
+            byte[] txBytes = Protocol.ModbusStrToByte(p.cmd);
+            byte[] rxBytes = new byte[0x400];
+            ret = IOAPI.doModbusCmd(io, p, (short) txBytes.Length, txBytes, ref recLen, rxBytes, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer3, num);
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxBytes, recLen);
                 if (io.wdtTimeout)
                 {
                     EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
@@ -171,9 +171,9 @@ namespace LANNOTRA
             {
                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(buffer3, num);
-            return num6;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxBytes, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -183,17 +183,17 @@ namespace LANNOTRA
         /// </summary>
         public static short WriteDOBit(CIO io, ref CmdDebug p, int chIndex, int bitValue)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            num3 = toByte(io.module.doCh);
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
+            doBytes = toByte(io.module.doCh);
             p.cmdType = 2;
             p.cmdName = Var.CHStr(chIndex) + "DO_BIT";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (chIndex < 8)
@@ -234,12 +234,12 @@ namespace LANNOTRA
                     cmd = string.Format("@{0:X2}S{1:X1}SC{2:X2}0{3:X1}", new object[] { io.netAddress, io.slotLocate, chIndex, bitValue });
                 }
                 p.cmd = cmd;
-                num4 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                if (num4 == 0)
+                ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '>')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '>')
                     {
                         return 0;
                     }
@@ -247,9 +247,9 @@ namespace LANNOTRA
                     {
                         EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                     }
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -258,8 +258,8 @@ namespace LANNOTRA
             {
                 // The Modbus table gives the coil address directly, and any nonzero bitValue
                 // switches the coil on.
-                num4 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, bitValue != 0);
-                return num4;
+                ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, bitValue != 0);
+                return ret;
             }
             Document.TLog(io.module.ID, p.cmdName + " not supported");
             if (bitValue == 0)
@@ -274,26 +274,26 @@ namespace LANNOTRA
                 // FF 00 is the Modbus value for coil on.
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 05 00 " + string.Format("{0:X2}", chIndex) + " FF 00";
             }
-            byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
-            byte[] buffer3 = new byte[0x400];
-            num4 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, buffer3, ref readLen);
-            if (num4 == 0)
+            byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+            byte[] rxData = new byte[0x400];
+            ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+            if (ret == 0)
             {
                 if (io.wdtTimeout)
                 {
                     EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer3, num);
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 return 0;
             }
             if (io.wdtTimeout)
             {
                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(buffer3, num);
-            return num4;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -303,14 +303,14 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDO(CIO io, ref CmdDebug p, ref uint doValue, byte[] doBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            num3 = toByte(io.module.doCh);
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
+            doBytes = toByte(io.module.doCh);
             if (io.module.doCh < 8)
             {
-                num3 = 1;
+                doBytes = 1;
             }
             p.cmdType = -1;
             p.cmdName = "DO";
@@ -319,7 +319,7 @@ namespace LANNOTRA
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (io.module.ID == "WDT03")
@@ -341,128 +341,128 @@ namespace LANNOTRA
                 // further down. remote8K modules never use the offline store.
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
-                    int num5 = -1;
-                    string str3 = OffLineIO.GetCmd(io.slotLocate, "DO_POWER_ON_VALUE", ref num5);
+                    int cmdIndex = -1;
+                    string entry = OffLineIO.GetCmd(io.slotLocate, "DO_POWER_ON_VALUE", ref cmdIndex);
                     // With no stored record, status 15 is kept only while offline. Online, the
                     // transport call replaces it.
-                    if ((str3 == string.Empty) || (num5 < 0))
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num4 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
                         // Stored records end with the reply lead character written as two hex
                         // digits followed by one more character. The lead character is restored
                         // from those digits.
-                        string str4 = Convert.ToChar(Convert.ToByte(str3.Substring(str3.Length - 3, 2), 0x10)).ToString();
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                         // The payload lies between the 2-character prefix and the 3-character
                         // suffix of the stored record.
-                        string str5 = str3.Substring(2, str3.Length - 5);
-                        strA = string.Format("{0}{1:X2}{2}", str4, io.netAddress, str5);
-                        num4 = 0;
+                        string data = entry.Substring(2, entry.Length - 5);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, data);
+                        ret = 0;
                     }
                 }
-                // In offline mode the rebuilt strA is parsed as if the module had answered.
+                // In offline mode the rebuilt reply is parsed as if the module had answered.
                 if (!io.isOffline)
                 {
-                    num4 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num4 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
+                    p.responseTime = responseTime;
+                    p.rec = reply;
                     if (io.module.moduleType == -1)
                     {
                         if (io.module.ID == "WDT03")
                         {
-                            if (strA[0] == '!')
+                            if (reply[0] == '!')
                             {
                                 // This module's reply is '!' followed by the output bytes as hex.
                                 // For example, "!0F" with 1 byte gives 0x0F.
-                                doValue = Convert.ToUInt32(strA.Substring(1, num3 * 2), 0x10);
-                                num4 = 0;
+                                doValue = Convert.ToUInt32(reply.Substring(1, doBytes * 2), 0x10);
+                                ret = 0;
                             }
                             else
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
-                        else if (strA[0] == '>')
+                        else if (reply[0] == '>')
                         {
                             // A short '>' reply is reported as error 12 instead of throwing inside
                             // Substring.
-                            if (strA.Length < (1 + (num3 * 2)))
+                            if (reply.Length < (1 + (doBytes * 2)))
                             {
-                                num4 = 12;
+                                ret = ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                             else
                             {
-                                doValue = Convert.ToUInt32(strA.Substring(1, num3 * 2), 0x10);
+                                doValue = Convert.ToUInt32(reply.Substring(1, doBytes * 2), 0x10);
                             }
                         }
                         else
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    else if (strA[0] == '!')
+                    else if (reply[0] == '!')
                     {
                         // Slot replies carry "!" plus a two-character address before the data, so
                         // the data starts at offset 3.
-                        doValue = Convert.ToUInt32(strA.Substring(3, num3 * 2), 0x10);
-                        num4 = 0;
+                        doValue = Convert.ToUInt32(reply.Substring(3, doBytes * 2), 0x10);
+                        ret = 0;
                     }
                     else
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     Protocol.toBinary(doValue, io.module.doCh, doBitArr);
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
             string s = string.Empty;
             if (ModTable.GetModbus(io, p, ref dev, ref countRegAddr, ref s))
             {
-                byte[] buffer2 = new byte[num3];
+                byte[] coils = new byte[doBytes];
                 short funCount = io.module.doCh;
                 // Reads the coils from the table address into one byte per 8 channels.
-                num4 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, num3, buffer2);
-                if (num4 == 0)
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, doBytes, coils);
+                if (ret == 0)
                 {
-                    for (int i = 0; i < num3; i++)
+                    for (int i = 0; i < doBytes; i++)
                     {
                         // Bytes are reassembled little-endian. For example, { 0x12, 0x03 } gives
                         // 0x0312.
-                        doValue += ((uint) buffer2[i]) << (i * 8);
+                        doValue += ((uint) coils[i]) << (i * 8);
                     }
                     Protocol.toBinary(doValue, io.module.doCh, doBitArr);
                 }
-                return num4;
+                return ret;
             }
             Document.TLog(io.module.ID, p.cmdName + " not supported");
             // Fallback read-coils request (function 01) from coil 0 for doCh coils.
             p.cmd = string.Format("{0:X2}", io.netAddress) + " 01 00 00 00 " + string.Format("{0:X2}", io.module.doCh);
             byte[] txData = Protocol.ModbusStrToByte(p.cmd);
             byte[] rxData = new byte[0x400];
-            num4 = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref num, rxData, ref readLen);
-            if (num4 == 0)
+            ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+            if (ret == 0)
             {
-                for (int j = 0; j < num3; j++)
+                for (int j = 0; j < doBytes; j++)
                 {
                     // Modbus replies begin with address, function and byte count, so the data
                     // starts at index 3.
                     doValue += ((uint) rxData[3 + j]) << (j * 8);
                 }
                 Protocol.toBinary(doValue, io.module.doCh, doBitArr);
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(rxData, num);
-            return num4;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -472,17 +472,17 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDOPowerON(CIO io, ref CmdDebug p, uint poweron)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            num3 = toByte(io.module.doCh);
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
+            doBytes = toByte(io.module.doCh);
             p.cmdType = 11;
             p.cmdName = "DO_POWER_ON";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     // "~AA5P" carries no data, so the module must already be driving the wanted
@@ -497,90 +497,90 @@ namespace LANNOTRA
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
                     int cmdIndex = -1;
-                    string str3 = string.Empty;
-                    string str4 = string.Empty;
+                    string eepValue = string.Empty;
+                    string compareValue = string.Empty;
                     if (io.module.doCh <= 4)
                     {
-                        str4 = string.Format("{0:X1}", poweron);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X1}", poweron);
+                        eepValue = compareValue;
                     }
                     else if ((io.module.doCh > 4) && (io.module.doCh <= 8))
                     {
-                        str4 = string.Format("{0:X2}", poweron);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X2}", poweron);
+                        eepValue = compareValue;
                     }
                     else if ((io.module.doCh > 8) && (io.module.doCh <= 0x10))
                     {
                         // These three module IDs expect the two bytes swapped in the comparison
                         // record. For example, 0x1234 is stored as "3412". The EEPROM record
-                        // (str3) keeps the normal order.
+                        // (eepValue) keeps the normal order.
                         if (((io.module.ID == "87057") || (io.module.ID == "87061")) || (io.module.ID == "87037"))
                         {
                             // Low byte first. Bits above 16 are dropped by the modulo.
-                            str4 = string.Format("{0:X2}{1:X2}", poweron % 0x100, (poweron >> 8) % 0x100);
+                            compareValue = string.Format("{0:X2}{1:X2}", poweron % 0x100, (poweron >> 8) % 0x100);
                         }
                         else
                         {
-                            str4 = string.Format("{0:X4}", poweron);
+                            compareValue = string.Format("{0:X4}", poweron);
                         }
-                        str3 = string.Format("{0:X4}", poweron);
+                        eepValue = string.Format("{0:X4}", poweron);
                     }
                     else if ((io.module.doCh > 0x10) && (io.module.doCh <= 0x18))
                     {
-                        str4 = string.Format("{0:X6}", poweron);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X6}", poweron);
+                        eepValue = compareValue;
                     }
                     else if (io.module.doCh > 0x18)
                     {
-                        str4 = string.Format("{0:X8}", poweron);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X8}", poweron);
+                        eepValue = compareValue;
                     }
                     // The comparison record is written on all three branches, keyed by the hex
                     // code of '@'.
                     if (io.module.doCh > 4)
                     {
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", str4);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", compareValue);
                     }
                     else if ((io.module.ID == "87211") || (io.module.ID == "GPS721"))
                     {
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", str4);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", compareValue);
                     }
                     else
                     {
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", str4);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_POWER", compareValue);
                     }
                     // Three records are written in order: the comparison value, the EEPROM
                     // command, and the plain power-on value that ReadDO and others later read
                     // back. cmdIndex holds the result of the last write only.
-                    strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('~')), "SET_DO_POWER_ON_VALUE_EEP", "6P" + str3);
-                    strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "DO_POWER_ON_VALUE", str3);
+                    reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('~')), "SET_DO_POWER_ON_VALUE_EEP", "6P" + eepValue);
+                    reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "DO_POWER_ON_VALUE", eepValue);
                     // A negative index means the offline store refused the record. This is
                     // reported as 15, but only while offline.
                     if (cmdIndex < 0)
                     {
-                        num4 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        num4 = 0;
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num4 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num4 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
+                    p.responseTime = responseTime;
+                    p.rec = reply;
                     // Success for "5P" is a reply starting with '!'.
-                    if (strA.Substring(0, 1) == "!")
+                    if (reply.Substring(0, 1) == "!")
                     {
                         return 0;
                     }
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -593,27 +593,27 @@ namespace LANNOTRA
                 if (((io.module.ID.IndexOf("LC") >= 0) || (io.module.ID.IndexOf("SC") >= 0)) || (io.module.ID == "7024U"))
                 {
                     countRegAddr = 160;
-                    byte[] txData = new byte[num3];
-                    for (int j = 0; j < num3; j++)
+                    byte[] coilBytes = new byte[doBytes];
+                    for (int j = 0; j < doBytes; j++)
                     {
                         // Byte j of poweron carries channels 8j to 8j+7.
-                        txData[j] = (byte) ((poweron >> (8 * j)) & 0xff);
+                        coilBytes[j] = (byte) ((poweron >> (8 * j)) & 0xff);
                     }
-                    num4 = ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, num3, txData);
-                    if (num4 == 0)
+                    ret = ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, doBytes, coilBytes);
+                    if (ret == 0)
                     {
-                        num4 = 0;
+                        ret = 0;
                     }
-                    return num4;
+                    return ret;
                 }
                 // Other models use function 46 with sub-function 27, followed by the value's
                 // bytes, low byte first, separated by spaces.
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 46 27 ";
-                for (int i = 0; i < num3; i++)
+                for (int i = 0; i < doBytes; i++)
                 {
                     // The last byte has no trailing space, so the hex string converts cleanly to
                     // bytes.
-                    if (i == (num3 - 1))
+                    if (i == (doBytes - 1))
                     {
                         p.cmd = p.cmd + string.Format("{0:X2}", (poweron >> (8 * i)) & 0xff);
                     }
@@ -622,35 +622,35 @@ namespace LANNOTRA
                         p.cmd = p.cmd + string.Format("{0:X2} ", (poweron >> (8 * i)) & 0xff);
                     }
                 }
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer3 = new byte[0x400];
-                num4 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, buffer3, ref readLen);
-                if (num4 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer3, num);
-                    num4 = 0;
-                    return num4;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer3, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             // Table entries whose function is not 70 are ordinary coil writes. Function 70 (0x46)
             // needs the vendor frame built below.
             if (dev != 70)
             {
-                byte[] txData = new byte[num3];
-                for (int k = 0; k < num3; k++)
+                byte[] coilBytes = new byte[doBytes];
+                for (int k = 0; k < doBytes; k++)
                 {
-                    txData[k] = (byte) ((poweron >> (8 * k)) & 0xff);
+                    coilBytes[k] = (byte) ((poweron >> (8 * k)) & 0xff);
                 }
-                return ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, num3, txData);
+                return ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, doBytes, coilBytes);
             }
             p.cmd = string.Format("{0:X2}", io.netAddress) + " 46 27 ";
-            for (int i = 0; i < num3; i++)
+            for (int i = 0; i < doBytes; i++)
             {
-                if (i == (num3 - 1))
+                if (i == (doBytes - 1))
                 {
                     p.cmd = p.cmd + string.Format("{0:X2}", (poweron >> (8 * i)) & 0xff);
                 }
@@ -659,19 +659,19 @@ namespace LANNOTRA
                     p.cmd = p.cmd + string.Format("{0:X2} ", (poweron >> (8 * i)) & 0xff);
                 }
             }
-            byte[] buffer5 = Protocol.ModbusStrToByte(p.cmd);
-            byte[] buffer6 = new byte[0x400];
-            num4 = IOAPI.doModbusCmd(io, p, (short) buffer5.Length, buffer5, ref num, buffer6, ref readLen);
-            if (num4 == 0)
+            byte[] txBytes = Protocol.ModbusStrToByte(p.cmd);
+            byte[] rxBytes = new byte[0x400];
+            ret = IOAPI.doModbusCmd(io, p, (short) txBytes.Length, txBytes, ref recLen, rxBytes, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer6, num);
-                num4 = 0;
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxBytes, recLen);
+                ret = 0;
+                return ret;
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(buffer6, num);
-            return num4;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxBytes, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -680,16 +680,16 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDOPowerON(CIO io, ref CmdDebug p, ref uint poweron, byte[] bitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
             string status = string.Empty;
-            short num6 = 0;
-            num3 = toByte(io.module.doCh);
+            short diFlag = 0;
+            doBytes = toByte(io.module.doCh);
             if (io.module.doCh < 8)
             {
-                num3 = 1;
+                doBytes = 1;
             }
             // Reset so that every failure path returns 0 rather than a stale value.
             poweron = 0;
@@ -698,7 +698,7 @@ namespace LANNOTRA
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("~{0:X2}4P", io.netAddress);
@@ -710,55 +710,55 @@ namespace LANNOTRA
                 p.cmd = cmd;
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
-                    int num7 = -1;
+                    int cmdIndex = -1;
                     // Offline, the comparison record stands in for the module's "4P" reply.
-                    string str3 = OffLineIO.GetCmd(io.slotLocate, "COMPARE_DO_POWER", ref num7);
-                    if ((str3 == string.Empty) || (num7 < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, "COMPARE_DO_POWER", ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num4 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str4 = Convert.ToChar(Convert.ToByte(str3.Substring(str3.Length - 3, 2), 0x10)).ToString();
-                        string str5 = str3.Substring(2, str3.Length - 5);
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string data = entry.Substring(2, entry.Length - 5);
                         // These two IDs answer with an extra "0" before the value and "00" after
                         // it, so the rebuilt reply copies that shape.
                         if ((io.module.ID == "tDA1P1R1") || (io.module.ID == "LC221"))
                         {
-                            strA = string.Format("{0}{1:X2}0{2}00", "!", io.netAddress, str5);
+                            reply = string.Format("{0}{1:X2}0{2}00", "!", io.netAddress, data);
                         }
                         else
                         {
-                            strA = string.Format("{0}{1:X2}{2}", "!", io.netAddress, str5);
+                            reply = string.Format("{0}{1:X2}{2}", "!", io.netAddress, data);
                         }
-                        num4 = 0;
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num4 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num4 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA.Substring(0, 1) != "!")
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply.Substring(0, 1) != "!")
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     if ((io.module.ID == "87211") || (io.module.ID == "GPS721"))
                     {
                         // These IDs report a single hex digit after the address.
-                        poweron = Convert.ToUInt32(strA.Substring(3, 1), 0x10);
+                        poweron = Convert.ToUInt32(reply.Substring(3, 1), 0x10);
                     }
                     else if ((io.module.doCh > 8) && (io.module.doCh <= 0x10))
                     {
                         if (((io.module.ID == "87057") || (io.module.ID == "87061")) || (io.module.ID == "87037"))
                         {
-                            uint num8 = 0;
+                            uint firmware = 0;
                             if (io.isOffline)
                             {
-                                num8 = 0;
+                                firmware = 0;
                             }
                             else
                             {
@@ -767,58 +767,58 @@ namespace LANNOTRA
                                 // order.
                                 Protocol.GetFirmware(io, ref status);
                                 string[] strArray = status.Split(new char[] { '.' });
-                                num8 = 0;
+                                firmware = 0;
                                 if (strArray.Length == 2)
                                 {
                                     // A version written "x.y" adds both parts read as hex. That
                                     // sum is compared against the threshold below.
-                                    num8 = Convert.ToUInt32(strArray[0], 0x10) + Convert.ToUInt32(strArray[1], 0x10);
+                                    firmware = Convert.ToUInt32(strArray[0], 0x10) + Convert.ToUInt32(strArray[1], 0x10);
                                 }
                                 else if (strArray.Length == 1)
                                 {
                                     // A version with no dot is read as decimal, unlike the dotted
                                     // form.
-                                    num8 = Convert.ToUInt32(status);
+                                    firmware = Convert.ToUInt32(status);
                                 }
                             }
                             // From this firmware level on, bit 2 of the reverse flag decides the
                             // byte order. Below it, the bytes are always swapped.
-                            if (num8 >= 0xa200)
+                            if (firmware >= 0xa200)
                             {
                                 CmdDebug cmdDebug = new CmdDebug("GetDIReverseFlag");
-                                GetDIReverseFlag(io, ref cmdDebug, ref num6);
+                                GetDIReverseFlag(io, ref cmdDebug, ref diFlag);
                                 // Bit 2 set means swapped order. For example, "!01" + "3412" gives
                                 // 0x1234.
-                                if ((num6 & 4) == 4)
+                                if ((diFlag & 4) == 4)
                                 {
                                     // The second byte pair is placed in front of the first to undo
                                     // the swap.
-                                    poweron = Convert.ToUInt32(strA.Substring(5, 2) + strA.Substring(3, 2), 0x10);
+                                    poweron = Convert.ToUInt32(reply.Substring(5, 2) + reply.Substring(3, 2), 0x10);
                                 }
                                 else
                                 {
-                                    poweron = Convert.ToUInt32(strA.Substring(3, 4), 0x10);
+                                    poweron = Convert.ToUInt32(reply.Substring(3, 4), 0x10);
                                 }
                             }
                             else
                             {
-                                poweron = Convert.ToUInt32(strA.Substring(5, 2) + strA.Substring(3, 2), 0x10);
+                                poweron = Convert.ToUInt32(reply.Substring(5, 2) + reply.Substring(3, 2), 0x10);
                             }
                         }
                         else
                         {
-                            poweron = Convert.ToUInt32(strA.Substring(3, 4), 0x10);
+                            poweron = Convert.ToUInt32(reply.Substring(3, 4), 0x10);
                         }
                     }
                     else
                     {
-                        // With 8 or fewer channels, num3 is 1, so two hex digits are read.
-                        poweron = Convert.ToUInt32(strA.Substring(3, num3 * 2), 0x10);
+                        // With 8 or fewer channels, doBytes is 1, so two hex digits are read.
+                        poweron = Convert.ToUInt32(reply.Substring(3, doBytes * 2), 0x10);
                     }
                     Protocol.toBinary(poweron, io.module.doCh, bitArr);
                     return 0;
                 }
-                return num4;
+                return ret;
             }
             // The defaults are coil function 1 at address 160. GetModbus may replace both.
             ushort dev = 1;
@@ -832,77 +832,77 @@ namespace LANNOTRA
                 {
                     dev = 1;
                     countRegAddr = 160;
-                    byte[] buffer = new byte[4];
-                    num4 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, num3, buffer);
-                    if (num4 == 0)
+                    byte[] coils = new byte[4];
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, doBytes, coils);
+                    if (ret == 0)
                     {
-                        for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                        for (int i = 0; i < doBytes; i++)
                         {
-                            poweron += ((uint) buffer[num6]) << (num6 * 8);
+                            poweron += ((uint) coils[i]) << (i * 8);
                         }
                         Protocol.toBinary(poweron, io.module.doCh, bitArr);
-                        num4 = 0;
+                        ret = 0;
                     }
-                    return num4;
+                    return ret;
                 }
                 // The vendor function 46, sub-function 28, reads the value back. The data bytes
                 // start at index 3.
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 46 28";
                 byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num4 = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref num, rxData, ref readLen);
-                if (num4 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                    for (int i = 0; i < doBytes; i++)
                     {
-                        poweron += ((uint) rxData[3 + num6]) << (num6 * 8);
+                        poweron += ((uint) rxData[3 + i]) << (i * 8);
                     }
                     Protocol.toBinary(poweron, io.module.doCh, bitArr);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num4 = 0;
-                    return num4;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             // Function 70 in the table means the vendor frame, not a coil read.
             if (dev == 70)
             {
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 46 28";
-                byte[] buffer4 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer5 = new byte[0x400];
-                num4 = IOAPI.doModbusCmd(io, p, (short) buffer4.Length, buffer4, ref num, buffer5, ref readLen);
-                if (num4 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                    for (int i = 0; i < doBytes; i++)
                     {
-                        poweron += ((uint) buffer5[3 + num6]) << (num6 * 8);
+                        poweron += ((uint) rxData[3 + i]) << (i * 8);
                     }
                     Protocol.toBinary(poweron, io.module.doCh, bitArr);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer5, num);
-                    num4 = 0;
-                    return num4;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer5, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             // The 4-byte buffer caps this read at 32 channels.
             byte[] bitDatas = new byte[4];
-            num4 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, num3, bitDatas);
-            if (num4 == 0)
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, doBytes, bitDatas);
+            if (ret == 0)
             {
-                for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                for (int i = 0; i < doBytes; i++)
                 {
-                    poweron += ((uint) bitDatas[num6]) << (num6 * 8);
+                    poweron += ((uint) bitDatas[i]) << (i * 8);
                 }
                 Protocol.toBinary(poweron, io.module.doCh, bitArr);
-                num4 = 0;
+                ret = 0;
             }
-            return num4;
+            return ret;
         }
 
         /// <summary>
@@ -912,17 +912,17 @@ namespace LANNOTRA
         /// </summary>
         public static short SetSafeValue(CIO io, ref CmdDebug p, uint safe)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            num3 = toByte(io.module.doCh);
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
+            doBytes = toByte(io.module.doCh);
             p.cmdType = 11;
             p.cmdName = "DO_SAFE_VALUE";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("~{0:X2}5S", io.netAddress);
@@ -935,77 +935,77 @@ namespace LANNOTRA
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
                     int cmdIndex = -1;
-                    string str3 = string.Empty;
-                    string str4 = string.Empty;
+                    string eepValue = string.Empty;
+                    string compareValue = string.Empty;
                     if (io.module.doCh <= 4)
                     {
-                        str4 = string.Format("{0:X1}", safe);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X1}", safe);
+                        eepValue = compareValue;
                     }
                     else if ((io.module.doCh > 4) && (io.module.doCh <= 8))
                     {
-                        str4 = string.Format("{0:X2}", safe);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X2}", safe);
+                        eepValue = compareValue;
                     }
                     else if ((io.module.doCh > 8) && (io.module.doCh <= 0x10))
                     {
                         // Same byte swap in the comparison record as for the power-on value.
                         if (((io.module.ID == "87057") || (io.module.ID == "87061")) || (io.module.ID == "87037"))
                         {
-                            str4 = string.Format("{0:X2}{1:X2}", safe % 0x100, (safe >> 8) % 0x100);
+                            compareValue = string.Format("{0:X2}{1:X2}", safe % 0x100, (safe >> 8) % 0x100);
                         }
                         else
                         {
-                            str4 = string.Format("{0:X4}", safe);
+                            compareValue = string.Format("{0:X4}", safe);
                         }
-                        str3 = string.Format("{0:X4}", safe);
+                        eepValue = string.Format("{0:X4}", safe);
                     }
                     else if ((io.module.doCh > 0x10) && (io.module.doCh <= 0x18))
                     {
-                        str4 = string.Format("{0:X6}", safe);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X6}", safe);
+                        eepValue = compareValue;
                     }
                     else if (io.module.doCh > 0x18)
                     {
-                        str4 = string.Format("{0:X8}", safe);
-                        str3 = str4;
+                        compareValue = string.Format("{0:X8}", safe);
+                        eepValue = compareValue;
                     }
                     if (io.module.doCh > 4)
                     {
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_SAFE_VALUE", str4);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_SAFE_VALUE", compareValue);
                     }
                     else
                     {
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_SAFE_VALUE", str4);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "COMPARE_DO_SAFE_VALUE", compareValue);
                     }
                     // The records are written in the same order as for the power-on value:
                     // compare, EEPROM, then the plain value.
-                    strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('~')), "SET_DO_SAFE_VALUE_EEP", "6S" + str3);
-                    strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "DO_SAFE_VALUE", str3);
+                    reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('~')), "SET_DO_SAFE_VALUE_EEP", "6S" + eepValue);
+                    reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte('@')), "DO_SAFE_VALUE", eepValue);
                     if (cmdIndex < 0)
                     {
-                        num4 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        num4 = 0;
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num4 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num4 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA.Substring(0, 1) == "!")
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply.Substring(0, 1) == "!")
                     {
                         return 0;
                     }
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1017,40 +1017,40 @@ namespace LANNOTRA
                 // 0x80.
                 dev = 15;
                 countRegAddr = 0x80;
-                string str5 = string.Empty;
-                for (int i = 0; i < num3; i++)
+                string dataHex = string.Empty;
+                for (int i = 0; i < doBytes; i++)
                 {
-                    if (i == (num3 - 1))
+                    if (i == (doBytes - 1))
                     {
-                        str5 = str5 + string.Format("{0:X2}", (safe >> (8 * i)) & 0xff);
+                        dataHex = dataHex + string.Format("{0:X2}", (safe >> (8 * i)) & 0xff);
                     }
                     else
                     {
-                        str5 = str5 + string.Format("{0:X2} ", (safe >> (8 * i)) & 0xff);
+                        dataHex = dataHex + string.Format("{0:X2} ", (safe >> (8 * i)) & 0xff);
                     }
                 }
                 // The address is split into high and low bytes. 0x80 gives "00 80". The byte count
                 // and the data bytes follow the coil count.
-                p.cmd = string.Format("{0:X2} {1:X2} {2:X2} {3:X2} 00 {4:X2} {5:X2} {6}", new object[] { io.netAddress, dev, countRegAddr / 0x100, countRegAddr % 0x100, io.module.doCh, num3, str5 });
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer3 = new byte[0x400];
-                num4 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, buffer3, ref readLen);
-                if (num4 == 0)
+                p.cmd = string.Format("{0:X2} {1:X2} {2:X2} {3:X2} 00 {4:X2} {5:X2} {6}", new object[] { io.netAddress, dev, countRegAddr / 0x100, countRegAddr % 0x100, io.module.doCh, doBytes, dataHex });
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer3, num);
-                    return num4;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer3, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
-            byte[] buffer4 = new byte[num3];
-            for (int j = 0; j < num3; j++)
+            byte[] coilBytes = new byte[doBytes];
+            for (int j = 0; j < doBytes; j++)
             {
-                buffer4[j] = (byte) ((safe >> (8 * j)) & 0xff);
+                coilBytes[j] = (byte) ((safe >> (8 * j)) & 0xff);
             }
-            return ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, num3, buffer4);
+            return ModFun.modWriteCoils(io, ref p, countRegAddr, io.module.doCh, doBytes, coilBytes);
         }
 
         /// <summary>
@@ -1058,16 +1058,16 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDOSafeValue(CIO io, ref CmdDebug p, ref uint safeValue, byte[] bitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short doBytes = 0;
+            short ret = 0;
             string status = string.Empty;
-            short num6 = 0;
-            num3 = toByte(io.module.doCh);
+            short diFlag = 0;
+            doBytes = toByte(io.module.doCh);
             if (io.module.doCh < 8)
             {
-                num3 = 1;
+                doBytes = 1;
             }
             safeValue = 0;
             p.cmdType = -1;
@@ -1075,7 +1075,7 @@ namespace LANNOTRA
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("~{0:X2}4S", io.netAddress);
@@ -1087,99 +1087,99 @@ namespace LANNOTRA
                 p.cmd = cmd;
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
-                    int num7 = -1;
-                    string str3 = OffLineIO.GetCmd(io.slotLocate, "COMPARE_DO_SAFE_VALUE", ref num7);
-                    if ((str3 == string.Empty) || (num7 < 0))
+                    int cmdIndex = -1;
+                    string entry = OffLineIO.GetCmd(io.slotLocate, "COMPARE_DO_SAFE_VALUE", ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num4 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str4 = Convert.ToChar(Convert.ToByte(str3.Substring(str3.Length - 3, 2), 0x10)).ToString();
-                        string str5 = str3.Substring(2, str3.Length - 5);
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string data = entry.Substring(2, entry.Length - 5);
                         if ((io.module.ID == "tDA1P1R1") || (io.module.ID == "LC221"))
                         {
-                            strA = string.Format("{0}{1:X2}0{2}00", "!", io.netAddress, str5);
+                            reply = string.Format("{0}{1:X2}0{2}00", "!", io.netAddress, data);
                         }
                         else
                         {
-                            strA = string.Format("{0}{1:X2}{2}", "!", io.netAddress, str5);
+                            reply = string.Format("{0}{1:X2}{2}", "!", io.netAddress, data);
                         }
-                        num4 = 0;
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num4 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num4 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA.Substring(0, 1) != "!")
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply.Substring(0, 1) != "!")
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     if ((io.module.ID == "87211") || (io.module.ID == "GPS721"))
                     {
-                        safeValue = Convert.ToUInt32(strA.Substring(3, 1), 0x10);
+                        safeValue = Convert.ToUInt32(reply.Substring(3, 1), 0x10);
                     }
                     else if ((io.module.doCh > 8) && (io.module.doCh <= 0x10))
                     {
                         // This is the default reading. The special IDs below may overwrite it.
-                        safeValue = Convert.ToUInt32(strA.Substring(3, 4), 0x10);
+                        safeValue = Convert.ToUInt32(reply.Substring(3, 4), 0x10);
                         if (((io.module.ID == "87057") || (io.module.ID == "87061")) || (io.module.ID == "87037"))
                         {
-                            uint num8 = 0;
+                            uint firmware = 0;
                             if (io.isOffline)
                             {
-                                num8 = 0;
+                                firmware = 0;
                             }
                             else
                             {
                                 Protocol.GetFirmware(io, ref status);
                                 string[] strArray = status.Split(new char[] { '.' });
-                                num8 = 0;
+                                firmware = 0;
                                 if (strArray.Length == 2)
                                 {
-                                    num8 = Convert.ToUInt32(strArray[0], 0x10) + Convert.ToUInt32(strArray[1], 0x10);
+                                    firmware = Convert.ToUInt32(strArray[0], 0x10) + Convert.ToUInt32(strArray[1], 0x10);
                                 }
                                 else if (strArray.Length == 1)
                                 {
-                                    num8 = Convert.ToUInt32(status);
+                                    firmware = Convert.ToUInt32(status);
                                 }
                             }
-                            if (num8 >= 0xa200)
+                            if (firmware >= 0xa200)
                             {
                                 CmdDebug cmdDebug = new CmdDebug("GetDIReverseFlag");
-                                GetDIReverseFlag(io, ref cmdDebug, ref num6);
-                                if ((num6 & 4) == 4)
+                                GetDIReverseFlag(io, ref cmdDebug, ref diFlag);
+                                if ((diFlag & 4) == 4)
                                 {
-                                    safeValue = Convert.ToUInt32(strA.Substring(5, 2) + strA.Substring(3, 2), 0x10);
+                                    safeValue = Convert.ToUInt32(reply.Substring(5, 2) + reply.Substring(3, 2), 0x10);
                                 }
                                 else
                                 {
-                                    safeValue = Convert.ToUInt32(strA.Substring(3, 4), 0x10);
+                                    safeValue = Convert.ToUInt32(reply.Substring(3, 4), 0x10);
                                 }
                             }
                             else
                             {
-                                safeValue = Convert.ToUInt32(strA.Substring(5, 2) + strA.Substring(3, 2), 0x10);
+                                safeValue = Convert.ToUInt32(reply.Substring(5, 2) + reply.Substring(3, 2), 0x10);
                             }
                         }
                         else
                         {
-                            safeValue = Convert.ToUInt32(strA.Substring(3, num3 * 2), 0x10);
+                            safeValue = Convert.ToUInt32(reply.Substring(3, doBytes * 2), 0x10);
                         }
                     }
                     else
                     {
-                        safeValue = Convert.ToUInt32(strA.Substring(3, num3 * 2), 0x10);
+                        safeValue = Convert.ToUInt32(reply.Substring(3, doBytes * 2), 0x10);
                     }
                     Protocol.toBinary(safeValue, io.module.doCh, bitArr);
                     return 0;
                 }
-                return num4;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1191,34 +1191,34 @@ namespace LANNOTRA
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 01 00 80 00 " + string.Format("{0:X2}", io.module.doCh);
                 byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num4 = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref num, rxData, ref readLen);
-                if (num4 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                    for (int i = 0; i < doBytes; i++)
                     {
-                        safeValue += ((uint) rxData[3 + num6]) << (num6 * 8);
+                        safeValue += ((uint) rxData[3 + i]) << (i * 8);
                     }
                     Protocol.toBinary(safeValue, io.module.doCh, bitArr);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    return num4;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num4;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
-            byte[] buffer4 = new byte[4];
-            num4 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, num3, buffer4);
-            if (num4 == 0)
+            byte[] coils = new byte[4];
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.doCh, doBytes, coils);
+            if (ret == 0)
             {
-                for (num6 = 0; num6 < num3; num6 = (short) (num6 + 1))
+                for (int i = 0; i < doBytes; i++)
                 {
-                    safeValue += ((uint) buffer4[num6]) << (num6 * 8);
+                    safeValue += ((uint) coils[i]) << (i * 8);
                 }
                 Protocol.toBinary(safeValue, io.module.doCh, bitArr);
-                num4 = 0;
+                ret = 0;
             }
-            return num4;
+            return ret;
         }
 
         /// <summary>
@@ -1227,31 +1227,30 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDI(CIO io, ref CmdDebug p, ref uint diValue, byte[] diBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            short num5 = 0;
-            short num6 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short diBytes = 0;
+            short doBytes = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "DI";
-            num4 = toByte(io.module.doCh);
+            doBytes = toByte(io.module.doCh);
             // The output and input byte counts are forced to 1 for channel counts from 1 to 7.
             // Zero channels give 0 bytes, so a module with no outputs has no output bytes to skip.
             if ((io.module.doCh < 8) && (io.module.doCh > 0))
             {
-                num4 = 1;
+                doBytes = 1;
             }
-            num3 = toByte(io.module.diCh);
+            diBytes = toByte(io.module.diCh);
             if ((io.module.diCh < 8) && (io.module.diCh > 0))
             {
-                num3 = 1;
+                diBytes = 1;
             }
             diValue = 0;
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (io.module.ID == "WDT03")
@@ -1275,74 +1274,74 @@ namespace LANNOTRA
                 // Offline there is no live input state, so the value is 0 and the call succeeds.
                 if (io.isOffline)
                 {
-                    num6 = 0;
+                    ret = 0;
                     diValue = 0;
                 }
                 if (!io.isOffline)
                 {
-                    num6 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num6 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                         if (io.module.moduleType == -1)
                         {
                             if (io.module.ID == "WDT03")
                             {
-                                if (strA[0] == '!')
+                                if (reply[0] == '!')
                                 {
                                     // The input bytes follow the output bytes. For example, with 1
                                     // output byte and 1 input byte, "!AABB" gives the inputs from
                                     // "BB".
-                                    diValue = Convert.ToUInt32(strA.Substring(1 + (num4 * 2), num3 * 2), 0x10);
-                                    num6 = 0;
+                                    diValue = Convert.ToUInt32(reply.Substring(1 + (doBytes * 2), diBytes * 2), 0x10);
+                                    ret = 0;
                                 }
                                 else
                                 {
-                                    return 12;
+                                    return ERROR.ERR_RESPONSE_INCOERENCE;
                                 }
                             }
                             else if (io.module.ID == "87026P")
                             {
-                                if (strA[0] == '!')
+                                if (reply[0] == '!')
                                 {
                                     // This model places its input byte at fixed offset 5.
-                                    diValue = Convert.ToUInt32(strA.Substring(5, 2), 0x10);
-                                    num6 = 0;
+                                    diValue = Convert.ToUInt32(reply.Substring(5, 2), 0x10);
+                                    ret = 0;
                                 }
                                 else
                                 {
-                                    return 12;
+                                    return ERROR.ERR_RESPONSE_INCOERENCE;
                                 }
                             }
-                            else if (strA[0] == '>')
+                            else if (reply[0] == '>')
                             {
                                 // Same layout after '>': output bytes first, then input bytes.
-                                diValue = Convert.ToUInt32(strA.Substring(1 + (num4 * 2), num3 * 2), 0x10);
-                                num6 = 0;
+                                diValue = Convert.ToUInt32(reply.Substring(1 + (doBytes * 2), diBytes * 2), 0x10);
+                                ret = 0;
                             }
                             else
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
-                        else if (strA[0] == '!')
+                        else if (reply[0] == '!')
                         {
                             // Slot replies add the two-character address, so the output bytes
                             // start at 3.
-                            diValue = Convert.ToUInt32(strA.Substring(3 + (num4 * 2), num3 * 2), 0x10);
-                            num6 = 0;
+                            diValue = Convert.ToUInt32(reply.Substring(3 + (doBytes * 2), diBytes * 2), 0x10);
+                            ret = 0;
                         }
                         else
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                     // Runs even after a failed transport call, so the bit array then shows all
                     // channels off.
                     Protocol.toBinary(diValue, io.module.diCh, diBitArr);
                 }
-                return num6;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1351,17 +1350,17 @@ namespace LANNOTRA
             {
                 // The 4-byte buffer limits this path to 32 inputs.
                 byte[] bitDatas = new byte[4];
-                num6 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, num3, bitDatas);
-                if (num6 == 0)
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, diBytes, bitDatas);
+                if (ret == 0)
                 {
-                    for (num5 = 0; num5 < num3; num5 = (short) (num5 + 1))
+                    for (int i = 0; i < diBytes; i++)
                     {
-                        diValue += ((uint) bitDatas[num5]) << (num5 * 8);
+                        diValue += ((uint) bitDatas[i]) << (i * 8);
                     }
                     Protocol.toBinary(diValue, io.module.diCh, diBitArr);
-                    num6 = 0;
+                    ret = 0;
                 }
-                return num6;
+                return ret;
             }
             Document.TLog(io.module.ID, p.cmdName + " not supported");
             // These model families keep their inputs at 0x20. The rest start at 0. The match is by
@@ -1375,23 +1374,23 @@ namespace LANNOTRA
             {
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 02 00 00 00 " + string.Format("{0:X2}", io.module.diCh);
             }
-            byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+            byte[] txData = Protocol.ModbusStrToByte(p.cmd);
             byte[] rxData = new byte[0x400];
-            num6 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-            if (num6 == 0)
+            ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+            if (ret == 0)
             {
-                for (num5 = 0; num5 < num3; num5 = (short) (num5 + 1))
+                for (int i = 0; i < diBytes; i++)
                 {
-                    diValue += ((uint) rxData[3 + num5]) << (num5 * 8);
+                    diValue += ((uint) rxData[3 + i]) << (i * 8);
                 }
                 Protocol.toBinary(diValue, io.module.diCh, diBitArr);
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num6;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(rxData, num);
-            return num6;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -1401,9 +1400,9 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDICnt(CIO io, ref CmdDebug p, int chIndex, ref uint diCnt)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             // p is replaced, so the caller's record is not changed by this read.
             p = new CmdDebug("");
             p.cmdType = -1;
@@ -1412,7 +1411,7 @@ namespace LANNOTRA
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (io.module.diCh <= 0x10)
@@ -1452,36 +1451,36 @@ namespace LANNOTRA
                 if (io.isOffline)
                 {
                     diCnt = 0;
-                    num3 = 0;
+                    ret = 0;
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num3 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] == '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] == '!')
                         {
                             if ((io.module.ID == "87026P") || (io.module.ID.IndexOf("2026") >= 0))
                             {
                                 // These models send 8 hex digits. Everything else sends 5 decimal
                                 // digits, parsed without a radix.
-                                diCnt = Convert.ToUInt32(strA.Substring(3, 8), 0x10);
+                                diCnt = Convert.ToUInt32(reply.Substring(3, 8), 0x10);
                             }
                             else
                             {
-                                diCnt = Convert.ToUInt32(strA.Substring(3, 5));
+                                diCnt = Convert.ToUInt32(reply.Substring(3, 5));
                             }
-                            num3 = 0;
+                            ret = 0;
                         }
                         else
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1561,10 +1560,10 @@ namespace LANNOTRA
                         p.cmd = string.Format("{0:X2} {1:X2} 00 {2:X2} 00 01", io.netAddress, dev, chIndex);
                     }
                 }
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     if (io.module.ID.Substring(0, 2) == "XV")
                     {
@@ -1577,26 +1576,26 @@ namespace LANNOTRA
                         // A single 16-bit register, high byte first.
                         diCnt = rxData[4] + (((uint) rxData[3]) << 8);
                     }
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                     return 0;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             uint regCnt = 0;
             ushort uRegValue = 0;
             // The table path also reads 32-bit values only for XV and "2026" models.
             if ((io.module.ID.Substring(0, 2) == "XV") || (io.module.ID.IndexOf("2026") >= 0))
             {
-                num3 = ModFun.modReadLong(io, ref p, dev, countRegAddr, ref regCnt, false);
+                ret = ModFun.modReadLong(io, ref p, dev, countRegAddr, ref regCnt, false);
                 diCnt = regCnt;
-                return num3;
+                return ret;
             }
-            num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
+            ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
             diCnt = uRegValue;
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -1605,16 +1604,16 @@ namespace LANNOTRA
         /// </summary>
         public static short ClearDICnt(CIO io, ref CmdDebug p, int chIndex)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p = new CmdDebug("");
             p.cmdType = 20;
             p.cmdName = Var.CHStr(chIndex) + "DI_COUNTER";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (io.module.diCh <= 0x10)
@@ -1650,22 +1649,22 @@ namespace LANNOTRA
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    num3 = 0;
+                    ret = 0;
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num3 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1701,18 +1700,18 @@ namespace LANNOTRA
                 {
                     p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} FF 00", io.netAddress, dev, chIndex);
                 }
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    return num3;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             return ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
         }
@@ -1723,20 +1722,20 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDILatch(CIO io, ref CmdDebug p, int HiLo, ref uint latchValue, byte[] latchBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            short num4 = 0;
-            short num5 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short diBytes = 0;
+            short doBytes = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "DI_" + Var.HiLoStr[HiLo] + "LATCH";
-            num4 = toByte(io.module.doCh);
-            num3 = toByte(io.module.diCh);
+            doBytes = toByte(io.module.doCh);
+            diBytes = toByte(io.module.diCh);
             latchValue = 0;
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}L{1}", io.netAddress, HiLo);
@@ -1748,50 +1747,50 @@ namespace LANNOTRA
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    num5 = 0;
+                    ret = 0;
                     latchValue = 0;
                 }
                 if (!io.isOffline)
                 {
-                    num5 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num5 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] == '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] == '!')
                         {
                             // The latch bytes follow the output bytes, as in ReadDI.
-                            latchValue = Convert.ToUInt32(strA.Substring(1 + (num4 * 2), num3 * 2), 0x10);
-                            num5 = 0;
+                            latchValue = Convert.ToUInt32(reply.Substring(1 + (doBytes * 2), diBytes * 2), 0x10);
+                            ret = 0;
                         }
                         else
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                 }
                 // The bit array is filled even when offline or after a failed read, and then shows
                 // 0.
                 Protocol.toBinary(latchValue, io.module.diCh, latchBitArr);
-                return num5;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
             string s = string.Empty;
             if (ModTable.GetModbus(io, p, ref dev, ref countRegAddr, ref s))
             {
-                byte[] bitDatas = new byte[num3];
+                byte[] bitDatas = new byte[diBytes];
                 short funCount = io.module.diCh;
-                num5 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, num3, bitDatas);
-                if (num5 == 0)
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, diBytes, bitDatas);
+                if (ret == 0)
                 {
-                    for (int i = 0; i < num3; i++)
+                    for (int i = 0; i < diBytes; i++)
                     {
                         latchValue += ((uint) bitDatas[i]) << (i * 8);
                     }
                     Protocol.toBinary(latchValue, io.module.diCh, latchBitArr);
                 }
-                return num5;
+                return ret;
             }
             Document.TLog(io.module.ID, p.cmdName + " not supported");
             // Fallback coil addresses: 0x60 for HiLo 0, 0x40 otherwise.
@@ -1803,23 +1802,23 @@ namespace LANNOTRA
             {
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 01 00 40 00 " + string.Format("{0:X2}", io.module.diCh);
             }
-            byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+            byte[] txData = Protocol.ModbusStrToByte(p.cmd);
             byte[] rxData = new byte[0x400];
-            num5 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-            if (num5 == 0)
+            ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+            if (ret == 0)
             {
-                for (int j = 0; j < num3; j++)
+                for (int j = 0; j < diBytes; j++)
                 {
                     latchValue += ((uint) rxData[3 + j]) << (j * 8);
                 }
                 Protocol.toBinary(latchValue, io.module.diCh, latchBitArr);
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num5;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
-            p.responseTime = readLen;
-            p.rec = Protocol.ModbusByteToStr(rxData, num);
-            return num5;
+            p.responseTime = responseTime;
+            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+            return ret;
         }
 
         /// <summary>
@@ -1827,15 +1826,15 @@ namespace LANNOTRA
         /// </summary>
         public static short ClearDILatch(CIO io, ref CmdDebug p)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 20;
             p.cmdName = "DI_LATCH";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C", io.netAddress);
@@ -1847,22 +1846,22 @@ namespace LANNOTRA
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    num3 = 0;
+                    ret = 0;
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num3 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -1880,18 +1879,18 @@ namespace LANNOTRA
                 {
                     p.cmd = string.Format("{0:X2}", io.netAddress) + " 05 01 00 FF 00";
                 }
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    return num3;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             return ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
         }
@@ -1902,15 +1901,15 @@ namespace LANNOTRA
         /// </summary>
         public static short SetWDTTimer(CIO io, ref CmdDebug p, short wdtTime, short wdtEnable)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             if (io.useProtocol < 1)
             {
                 p.cmdName = "WDT_TIMER_ENABLE";
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     if (io.module.ID == "WDT03")
@@ -1934,33 +1933,33 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     // The offline record keeps everything after "~AA", that is the enable digit
                     // and the time.
-                    string str3 = cmd.Substring(3);
+                    string data = cmd.Substring(3);
                     // The command's first character is stored as hex, so the record can rebuild
                     // the reply.
-                    strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "SET_WDT_STATUS_TIMER", str3);
+                    reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "SET_WDT_STATUS_TIMER", data);
                     if (cmdIndex < 0)
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        num3 = 0;
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] != '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             // A new CmdDebug keeps each of the two Modbus steps apart in the debug record.
             p = new CmdDebug("");
@@ -1975,23 +1974,23 @@ namespace LANNOTRA
                 // The fallback writes the register at 0x1E8. Only one data byte follows "00", so
                 // times above 255 do not fit.
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 06 01 E8 00 " + string.Format("{0:X2}", wdtTime);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
             }
             else
             {
-                num3 = ModFun.modWriteInt(io, ref p, countRegAddr, wdtTime);
+                ret = ModFun.modWriteInt(io, ref p, countRegAddr, wdtTime);
             }
             // The timer result is overwritten here. A failed timer write is not reported when the
             // enable step succeeds.
@@ -2011,28 +2010,28 @@ namespace LANNOTRA
                 {
                     p.cmd = string.Format("{0:X2}", io.netAddress) + " 0F 01 03 00 02 01 00";
                 }
-                byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer4 = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                if (num3 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                     return 0;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             if (wdtEnable > 0)
             {
-                num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
             }
             else
             {
-                num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -2042,141 +2041,141 @@ namespace LANNOTRA
         /// </summary>
         public static short GetWDT03Data(CIO io, ref CmdDebug p, ref float[] fArray)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
-            float num4 = 0f;
+            short recLen = 0;
+            short ret = 0;
+            short responseTime = 0;
+            float raw = 0f;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = -1;
             cmd = string.Format("~{0:X2}8", io.netAddress);
             p.cmd = cmd;
-            readLen = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref num3);
-            if (readLen == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = num3;
-                p.rec = strA;
-                if (strA[0] != '!')
+                p.responseTime = responseTime;
+                p.rec = reply;
+                if (reply[0] != '!')
                 {
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
                 // Only two hex digits are parsed, so the raw value stays in 0 to 255 before
                 // scaling.
-                num4 = Convert.ToInt16(strA.Substring(3, 2), 0x10);
-                fArray[0] = (float) (num4 * 0.0161);
-                num4 = Convert.ToInt16(strA.Substring(6, 2), 0x10);
-                fArray[1] = (float) (num4 * 0.0268);
-                num4 = Convert.ToInt16(strA.Substring(9, 2), 0x10);
-                fArray[2] = (float) (num4 * 0.072);
-                num4 = Convert.ToInt16(strA.Substring(12, 2), 0x10);
-                fArray[3] = (float) ((num4 * 0.1199) - 23.266);
-                num4 = Convert.ToInt16(strA.Substring(15, 2), 0x10);
-                fArray[4] = (float) ((num4 * 0.0466) - 6.853);
-                num4 = Convert.ToInt16(strA.Substring(0x12, 2), 0x10);
-                fArray[5] = (float) num4;
-                num4 = Convert.ToInt16(strA.Substring(0x15, 2), 0x10);
-                fArray[6] = (float) num4;
-                num4 = Convert.ToInt16(strA.Substring(0x18, 2), 0x10);
-                fArray[7] = (float) num4;
-                num4 = Convert.ToInt16(strA.Substring(0x1b, 2), 0x10);
+                raw = Convert.ToInt16(reply.Substring(3, 2), 0x10);
+                fArray[0] = (float) (raw * 0.0161);
+                raw = Convert.ToInt16(reply.Substring(6, 2), 0x10);
+                fArray[1] = (float) (raw * 0.0268);
+                raw = Convert.ToInt16(reply.Substring(9, 2), 0x10);
+                fArray[2] = (float) (raw * 0.072);
+                raw = Convert.ToInt16(reply.Substring(12, 2), 0x10);
+                fArray[3] = (float) ((raw * 0.1199) - 23.266);
+                raw = Convert.ToInt16(reply.Substring(15, 2), 0x10);
+                fArray[4] = (float) ((raw * 0.0466) - 6.853);
+                raw = Convert.ToInt16(reply.Substring(0x12, 2), 0x10);
+                fArray[5] = (float) raw;
+                raw = Convert.ToInt16(reply.Substring(0x15, 2), 0x10);
+                fArray[6] = (float) raw;
+                raw = Convert.ToInt16(reply.Substring(0x18, 2), 0x10);
+                fArray[7] = (float) raw;
+                raw = Convert.ToInt16(reply.Substring(0x1b, 2), 0x10);
                 // A raw value of 255 is taken as "no reading" and gives 0. Any other value is
                 // divided into the constant. A raw value of 0 would divide by zero in float and
                 // give infinity.
-                if (num4 == 255f)
+                if (raw == 255f)
                 {
                     fArray[8] = 0f;
                 }
                 else
                 {
-                    fArray[8] = (float) (0x107de / num4);
+                    fArray[8] = (float) (0x107de / raw);
                 }
-                num4 = Convert.ToInt16(strA.Substring(30, 2), 0x10);
-                if (num4 == 255f)
+                raw = Convert.ToInt16(reply.Substring(30, 2), 0x10);
+                if (raw == 255f)
                 {
                     fArray[9] = 0f;
                 }
                 else
                 {
-                    fArray[9] = (float) (0x107de / num4);
+                    fArray[9] = (float) (0x107de / raw);
                 }
-                num4 = Convert.ToInt16(strA.Substring(0x21, 2), 0x10);
-                if (num4 == 255f)
+                raw = Convert.ToInt16(reply.Substring(0x21, 2), 0x10);
+                if (raw == 255f)
                 {
                     fArray[10] = 0f;
                 }
                 else
                 {
-                    fArray[10] = (float) (0x107de / num4);
+                    fArray[10] = (float) (0x107de / raw);
                 }
-                num4 = Convert.ToInt16(strA.Substring(0x24, 2), 0x10);
-                fArray[11] = (float) num4;
-                num4 = Convert.ToInt16(strA.Substring(0x27, 2), 0x10);
-                fArray[12] = (float) num4;
-                num4 = Convert.ToInt16(strA.Substring(0x2a, 2), 0x10);
-                fArray[13] = (float) num4;
-                readLen = 0;
+                raw = Convert.ToInt16(reply.Substring(0x24, 2), 0x10);
+                fArray[11] = (float) raw;
+                raw = Convert.ToInt16(reply.Substring(0x27, 2), 0x10);
+                fArray[12] = (float) raw;
+                raw = Convert.ToInt16(reply.Substring(0x2a, 2), 0x10);
+                fArray[13] = (float) raw;
+                ret = 0;
             }
-            return readLen;
+            return ret;
         }
 
         public static short SetWDT03PWMCycle(CIO io, ref CmdDebug p, short chIndex, short cycle)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short ret = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 11;
             // The protocol numbers channels from 1, so chIndex 0 is sent as 1. The cycle is masked
             // to one byte.
             cmd = string.Format("~{0:X2}P{1:X1}{2:X2}", io.netAddress, chIndex + 1, cycle & 0xff);
             p.cmd = cmd;
-            readLen = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref num3);
-            if (readLen == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = num3;
-                p.rec = strA;
-                if (strA[0] != '!')
+                p.responseTime = responseTime;
+                p.rec = reply;
+                if (reply[0] != '!')
                 {
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                readLen = 0;
+                ret = 0;
             }
-            return readLen;
+            return ret;
         }
 
         public static short SetWDT03EEP(CIO io, ref CmdDebug p, short addr, short data)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short ret = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 11;
             // The address wraps modulo 32 and the data is masked to one byte. Address 33 writes 1.
             cmd = string.Format("~{0:X2}E1{1:X2}{2:X2}", io.netAddress, addr % 0x20, data & 0xff);
             p.cmd = cmd;
-            readLen = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref num3);
-            if (readLen == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = num3;
-                p.rec = strA;
-                if (strA[0] != '!')
+                p.responseTime = responseTime;
+                p.rec = reply;
+                if (reply[0] != '!')
                 {
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                readLen = 0;
+                ret = 0;
             }
-            return readLen;
+            return ret;
         }
 
         public static short EnableWDT03EEP(CIO io, ref CmdDebug p, bool status)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short ret = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             // E2 and E3 turn EEPROM writes on and off. Neither sets p.cmdType here.
             if (status)
             {
@@ -2187,44 +2186,44 @@ namespace LANNOTRA
                 cmd = string.Format("~{0:X2}E3", io.netAddress);
             }
             p.cmd = cmd;
-            readLen = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref num3);
-            if (readLen == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = num3;
-                p.rec = strA;
-                if (strA[0] != '!')
+                p.responseTime = responseTime;
+                p.rec = reply;
+                if (reply[0] != '!')
                 {
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                readLen = 0;
+                ret = 0;
             }
-            return readLen;
+            return ret;
         }
 
         public static short GetWDT03EEP(CIO io, ref CmdDebug p, short addr, ref short data)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short ret = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 10;
             // Same modulo-32 address wrap as the write.
             cmd = string.Format("~{0:X2}E0{1:X2}", io.netAddress, addr % 0x20);
             p.cmd = cmd;
-            readLen = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref num3);
-            if (readLen == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                p.responseTime = num3;
-                p.rec = strA;
-                if (strA[0] != '!')
+                p.responseTime = responseTime;
+                p.rec = reply;
+                if (reply[0] != '!')
                 {
-                    return 12;
+                    return ERROR.ERR_RESPONSE_INCOERENCE;
                 }
-                data = Convert.ToInt16(strA.Substring(1, 2), 0x10);
-                readLen = 0;
+                data = Convert.ToInt16(reply.Substring(1, 2), 0x10);
+                ret = 0;
             }
-            return readLen;
+            return ret;
         }
 
         /// <summary>
@@ -2232,68 +2231,68 @@ namespace LANNOTRA
         /// </summary>
         public static short GetWDTTimer(CIO io, ref CmdDebug p, ref short wdtTime, ref short wdtEnable)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 cmd = string.Format("~{0:X2}2", io.netAddress);
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    int num5 = -1;
-                    string str3 = OffLineIO.GetCmd(io.slotLocate, "SET_WDT_STATUS_TIMER", ref num5);
-                    if ((str3 == string.Empty) || (num5 < 0))
+                    int cmdIndex = -1;
+                    string entry = OffLineIO.GetCmd(io.slotLocate, "SET_WDT_STATUS_TIMER", ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str4 = Convert.ToChar(Convert.ToByte(str3.Substring(str3.Length - 3, 2), 0x10)).ToString();
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                         // The offline record is the stored set command, "~" plus the enable digit
                         // and time. Removing 3 leading and 3 trailing characters leaves the
                         // address-free payload.
-                        string str5 = str3.Substring(3, str3.Length - 6);
-                        strA = string.Format("{0}{1:X2}{2}", str4, io.netAddress, str5);
-                        num3 = 0;
+                        string data = entry.Substring(3, entry.Length - 6);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, data);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] != '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     // The first data character is the enable flag, then the time, whose width
                     // follows the module (4, 2 or 3 hex digits), matching SetWDTTimer.
-                    wdtEnable = Convert.ToInt16(strA.Substring(3, 1));
+                    wdtEnable = Convert.ToInt16(reply.Substring(3, 1));
                     if (io.module.moduleType == -1)
                     {
                         if (io.module.ID == "WDT03")
                         {
-                            wdtTime = Convert.ToInt16(strA.Substring(4, 4), 0x10);
+                            wdtTime = Convert.ToInt16(reply.Substring(4, 4), 0x10);
                         }
                         else
                         {
-                            wdtTime = Convert.ToInt16(strA.Substring(4, 2), 0x10);
+                            wdtTime = Convert.ToInt16(reply.Substring(4, 2), 0x10);
                         }
                     }
                     else
                     {
-                        wdtTime = Convert.ToInt16(strA.Substring(4, 3), 0x10);
+                        wdtTime = Convert.ToInt16(reply.Substring(4, 3), 0x10);
                     }
-                    num3 = 0;
+                    ret = 0;
                 }
-                return num3;
+                return ret;
             }
             p = new CmdDebug("");
             p.cmdType = 10;
@@ -2305,27 +2304,27 @@ namespace LANNOTRA
             {
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 03 01 E8 00 01";
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     // 16-bit register, high byte first.
                     wdtTime = (short) ((rxData[3] << 8) + rxData[4]);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
             }
             else
             {
                 ushort uRegValue = 0;
-                num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
-                if (num3 == 0)
+                ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
+                if (ret == 0)
                 {
                     wdtTime = (short) uRegValue;
                 }
@@ -2339,32 +2338,32 @@ namespace LANNOTRA
             {
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 01 01 04 00 01";
-                byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer4 = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                if (num3 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     // The byte at index 3 is the coil byte. Any nonzero value means enabled.
-                    wdtEnable = buffer4[3];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                    wdtEnable = rxData[3];
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
             }
             else
             {
-                byte[] buffer5 = new byte[1];
-                num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, buffer5);
-                if (num3 == 0)
+                byte[] coil = new byte[1];
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, coil);
+                if (ret == 0)
                 {
-                    wdtEnable = buffer5[0];
+                    wdtEnable = coil[0];
                 }
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -2372,38 +2371,38 @@ namespace LANNOTRA
         /// </summary>
         public static short GetWDTStatus(CIO io, ref CmdDebug p, ref bool wdtStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "WDT_STATUS";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 cmd = string.Format("~{0:X2}0", io.netAddress);
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    num3 = 0;
+                    ret = 0;
                     // Offline, a fixed reply is used whose status byte is 00, so the status reads
                     // as not timed out.
-                    strA = "!0100";
+                    reply = "!0100";
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] != '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     // Bit 2 of the status byte marks a watchdog timeout.
-                    if ((Convert.ToInt16(strA.Substring(3, 2), 0x10) & 4) == 4)
+                    if ((Convert.ToInt16(reply.Substring(3, 2), 0x10) & 4) == 4)
                     {
                         wdtStatus = true;
                     }
@@ -2411,9 +2410,9 @@ namespace LANNOTRA
                     {
                         wdtStatus = false;
                     }
-                    num3 = 0;
+                    ret = 0;
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 1;
             ushort countRegAddr = 0;
@@ -2424,10 +2423,10 @@ namespace LANNOTRA
                 // The fallback reads the status coil at 0x10D. Any nonzero byte counts as timed
                 // out.
                 p.cmd = string.Format("{0:X2} {1:X2} 01 0D 00 01", io.netAddress, dev);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     if (rxData[3] > 0)
                     {
@@ -2437,17 +2436,17 @@ namespace LANNOTRA
                     {
                         wdtStatus = false;
                     }
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                     return 0;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             byte[] datas = new byte[1];
-            num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, datas);
-            if (num3 == 0)
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, datas);
+            if (ret == 0)
             {
                 if (datas[0] > 0)
                 {
@@ -2457,9 +2456,9 @@ namespace LANNOTRA
                 {
                     wdtStatus = false;
                 }
-                num3 = 0;
+                ret = 0;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -2467,37 +2466,37 @@ namespace LANNOTRA
         /// </summary>
         public static short ResetWDT(CIO io, ref CmdDebug p)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 20;
             p.cmdName = "WDT_ALARM";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 cmd = string.Format("~{0:X2}1", io.netAddress);
                 p.cmd = cmd;
                 if (io.isOffline)
                 {
-                    num3 = 0;
+                    ret = 0;
                     // Offline the reset always succeeds.
-                    strA = "!01";
+                    reply = "!01";
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] != '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             // Defaults: coil write (function 5) at 270, which is 0x10E. GetModbus may override
             // them.
@@ -2508,18 +2507,18 @@ namespace LANNOTRA
             {
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 p.cmd = string.Format("{0:X2}", io.netAddress) + " 05 01 0D FF 00";
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    return num3;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             return ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
         }
@@ -2530,9 +2529,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDIReverseFlag(CIO io, ref CmdDebug p, short Flag)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdName = "DI_REVERSE";
             switch (io.useProtocol)
             {
@@ -2542,7 +2541,7 @@ namespace LANNOTRA
                     {
                         p.cmdType = 1;
                         string cmd = string.Empty;
-                        string strA = string.Empty;
+                        string reply = string.Empty;
                         if (io.module.moduleType == -1)
                         {
                             // The flag is sent as two hex digits after "D".
@@ -2552,31 +2551,31 @@ namespace LANNOTRA
                         if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                         {
                             int cmdIndex = -1;
-                            string str3 = cmd.Substring(3);
-                            strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "DI_REVERSE", str3);
+                            string data = cmd.Substring(3);
+                            reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "DI_REVERSE", data);
                             if (cmdIndex < 0)
                             {
-                                num3 = 15;
+                                ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                             }
                             else
                             {
-                                num3 = 0;
+                                ret = 0;
                             }
                         }
                         if (!io.isOffline)
                         {
-                            num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                         }
-                        if (num3 == 0)
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
-                        return num3;
+                        return ret;
                     }
                     break;
 
@@ -2629,19 +2628,19 @@ namespace LANNOTRA
                                 p.cmd = string.Format("{0:X2} 46 29 {1}", io.netAddress, Flag);
                             }
                         }
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
-                            return num3;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
+                            return ret;
                         }
-                        p.responseTime = readLen;
-                        p.rec = Protocol.ModbusByteToStr(rxData, num);
-                        return num3;
+                        p.responseTime = responseTime;
+                        p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                        return ret;
                     }
                     // Function 70 in the table selects the vendor frame, as in the fallback.
                     if (dev == 70)
@@ -2654,34 +2653,34 @@ namespace LANNOTRA
                         {
                             p.cmd = string.Format("{0:X2} 46 29 {1}", io.netAddress, Flag);
                         }
-                        byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                        byte[] buffer4 = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                        if (num3 == 0)
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] rxData = new byte[0x400];
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                            num3 = 0;
-                            return num3;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
+                            return ret;
                         }
-                        p.responseTime = readLen;
-                        p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                        return num3;
+                        p.responseTime = responseTime;
+                        p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                        return ret;
                     }
                     if (Flag == 1)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                     }
-                    return num3;
+                    return ret;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -2690,15 +2689,15 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDIReverseFlag(CIO io, ref CmdDebug p, ref short DIFlag)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "DI_REVERSE";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     // Slot modules get no command here, so an empty command is sent.
@@ -2708,54 +2707,54 @@ namespace LANNOTRA
                 if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                 {
                     int cmdIndex = -1;
-                    string str3 = OffLineIO.GetCmd(io.slotLocate, "DI_REVERSE", ref cmdIndex);
-                    if ((str3 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, "DI_REVERSE", ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str4 = Convert.ToChar(Convert.ToByte(str3.Substring(str3.Length - 3, 2), 0x10)).ToString();
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                         // Only two characters after the 3-character prefix are taken from the
                         // stored record.
-                        string str5 = str3.Substring(3, 2);
-                        strA = string.Format("{0}{1:X2}{2}", str4, io.netAddress, str5);
-                        num3 = 0;
+                        string data = entry.Substring(3, 2);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, data);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
-                        DIFlag = Convert.ToInt16(strA.Substring(3, 2), 0x10);
+                        DIFlag = Convert.ToInt16(reply.Substring(3, 2), 0x10);
                         // The offline record is refreshed from the live reply, so the stored
                         // configuration follows the module.
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
-                            rec = OffLineIO.GetCmd(io.slotLocate, "DI_REVERSE", ref num4);
-                            string newVal = strA.Substring(3);
+                            int recIndex = -1;
+                            rec = OffLineIO.GetCmd(io.slotLocate, "DI_REVERSE", ref recIndex);
+                            string newVal = reply.Substring(3);
                             // The record is rebuilt as the hex code of '~', "D", the payload, and
                             // the '!' reply code as "21" followed by "F", the same layout the
                             // parser above reads back.
                             rec = "7ED" + newVal + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "DI_REVERSE", rec);
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "DI_REVERSE", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -2787,20 +2786,20 @@ namespace LANNOTRA
                         p.cmd = string.Format("{0:X2} 46 2A", io.netAddress);
                     }
                 }
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     DIFlag = rxData[3];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
-                    return num3;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
+                    return ret;
                 }
-                p.responseTime = readLen;
-                p.rec = Protocol.ModbusByteToStr(rxData, num);
-                return num3;
+                p.responseTime = responseTime;
+                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                return ret;
             }
             if (dev == 70)
             {
@@ -2812,30 +2811,30 @@ namespace LANNOTRA
                 {
                     p.cmd = string.Format("{0:X2} 46 2A", io.netAddress);
                 }
-                byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer4 = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                if (num3 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    DIFlag = buffer4[3];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                    num3 = 0;
+                    DIFlag = rxData[3];
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
-            byte[] buffer5 = new byte[1];
-            num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, buffer5);
-            if (num3 == 0)
+            byte[] coil = new byte[1];
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, coil);
+            if (ret == 0)
             {
-                DIFlag = buffer5[0];
+                DIFlag = coil[0];
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -2846,17 +2845,17 @@ namespace LANNOTRA
         {
             p.cmdType = 0xff;
             p.cmdName = "HOST_OK";
-            short num = 0;
-            short readLen = 0;
+            short recLen = 0;
+            short responseTime = 0;
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 cmd = "~**";
                 p.cmd = cmd;
                 // This changes io.delayTime for later calls too.
                 io.delayTime = 20;
-                return IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                return IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
             }
             return Protocol.GetModuleName(io, ref p.rec);
         }
@@ -2889,9 +2888,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMDuty(CIO io, ref CmdDebug p, short chIndex, float duty)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "PWM_DUTY";
             switch (io.useProtocol)
@@ -2900,7 +2899,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         // For example, 25.5 gives "D25.5". Values of 100 or more widen the field.
@@ -2916,33 +2915,33 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
+                        string entryName = string.Empty;
                         // The offline store is keyed per channel, for example "CH0_PWM_DUTY".
-                        str4 = string.Format("CH{0}_PWM_DUTY", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        entryName = string.Format("CH{0}_PWM_DUTY", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -2958,40 +2957,40 @@ namespace LANNOTRA
                         // channel, with the duty in tenths split into bytes. 25.5 becomes 255,
                         // sent as 00 FF.
                         p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} {3:X2} {4:X2}", new object[] { io.netAddress, dev, 0xc + chIndex, (int) ((duty * 10f) / 256f), (int) (duty * 10f) % 0x100 });
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     // The value is scaled to tenths. It is truncated, not rounded.
                     return ModFun.modWriteInt(io, ref p, countRegAddr, (short) (duty * 10f));
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMDuty(CIO io, ref CmdDebug p, short chIndex, ref float duty)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "PWM_DUTY";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}D", io.netAddress, chIndex);
@@ -3006,53 +3005,53 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_DUTY", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                         // The four characters after the last 'D' hold the duty text, in both the
                         // stand-alone ("24C1D...") and the slot ("24S2C1D...") layout.
-                        string str6 = str4.Substring(str4.LastIndexOf('D') + 1, 4);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string value = entry.Substring(entry.LastIndexOf('D') + 1, 4);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
                         // Parsed with Var.provider so the decimal point is read the same way
                         // whatever the machine's culture.
-                        duty = Convert.ToSingle(strA.Substring(3, 4), Var.provider);
+                        duty = Convert.ToSingle(reply.Substring(3, 4), Var.provider);
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_DUTY", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "D" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_DUTY", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "D" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_DUTY", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -3062,32 +3061,32 @@ namespace LANNOTRA
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 3;
                 p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 01", io.netAddress, dev, 0xc + chIndex);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     // The register holds tenths. 0x00FF gives 25.5.
                     duty = ((rxData[3] * 0x100) + rxData[4]) / 10f;
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
             ushort uReadValue = 0;
-            num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uReadValue);
-            if (num3 == 0)
+            ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uReadValue);
+            if (ret == 0)
             {
                 // Read as signed before scaling, matching the signed write.
                 duty = (short) uReadValue / 10f;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -3096,9 +3095,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMFrequency(CIO io, ref CmdDebug p, short chIndex, uint freq)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "PWM_FREQ";
             switch (io.useProtocol)
@@ -3107,7 +3106,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         // For example, 1000 Hz gives "F001000". Values above 999999 widen the
@@ -3124,32 +3123,32 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = string.Format("CH{0}_PWM_FREQUENCY", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = string.Format("CH{0}_PWM_FREQUENCY", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -3163,44 +3162,44 @@ namespace LANNOTRA
                         dev = 0x10;
                         // Splits the frequency into high and low 16-bit words. The low word is
                         // sent first, matching the order GetPWMFrequency reads back.
-                        int num5 = (int)(freq / 0x10000L);
-                        int num6 = (int)(freq % 0x10000L);
+                        int hiWord = (int)(freq / 0x10000L);
+                        int loWord = (int)(freq % 0x10000L);
                         // Write multiple registers (function 0x10) at 0x2E0 plus two per channel,
                         // with 4 data bytes.
-                        p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 02 04 {3:X2} {4:X2} {5:X2} {6:X2}", new object[] { io.netAddress, dev, 0xe0 + (chIndex * 2), num6 / 0x100, num6 % 0x100, num5 / 0x100, num5 % 0x100 });
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 02 04 {3:X2} {4:X2} {5:X2} {6:X2}", new object[] { io.netAddress, dev, 0xe0 + (chIndex * 2), loWord / 0x100, loWord % 0x100, hiWord / 0x100, hiWord % 0x100 });
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     return ModFun.modWriteLong(io, ref p, countRegAddr, freq, false);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMFrequency(CIO io, ref CmdDebug p, short chIndex, ref uint freq)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "PWM_FREQ";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}F", io.netAddress, chIndex);
@@ -3215,51 +3214,51 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_FREQUENCY", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                         // Six decimal digits follow the 5-character stored prefix.
-                        string str6 = str4.Substring(5, 6);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string value = entry.Substring(5, 6);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
                         // Parsed as decimal, matching the ASCII set format.
-                        freq = Convert.ToUInt32(strA.Substring(3, 6));
+                        freq = Convert.ToUInt32(reply.Substring(3, 6));
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_FREQUENCY", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "F" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_FREQUENCY", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "F" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_FREQUENCY", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -3269,31 +3268,31 @@ namespace LANNOTRA
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 3;
                 p.cmd = string.Format("{0:X2} {1:X2} 02 {2:X2} 00 02", io.netAddress, dev, 0xe0 + (chIndex * 2));
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     // Low word first. Registers 0x86A0 and 0x0001 give 100000.
                     freq = (rxData[3] * 0x100u) + rxData[4] + (rxData[5] * 0x1000000u) + (rxData[6] * 0x10000u);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
             uint pRegValue = 0;
-            num3 = ModFun.modReadLong(io, ref p, dev, countRegAddr, ref pRegValue, false);
-            if (num3 == 0)
+            ret = ModFun.modReadLong(io, ref p, dev, countRegAddr, ref pRegValue, false);
+            if (ret == 0)
             {
                 freq = pRegValue;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -3302,9 +3301,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMContinueMode(CIO io, ref CmdDebug p, short chIndex, short mode)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "PWM_PULSE_MODE";
             switch (io.useProtocol)
@@ -3313,7 +3312,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}C{1:X1}M{2}", io.netAddress, chIndex, mode);
@@ -3328,32 +3327,32 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = string.Format("CH{0}_PWM_PULSEMODE", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = string.Format("CH{0}_PWM_PULSEMODE", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -3374,47 +3373,47 @@ namespace LANNOTRA
                         {
                             p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} 00 00", io.netAddress, dev, 0x60 + chIndex);
                         }
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     if (mode == 1)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMContinueMode(CIO io, ref CmdDebug p, short chIndex, ref short mode)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "PWM_PULSE_MODE";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}M", io.netAddress, chIndex);
@@ -3429,52 +3428,52 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_PULSEMODE", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                        string str6 = str4.Substring(5, 1);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string value = entry.Substring(5, 1);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
                         // A single decimal digit after the address.
-                        mode = Convert.ToInt16(strA.Substring(3, 1));
+                        mode = Convert.ToInt16(reply.Substring(3, 1));
                         // Unlike the duty and frequency reads, this one also refreshes the record
                         // while offline.
                         if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_PULSEMODE", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "M" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_PULSEMODE", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "M" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_PULSEMODE", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -3484,30 +3483,30 @@ namespace LANNOTRA
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 1;
                 p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} 00 01", io.netAddress, dev, 0x60 + chIndex);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     mode = rxData[3];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
-            byte[] buffer3 = new byte[1];
-            num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, buffer3);
-            if (num3 == 0)
+            byte[] coil = new byte[1];
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, coil);
+            if (ret == 0)
             {
-                mode = buffer3[0];
+                mode = coil[0];
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -3516,9 +3515,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMPulseCount(CIO io, ref CmdDebug p, short chIndex, int cnt)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "PULSE_COUNT";
             switch (io.useProtocol)
@@ -3527,7 +3526,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}C{1:X1}P{2:X4}", io.netAddress, chIndex, cnt);
@@ -3542,32 +3541,32 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = string.Format("CH{0}_PWM_PULSECNT", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = string.Format("CH{0}_PWM_PULSECNT", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -3582,39 +3581,39 @@ namespace LANNOTRA
                         // Single-register write at 0x320 plus the channel. The count is split into
                         // high and low bytes.
                         p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} {3:X2} {4:X2}", new object[] { io.netAddress, dev, 0x20 + chIndex, (ushort) (cnt / 0x100), ((ushort) cnt % 0x100) });
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     return ModFun.modWriteInt(io, ref p, countRegAddr, (short) cnt);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMPulseCount(CIO io, ref CmdDebug p, short chIndex, ref int cnt)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "PULSE_COUNT";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}P", io.netAddress, chIndex);
@@ -3629,50 +3628,50 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_PULSECNT", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                        string str6 = str4.Substring(5, 4);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string value = entry.Substring(5, 4);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
                         // Four hex digits are read, matching the set format.
-                        cnt = Convert.ToInt32(strA.Substring(3, 4), 0x10);
+                        cnt = Convert.ToInt32(reply.Substring(3, 4), 0x10);
                         if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_PULSECNT", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "P" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_PULSECNT", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "P" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_PULSECNT", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -3682,31 +3681,31 @@ namespace LANNOTRA
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 3;
                 p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} 00 01", io.netAddress, dev, 0x20 + chIndex);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     cnt = (rxData[3] * 0x100) + rxData[4];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
             ushort pRegValue = 0;
-            num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref pRegValue);
-            if (num3 == 0)
+            ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref pRegValue);
+            if (ret == 0)
             {
                 // Read as signed, so register values above 0x7FFF come back negative.
                 cnt = (short) pRegValue;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -3715,9 +3714,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMDITriggerConfig(CIO io, ref CmdDebug p, short chIndex, short config)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "DI_TRIGGER_CONFIG";
             switch (io.useProtocol)
@@ -3726,7 +3725,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}C{1:X1}T{2:X1}", io.netAddress, chIndex, config);
@@ -3741,32 +3740,32 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = string.Format("CH{0}_PWM_TRIGSTATE", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = string.Format("CH{0}_PWM_TRIGSTATE", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -3791,30 +3790,30 @@ namespace LANNOTRA
                         {
                             p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} ff 00", io.netAddress, dev, 0x80 + chIndex);
                         }
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
                     }
                     else
                     {
                         if (config == 0)
                         {
-                            num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                            ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                         }
                         else
                         {
-                            num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                            ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                         }
                     }
                     p = new CmdDebug("");
@@ -3838,47 +3837,47 @@ namespace LANNOTRA
                             {
                                 p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} ff 00", io.netAddress, dev, 160 + chIndex);
                             }
-                            byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                            byte[] buffer4 = new byte[0x400];
-                            num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                            if (num3 == 0)
+                            byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                            byte[] rxData = new byte[0x400];
+                            ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                            if (ret == 0)
                             {
-                                p.responseTime = readLen;
-                                p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                                num3 = 0;
+                                p.responseTime = responseTime;
+                                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                                ret = 0;
                             }
                             else
                             {
-                                p.responseTime = readLen;
-                                p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                                p.responseTime = responseTime;
+                                p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                             }
                         }
                         else if (config == 2)
                         {
-                            num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                            ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                         }
                         else
                         {
-                            num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                            ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                         }
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMDITriggerConfig(CIO io, ref CmdDebug p, short chIndex, ref short config)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "DI_TRIGGER_CONFIG";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}T", io.netAddress, chIndex);
@@ -3893,49 +3892,49 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_TRIGSTATE", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                        string str6 = str4.Substring(5, 1);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string value = entry.Substring(5, 1);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
-                        config = Convert.ToInt16(strA.Substring(3, 1));
+                        config = Convert.ToInt16(reply.Substring(3, 1));
                         if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_TRIGSTATE", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "T" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_TRIGSTATE", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "T" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_TRIGSTATE", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -3950,36 +3949,36 @@ namespace LANNOTRA
                 // Reads all 8 enable coils from 0x380 and picks this channel's bit. chIndex must
                 // be 0 to 7.
                 p.cmd = string.Format("{0:X2} {1:X2} 03 80 00 08", io.netAddress, dev);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     byte[] bitArr = new byte[8];
                     Protocol.toBinary(rxData[3], 8, bitArr);
                     // This reports only whether triggering is enabled, not which state was set.
                     config = (short) bitArr[chIndex];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
-            byte[] buffer3 = new byte[1];
+            byte[] coil = new byte[1];
             short wordCnt = 8;
-            num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, wordCnt, 1, buffer3);
-            if (num3 == 0)
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, wordCnt, 1, coil);
+            if (ret == 0)
             {
-                byte[] buffer4 = new byte[8];
-                Protocol.toBinary(buffer3[0], 8, buffer4);
-                config = (short) buffer4[chIndex];
+                byte[] bits = new byte[8];
+                Protocol.toBinary(coil[0], 8, bits);
+                config = (short) bits[chIndex];
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -3988,9 +3987,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMStart(CIO io, ref CmdDebug p, short enStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 2;
             p.cmdName = "PWM";
             switch (io.useProtocol)
@@ -3999,7 +3998,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}DO{1:X2}", io.netAddress, enStatus);
@@ -4013,26 +4012,26 @@ namespace LANNOTRA
                     // leaving the switch.
                     if (io.isOffline)
                     {
-                        num3 = 0;
-                        strA = "!01";
+                        ret = 0;
+                        reply = "!01";
                         break;
                     }
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num3 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                         break;
                     }
                     // A '?' reply means the module refused the command, possibly because the host
                     // watchdog has timed out.
-                    if (strA[0] == '?')
+                    if (reply[0] == '?')
                     {
                         if (io.wdtTimeout)
                         {
                             EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                         }
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     break;
                 }
@@ -4050,18 +4049,18 @@ namespace LANNOTRA
                         // Write multiple coils (function 15) from coil 0, pwmCh coils, one data
                         // byte. Only the low 8 channel bits are sent.
                         p.cmd = string.Format("{0:X2} {1:X2} 00 00 00 {2:X2} {3:X2} {4:X2}", new object[] { io.netAddress, dev, io.module.pwmCh, intData, enStatus & 0xff });
-                        byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
                             if (io.wdtTimeout)
                             {
                                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                             }
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
@@ -4069,8 +4068,8 @@ namespace LANNOTRA
                             {
                                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                             }
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
                     }
                     else
@@ -4078,8 +4077,8 @@ namespace LANNOTRA
                         byte[] bitDatas = new byte[1];
                         bitDatas[0] = (byte) enStatus;
                         short fCount = io.module.pwmCh;
-                        num3 = ModFun.modWriteCoils(io, ref p, countRegAddr, fCount, 1, bitDatas);
-                        if (num3 == 0)
+                        ret = ModFun.modWriteCoils(io, ref p, countRegAddr, fCount, 1, bitDatas);
+                        if (ret == 0)
                         {
                             if (io.wdtTimeout)
                             {
@@ -4091,12 +4090,12 @@ namespace LANNOTRA
                             EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -4105,9 +4104,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetPWMSynChannel(CIO io, ref CmdDebug p, short chIndex, short enStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = Var.CHStr(chIndex) + "SYNC_PWM";
             switch (io.useProtocol)
@@ -4116,7 +4115,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}C{1:X1}N{2}", io.netAddress, chIndex, enStatus & 1);
@@ -4131,32 +4130,32 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = string.Format("CH{0}_PWM_SYNCSTATE", chIndex);
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = string.Format("CH{0}_PWM_SYNCSTATE", chIndex);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -4177,47 +4176,47 @@ namespace LANNOTRA
                         {
                             p.cmd = string.Format("{0:X2} {1:X2} 03 {2:X2} 00 00", io.netAddress, dev, 0xc0 + chIndex);
                         }
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     if (enStatus == 1)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetPWMSynChannel(CIO io, ref CmdDebug p, short chIndex, ref short enStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = Var.CHStr(chIndex) + "SYNC_PWM";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}C{1:X1}N", io.netAddress, chIndex);
@@ -4232,49 +4231,49 @@ namespace LANNOTRA
                     int cmdIndex = -1;
                     string newVal = string.Empty;
                     newVal = string.Format("CH{0}_PWM_SYNCSTATE", chIndex);
-                    string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                    if ((str4 == string.Empty) || (cmdIndex < 0))
+                    string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                    if ((entry == string.Empty) || (cmdIndex < 0))
                     {
-                        num3 = 15;
+                        ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                     }
                     else
                     {
-                        string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                        string str6 = str4.Substring(5, 1);
-                        strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
-                        num3 = 0;
+                        string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                        string value = entry.Substring(5, 1);
+                        reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                        ret = 0;
                     }
                 }
                 if (!io.isOffline)
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         string rec;
-                        enStatus = Convert.ToInt16(strA.Substring(3, 1));
+                        enStatus = Convert.ToInt16(reply.Substring(3, 1));
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             rec = string.Empty;
                             rec = string.Format("CH{0}_PWM_SYNCSTATE", chIndex);
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
-                            rec = "24C" + chIndex.ToString() + "N" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "CH" + chIndex.ToString() + "_PWM_SYNCSTATE", rec);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
+                            rec = "24C" + chIndex.ToString() + "N" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "CH" + chIndex.ToString() + "_PWM_SYNCSTATE", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
             ushort dev = 0;
             ushort countRegAddr = 0;
@@ -4285,32 +4284,32 @@ namespace LANNOTRA
                 dev = 1;
                 // Reads all 8 sync coils and picks this channel's bit. chIndex must be 0 to 7.
                 p.cmd = string.Format("{0:X2} {1:X2} 03 C0 00 08", io.netAddress, dev);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     byte[] bitArr = new byte[8];
                     Protocol.toBinary(rxData[3], 8, bitArr);
                     enStatus = (short) bitArr[chIndex];
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
-                return num3;
+                return ret;
             }
-            byte[] buffer3 = new byte[1];
-            num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, buffer3);
-            if (num3 == 0)
+            byte[] coil = new byte[1];
+            ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, coil);
+            if (ret == 0)
             {
-                enStatus = buffer3[0];
+                enStatus = coil[0];
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -4318,9 +4317,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SyncPWMStart(CIO io, ref CmdDebug p, short enStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 2;
             p.cmdName = "SYNC_PWM";
             switch (io.useProtocol)
@@ -4329,7 +4328,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}Y{1:X1}", io.netAddress, enStatus);
@@ -4343,24 +4342,24 @@ namespace LANNOTRA
                     p.cmd = cmd;
                     if (io.isOffline)
                     {
-                        num3 = 0;
-                        strA = "!01";
+                        ret = 0;
+                        reply = "!01";
                         break;
                     }
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if (num3 == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                         break;
                     }
-                    if (strA[0] == '?')
+                    if (reply[0] == '?')
                     {
                         if (io.wdtTimeout)
                         {
                             EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                         }
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     break;
                 }
@@ -4383,18 +4382,18 @@ namespace LANNOTRA
                         {
                             p.cmd = string.Format("{0:X2} {1:X2} 01 21 00 00", io.netAddress, dev);
                         }
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
                             if (io.wdtTimeout)
                             {
                                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                             }
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
@@ -4402,24 +4401,24 @@ namespace LANNOTRA
                             {
                                 EventCenter.ConfigEvent(1, "Host WDT Timeout", "Module Enter Safe Value,Clear WDT Status Before Output");
                             }
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
                     }
                     else if (enStatus == 1)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, countRegAddr, false);
                     }
-                    return num3;
+                    return ret;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -4427,9 +4426,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SavePWMConfig(CIO io, ref CmdDebug p)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "SAVE_PWM_CONFIG";
             switch (io.useProtocol)
@@ -4438,7 +4437,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         // Slot modules get no command. cmd.Substring(3) below then throws for an
@@ -4450,32 +4449,32 @@ namespace LANNOTRA
                     {
                         int cmdIndex = -1;
                         string newVal = cmd.Substring(3);
-                        string str4 = string.Empty;
-                        str4 = "SAVE_PWM";
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), str4, newVal);
+                        string entryName = string.Empty;
+                        entryName = "SAVE_PWM";
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), entryName, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -4489,26 +4488,26 @@ namespace LANNOTRA
                         dev = 5;
                         // The save coil is 0x120.
                         p.cmd = string.Format("{0:X2} {1:X2} 01 20 ff 00", io.netAddress, dev);
-                        byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                        byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                         byte[] rxData = new byte[0x400];
-                        num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
-                            num3 = 0;
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                            ret = 0;
                         }
                         else
                         {
-                            p.responseTime = readLen;
-                            p.rec = Protocol.ModbusByteToStr(rxData, num);
+                            p.responseTime = responseTime;
+                            p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                         }
-                        return num3;
+                        return ret;
                     }
                     return ModFun.modWriteSingleCoil(io, ref p, countRegAddr, true);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -4518,15 +4517,15 @@ namespace LANNOTRA
         /// </summary>
         public static short GetPWMDIOStatus(CIO io, ref CmdDebug p, byte[] pwmBitArr, byte[] diBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "PWM_DIO_STATUS";
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("@{0:X2}DI", io.netAddress);
@@ -4539,29 +4538,29 @@ namespace LANNOTRA
                 if (io.isOffline)
                 {
                     // The offline reply reports all PWM outputs and inputs as off.
-                    strA = "!010000";
-                    num3 = 0;
+                    reply = "!010000";
+                    ret = 0;
                 }
                 else
                 {
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                 }
-                if (num3 == 0)
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] != '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                     // The first byte holds the PWM states and the next byte the inputs.
-                    ushort pValue = Convert.ToUInt16(strA.Substring(3, 2), 0x10);
+                    ushort pValue = Convert.ToUInt16(reply.Substring(3, 2), 0x10);
                     Protocol.toBinary(pValue, io.module.pwmCh, pwmBitArr);
-                    pValue = Convert.ToUInt16(strA.Substring(5, 2), 0x10);
+                    pValue = Convert.ToUInt16(reply.Substring(5, 2), 0x10);
                     Protocol.toBinary(pValue, io.module.diCh, diBitArr);
-                    num3 = 0;
+                    ret = 0;
                 }
-                return num3;
+                return ret;
             }
             p = new CmdDebug("");
             p.cmdType = -1;
@@ -4574,28 +4573,28 @@ namespace LANNOTRA
                 Document.TLog(io.module.ID, p.cmdName + " not supported");
                 dev = 1;
                 p.cmd = string.Format("{0:X2} {1:X2} 00 00 00 {2:X2}", io.netAddress, dev, io.module.pwmCh);
-                byte[] buffer2 = Protocol.ModbusStrToByte(p.cmd);
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
                 byte[] rxData = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer2.Length, buffer2, ref num, rxData, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
                     Protocol.toBinary(rxData[3], io.module.pwmCh, pwmBitArr);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
-                    num3 = 0;
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(rxData, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
             }
             else
             {
                 byte[] bitDatas = new byte[1];
                 short fCount = io.module.pwmCh;
-                num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, fCount, 1, bitDatas);
-                if (num3 == 0)
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, fCount, 1, bitDatas);
+                if (ret == 0)
                 {
                     Protocol.toBinary(bitDatas[0], io.module.pwmCh, pwmBitArr);
                 }
@@ -4610,33 +4609,33 @@ namespace LANNOTRA
                 // Inputs are read from 0x20 with function 1. Only the first data byte is used, so
                 // at most 8 inputs are covered.
                 p.cmd = string.Format("{0:X2} {1:X2} 00 20 00 {2:X2}", io.netAddress, dev, io.module.diCh);
-                byte[] buffer3 = Protocol.ModbusStrToByte(p.cmd);
-                byte[] buffer4 = new byte[0x400];
-                num3 = IOAPI.doModbusCmd(io, p, (short) buffer3.Length, buffer3, ref num, buffer4, ref readLen);
-                if (num3 == 0)
+                byte[] txData = Protocol.ModbusStrToByte(p.cmd);
+                byte[] rxData = new byte[0x400];
+                ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
+                if (ret == 0)
                 {
-                    Protocol.toBinary(buffer4[3], io.module.diCh, diBitArr);
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
-                    num3 = 0;
+                    Protocol.toBinary(rxData[3], io.module.diCh, diBitArr);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
+                    ret = 0;
                 }
                 else
                 {
-                    p.responseTime = readLen;
-                    p.rec = Protocol.ModbusByteToStr(buffer4, num);
+                    p.responseTime = responseTime;
+                    p.rec = Protocol.ModbusByteToStr(rxData, recLen);
                 }
             }
             else
             {
                 byte[] bitArr = new byte[1];
                 short diCount = io.module.diCh;
-                num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, diCount, 1, bitArr);
-                if (num3 == 0)
+                ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, diCount, 1, bitArr);
+                if (ret == 0)
                 {
                     Protocol.toBinary(bitArr[0], io.module.diCh, diBitArr);
                 }
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -4645,9 +4644,9 @@ namespace LANNOTRA
         /// </summary>
         public static short EnableDICh(CIO io, ref CmdDebug p, uint ChStatus)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             switch (io.useProtocol)
             {
                 case -1:
@@ -4656,68 +4655,68 @@ namespace LANNOTRA
                     if (io.module.moduleType == -1)
                     {
                         string cmd = string.Empty;
-                        string strA = string.Empty;
+                        string reply = string.Empty;
                         if (io.module.moduleType == -1)
                         {
                             cmd = string.Format("${0:X2}D{1:X2}", io.netAddress, ChStatus);
                         }
                         p.cmd = cmd;
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
-                        return num3;
+                        return ret;
                     }
                     break;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         public static short GetEnableDICh(CIO io, ref CmdDebug p, ref uint ChStatus, byte[] ChBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             if (io.useProtocol < 1)
             {
                 string cmd = string.Empty;
-                string strA = string.Empty;
+                string reply = string.Empty;
                 if (io.module.moduleType == -1)
                 {
                     cmd = string.Format("${0:X2}D", io.netAddress);
                 }
                 p.cmd = cmd;
-                num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                if (num3 == 0)
+                ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                if (ret == 0)
                 {
-                    p.responseTime = readLen;
-                    p.rec = strA;
-                    if (strA[0] == '!')
+                    p.responseTime = responseTime;
+                    p.rec = reply;
+                    if (reply[0] == '!')
                     {
                         // The two mask digits are parsed as decimal here, although they were
                         // written as hex.
-                        ChStatus = Convert.ToUInt32(strA.Substring(3, 2));
+                        ChStatus = Convert.ToUInt32(reply.Substring(3, 2));
                         Protocol.toBinary(ChStatus, io.module.diCh, ChBitArr);
-                        num3 = 0;
+                        ret = 0;
                     }
                     else
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
                 }
-                return num3;
+                return ret;
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -4727,9 +4726,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDIConnection(CIO io, ref CmdDebug p, short enableFlag)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "DI_CONNECTION";
             switch (io.useProtocol)
@@ -4738,7 +4737,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}LC0{1:X1}", io.netAddress, enableFlag);
@@ -4751,30 +4750,30 @@ namespace LANNOTRA
                         newVal = cmd.Substring(3);
                         string newCmd = string.Format("{0:X2}", Convert.ToByte(cmd[0]));
                         string cmdType = "ENABLE_DI_CONNECTION";
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -4792,27 +4791,27 @@ namespace LANNOTRA
                     }
                     if (enableFlag > 0)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, dev, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, dev, true);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, dev, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, dev, false);
                     }
                     if ((io.module.ID == "LC104") || (io.module.ID == "SC4104"))
                     {
-                        num3 = ModFun.modWriteInt(io, ref p, dev, enableFlag);
+                        ret = ModFun.modWriteInt(io, ref p, dev, enableFlag);
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetDIConnection(CIO io, ref CmdDebug p, ref short enableFlag)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "DI_CONNECTION";
             switch (io.useProtocol)
@@ -4821,7 +4820,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}LC1", io.netAddress);
@@ -4832,44 +4831,44 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = "ENABLE_DI_CONNECTION";
-                        string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                        // With no stored record, status 0 is still kept, and strA stays empty.
-                        if ((str4 != string.Empty) && (cmdIndex >= 0))
+                        string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                        // With no stored record, status 0 is still kept, and reply stays empty.
+                        if ((entry != string.Empty) && (cmdIndex >= 0))
                         {
-                            string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                            string str6 = str4.Substring(5, 1);
-                            strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
+                            string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                            string value = entry.Substring(5, 1);
+                            reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
                     // Only a '!' reply is accepted. A non-'!' reply skips parsing but keeps the
                     // transport's status. The 12 check inside can never trigger.
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        enableFlag = Convert.ToInt16(strA.Substring(3, 1));
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        enableFlag = Convert.ToInt16(reply.Substring(3, 1));
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             string rec = "ENABLE_DI_CONNECTION";
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
                             // The stored record is rebuilt in set-command form ("$" code 24,
                             // "LC0", value), so the set and get records share one key.
-                            rec = "24LC0" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "ENABLE_DI_CONNECTION", rec);
+                            rec = "24LC0" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "ENABLE_DI_CONNECTION", rec);
                         }
-                        if (strA[0] != '!')
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -4885,20 +4884,20 @@ namespace LANNOTRA
                     }
                     ushort iValue = 0;
                     short funCount = 1;
-                    short num7 = 1;
+                    short byteCnt = 1;
                     byte[] bitDatas = new byte[1];
                     // These two models keep the value in a holding register. Others read one coil
                     // at the same address.
                     if ((io.module.ID == "LC104") || (io.module.ID == "SC4104"))
                     {
-                        num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref iValue);
+                        ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref iValue);
                     }
                     else
                     {
                         dev = 1;
-                        num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, num7, bitDatas);
+                        ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, funCount, byteCnt, bitDatas);
                     }
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
                         if ((io.module.ID == "LC104") || (io.module.ID == "SC4104"))
                         {
@@ -4909,10 +4908,10 @@ namespace LANNOTRA
                             enableFlag = bitDatas[0];
                         }
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -4921,9 +4920,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetONDelayTime(CIO io, ref CmdDebug p, short delayTime)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "ON_DELAY_TIME";
             switch (io.useProtocol)
@@ -4932,7 +4931,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}LC2{1:X4}", io.netAddress, delayTime);
@@ -4944,30 +4943,30 @@ namespace LANNOTRA
                         string newVal = cmd.Substring(3);
                         string newCmd = string.Format("{0:X2}", Convert.ToByte(cmd[0]));
                         string cmdType = "SET_POWERON_DELAY";
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -4983,14 +4982,14 @@ namespace LANNOTRA
                     return ModFun.modWriteInt(io, ref p, dev, delayTime);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short GetONDelayTime(CIO io, ref CmdDebug p, ref short delayTime)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "ON_DELAY_TIME";
             switch (io.useProtocol)
@@ -4999,7 +4998,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}LC3", io.netAddress);
@@ -5010,42 +5009,42 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = "SET_POWERON_DELAY";
-                        string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                        if ((str4 != string.Empty) && (cmdIndex >= 0))
+                        string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                        if ((entry != string.Empty) && (cmdIndex >= 0))
                         {
-                            string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
-                            string str6 = str4.Substring(5, 4);
-                            strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
+                            string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
+                            string value = entry.Substring(5, 4);
+                            reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                         // Four hex digits, matching the set format.
-                        delayTime = Convert.ToInt16(strA.Substring(3, 4), 0x10);
+                        delayTime = Convert.ToInt16(reply.Substring(3, 4), 0x10);
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             string rec = "SET_POWERON_DELAY";
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
                             // Stored in the "LC2" set form under the same key as SetONDelayTime
                             // uses.
-                            rec = "24LC2" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "SET_POWERON_DELAY", rec);
+                            rec = "24LC2" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "SET_POWERON_DELAY", rec);
                         }
-                        if (strA[0] != '!')
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5060,55 +5059,53 @@ namespace LANNOTRA
                         countRegAddr = 0x1f1;
                     }
                     ushort pRegValue = 0;
-                    num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref pRegValue);
-                    if (num3 == 0)
+                    ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref pRegValue);
+                    if (ret == 0)
                     {
                         delayTime = (short) pRegValue;
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
         /// Clears the power-on value of a slot module. Standalone modules return 13, and other
-        /// protocols return -1 because num starts there.
+        /// protocols return -1 because ret starts there.
         /// </summary>
         public static short DisablePowerOnValue(CIO io, ref CmdDebug p)
         {
-            short num = -1;
-            short readLen = 0;
-            short num3 = 0;
+            short ret = -1;
+            short recLen = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             switch (io.useProtocol)
             {
                 case -1:
                 case 0:
                     if (io.module.moduleType == -1)
                     {
-                        return 13;
+                        return ERROR.ERR_COMMAND_NOT_SUPPORT;
                     }
                     cmd = string.Format("~{0:X2}S{1:X1}5PC", io.netAddress, io.slotLocate);
                     p.cmd = cmd;
-                    // The reference arguments are in a different order from the other calls: the
-                    // reply length goes into readLen and the time into num3.
-                    num = IOAPI.doDCONCmd(io, p, ref readLen, cmd, ref strA, ref num3);
-                    if (num == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        if (strA[0] == '!')
+                        if (reply[0] == '!')
                         {
-                            num = 0;
+                            ret = 0;
                         }
                         else
                         {
-                            num = 12;
+                            ret = ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                     break;
             }
-            return num;
+            return ret;
         }
 
         /// <summary>
@@ -5117,11 +5114,11 @@ namespace LANNOTRA
         /// </summary>
         public static short GetPowerONStatus(CIO io, ref CmdDebug p, ref short S)
         {
-            short num = -1;
-            short readLen = 0;
-            short num3 = 0;
+            short ret = -1;
+            short recLen = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 10;
             switch (io.useProtocol)
             {
@@ -5129,26 +5126,26 @@ namespace LANNOTRA
                 case 0:
                     if (io.module.moduleType == -1)
                     {
-                        return 13;
+                        return ERROR.ERR_COMMAND_NOT_SUPPORT;
                     }
                     cmd = string.Format("~{0:X2}S{1:X1}4PS", io.netAddress, io.slotLocate);
                     p.cmd = cmd;
-                    num = IOAPI.doDCONCmd(io, p, ref readLen, cmd, ref strA, ref num3);
-                    if (num == 0)
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if (ret == 0)
                     {
-                        if (strA[0] == '!')
+                        if (reply[0] == '!')
                         {
-                            S = Convert.ToInt16(strA.Substring(3, 1));
-                            num = 0;
+                            S = Convert.ToInt16(reply.Substring(3, 1));
+                            ret = 0;
                         }
                         else
                         {
-                            num = 12;
+                            ret = ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
                     break;
             }
-            return num;
+            return ret;
         }
 
         /// <summary>
@@ -5157,31 +5154,31 @@ namespace LANNOTRA
         /// </summary>
         public static short SetUIOConfig(CIO io, ref CmdDebug p, ushort UConfig)
         {
-            short num = -1;
-            short readLen = 0;
-            short num3 = 0;
+            short ret = -1;
+            short recLen = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 11;
             if (io.module.moduleType == -1)
             {
-                return 13;
+                return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
             cmd = string.Format("#{0:X2}S{1:X1}U{2:X4}", io.netAddress, io.slotLocate, UConfig);
             p.cmd = cmd;
-            num = IOAPI.doDCONCmd(io, p, ref readLen, cmd, ref strA, ref num3);
-            if (num == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                if (strA[0] == '>')
+                if (reply[0] == '>')
                 {
-                    num = 0;
+                    ret = 0;
                 }
                 else
                 {
-                    num = 12;
+                    ret = ERROR.ERR_RESPONSE_INCOERENCE;
                 }
             }
-            return num;
+            return ret;
         }
 
         /// <summary>
@@ -5190,26 +5187,26 @@ namespace LANNOTRA
         /// </summary>
         public static short GetUIOConfig(CIO io, ref CmdDebug p, ref ushort UConfig, byte[] UBitArr)
         {
-            short num = -1;
-            short readLen = 0;
-            short num4 = 0;
+            short ret = -1;
+            short recLen = 0;
+            short responseTime = 0;
             string cmd = string.Empty;
-            string strA = string.Empty;
+            string reply = string.Empty;
             p.cmdType = 10;
             if (io.module.moduleType == -1)
             {
-                return 13;
+                return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
             cmd = string.Format("${0:X2}S{1:X1}U2", io.netAddress, io.slotLocate);
             p.cmd = cmd;
-            num = IOAPI.doDCONCmd(io, p, ref readLen, cmd, ref strA, ref num4);
-            if (num == 0)
+            ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+            if (ret == 0)
             {
-                UConfig = Convert.ToUInt16(strA.Substring(3), 0x10);
+                UConfig = Convert.ToUInt16(reply.Substring(3), 0x10);
                 Protocol.toBinary(UConfig, 0x10, UBitArr);
-                num = 0;
+                ret = 0;
             }
-            return num;
+            return ret;
         }
 
         /// <summary>
@@ -5218,9 +5215,9 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDIChShortCircuitAlarmConig(CIO io, ref CmdDebug p, ref uint val, byte[] bitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "DI_SHORT_CIRCUIT_ALARM_CONFIG";
             switch (io.useProtocol)
@@ -5229,26 +5226,26 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}AS", io.netAddress);
                     }
                     p.cmd = cmd;
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     // This read is done live only. Nothing is taken from the offline store.
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        val = Convert.ToUInt32(strA.Substring(3, 2), 0x10);
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        val = Convert.ToUInt32(reply.Substring(3, 2), 0x10);
                         Protocol.toBinary(val, io.module.diCh, bitArr);
-                        if (strA[0] != '!')
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5262,17 +5259,17 @@ namespace LANNOTRA
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                     }
                     // Without a table entry, the defaults of function 2 at 0x228 are used.
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, 1, pRegValue);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, 1, pRegValue);
+                    if (ret == 0)
                     {
                         val = pRegValue[0];
                         Protocol.toBinary(val, io.module.diCh, bitArr);
-                        num3 = 0;
+                        ret = 0;
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5280,9 +5277,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDIChShortCircuitAlarmConig(CIO io, ref CmdDebug p, short status)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "DI_SHORT_CIRCUIT_ALARM_CONFIG";
             switch (io.useProtocol)
@@ -5291,7 +5288,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}AS{1:X2}", io.netAddress, status);
@@ -5303,30 +5300,30 @@ namespace LANNOTRA
                         string newVal = cmd.Substring(3);
                         string newCmd = string.Format("{0:X2}", Convert.ToByte(cmd[0]));
                         string cmdType = "DI_CHSHORTALARM";
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        if (strA[0] != '!')
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5346,7 +5343,7 @@ namespace LANNOTRA
                     return ModFun.modWriteCoils(io, ref p, dev, 3, 1, txData);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5354,9 +5351,9 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDIChAlarmConig(CIO io, ref CmdDebug p, ref uint val, byte[] bitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "DI_CHANNELS_ALARM_CONFIG";
             switch (io.useProtocol)
@@ -5365,7 +5362,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}AD", io.netAddress);
@@ -5376,45 +5373,45 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = "DI_CHALARM";
-                        string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                        if ((str4 != string.Empty) && (cmdIndex >= 0))
+                        string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                        if ((entry != string.Empty) && (cmdIndex >= 0))
                         {
-                            string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
+                            string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                             // The mask sits at offset 4 of the "@" stored record: two hex digits,
                             // then "AD".
-                            string str6 = str4.Substring(4, 2);
-                            strA = string.Format("{0}{1:X2}{2}", str5, io.netAddress, str6);
+                            string value = entry.Substring(4, 2);
+                            reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        val = Convert.ToUInt32(strA.Substring(3, 2), 0x10);
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        val = Convert.ToUInt32(reply.Substring(3, 2), 0x10);
                         Protocol.toBinary(val, io.module.diCh, bitArr);
                         if ((io.slotLocate >= 0) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             string rec = "DI_CHALARM";
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
-                            string str3 = strA.Substring(3);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
+                            string data = reply.Substring(3);
                             // Rebuilt with "40", the hex code of '@', followed by "AD", in the
                             // same form as SetDIChAlarmConig stores it.
-                            rec = "40AD" + str3 + "21F";
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "DI_CHALARM", rec);
+                            rec = "40AD" + data + "21F";
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "DI_CHALARM", rec);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
-                    else if (strA[0] != '!')
+                    else if (reply[0] != '!')
                     {
-                        num3 = 12;
+                        ret = ERROR.ERR_RESPONSE_INCOERENCE;
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5430,24 +5427,24 @@ namespace LANNOTRA
                         countRegAddr = 0x220;
                     }
                     // Reads diCh coils at 0x220, but only into a single byte.
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, 1, pRegValue);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, io.module.diCh, 1, pRegValue);
+                    if (ret == 0)
                     {
                         val = pRegValue[0];
                         Protocol.toBinary(val, io.module.diCh, bitArr);
-                        num3 = 0;
+                        ret = 0;
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         public static short SetDIChAlarmConig(CIO io, ref CmdDebug p, short status)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "DI_CHANNELS_ALARM_CONFIG";
             switch (io.useProtocol)
@@ -5456,7 +5453,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}AD{1:X2}", io.netAddress, status);
@@ -5468,30 +5465,30 @@ namespace LANNOTRA
                         string newVal = cmd.Substring(3);
                         string newCmd = string.Format("{0:X2}", Convert.ToByte(cmd[0]));
                         string cmdType = "DI_CHALARM";
-                        strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
+                        reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, newCmd, cmdType, newVal);
                         if (cmdIndex < 0)
                         {
-                            num3 = 15;
+                            ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                         }
                         else
                         {
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                     }
-                    else if (strA[0] != '!')
+                    else if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5510,7 +5507,7 @@ namespace LANNOTRA
                     return ModFun.modWriteCoils(io, ref p, dev, 3, 1, txData);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5520,9 +5517,9 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDIAlarmStatus(CIO io, ref CmdDebug p, ref short alarmStatus, ref uint shortCircuitAlarm, ref uint diAlarm, byte[] shortBitArr, byte[] diBitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "DI_ALARM_STATUS";
             switch (io.useProtocol)
@@ -5531,7 +5528,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}DI", io.netAddress);
@@ -5542,48 +5539,48 @@ namespace LANNOTRA
                         int cmdIndex = -1;
                         string newVal = string.Empty;
                         newVal = "SET_ALARM_STATUS";
-                        string str4 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                        if ((str4 != string.Empty) && (cmdIndex >= 0))
+                        string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                        if ((entry != string.Empty) && (cmdIndex >= 0))
                         {
-                            string str5 = Convert.ToChar(Convert.ToByte(str4.Substring(str4.Length - 3, 2), 0x10)).ToString();
+                            string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                             // The stored record is the mode set command. "D" (disabled), "M" and
                             // "L" are mapped to a rebuilt reply whose mode digit is 0, 1 or 2.
-                            if (str4.Substring(2, 1) == "D")
+                            if (entry.Substring(2, 1) == "D")
                             {
-                                strA = "!0100000";
+                                reply = "!0100000";
                             }
-                            else if (str4.IndexOf("M") >= 0)
+                            else if (entry.IndexOf("M") >= 0)
                             {
-                                strA = "!0110000";
+                                reply = "!0110000";
                             }
-                            else if (str4.IndexOf("L") >= 0)
+                            else if (entry.IndexOf("L") >= 0)
                             {
-                                strA = "!0120000";
+                                reply = "!0120000";
                             }
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     if (!io.isOffline)
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
                     }
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
+                        p.responseTime = responseTime;
+                        p.rec = reply;
                         // Reply layout after "!AA": one mode digit, two short-circuit digits, two
                         // alarm digits. The alarm fields are parsed as decimal.
-                        alarmStatus = Convert.ToInt16(strA.Substring(3, 1));
-                        shortCircuitAlarm = Convert.ToUInt32(strA.Substring(4, 2));
-                        diAlarm = Convert.ToUInt32(strA.Substring(6, 2));
+                        alarmStatus = Convert.ToInt16(reply.Substring(3, 1));
+                        shortCircuitAlarm = Convert.ToUInt32(reply.Substring(4, 2));
+                        diAlarm = Convert.ToUInt32(reply.Substring(6, 2));
                         Protocol.toBinary(shortCircuitAlarm, io.module.diCh, shortBitArr);
                         Protocol.toBinary(diAlarm, io.module.diCh, diBitArr);
                         if (((io.slotLocate >= 0) || io.isOffline) && !io.module.remote8K)
                         {
-                            int num4 = -1;
+                            int recIndex = -1;
                             string rec = string.Empty;
                             rec = "SET_ALARM_STATUS";
-                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref num4);
+                            rec = OffLineIO.GetCmd(io.slotLocate, rec, ref recIndex);
                             // The record is stored back in the form SetDIAlarmMode writes: "40"
                             // followed by DA, EAM or EAL.
                             if (alarmStatus == 0)
@@ -5598,16 +5595,16 @@ namespace LANNOTRA
                             {
                                 rec = "40EAL21F";
                             }
-                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "SET_ALARM_STATUS", rec);
-                            num3 = 0;
+                            OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "SET_ALARM_STATUS", rec);
+                            ret = 0;
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
-                    else if (strA[0] != '!')
+                    else if (reply[0] != '!')
                     {
-                        return 12;
+                        return ERROR.ERR_RESPONSE_INCOERENCE;
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5615,7 +5612,7 @@ namespace LANNOTRA
                     ushort dev = 1;
                     ushort countRegAddr = 0x105;
                     byte[] rxData = new byte[1];
-                    short num6 = 0;
+                    short alarmEnable = 0;
                     p = new CmdDebug("");
                     p.cmdType = -1;
                     p.cmdName = "DI_ALARM_ENABLE_STATUS";
@@ -5626,16 +5623,16 @@ namespace LANNOTRA
                         dev = 1;
                         countRegAddr = 0x105;
                     }
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, rxData);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 1, 1, rxData);
+                    if (ret == 0)
                     {
                         p = new CmdDebug("");
                         p.cmdType = -1;
                         p.cmdName = "DI_ALARM_MODE";
-                        num6 = rxData[0];
+                        alarmEnable = rxData[0];
                         // A zero enable coil means mode 0. Otherwise the mode coil gives 1 or 2.
                         // Its read status is ignored.
-                        if (num6 == 0)
+                        if (alarmEnable == 0)
                         {
                             alarmStatus = 0;
                         }
@@ -5652,7 +5649,7 @@ namespace LANNOTRA
                             // mode 'M', so 1 corresponds to 'M'.
                             alarmStatus = (short) (rxData[0] + 1);
                         }
-                        num3 = 0;
+                        ret = 0;
                     }
                     p = new CmdDebug("");
                     p.cmdType = -1;
@@ -5665,8 +5662,8 @@ namespace LANNOTRA
                         dev = 1;
                         countRegAddr = 0x248;
                     }
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, rxData);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, rxData);
+                    if (ret == 0)
                     {
                         shortCircuitAlarm = rxData[0];
                         Protocol.toBinary(shortCircuitAlarm, io.module.diCh, shortBitArr);
@@ -5680,16 +5677,16 @@ namespace LANNOTRA
                         countRegAddr = 0x240;
                         dev = 1;
                     }
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, rxData);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, rxData);
+                    if (ret == 0)
                     {
                         diAlarm = rxData[0];
                         Protocol.toBinary(diAlarm, io.module.diCh, diBitArr);
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5698,9 +5695,9 @@ namespace LANNOTRA
         /// </summary>
         public static short ReadDIShortCircuit(CIO io, ref CmdDebug p, ref uint val, byte[] bitArr)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = -1;
             p.cmdName = "DI_SHORT_CIRCUIT";
             switch (io.useProtocol)
@@ -5709,25 +5706,25 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("${0:X2}B", io.netAddress);
                     }
                     p.cmd = cmd;
-                    num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                    if ((num3 == 0) && (strA[0] == '!'))
+                    ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                    if ((ret == 0) && (reply[0] == '!'))
                     {
-                        p.responseTime = readLen;
-                        p.rec = strA;
-                        val = Convert.ToUInt32(strA.Substring(3, 1));
+                        p.responseTime = responseTime;
+                        p.rec = reply;
+                        val = Convert.ToUInt32(reply.Substring(3, 1));
                         Protocol.toBinary(val, io.module.diCh, bitArr);
-                        if (strA[0] != '!')
+                        if (reply[0] != '!')
                         {
-                            return 12;
+                            return ERROR.ERR_RESPONSE_INCOERENCE;
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5742,17 +5739,17 @@ namespace LANNOTRA
                         dev = 2;
                         countRegAddr = 0xe0;
                     }
-                    num3 = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, pRegValue);
-                    if (num3 == 0)
+                    ret = ModFun.modReadCoils(io, ref p, dev, countRegAddr, 3, 1, pRegValue);
+                    if (ret == 0)
                     {
                         val = pRegValue[0];
                         Protocol.toBinary(val, io.module.diCh, bitArr);
-                        num3 = 0;
+                        ret = 0;
                     }
-                    return num3;
+                    return ret;
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5760,9 +5757,9 @@ namespace LANNOTRA
         /// </summary>
         public static short ClearDIAlarmLatch(CIO io, ref CmdDebug p)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 20;
             p.cmdName = "DI_ALARM_LATCH";
             switch (io.useProtocol)
@@ -5771,7 +5768,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     if (io.module.moduleType == -1)
                     {
                         cmd = string.Format("@{0:X2}CA", io.netAddress);
@@ -5779,23 +5776,23 @@ namespace LANNOTRA
                     p.cmd = cmd;
                     if (io.isOffline)
                     {
-                        num3 = 0;
-                        strA = "!01";
+                        ret = 0;
+                        reply = "!01";
                     }
                     else
                     {
-                        num3 = IOAPI.doDCONCmd(io, p, ref num, cmd, ref strA, ref readLen);
-                        if (num3 == 0)
+                        ret = IOAPI.doDCONCmd(io, p, ref recLen, cmd, ref reply, ref responseTime);
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 case 1:
                 case 3:
@@ -5811,7 +5808,7 @@ namespace LANNOTRA
                     return ModFun.modWriteSingleCoil(io, ref p, dev, true);
                 }
             }
-            return 13;
+            return ERROR.ERR_COMMAND_NOT_SUPPORT;
         }
 
         /// <summary>
@@ -5820,9 +5817,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDIAlarmMode(CIO io, ref CmdDebug p, byte mode)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             switch (io.useProtocol)
             {
@@ -5830,7 +5827,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     string newVal = string.Empty;
                     if (io.module.moduleType == -1)
                     {
@@ -5852,30 +5849,30 @@ namespace LANNOTRA
                             int cmdIndex = -1;
                             newVal = string.Empty;
                             newVal = cmd.Substring(3);
-                            strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "SET_ALARM_STATUS", newVal);
+                            reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "SET_ALARM_STATUS", newVal);
                             if (cmdIndex < 0)
                             {
-                                num3 = 15;
+                                ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                             }
                             else
                             {
-                                num3 = 0;
+                                ret = 0;
                             }
                         }
                         if (!io.isOffline)
                         {
-                            num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                         }
-                        if (num3 == 0)
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
-                        return num3;
+                        return ret;
                     }
                     break;
                 }
@@ -5895,15 +5892,15 @@ namespace LANNOTRA
                     }
                     if (mode == 0)
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, dev, false);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, dev, false);
                     }
                     else
                     {
-                        num3 = ModFun.modWriteSingleCoil(io, ref p, dev, true);
+                        ret = ModFun.modWriteSingleCoil(io, ref p, dev, true);
                     }
                     // The mode coil is written only when the enable write succeeded, and its own
                     // status is not returned.
-                    if (num3 == 0)
+                    if (ret == 0)
                     {
                         p = new CmdDebug("");
                         p.cmdType = 11;
@@ -5923,12 +5920,12 @@ namespace LANNOTRA
                             ModFun.modWriteSingleCoil(io, ref p, dev, true);
                         }
                     }
-                    return num3;
+                    return ret;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -5937,9 +5934,9 @@ namespace LANNOTRA
         /// </summary>
         public static short SetDOPWMMode(CIO io, ref CmdDebug p, byte g0, byte g1)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 11;
             p.cmdName = "DO_PWM_MODE";
             switch (io.useProtocol)
@@ -5948,7 +5945,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     string newVal = string.Empty;
                     if (io.module.moduleType == -1)
                     {
@@ -5959,27 +5956,27 @@ namespace LANNOTRA
                         {
                             int cmdIndex = -1;
                             newVal = cmd.Substring(3);
-                            strA = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "DO_PWM_MODE", newVal);
+                            reply = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref cmdIndex, string.Format("{0:X2}", Convert.ToByte(cmd[0])), "DO_PWM_MODE", newVal);
                             if (cmdIndex < 0)
                             {
-                                num3 = 15;
+                                ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                             }
                             else
                             {
-                                num3 = 0;
+                                ret = 0;
                             }
                         }
                         if (!io.isOffline)
                         {
-                            num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                         }
-                        if (num3 == 0)
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                         }
                     }
@@ -5998,13 +5995,13 @@ namespace LANNOTRA
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                         dev = 0x1dc;
                     }
-                    num3 = ModFun.modWriteInt(io, ref p, dev, iValue);
+                    ret = ModFun.modWriteInt(io, ref p, dev, iValue);
                     break;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
 
         /// <summary>
@@ -6012,9 +6009,9 @@ namespace LANNOTRA
         /// </summary>
         public static short GetDOPWMMode(CIO io, ref CmdDebug p, ref byte g0, ref byte g1)
         {
-            short num = 0;
-            short readLen = 0;
-            short num3 = 0;
+            short recLen = 0;
+            short responseTime = 0;
+            short ret = 0;
             p.cmdType = 10;
             p.cmdName = "DO_PWM_MODE";
             switch (io.useProtocol)
@@ -6023,7 +6020,7 @@ namespace LANNOTRA
                 case 0:
                 {
                     string cmd = string.Empty;
-                    string strA = string.Empty;
+                    string reply = string.Empty;
                     string newVal = string.Empty;
                     if (io.module.moduleType == -1)
                     {
@@ -6034,47 +6031,47 @@ namespace LANNOTRA
                             int cmdIndex = -1;
                             newVal = string.Empty;
                             newVal = string.Format("DO_PWM_MODE", new object[0]);
-                            string str5 = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
-                            if ((str5 == string.Empty) || (cmdIndex < 0))
+                            string entry = OffLineIO.GetCmd(io.slotLocate, newVal, ref cmdIndex);
+                            if ((entry == string.Empty) || (cmdIndex < 0))
                             {
-                                num3 = 15;
+                                ret = ERROR.ERR_OFFLINE_NOSLOTDATA;
                             }
                             else
                             {
-                                string str6 = Convert.ToChar(Convert.ToByte(str5.Substring(str5.Length - 3, 2), 0x10)).ToString();
+                                string lead = Convert.ToChar(Convert.ToByte(entry.Substring(entry.Length - 3, 2), 0x10)).ToString();
                                 // Four hex digits, g1 then g0, follow the 4-character stored
                                 // prefix.
-                                string str7 = str5.Substring(4, 4);
-                                strA = string.Format("{0}{1:X2}{2}", str6, io.netAddress, str7);
-                                num3 = 0;
+                                string value = entry.Substring(4, 4);
+                                reply = string.Format("{0}{1:X2}{2}", lead, io.netAddress, value);
+                                ret = 0;
                             }
                         }
                         if (!io.isOffline)
                         {
-                            num3 = IOAPI.doDCONCmd(io, p, ref num, p.cmd, ref strA, ref readLen);
+                            ret = IOAPI.doDCONCmd(io, p, ref recLen, p.cmd, ref reply, ref responseTime);
                         }
-                        if (num3 == 0)
+                        if (ret == 0)
                         {
-                            p.responseTime = readLen;
-                            p.rec = strA;
-                            if (strA[0] != '!')
+                            p.responseTime = responseTime;
+                            p.rec = reply;
+                            if (reply[0] != '!')
                             {
-                                return 12;
+                                return ERROR.ERR_RESPONSE_INCOERENCE;
                             }
                             string rec = string.Empty;
-                            g1 = Convert.ToByte(strA.Substring(3, 2), 0x10);
-                            g0 = Convert.ToByte(strA.Substring(5, 2), 0x10);
+                            g1 = Convert.ToByte(reply.Substring(3, 2), 0x10);
+                            g0 = Convert.ToByte(reply.Substring(5, 2), 0x10);
                             if ((io.slotLocate >= 0) && !io.module.remote8K)
                             {
-                                int num4 = -1;
+                                int recIndex = -1;
                                 newVal = string.Empty;
                                 newVal = string.Format("DO_PWM_MODE", new object[0]);
-                                newVal = OffLineIO.GetCmd(io.slotLocate, newVal, ref num4);
-                                string str3 = strA.Substring(3);
-                                rec = "24PM" + str3 + "21F";
-                                OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref num4, "DO_PWM_MODE", rec);
+                                newVal = OffLineIO.GetCmd(io.slotLocate, newVal, ref recIndex);
+                                string data = reply.Substring(3);
+                                rec = "24PM" + data + "21F";
+                                OffLineIO.UpdateCmd(io, io.netAddress, io.slotLocate, ref recIndex, "DO_PWM_MODE", rec);
                             }
-                            num3 = 0;
+                            ret = 0;
                         }
                     }
                     break;
@@ -6092,8 +6089,8 @@ namespace LANNOTRA
                         countRegAddr = 0x1dc;
                     }
                     ushort uRegValue = 0;
-                    num3 = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
-                    if (num3 == 0)
+                    ret = ModFun.modReadInt(io, ref p, dev, countRegAddr, ref uRegValue);
+                    if (ret == 0)
                     {
                         // High byte g1, low byte g0. 0x0102 gives g1 = 1 and g0 = 2.
                         g1 = (byte) (uRegValue >> 8);
@@ -6102,9 +6099,9 @@ namespace LANNOTRA
                     break;
                 }
                 default:
-                    return 13;
+                    return ERROR.ERR_COMMAND_NOT_SUPPORT;
             }
-            return num3;
+            return ret;
         }
     }
 }
