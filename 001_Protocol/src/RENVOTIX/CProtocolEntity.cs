@@ -45,17 +45,15 @@ namespace RENVOTIX
         {
             for (;;)
             {
-                ulong num;
-                bool flag = this.m_oActiveSessionList.Last == null;
-                if (flag)
+                ulong qwSessionID;
+                if (this.m_oActiveSessionList.Last == null)
                 {
                     break;
                 }
-                num = this.m_oActiveSessionList.Last.Value;
+                qwSessionID = this.m_oActiveSessionList.Last.Value;
                 // The session ID encodes the peer endpoint, so decoding it is how the dictionary
                 // key is recovered.
-                bool flag2 = this.m_oSessions.TryGetValue((IPEndPoint)CAddressEncoder.DecodePeerEndPoint(num).Item1, out CProtocolSessionImpl session) && session != null;
-                if (flag2)
+                if (this.m_oSessions.TryGetValue((IPEndPoint)CAddressEncoder.DecodePeerEndPoint(qwSessionID).Item1, out CProtocolSessionImpl session) && session != null)
                 {
                     session.Close();
                 }
@@ -90,8 +88,7 @@ namespace RENVOTIX
             lock (this.m_oSessions)
             {
                 CProtocolSessionImpl session;
-                bool flag = this.m_oSessions.TryGetValue(oIPEndPoint, out session);
-                if (flag)
+                if (this.m_oSessions.TryGetValue(oIPEndPoint, out session))
                 {
                     // An existing session gets a timer of twice the close lifetime that closes it
                     // only if the same session ID is still registered, so a newer session at that
@@ -99,8 +96,7 @@ namespace RENVOTIX
                     session.GetTimerQueue().AddTimer((ulong)SProtocolConstants.CLOSE_SESSION_LIFETIME_MILLISECONDS * 2UL, 0UL, delegate(CTimer s)
                     {
                         CProtocolSessionImpl oldSession;
-                        bool flag2 = this.m_oSessions.TryGetValue(oIPEndPoint, out oldSession) && oldSession != null && oldSession.WanSessionID == qwSessionID;
-                        if (flag2)
+                        if (this.m_oSessions.TryGetValue(oIPEndPoint, out oldSession) && oldSession != null && oldSession.WanSessionID == qwSessionID)
                         {
                             Console.WriteLine("Client connect server TimeOut");
                             oldSession.Close();
@@ -137,16 +133,14 @@ namespace RENVOTIX
         {
             ushort wChannel;
             ushort wValue;
-            bool flag = this.m_oFreeChannels.FrontWithoutRemove(out wChannel) == null;
             CProtocolPoint result;
-            if (flag)
+            if (this.m_oFreeChannels.FrontWithoutRemove(out wChannel) == null)
             {
                 result = null;
             }
             else
             {
-                bool flag2 = !this.m_oFreeChannels.TryGetValue(wChannel, out wValue);
-                if (flag2)
+                if (!this.m_oFreeChannels.TryGetValue(wChannel, out wValue))
                 {
                     result = null;
                 }
@@ -164,8 +158,7 @@ namespace RENVOTIX
         /// </summary>
         internal void RelaseChannel(ushort wChannel)
         {
-            bool flag = this.m_oUsedChannels.ContainsKey(wChannel);
-            if (flag)
+            if (this.m_oUsedChannels.ContainsKey(wChannel))
             {
                 this.m_oUsedChannels.Remove(wChannel);
             }

@@ -18,14 +18,14 @@ namespace RENVOTIX
         /// </summary>
         public Task ReplyRpc(CProtocolContext oContext, ArraySegment<byte> oRpcRet)
         {
-            CProtocolHeader cprotocolHeader = new CProtocolHeader
+            CProtocolHeader oHeader = new CProtocolHeader
             {
                 m_wToChannel = oContext.Session.m_wRemoteChannel,
                 m_wFromChannel = this.m_wChannel,
                 m_bIsRpcRet = true,
                 m_qwRpcArgUID = oContext.RpcArgUID
             };
-            return this.ServiceFrontend.Impl.CallMethod(oContext.Session.m_qwSessionID, cprotocolHeader, oRpcRet);
+            return this.ServiceFrontend.Impl.CallMethod(oContext.Session.m_qwSessionID, oHeader, oRpcRet);
         }
     }
 }

@@ -11,9 +11,8 @@ namespace RENVOTIX
         {
             get
             {
-                bool flag = this.Entity == null;
                 IPEndPoint result;
-                if (flag)
+                if (this.Entity == null)
                 {
                     result = null;
                 }
@@ -42,12 +41,12 @@ namespace RENVOTIX
         /// </summary>
         public async Task SendRpc(SProtocolEndPoint sEndPoint, ArraySegment<byte> oRpcArg)
         {
-            CProtocolHeader cprotocolHeader = new CProtocolHeader();
-            cprotocolHeader.m_wToChannel = sEndPoint.m_wChannel;
-            cprotocolHeader.m_wFromChannel = this.m_wChannel;
-            cprotocolHeader.m_bIsRpcRet = false;
-            cprotocolHeader.m_qwRpcArgUID = 0UL;
-            await this.ServiceFrontend.Impl.CallMethod(sEndPoint.qwSessionID, cprotocolHeader, oRpcArg).ConfigureAwait(false);
+            CProtocolHeader oHeader = new CProtocolHeader();
+            oHeader.m_wToChannel = sEndPoint.m_wChannel;
+            oHeader.m_wFromChannel = this.m_wChannel;
+            oHeader.m_bIsRpcRet = false;
+            oHeader.m_qwRpcArgUID = 0UL;
+            await this.ServiceFrontend.Impl.CallMethod(sEndPoint.qwSessionID, oHeader, oRpcArg).ConfigureAwait(false);
         }
 
         public async Task<ArraySegment<byte>> CallRpc(SProtocolEndPoint sEndPoint, ArraySegment<byte> oRpcArg, uint dwTimeoutMilliSec = 30000U)
@@ -93,8 +92,7 @@ namespace RENVOTIX
         /// </summary>
         public void Dispose()
         {
-            bool flag = this.Entity == null;
-            if (flag)
+            if (this.Entity == null)
             {
                 throw new InvalidOperationException();
             }

@@ -11,16 +11,15 @@ namespace RENVOTIX
         /// </summary>
         public static CService<CProtocolServiceFrontend> Run([Optional] Func<IProtocolHelper> cbNewProtocolHelper)
         {
-            bool flag = cbNewProtocolHelper == null;
-            if (flag)
+            if (cbNewProtocolHelper == null)
             {
                 cbNewProtocolHelper = (() => new CDefaultProtocolHelperImpl());
             }
             return CService<CProtocolServiceFrontend>.Run("tcp", delegate (CService<CProtocolServiceFrontend> s)
             {
-                CProtocolServiceFrontend cprotocolServiceFrontend = new CProtocolServiceFrontend();
-                cprotocolServiceFrontend.Impl = new CProtocolServiceFrontendImpl(s, cbNewProtocolHelper);
-                return cprotocolServiceFrontend;
+                CProtocolServiceFrontend frontend = new CProtocolServiceFrontend();
+                frontend.Impl = new CProtocolServiceFrontendImpl(s, cbNewProtocolHelper);
+                return frontend;
             });
         }
 
@@ -55,8 +54,7 @@ namespace RENVOTIX
         /// </summary>
         protected override void _Awake()
         {
-            bool flag = this.Impl != null;
-            if (flag)
+            if (this.Impl != null)
             {
                 this.Impl.Stop();
             }
