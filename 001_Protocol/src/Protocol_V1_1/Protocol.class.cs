@@ -124,8 +124,8 @@ namespace Protocol_V1_1
                                     // Convert.ToInt32 throws FormatException on non-numeric or
                                     // empty text and OverflowException on out-of-range text. Both
                                     // are caught below and reported as false.
-                                    int jk = Convert.ToInt32(sub_data);       //检测数据是否能转换为数值型，发现不能转为数值型直接返回false
-                                    if (jk >= 25 && jk <= 110)    //符合要求则进行数据补零工作
+                                    int value = Convert.ToInt32(sub_data);       //检测数据是否能转换为数值型，发现不能转为数值型直接返回false
+                                    if (value >= 25 && value <= 110)    //符合要求则进行数据补零工作
                                     {
                                         // Padding to three digits gives every accepted value the
                                         // fixed three-character width the decoder reads for type 1
@@ -422,26 +422,26 @@ namespace Protocol_V1_1
             dataframe.Opcode = Opcode;      //将操作码字节进行赋值
             // Checksum input is the character-code sum of every field between header and parity
             // except the two packet counters, which are added below. The code "88888888" alone
-            // adds 8 × 56 = 448, so OB has at least three digits and the two-digit substring below
+            // adds 8 × 56 = 448, so checksum has at least three digits and the two-digit substring below
             // cannot fail.
-            int OB = dataframe.Opcode + dataframe.Function_Code + Sum(dataframe.Code.ToCharArray()) + Sum(dataframe.Data_length.ToCharArray()) + dataframe.Data_type + Sum(dataframe.Data_Item_number.ToCharArray()) + Sum(Data_Item_logo_or_Data.ToCharArray());
+            int checksum = dataframe.Opcode + dataframe.Function_Code + Sum(dataframe.Code.ToCharArray()) + Sum(dataframe.Data_length.ToCharArray()) + dataframe.Data_type + Sum(dataframe.Data_Item_number.ToCharArray()) + Sum(Data_Item_logo_or_Data.ToCharArray());
             // Clears the builder only after all checks pass, so on a false return DataFrame still
             // holds the previous call's frames.
             DataFrame.Length = 0;   //将存储多帧的变量清零
             if(dataframe.Data_length.Length > 999)  //检测数据长度是否大于999，如果大于这个数，则代表将会有几帧数据
             {
                 // Ceiling division: 1998 gives 2 packets, 1999 gives 3.
-                int bag = dataframe.Data_length.Length % 999 == 0 ? dataframe.Data_length.Length / 999 : dataframe.Data_length.Length / 999 + 1;    //计算多帧数据的数量
-                dataframe.Total_packets = bag.ToString("D3");       //将总包数进行赋值
-                for(int i = 0;i < bag;i++)
+                int packets = dataframe.Data_length.Length % 999 == 0 ? dataframe.Data_length.Length / 999 : dataframe.Data_length.Length / 999 + 1;    //计算多帧数据的数量
+                dataframe.Total_packets = packets.ToString("D3");       //将总包数进行赋值
+                for(int i = 0;i < packets;i++)
                 {
                     // Packet numbers are 1-based and zero-padded to three digits, e.g. the first
                     // packet is "001".
                     dataframe.Present_packet = (i + 1).ToString("D3");  //将当前包进行赋值
-                    OB += Sum(dataframe.Total_packets.ToCharArray()) + Sum(dataframe.Present_packet.ToCharArray());  //求帧数据校验和
-                    // Parity is the last two decimal digits of the running sum, e.g. OB = 12345
+                    checksum += Sum(dataframe.Total_packets.ToCharArray()) + Sum(dataframe.Present_packet.ToCharArray());  //求帧数据校验和
+                    // Parity is the last two decimal digits of the running sum, e.g. checksum = 12345
                     // gives "45".
-                    dataframe.Parity = OB.ToString().Substring(OB.ToString().Length-2,2);       //将校验和的后两位截取下来作为校验和字节保存到帧校验和字节里
+                    dataframe.Parity = checksum.ToString().Substring(checksum.ToString().Length-2,2);       //将校验和的后两位截取下来作为校验和字节保存到帧校验和字节里
                     string data_frame = dataframe.Header +          //将上面组装的帧各个段拼接成一帧数据
                         dataframe.Opcode.ToString() +
                         dataframe.Total_packets +
@@ -461,8 +461,8 @@ namespace Protocol_V1_1
             {
                 dataframe.Total_packets = "001";        //将总包数进行赋值
                 dataframe.Present_packet = "001";       //将当前包进行赋值
-                OB += Sum(dataframe.Total_packets.ToCharArray()) + Sum(dataframe.Present_packet.ToCharArray());  //求帧数据校验和
-                dataframe.Parity = OB.ToString().Substring(OB.ToString().Length - 2, 2);  //将校验和的后两位截取下来作为校验和字节保存到帧校验和字节里
+                checksum += Sum(dataframe.Total_packets.ToCharArray()) + Sum(dataframe.Present_packet.ToCharArray());  //求帧数据校验和
+                dataframe.Parity = checksum.ToString().Substring(checksum.ToString().Length - 2, 2);  //将校验和的后两位截取下来作为校验和字节保存到帧校验和字节里
                 string data_frame = dataframe.Header +  //将上面组装的帧各个段拼接成一帧数据
                         dataframe.Opcode.ToString() +
                         dataframe.Total_packets +
@@ -515,13 +515,13 @@ namespace Protocol_V1_1
             decoding_frame.Parity = str.Substring(str.Length - 2, 2);    //检测完后，截取帧数据的校验和
             str = str.Substring(0, str.Length - 2);
             // Sums every character between header and parity. For a single-packet frame this is
-            // the same character set the encoder adds into OB, so a frame built by
+            // the same character set the encoder adds into checksum, so a frame built by
             // Create_Dataframe_operation passes this check.
-            string OB = Sum(str.ToCharArray()).ToString();         //对帧数据进行求和
+            string checksum = Sum(str.ToCharArray()).ToString();         //对帧数据进行求和
             // Compares the last two decimal digits as text, e.g. a sum of 2718 gives "18",
             // matching the encoder's Parity.
-            OB = OB.Substring(OB.Length - 2, 2);                 //对和进行取后2位
-            if (OB == decoding_frame.Parity)                    //检测求和后的数据帧和帧校验和是否相同，符合则进行解帧后续步骤
+            checksum = checksum.Substring(checksum.Length - 2, 2);                 //对和进行取后2位
+            if (checksum == decoding_frame.Parity)                    //检测求和后的数据帧和帧校验和是否相同，符合则进行解帧后续步骤
             {
                 // Fixed offsets after the header: opcode 0, total packets 1–3, current packet 4–6,
                 // function code 7, code 8–15, data length 16–18, data type 19, item count 20–22.
