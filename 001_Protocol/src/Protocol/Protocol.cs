@@ -369,8 +369,8 @@ namespace Protocol
 
             // This drops the two checksum digits and the "\r", recomputes the checksum over the
             // rest, and requires the reply to end with it.
-            string busyresponse = str.Remove(str.Length - 3, 3);
-            string strbcc = BCC(busyresponse);
+            string frameBody = str.Remove(str.Length - 3, 3);
+            string strbcc = BCC(frameBody);
             if (!str.EndsWith(strbcc + "\r")) return false;
 
             string s;
@@ -563,8 +563,8 @@ namespace Protocol
 
             if (str.StartsWith("%00!")) return false;
 
-            string busyresponse = str.Remove(str.Length - 3, 3);
-            string strbcc = BCC(busyresponse);
+            string frameBody = str.Remove(str.Length - 3, 3);
+            string strbcc = BCC(frameBody);
             if (!str.EndsWith(strbcc + "\r")) return false;
 
             // The safe and non-safe codes are one hex byte each, at offsets 6 and 8.
@@ -708,8 +708,8 @@ namespace Protocol
 
             if (str.StartsWith("%00!")) return false;
 
-            string busyresponse = str.Remove(str.Length - 3, 3);
-            string strbcc = BCC(busyresponse);
+            string frameBody = str.Remove(str.Length - 3, 3);
+            string strbcc = BCC(frameBody);
             if (!str.EndsWith(strbcc + "\r")) return false;
             return true;
         }
