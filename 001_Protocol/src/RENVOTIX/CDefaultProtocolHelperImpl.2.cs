@@ -1,6 +1,0 @@
-namespace RENVOTIX
-{
-    internal partial class CDefaultProtocolHelperImpl : IProtocolHelper
-    {
-    }
-}
