@@ -7,11 +7,11 @@ namespace Protocol
 {
   public sealed partial class Serializer : TypeModel {
     /// <summary>
-    /// Decodes one MsgAccount, filling `a` when one is passed and creating it only once the first
+    /// Decodes one MsgAccount, filling `obj` when one is passed and creating it only once the first
     /// field arrives or at the end. Fields may come in any order, and for scalars a repeated field
     /// number lets the last value win.
     /// </summary>
-    private static MsgAccount Read(MsgAccount a, ProtoReader b)
+    private static MsgAccount Read(MsgAccount obj, ProtoReader reader)
     {
       // These locals hold only the most recently decoded value. Each case sets its local before
       // assigning it, so an absent field leaves the matching property unchanged.
@@ -19,45 +19,45 @@ namespace Protocol
       AccountPushSetting enum_property = default(AccountPushSetting);
       int num;
       // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           default:
           {
-            // Every case creates the instance on its first field, so `a` is non-null before any
+            // Every case creates the instance on its first field, so `obj` is non-null before any
             // property is set.
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
               // NoteObject registers the new instance with the reader before its fields are read,
               // so references met later in the stream can resolve to it.
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
             // Unrecognised field numbers are stored on the object rather than dropped, so a later
             // Write can emit them again.
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
             break;
           }
           case 3:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
             // Only wire values 0 to 3 are accepted. Any other number throws instead of being cast
             // to an undefined AccountPushSetting.
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (AccountPushSetting), num_enum);
+                reader.ThrowEnumException(typeof (AccountPushSetting), num_enum);
                 break;
               }
               case 0:
@@ -84,24 +84,24 @@ namespace Protocol
 
             // enum_property is shared by fields 3 and 4. This is safe only because each case
             // overwrites it before this assignment.
-            a.sms_alarm = enum_property;
+            obj.sms_alarm = enum_property;
             break;
           }
           case 4:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (AccountPushSetting), num_enum);
+                reader.ThrowEnumException(typeof (AccountPushSetting), num_enum);
                 break;
               }
               case 0:
@@ -126,26 +126,26 @@ namespace Protocol
               }
             }
 
-            a.push_alarm = enum_property;
+            obj.push_alarm = enum_property;
             break;
           }
           case 2:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             // AccountType is not contiguous on the wire. Only 3, 5, 6, 7 and 9 are accepted, so
             // for example 4 or 0 throws.
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (AccountType), num_enum);
+                reader.ThrowEnumException(typeof (AccountType), num_enum);
                 break;
               }
               case 3:
@@ -175,70 +175,70 @@ namespace Protocol
               }
             }
 
-            a.account_type = enum_type;
+            obj.account_type = enum_type;
             break;
           }
           case 5:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            string _property = b.ReadString();
+            string _property = reader.ReadString();
             // A null string leaves the existing private_key in place instead of clearing it. The
             // same holds for public_key and account_status.
             if (_property != null)
             {
-              a.private_key = _property;
+              obj.private_key = _property;
             }
             break;
           }
           case 6:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            string _property = b.ReadString();
+            string _property = reader.ReadString();
             if (_property != null)
             {
-              a.public_key = _property;
+              obj.public_key = _property;
             }
             break;
           }
           case 7:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            string _property = b.ReadString();
+            string _property = reader.ReadString();
             if (_property != null)
             {
-              a.account_status = _property;
+              obj.account_status = _property;
             }
             break;
           }
           case 1:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAccount tmp = new MsgAccount();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            ulong _property = b.ReadUInt64();
-            a.account_id = _property;
+            ulong _property = reader.ReadUInt64();
+            obj.account_id = _property;
             break;
           }
         }
@@ -246,123 +246,123 @@ namespace Protocol
 
       // An empty message still returns a fresh, registered instance, so callers never get null
       // back.
-      if (a == null)
+      if (obj == null)
       {
         MsgAccount tmp = new MsgAccount();
-        ProtoReader.NoteObject(tmp, b);
-        a = tmp;
+        ProtoReader.NoteObject(tmp, reader);
+        obj = tmp;
       }
-      return a;
+      return obj;
     }
     /// <summary>
     /// Encodes a MsgAdventurePackage. Fields whose value equals the default are omitted, so a
     /// decoder sees them as absent and keeps whatever it already holds.
     /// </summary>
-    private static void Write(MsgAdventurePackage a, ProtoWriter b)
+    private static void Write(MsgAdventurePackage obj, ProtoWriter writer)
     {
       // The field layout is fixed for this exact type, so a subclass instance is rejected instead
       // of silently losing its extra members.
-      if ((((object) a).GetType() != typeof (MsgAdventurePackage)))
+      if ((((object) obj).GetType() != typeof (MsgAdventurePackage)))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackage), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackage), ((object) obj).GetType());
       }
       // RT_None is not written, so a decoder cannot tell RT_None apart from a missing field.
-      if ((a.restrict_type != RestrictType.RT_None))
+      if ((obj.restrict_type != RestrictType.RT_None))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a.restrict_type)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj.restrict_type)
         {
           // A value outside the listed members throws instead of writing its raw number.
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.restrict_type);
+            ProtoWriter.ThrowEnumException(writer, obj.restrict_type);
             break;
           }
           case RestrictType.RT_None:
           {
-            ProtoWriter.WriteInt32((int) 0, b);
+            ProtoWriter.WriteInt32((int) 0, writer);
             break;
           }
           case RestrictType.RT_Once:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
           case RestrictType.RT_Period:
           {
-            ProtoWriter.WriteInt32((int) 2, b);
+            ProtoWriter.WriteInt32((int) 2, writer);
             break;
           }
           case RestrictType.RT_Weekly:
           {
-            ProtoWriter.WriteInt32((int) 3, b);
+            ProtoWriter.WriteInt32((int) 3, writer);
             break;
           }
           case RestrictType.RT_Monthly:
           {
-            ProtoWriter.WriteInt32((int) 4, b);
+            ProtoWriter.WriteInt32((int) 4, writer);
             break;
           }
         }
       }
       // A null list writes nothing. An empty list also writes nothing, so the two read back the
       // same.
-      if ((a.adventure_rewards != null))
+      if ((obj.adventure_rewards != null))
       {
-        List<MsgAdventurePackageReward>.Enumerator enumerator = a.adventure_rewards.GetEnumerator();
+        List<MsgAdventurePackageReward>.Enumerator enumerator = obj.adventure_rewards.GetEnumerator();
         while(enumerator.MoveNext())
         {
           MsgAdventurePackageReward current = enumerator.Current;
           // Each element gets its own field-2 header and length-prefixed body. For example, three
           // rewards give three separate field-2 entries.
-          ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem(current, b);
-          Write(current, b);
-          ProtoWriter.EndSubItem(token, b);
+          ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+          Write(current, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
       // Unknown fields kept from an earlier Read are written last, after all known fields.
-      ProtoWriter.AppendExtensionData(a, b);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes a MsgAdventurePackage. Rewards are appended one per field-2 entry, and an unknown
     /// restrict_type number throws.
     /// </summary>
-    private static MsgAdventurePackage Read(MsgAdventurePackage a, ProtoReader b)
+    private static MsgAdventurePackage Read(MsgAdventurePackage obj, ProtoReader reader)
     {
       RestrictType enum_restrict_type = default(RestrictType);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           default:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackage tmp = new MsgAdventurePackage();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
             break;
           }
           case 1:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackage tmp = new MsgAdventurePackage();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (RestrictType), num_enum);
+                reader.ThrowEnumException(typeof (RestrictType), num_enum);
                 break;
               }
               case 0:
@@ -392,19 +392,19 @@ namespace Protocol
               }
             }
 
-            a.restrict_type = enum_restrict_type;
+            obj.restrict_type = enum_restrict_type;
             break;
           }
           case 2:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackage tmp = new MsgAdventurePackage();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            List<MsgAdventurePackageReward> _property = a.adventure_rewards;
+            List<MsgAdventurePackageReward> _property = obj.adventure_rewards;
             if (_property == null)
             {
               _property = new List<MsgAdventurePackageReward>();
@@ -412,164 +412,164 @@ namespace Protocol
 
             // The field number is kept so the loop below can take consecutive entries of the same
             // field in one pass.
-            int fieldNum = b.FieldNumber;
+            int fieldNum = reader.FieldNumber;
             // Runs at least once for the header already read. TryReadFieldHeader consumes the next
             // header only if it carries the same number, so a different field falls back to the
             // outer loop.
             do {
-              SubItemToken token = ProtoReader.StartSubItem(b);
+              SubItemToken token = ProtoReader.StartSubItem(reader);
               // Passing null makes each element a new instance rather than a merge into an earlier
               // one.
-              MsgAdventurePackageReward tmp = Read((MsgAdventurePackageReward) null, b);
+              MsgAdventurePackageReward tmp = Read((MsgAdventurePackageReward) null, reader);
               // EndSubItem checks that the element's reader stopped exactly at the end of its
               // length-prefixed body.
-              ProtoReader.EndSubItem(token, b);
+              ProtoReader.EndSubItem(token, reader);
               _property.Add(tmp);
-            } while (b.TryReadFieldHeader(fieldNum));
+            } while (reader.TryReadFieldHeader(fieldNum));
 
             break;
           }
         }
       }
 
-      if (a == null)
+      if (obj == null)
       {
         MsgAdventurePackage tmp = new MsgAdventurePackage();
-        ProtoReader.NoteObject(tmp, b);
-        a = tmp;
+        ProtoReader.NoteObject(tmp, reader);
+        obj = tmp;
       }
-      return a;
+      return obj;
     }
     /// <summary>
     /// Encodes a MsgAdventurePackageReward. Its difficulty enum starts at wire value 1, not 0.
     /// </summary>
-    private static void Write(MsgAdventurePackageReward a, ProtoWriter b)
+    private static void Write(MsgAdventurePackageReward obj, ProtoWriter writer)
     {
-      if ((((object) a).GetType() != typeof (MsgAdventurePackageReward)))
+      if ((((object) obj).GetType() != typeof (MsgAdventurePackageReward)))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackageReward), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgAdventurePackageReward), ((object) obj).GetType());
       }
       // SD_Normal, written on the wire as 1, is the skipped default here, so a reward with
       // normal difficulty carries no field 1.
-      if ((a.difficulty != StageDifficultyType.SD_Normal))
+      if ((obj.difficulty != StageDifficultyType.SD_Normal))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a.difficulty)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (obj.difficulty)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.difficulty);
+            ProtoWriter.ThrowEnumException(writer, obj.difficulty);
             break;
           }
           case StageDifficultyType.SD_Normal:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
           case StageDifficultyType.SD_Hard:
           {
-            ProtoWriter.WriteInt32((int) 2, b);
+            ProtoWriter.WriteInt32((int) 2, writer);
             break;
           }
           case StageDifficultyType.SD_Hell:
           {
-            ProtoWriter.WriteInt32((int) 3, b);
+            ProtoWriter.WriteInt32((int) 3, writer);
             break;
           }
         }
       }
-      if ((a.stage_uid != 0))
+      if ((obj.stage_uid != 0))
       {
         // stage_uid uses the Fixed32 wire type, so it always takes 4 bytes. For example, 5 takes 4
         // bytes here but would take 1 byte as a varint.
-        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32((uint) a.stage_uid, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32((uint) obj.stage_uid, writer);
       }
       // A null reward writes no field 3 at all.
-      if ((a.reward != null))
+      if ((obj.reward != null))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem(a.reward, b);
-        Write(a.reward, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.reward, writer);
+        Write(obj.reward, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData(a, b);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes a MsgAdventurePackageReward. Difficulty accepts only 1 to 3, so a 0 on the wire
     /// throws.
     /// </summary>
-    private static MsgAdventurePackageReward Read(MsgAdventurePackageReward a, ProtoReader b)
+    private static MsgAdventurePackageReward Read(MsgAdventurePackageReward obj, ProtoReader reader)
     {
       StageDifficultyType enum_difficulty = default(StageDifficultyType);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           default:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
             break;
           }
           case 2:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            uint _property = b.ReadUInt32();
-            a.stage_uid = _property;
+            uint _property = reader.ReadUInt32();
+            obj.stage_uid = _property;
             break;
           }
           case 3:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
             // The existing reward is passed in, so a repeated field 3 merges into the same object
             // instead of replacing it.
-            MsgPackageReward _property = a.reward;
-            SubItemToken token = ProtoReader.StartSubItem(b);
-            MsgPackageReward tmp1 = Read(_property, b);
-            ProtoReader.EndSubItem(token, b);
+            MsgPackageReward _property = obj.reward;
+            SubItemToken token = ProtoReader.StartSubItem(reader);
+            MsgPackageReward tmp1 = Read(_property, reader);
+            ProtoReader.EndSubItem(token, reader);
             _property = (MsgPackageReward) tmp1;
             // The current reward is replaced only by a non-null result.
             if (_property != null)
             {
-              a.reward = _property;
+              obj.reward = _property;
             }
             break;
           }
           case 1:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (StageDifficultyType), num_enum);
+                reader.ThrowEnumException(typeof (StageDifficultyType), num_enum);
                 break;
               }
               case 1:
@@ -589,77 +589,77 @@ namespace Protocol
               }
             }
 
-            a.difficulty = enum_difficulty;
+            obj.difficulty = enum_difficulty;
             break;
           }
         }
       }
 
-      if (a == null)
+      if (obj == null)
       {
         MsgAdventurePackageReward tmp = new MsgAdventurePackageReward();
-        ProtoReader.NoteObject(tmp, b);
-        a = tmp;
+        ProtoReader.NoteObject(tmp, reader);
+        obj = tmp;
       }
-      return a;
+      return obj;
     }
     /// <summary>
     /// Encodes the attacking team as repeated field 1. Each monster is written as its own
     /// length-prefixed sub-message.
     /// </summary>
-    private static void Write(MsgArenaAttackerMonsters a, ProtoWriter b)
+    private static void Write(MsgArenaAttackerMonsters obj, ProtoWriter writer)
     {
-      if ((((object) a).GetType() != typeof (MsgArenaAttackerMonsters)))
+      if ((((object) obj).GetType() != typeof (MsgArenaAttackerMonsters)))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaAttackerMonsters), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaAttackerMonsters), ((object) obj).GetType());
       }
-      if ((a.monsters != null))
+      if ((obj.monsters != null))
       {
-        List<MsgUserMonster>.Enumerator enumerator = a.monsters.GetEnumerator();
+        List<MsgUserMonster>.Enumerator enumerator = obj.monsters.GetEnumerator();
         while(enumerator.MoveNext())
         {
           MsgUserMonster current = enumerator.Current;
-          ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem(current, b);
-          Write(current, b);
-          ProtoWriter.EndSubItem(token, b);
+          ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+          Write(current, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoWriter.AppendExtensionData(a, b);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes the attacking team. Monsters are appended in stream order, and every element is read
     /// as a fresh instance.
     /// </summary>
-    private static MsgArenaAttackerMonsters Read(MsgArenaAttackerMonsters a, ProtoReader b)
+    private static MsgArenaAttackerMonsters Read(MsgArenaAttackerMonsters obj, ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           default:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
             break;
           }
           case 1:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            List<MsgUserMonster> _property = a.monsters;
+            List<MsgUserMonster> _property = obj.monsters;
             if (_property == null)
             {
               _property = new List<MsgUserMonster>();
@@ -667,219 +667,219 @@ namespace Protocol
 
             // Same-number entries that follow one another are taken in this loop. Entries of the
             // same number separated by other fields re-enter through the outer switch.
-            int fieldNum = b.FieldNumber;
+            int fieldNum = reader.FieldNumber;
             do {
-              SubItemToken token = ProtoReader.StartSubItem(b);
-              MsgUserMonster tmp = Read((MsgUserMonster) null, b);
-              ProtoReader.EndSubItem(token, b);
+              SubItemToken token = ProtoReader.StartSubItem(reader);
+              MsgUserMonster tmp = Read((MsgUserMonster) null, reader);
+              ProtoReader.EndSubItem(token, reader);
               _property.Add(tmp);
-            } while (b.TryReadFieldHeader(fieldNum));
+            } while (reader.TryReadFieldHeader(fieldNum));
 
             break;
           }
         }
       }
 
-      if (a == null)
+      if (obj == null)
       {
         MsgArenaAttackerMonsters tmp = new MsgArenaAttackerMonsters();
-        ProtoReader.NoteObject(tmp, b);
-        a = tmp;
+        ProtoReader.NoteObject(tmp, reader);
+        obj = tmp;
       }
-      return a;
+      return obj;
     }
     /// <summary>
     /// Encodes one arena battle record. Fields 1 to 9 are written in number order, and each one is
     /// skipped when its value equals the default.
     /// </summary>
-    private static void Write(MsgArenaBattleHistory a, ProtoWriter b)
+    private static void Write(MsgArenaBattleHistory obj, ProtoWriter writer)
     {
-      if ((((object) a).GetType() != typeof (MsgArenaBattleHistory)))
+      if ((((object) obj).GetType() != typeof (MsgArenaBattleHistory)))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaBattleHistory), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaBattleHistory), ((object) obj).GetType());
       }
-      if ((a.enemy != null))
+      if ((obj.enemy != null))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-        SubItemToken token = ProtoWriter.StartSubItem(a.enemy, b);
-        Write(a.enemy, b);
-        ProtoWriter.EndSubItem(token, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+        SubItemToken token = ProtoWriter.StartSubItem(obj.enemy, writer);
+        Write(obj.enemy, writer);
+        ProtoWriter.EndSubItem(token, writer);
       }
       // false is the default and is never written, so only true produces field 2. The same applies
       // to is_baned_user in field 9.
-      if ((a.is_defense_battle != false))
+      if ((obj.is_defense_battle != false))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(a.is_defense_battle, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(obj.is_defense_battle, writer);
       }
       // BERT_None, wire value 0, is skipped. A record with no result therefore has no field 3.
-      if ((a.battle_result != BattleEndResultType.BERT_None))
+      if ((obj.battle_result != BattleEndResultType.BERT_None))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        switch (a.battle_result)
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        switch (obj.battle_result)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.battle_result);
+            ProtoWriter.ThrowEnumException(writer, obj.battle_result);
             break;
           }
           case BattleEndResultType.BERT_None:
           {
-            ProtoWriter.WriteInt32((int) 0, b);
+            ProtoWriter.WriteInt32((int) 0, writer);
             break;
           }
           case BattleEndResultType.BERT_Draw:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
           case BattleEndResultType.BERT_Lose:
           {
-            ProtoWriter.WriteInt32((int) 2, b);
+            ProtoWriter.WriteInt32((int) 2, writer);
             break;
           }
           case BattleEndResultType.BERT_Win:
           {
-            ProtoWriter.WriteInt32((int) 3, b);
+            ProtoWriter.WriteInt32((int) 3, writer);
             break;
           }
           case BattleEndResultType.BERT_GiveUp:
           {
-            ProtoWriter.WriteInt32((int) 4, b);
+            ProtoWriter.WriteInt32((int) 4, writer);
             break;
           }
         }
       }
       // gain_winning_point is a signed int32 written as a plain varint, not zigzag. A negative
       // value is sign-extended to 10 bytes, so -1 takes 10 bytes while 1 takes 1 byte.
-      if ((a.gain_winning_point != 0))
+      if ((obj.gain_winning_point != 0))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32((int) a.gain_winning_point, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32((int) obj.gain_winning_point, writer);
       }
-      if ((a.candidate_list_id != 0))
+      if ((obj.candidate_list_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteUInt64((ulong) a.candidate_list_id, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64((ulong) obj.candidate_list_id, writer);
       }
-      if ((a.chunk_id != 0))
+      if ((obj.chunk_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteUInt64((ulong) a.chunk_id, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64((ulong) obj.chunk_id, writer);
       }
       // battle_date is written as an unsigned 64-bit varint. Zero means absent and is not sent.
-      if ((a.battle_date != 0))
+      if ((obj.battle_date != 0))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteUInt64((ulong) a.battle_date, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64((ulong) obj.battle_date, writer);
       }
       // ACT_Normal, wire value 0, is the skipped default. Only ACT_Random, wire value 1,
       // is ever written.
-      if ((a.type != ArenaCandidateType.ACT_Normal))
+      if ((obj.type != ArenaCandidateType.ACT_Normal))
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-        switch (a.type)
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        switch (obj.type)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.type);
+            ProtoWriter.ThrowEnumException(writer, obj.type);
             break;
           }
           case ArenaCandidateType.ACT_Normal:
           {
-            ProtoWriter.WriteInt32((int) 0, b);
+            ProtoWriter.WriteInt32((int) 0, writer);
             break;
           }
           case ArenaCandidateType.ACT_Random:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
         }
       }
-      if ((a.is_baned_user != false))
+      if ((obj.is_baned_user != false))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(a.is_baned_user, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(obj.is_baned_user, writer);
       }
-      ProtoWriter.AppendExtensionData(a, b);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Decodes one arena battle record. The enemy is merged into any existing candidate, and
     /// unknown enum numbers throw.
     /// </summary>
-    private static MsgArenaBattleHistory Read(MsgArenaBattleHistory a, ProtoReader b)
+    private static MsgArenaBattleHistory Read(MsgArenaBattleHistory obj, ProtoReader reader)
     {
       BattleEndResultType enum_battle_result = default(BattleEndResultType);
       ArenaCandidateType enum_type = default(ArenaCandidateType);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           default:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            b.AppendExtensionData(a);
+            reader.AppendExtensionData(obj);
             break;
           }
           case 1:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            MsgArenaCandidate _property = a.enemy;
-            SubItemToken token = ProtoReader.StartSubItem(b);
+            MsgArenaCandidate _property = obj.enemy;
+            SubItemToken token = ProtoReader.StartSubItem(reader);
             // Reading into the existing enemy merges a repeated field 1 into one candidate instead
             // of replacing it.
-            MsgArenaCandidate tmp1 = Read(_property, b);
-            ProtoReader.EndSubItem(token, b);
+            MsgArenaCandidate tmp1 = Read(_property, reader);
+            ProtoReader.EndSubItem(token, reader);
             _property = (MsgArenaCandidate) tmp1;
             // A null result leaves the current enemy untouched.
             if (_property != null)
             {
-              a.enemy = _property;
+              obj.enemy = _property;
             }
             break;
           }
           case 2:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            bool _property = b.ReadBoolean();
-            a.is_defense_battle = _property;
+            bool _property = reader.ReadBoolean();
+            obj.is_defense_battle = _property;
             break;
           }
           case 3:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (BattleEndResultType), num_enum);
+                reader.ThrowEnumException(typeof (BattleEndResultType), num_enum);
                 break;
               }
               case 0:
@@ -909,76 +909,76 @@ namespace Protocol
               }
             }
 
-            a.battle_result = enum_battle_result;
+            obj.battle_result = enum_battle_result;
             break;
           }
           case 4:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int _property = b.ReadInt32();
-            a.gain_winning_point = _property;
+            int _property = reader.ReadInt32();
+            obj.gain_winning_point = _property;
             break;
           }
           case 5:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            ulong _property = b.ReadUInt64();
-            a.candidate_list_id = _property;
+            ulong _property = reader.ReadUInt64();
+            obj.candidate_list_id = _property;
             break;
           }
           case 6:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            ulong _property = b.ReadUInt64();
-            a.chunk_id = _property;
+            ulong _property = reader.ReadUInt64();
+            obj.chunk_id = _property;
             break;
           }
           case 7:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            ulong _property = b.ReadUInt64();
-            a.battle_date = _property;
+            ulong _property = reader.ReadUInt64();
+            obj.battle_date = _property;
             break;
           }
           case 8:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            int num_enum = (int) b.ReadInt32();
+            int num_enum = (int) reader.ReadInt32();
             switch (num_enum)
             {
               default:
               {
-                b.ThrowEnumException(typeof (ArenaCandidateType), num_enum);
+                reader.ThrowEnumException(typeof (ArenaCandidateType), num_enum);
                 break;
               }
               case 0:
@@ -993,181 +993,181 @@ namespace Protocol
               }
             }
 
-            a.type = enum_type;
+            obj.type = enum_type;
             break;
           }
           case 9:
           {
-            if (a == null)
+            if (obj == null)
             {
               MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-              ProtoReader.NoteObject(tmp, b);
-              a = tmp;
+              ProtoReader.NoteObject(tmp, reader);
+              obj = tmp;
             }
 
-            bool _property = b.ReadBoolean();
-            a.is_baned_user = _property;
+            bool _property = reader.ReadBoolean();
+            obj.is_baned_user = _property;
             break;
           }
         }
       }
 
-      if (a == null)
+      if (obj == null)
       {
         MsgArenaBattleHistory tmp = new MsgArenaBattleHistory();
-        ProtoReader.NoteObject(tmp, b);
-        a = tmp;
+        ProtoReader.NoteObject(tmp, reader);
+        obj = tmp;
       }
-      return a;
+      return obj;
     }
     /// <summary>
     /// Encodes an arena candidate. Field numbers are not contiguous: 1 to 7, then 21, then 30 to
     /// 34. Any change must keep the numbers the peer expects.
     /// </summary>
-    private static void Write(MsgArenaCandidate a, ProtoWriter b)
+    private static void Write(MsgArenaCandidate obj, ProtoWriter writer)
     {
-      if ((((object) a).GetType() != typeof (MsgArenaCandidate)))
+      if ((((object) obj).GetType() != typeof (MsgArenaCandidate)))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaCandidate), ((object) a).GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgArenaCandidate), ((object) obj).GetType());
       }
-      if ((a.list_chunk_id != 0))
+      if ((obj.list_chunk_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        ProtoWriter.WriteUInt32((uint) a.list_chunk_id, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32((uint) obj.list_chunk_id, writer);
       }
-      if ((a.user_id != 0))
+      if ((obj.user_id != 0))
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteUInt64((ulong) a.user_id, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64((ulong) obj.user_id, writer);
       }
-      if ((a.lev != 0))
+      if ((obj.lev != 0))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-        ProtoWriter.WriteUInt32((uint) a.lev, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32((uint) obj.lev, writer);
       }
       // Both null and empty names are skipped, so an empty name reads back as absent. The same
       // rule applies to arena_message.
-      if ((a.name != null) && !(a.name == ""))
+      if ((obj.name != null) && !(obj.name == ""))
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-        ProtoWriter.WriteString((string) a.name, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+        ProtoWriter.WriteString((string) obj.name, writer);
       }
-      if ((a.arena_message != null) && !(a.arena_message == ""))
+      if ((obj.arena_message != null) && !(obj.arena_message == ""))
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-        ProtoWriter.WriteString((string) a.arena_message, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+        ProtoWriter.WriteString((string) obj.arena_message, writer);
       }
       // winning_point is cast to uint, so it is always written as an unsigned varint.
-      if ((a.winning_point != 0))
+      if ((obj.winning_point != 0))
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-        ProtoWriter.WriteUInt32((uint) a.winning_point, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32((uint) obj.winning_point, writer);
       }
-      if ((a.expired_time != 0))
+      if ((obj.expired_time != 0))
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-        ProtoWriter.WriteUInt64((ulong) a.expired_time, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteUInt64((ulong) obj.expired_time, writer);
       }
-      if ((a.monsters != null))
+      if ((obj.monsters != null))
       {
-        List<MsgUserMonster>.Enumerator enumerator = a.monsters.GetEnumerator();
+        List<MsgUserMonster>.Enumerator enumerator = obj.monsters.GetEnumerator();
         while(enumerator.MoveNext())
         {
           MsgUserMonster current = enumerator.Current;
           // The candidate's team uses field 21. Each monster is a separate length-prefixed entry
           // under that number.
-          ProtoWriter.WriteFieldHeader(21, WireType.String, b);
-          SubItemToken token = ProtoWriter.StartSubItem(current, b);
-          Write(current, b);
-          ProtoWriter.EndSubItem(token, b);
+          ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+          Write(current, writer);
+          ProtoWriter.EndSubItem(token, writer);
         }
       }
-      if ((a.user_profile_icon_uid != 0))
+      if ((obj.user_profile_icon_uid != 0))
       {
-        ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-        ProtoWriter.WriteUInt32((uint) a.user_profile_icon_uid, b);
+        ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32((uint) obj.user_profile_icon_uid, writer);
       }
       // Both UserCharType and UserCharSkinType start at wire value 1. The skipped defaults,
       // UC_Male and UCS_Skin1, are both encoded as 1.
-      if ((a.char_type != UserCharType.UC_Male))
+      if ((obj.char_type != UserCharType.UC_Male))
       {
-        ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-        switch (a.char_type)
+        ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+        switch (obj.char_type)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.char_type);
+            ProtoWriter.ThrowEnumException(writer, obj.char_type);
             break;
           }
           case UserCharType.UC_Male:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
           case UserCharType.UC_Female:
           {
-            ProtoWriter.WriteInt32((int) 2, b);
+            ProtoWriter.WriteInt32((int) 2, writer);
             break;
           }
         }
       }
-      if ((a.skin_type != UserCharSkinType.UCS_Skin1))
+      if ((obj.skin_type != UserCharSkinType.UCS_Skin1))
       {
-        ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-        switch (a.skin_type)
+        ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+        switch (obj.skin_type)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.skin_type);
+            ProtoWriter.ThrowEnumException(writer, obj.skin_type);
             break;
           }
           case UserCharSkinType.UCS_Skin1:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
           case UserCharSkinType.UCS_Skin2:
           {
-            ProtoWriter.WriteInt32((int) 2, b);
+            ProtoWriter.WriteInt32((int) 2, writer);
             break;
           }
           case UserCharSkinType.UCS_Skin3:
           {
-            ProtoWriter.WriteInt32((int) 3, b);
+            ProtoWriter.WriteInt32((int) 3, writer);
             break;
           }
         }
       }
       // This uses the same ArenaCandidateType mapping as the battle record, but under field 33
       // instead of field 8.
-      if ((a.type != ArenaCandidateType.ACT_Normal))
+      if ((obj.type != ArenaCandidateType.ACT_Normal))
       {
-        ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
-        switch (a.type)
+        ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+        switch (obj.type)
         {
           default:
           {
-            ProtoWriter.ThrowEnumException(b, a.type);
+            ProtoWriter.ThrowEnumException(writer, obj.type);
             break;
           }
           case ArenaCandidateType.ACT_Normal:
           {
-            ProtoWriter.WriteInt32((int) 0, b);
+            ProtoWriter.WriteInt32((int) 0, writer);
             break;
           }
           case ArenaCandidateType.ACT_Random:
           {
-            ProtoWriter.WriteInt32((int) 1, b);
+            ProtoWriter.WriteInt32((int) 1, writer);
             break;
           }
         }
       }
-      if ((a.arena_season_idx != 0))
+      if ((obj.arena_season_idx != 0))
       {
-        ProtoWriter.WriteFieldHeader(34, WireType.Variant, b);
-        ProtoWriter.WriteUInt32((uint) a.arena_season_idx, b);
+        ProtoWriter.WriteFieldHeader(34, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32((uint) obj.arena_season_idx, writer);
       }
-      ProtoWriter.AppendExtensionData(a, b);
+      ProtoWriter.AppendExtensionData(obj, writer);
     }
   }
 }

@@ -11,47 +11,47 @@ namespace Protocol
   {
     /// <summary>
     /// Reads one device-info message field by field until ReadFieldHeader returns zero at the end
-    /// of the message or sub-item. When a is null the object is created on the first field, or at
+    /// of the message or sub-item. When obj is null the object is created on the first field, or at
     /// the end if no fields arrived, so the result is never null.
     /// </summary>
-    private static MsgClientDeviceInfo Read(MsgClientDeviceInfo a, ProtoReader b)
+    private static MsgClientDeviceInfo Read(MsgClientDeviceInfo obj, ProtoReader reader)
     {
       // These locals hold the default enum members until a valid value is read; any number outside
       // the listed cases throws instead of being stored.
       AccountOSType accountOSType = default(AccountOSType);
       AccountMarketType accountMarketType = default(AccountMarketType);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         string str;
         int value;
         switch (num)
         {
           case 1:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
               // NoteObject registers the new instance with the reader before any field is stored
               // in it, keeping reference tracking consistent for this object.
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             // A null string leaves the existing value untouched instead of clearing it.
             if (str != null)
             {
-              a.device = str;
+              obj.device = str;
               continue;
             }
               continue;
           case 2:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            value = b.ReadInt32();
+            value = reader.ReadInt32();
             // Only 1 and 2 are accepted; zero or any other number fails the read.
             switch (value)
             {
@@ -62,33 +62,33 @@ namespace Protocol
                 accountOSType = AccountOSType.AOT_Android;
                 break;
               default:
-                b.ThrowEnumException(typeof (AccountOSType), value);
+                reader.ThrowEnumException(typeof (AccountOSType), value);
                 break;
             }
-            a.os = accountOSType;
+            obj.os = accountOSType;
             continue;
           case 3:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.os_version = str;
+              obj.os_version = str;
               continue;
             }
               continue;
           case 4:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            value = b.ReadInt32();
+            value = reader.ReadInt32();
             // Accepted market numbers are 11, 12, 13 and 31; every other number, zero included,
             // throws.
             switch (value)
@@ -106,139 +106,139 @@ namespace Protocol
                 accountMarketType = AccountMarketType.AMT_Amazon;
                 break;
               default:
-                b.ThrowEnumException(typeof (AccountMarketType), value);
+                reader.ThrowEnumException(typeof (AccountMarketType), value);
                 break;
             }
-            a.market = accountMarketType;
+            obj.market = accountMarketType;
             continue;
           case 5:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.language = str;
+              obj.language = str;
               continue;
             }
               continue;
           case 6:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.country = str;
+              obj.country = str;
               continue;
             }
               continue;
           case 7:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.push_token = str;
+              obj.push_token = str;
               continue;
             }
               continue;
           case 8:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.advertise_id = str;
+              obj.advertise_id = str;
               continue;
             }
               continue;
           case 9:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.string_timezone = str;
+              obj.string_timezone = str;
               continue;
             }
               continue;
           case 10:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            str = b.ReadString();
+            str = reader.ReadString();
             if (str != null)
             {
-              a.enc_market = str;
+              obj.enc_market = str;
               continue;
             }
               continue;
           // Field numbers not handled above are stored as extension data, so they survive a read
           // followed by a write.
           default:
-            if (a == null)
+            if (obj == null)
             {
               MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-              ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-              a = msgClientDeviceInfo;
+              ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+              obj = msgClientDeviceInfo;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
             continue;
         }
       }
       // An empty message still yields a new instance with all fields at their defaults.
-      if (a == null)
+      if (obj == null)
       {
         MsgClientDeviceInfo msgClientDeviceInfo = new MsgClientDeviceInfo();
-        ProtoReader.NoteObject((object) msgClientDeviceInfo, b);
-        a = msgClientDeviceInfo;
+        ProtoReader.NoteObject((object) msgClientDeviceInfo, reader);
+        obj = msgClientDeviceInfo;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Writes a battle reward. Numeric fields equal to zero are skipped, which matches the proto3
     /// convention that a missing scalar reads back as zero.
     /// </summary>
-    private static void Write(MsgColossusBattleReward a, ProtoWriter b)
+    private static void Write(MsgColossusBattleReward obj, ProtoWriter writer)
     {
       // Only the exact type is serialized; a subclass would carry members this writer does not
       // know, so it is rejected instead of being silently truncated.
-      if (a.GetType() != typeof (MsgColossusBattleReward))
+      if (obj.GetType() != typeof (MsgColossusBattleReward))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgColossusBattleReward), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgColossusBattleReward), obj.GetType());
       }
-      uint uid = a.uid;
+      uint uid = obj.uid;
       if (uid != 0U)
       {
         // The uid uses Fixed32, so it always takes four bytes regardless of its size; the reader's
         // ReadUInt32 handles that wire type from the header.
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(uid, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(uid, writer);
       }
-      List<MsgClanRewardProb> reward_probs = a.reward_probs;
+      List<MsgClanRewardProb> reward_probs = obj.reward_probs;
       if (reward_probs != null)
       {
         List<MsgClanRewardProb>.Enumerator enumerator1 = reward_probs.GetEnumerator();
@@ -247,13 +247,13 @@ namespace Protocol
           while (enumerator1.MoveNext())
           {
             MsgClanRewardProb current = enumerator1.Current;
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             // StartSubItem and EndSubItem bracket the nested message so it is written
             // length-prefixed under wire type String; the token must be ended in the same order it
             // was started.
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
-            Serializer.Write(current, b);
-            ProtoWriter.EndSubItem(token, b);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+            Serializer.Write(current, writer);
+            ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -261,7 +261,7 @@ namespace Protocol
           enumerator1.Dispose();
         }
       }
-      List<MsgClanRewardMust> reward_musts = a.reward_musts;
+      List<MsgClanRewardMust> reward_musts = obj.reward_musts;
       if (reward_musts != null)
       {
         List<MsgClanRewardMust>.Enumerator enumerator = reward_musts.GetEnumerator();
@@ -270,10 +270,10 @@ namespace Protocol
           while (enumerator.MoveNext())
           {
             MsgClanRewardMust current = enumerator.Current;
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
-            Serializer.Write(current, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+            Serializer.Write(current, writer);
+            ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -281,160 +281,160 @@ namespace Protocol
           enumerator.Dispose();
         }
       }
-      uint reward_general = a.reward_general;
+      uint reward_general = obj.reward_general;
       if (reward_general != 0U)
       {
         // reward_general is a varint, so small values take fewer bytes, for example 5 takes one
         // byte and 300 takes two.
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteUInt32(reward_general, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(reward_general, writer);
       }
       // Fields kept from an earlier read are written back after the known ones.
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Reads a battle reward; the repeated fields 2 and 3 may each appear in several runs, and
     /// every run appends to the list.
     /// </summary>
-    private static MsgColossusBattleReward Read(MsgColossusBattleReward a, ProtoReader b)
+    private static MsgColossusBattleReward Read(MsgColossusBattleReward obj, ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         List<MsgClanRewardProb> list1;
         SubItemToken subItemToken;
         switch (num)
         {
           case 1:
-            if (a == null)
+            if (obj == null)
             {
               MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-              ProtoReader.NoteObject((object) colossusBattleReward, b);
-              a = colossusBattleReward;
+              ProtoReader.NoteObject((object) colossusBattleReward, reader);
+              obj = colossusBattleReward;
             }
-            uint num1 = b.ReadUInt32();
-            a.uid = num1;
+            uint num1 = reader.ReadUInt32();
+            obj.uid = num1;
             continue;
           case 2:
-            if (a == null)
+            if (obj == null)
             {
               MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-              ProtoReader.NoteObject((object) colossusBattleReward, b);
-              a = colossusBattleReward;
+              ProtoReader.NoteObject((object) colossusBattleReward, reader);
+              obj = colossusBattleReward;
             }
-            list1 = a.reward_probs;
+            list1 = obj.reward_probs;
             if (list1 == null)
               list1 = new List<MsgClanRewardProb>();
-            int fieldNumber1 = b.FieldNumber;
+            int fieldNumber1 = reader.FieldNumber;
             // TryReadFieldHeader consumes the next header only when it carries the same field
             // number, so a run of repeated entries is read without going back through the outer
             // switch.
             do
             {
               List<MsgClanRewardProb> list2 = list1;
-              subItemToken = ProtoReader.StartSubItem(b);
+              subItemToken = ProtoReader.StartSubItem(reader);
               // Each entry is read into a fresh object because null is passed, so entries never
               // share state with each other or with earlier items in the list.
-              MsgClanRewardProb clanRewardProb = Serializer.Read((MsgClanRewardProb) null, b);
-              ProtoReader.EndSubItem(subItemToken, b);
+              MsgClanRewardProb clanRewardProb = Serializer.Read((MsgClanRewardProb) null, reader);
+              ProtoReader.EndSubItem(subItemToken, reader);
               list2.Add(clanRewardProb);
             }
-            while (b.TryReadFieldHeader(fieldNumber1));
+            while (reader.TryReadFieldHeader(fieldNumber1));
             continue;
           case 3:
-            if (a == null)
+            if (obj == null)
             {
               MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-              ProtoReader.NoteObject((object) colossusBattleReward, b);
-              a = colossusBattleReward;
+              ProtoReader.NoteObject((object) colossusBattleReward, reader);
+              obj = colossusBattleReward;
             }
-            List<MsgClanRewardMust> list3 = a.reward_musts;
+            List<MsgClanRewardMust> list3 = obj.reward_musts;
             if (list3 == null)
               list3 = new List<MsgClanRewardMust>();
-            int fieldNumber2 = b.FieldNumber;
+            int fieldNumber2 = reader.FieldNumber;
             do
             {
               List<MsgClanRewardMust> list2 = list3;
-              subItemToken = ProtoReader.StartSubItem(b);
-              MsgClanRewardMust clanRewardMust = Serializer.Read((MsgClanRewardMust) null, b);
-              ProtoReader.EndSubItem(subItemToken, b);
+              subItemToken = ProtoReader.StartSubItem(reader);
+              MsgClanRewardMust clanRewardMust = Serializer.Read((MsgClanRewardMust) null, reader);
+              ProtoReader.EndSubItem(subItemToken, reader);
               list2.Add(clanRewardMust);
             }
-            while (b.TryReadFieldHeader(fieldNumber2));
+            while (reader.TryReadFieldHeader(fieldNumber2));
             continue;
           case 4:
-            if (a == null)
+            if (obj == null)
             {
               MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-              ProtoReader.NoteObject((object) colossusBattleReward, b);
-              a = colossusBattleReward;
+              ProtoReader.NoteObject((object) colossusBattleReward, reader);
+              obj = colossusBattleReward;
             }
-            uint num2 = b.ReadUInt32();
-            a.reward_general = num2;
+            uint num2 = reader.ReadUInt32();
+            obj.reward_general = num2;
             continue;
           default:
-            if (a == null)
+            if (obj == null)
             {
               MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-              ProtoReader.NoteObject((object) colossusBattleReward, b);
-              a = colossusBattleReward;
+              ProtoReader.NoteObject((object) colossusBattleReward, reader);
+              obj = colossusBattleReward;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
             continue;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         MsgColossusBattleReward colossusBattleReward = new MsgColossusBattleReward();
-        ProtoReader.NoteObject((object) colossusBattleReward, b);
-        a = colossusBattleReward;
+        ProtoReader.NoteObject((object) colossusBattleReward, reader);
+        obj = colossusBattleReward;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Writes a contract. Zero numbers, a false flag and a null gift list are all left out, and the
     /// reader gives back the same defaults for them.
     /// </summary>
-    private static void Write(MsgContract a, ProtoWriter b)
+    private static void Write(MsgContract obj, ProtoWriter writer)
     {
-      if (a.GetType() != typeof (MsgContract))
+      if (obj.GetType() != typeof (MsgContract))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContract), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContract), obj.GetType());
       }
-      uint contractorUid = a.contractor_uid;
+      uint contractorUid = obj.contractor_uid;
       if (contractorUid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(contractorUid, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(contractorUid, writer);
       }
-      uint dailyBonusUid = a.daily_bonus_uid;
+      uint dailyBonusUid = obj.daily_bonus_uid;
       if (dailyBonusUid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(dailyBonusUid, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(dailyBonusUid, writer);
       }
-      uint monsterUid = a.monster_uid;
+      uint monsterUid = obj.monster_uid;
       if (monsterUid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(monsterUid, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(monsterUid, writer);
       }
-      int dayCnt = a.day_cnt;
+      int dayCnt = obj.day_cnt;
       if (dayCnt != 0)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-        ProtoWriter.WriteInt32(dayCnt, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(dayCnt, writer);
       }
-      bool done = a.done;
+      bool done = obj.done;
       // A false value is not written; the reader leaves done false when field 5 is absent.
       if (done)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(done, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteBoolean(done, writer);
       }
-      List<MsgUserGift> gift = a.gift;
+      List<MsgUserGift> gift = obj.gift;
       if (gift != null)
       {
         List<MsgUserGift>.Enumerator enumerator = gift.GetEnumerator();
@@ -443,10 +443,10 @@ namespace Protocol
           while (enumerator.MoveNext())
           {
             MsgUserGift current = enumerator.Current;
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
-            Serializer.Write(current, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+            Serializer.Write(current, writer);
+            ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -454,133 +454,133 @@ namespace Protocol
           enumerator.Dispose();
         }
       }
-      MsgContract.Type type = a.type;
+      MsgContract.Type type = obj.type;
       // Default is the default member and is left off the wire; the reader's local defaults to
       // that same member, so a missing field 7 reads back as Default.
       if (type != MsgContract.Type.Default)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         // The values written here must match the cases in Read, which throws on any other number,
         // so adding a member means changing both sides.
         switch (type)
         {
           case MsgContract.Type.Default:
-            ProtoWriter.WriteInt32(0, b);
+            ProtoWriter.WriteInt32(0, writer);
             break;
           case MsgContract.Type.Light:
-            ProtoWriter.WriteInt32(1, b);
+            ProtoWriter.WriteInt32(1, writer);
             break;
           case ((global::Protocol.MsgContract.Type)2):
-            ProtoWriter.WriteInt32(2, b);
+            ProtoWriter.WriteInt32(2, writer);
             break;
           default:
             // A value outside the three defined members fails the whole write instead of sending a
             // number the reader would reject.
-            ProtoWriter.ThrowEnumException(b, (object) type);
+            ProtoWriter.ThrowEnumException(writer, (object) type);
             break;
         }
       }
-      uint lastRewardDate = a.last_reward_date;
+      uint lastRewardDate = obj.last_reward_date;
       if (lastRewardDate != 0U)
       {
-        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-        ProtoWriter.WriteUInt32(lastRewardDate, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteUInt32(lastRewardDate, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Reads a contract; fields may arrive in any order, and a later copy of a scalar field
     /// overwrites the earlier one.
     /// </summary>
-    private static MsgContract Read(MsgContract a, ProtoReader b)
+    private static MsgContract Read(MsgContract obj, ProtoReader reader)
     {
       // Kept outside the loop so it starts at the default member; only a valid field 7 changes it.
       MsgContract.Type type = default(MsgContract.Type);
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           case 1:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            uint num1 = b.ReadUInt32();
-            a.contractor_uid = num1;
+            uint num1 = reader.ReadUInt32();
+            obj.contractor_uid = num1;
             continue;
           case 2:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            uint num2 = b.ReadUInt32();
-            a.daily_bonus_uid = num2;
+            uint num2 = reader.ReadUInt32();
+            obj.daily_bonus_uid = num2;
             continue;
           case 3:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            uint num3 = b.ReadUInt32();
-            a.monster_uid = num3;
+            uint num3 = reader.ReadUInt32();
+            obj.monster_uid = num3;
             continue;
           case 4:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            int num4 = b.ReadInt32();
-            a.day_cnt = num4;
+            int num4 = reader.ReadInt32();
+            obj.day_cnt = num4;
             continue;
           case 5:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            bool flag = b.ReadBoolean();
-            a.done = flag;
+            bool flag = reader.ReadBoolean();
+            obj.done = flag;
             continue;
           case 6:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            List<MsgUserGift> list1 = a.gift;
+            List<MsgUserGift> list1 = obj.gift;
             if (list1 == null)
               list1 = new List<MsgUserGift>();
-            int fieldNumber = b.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
               List<MsgUserGift> list2 = list1;
-              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-              MsgUserGift msgUserGift = Serializer.Read((MsgUserGift) null, b);
-              ProtoReader.EndSubItem(subItemToken, b);
+              SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+              MsgUserGift msgUserGift = Serializer.Read((MsgUserGift) null, reader);
+              ProtoReader.EndSubItem(subItemToken, reader);
               list2.Add(msgUserGift);
             }
-            while (b.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
             continue;
           case 7:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            int value = b.ReadInt32();
+            int value = reader.ReadInt32();
             switch (value)
             {
               case 0:
@@ -595,61 +595,61 @@ namespace Protocol
               default:
                 // ThrowEnumException throws, so an unknown wire value never reaches the assignment
                 // below.
-                b.ThrowEnumException(typeof (MsgContract.Type), value);
+                reader.ThrowEnumException(typeof (MsgContract.Type), value);
                 break;
             }
-            a.type = type;
+            obj.type = type;
             continue;
           case 8:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            uint num5 = b.ReadUInt32();
-            a.last_reward_date = num5;
+            uint num5 = reader.ReadUInt32();
+            obj.last_reward_date = num5;
             continue;
           default:
-            if (a == null)
+            if (obj == null)
             {
               MsgContract msgContract = new MsgContract();
-              ProtoReader.NoteObject((object) msgContract, b);
-              a = msgContract;
+              ProtoReader.NoteObject((object) msgContract, reader);
+              obj = msgContract;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
             continue;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         MsgContract msgContract = new MsgContract();
-        ProtoReader.NoteObject((object) msgContract, b);
-        a = msgContract;
+        ProtoReader.NoteObject((object) msgContract, reader);
+        obj = msgContract;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Writes a standalone status value as field 1; the numbers 0 to 2 must match the cases in the
     /// reader below.
     /// </summary>
-    private static void Write(MsgContract.Status a, ProtoWriter b)
+    private static void Write(MsgContract.Status value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-      switch (a)
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      switch (value)
       {
         case MsgContract.Status.CB_Unavailable:
-          ProtoWriter.WriteInt32(0, b);
+          ProtoWriter.WriteInt32(0, writer);
           break;
         case MsgContract.Status.CB_Available:
-          ProtoWriter.WriteInt32(1, b);
+          ProtoWriter.WriteInt32(1, writer);
           break;
         case MsgContract.Status.CB_OnContract:
-          ProtoWriter.WriteInt32(2, b);
+          ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(b, (object) a);
+          ProtoWriter.ThrowEnumException(writer, (object) value);
           break;
       }
     }
@@ -657,10 +657,10 @@ namespace Protocol
     /// <summary>
     /// Reads a status value; the incoming a is not used, and a number outside 0 to 2 throws.
     /// </summary>
-    private static MsgContract.Status Read(MsgContract.Status a, ProtoReader b)
+    private static MsgContract.Status Read(MsgContract.Status a, ProtoReader reader)
     {
       MsgContract.Status status = default(MsgContract.Status);
-      int value = b.ReadInt32();
+      int value = reader.ReadInt32();
       switch (value)
       {
         case 0:
@@ -673,7 +673,7 @@ namespace Protocol
           status = MsgContract.Status.CB_OnContract;
           break;
         default:
-          b.ThrowEnumException(typeof (MsgContract.Status), value);
+          reader.ThrowEnumException(typeof (MsgContract.Status), value);
           break;
       }
       return status;
@@ -683,22 +683,22 @@ namespace Protocol
     /// Writes a standalone type value as field 1, using the same numbering as field 7 of the
     /// contract.
     /// </summary>
-    private static void Write(MsgContract.Type a, ProtoWriter b)
+    private static void Write(MsgContract.Type value, ProtoWriter writer)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-      switch (a)
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      switch (value)
       {
         case MsgContract.Type.Default:
-          ProtoWriter.WriteInt32(0, b);
+          ProtoWriter.WriteInt32(0, writer);
           break;
         case MsgContract.Type.Light:
-          ProtoWriter.WriteInt32(1, b);
+          ProtoWriter.WriteInt32(1, writer);
           break;
         case ((global::Protocol.MsgContract.Type)2):
-          ProtoWriter.WriteInt32(2, b);
+          ProtoWriter.WriteInt32(2, writer);
           break;
         default:
-          ProtoWriter.ThrowEnumException(b, (object) a);
+          ProtoWriter.ThrowEnumException(writer, (object) value);
           break;
       }
     }
@@ -706,10 +706,10 @@ namespace Protocol
     /// <summary>
     /// Reads a type value; the incoming a is not used, and a number outside 0 to 2 throws.
     /// </summary>
-    private static MsgContract.Type Read(MsgContract.Type a, ProtoReader b)
+    private static MsgContract.Type Read(MsgContract.Type a, ProtoReader reader)
     {
       MsgContract.Type type = default(MsgContract.Type);
-      int value = b.ReadInt32();
+      int value = reader.ReadInt32();
       switch (value)
       {
         case 0:
@@ -722,7 +722,7 @@ namespace Protocol
           type = ((global::Protocol.MsgContract.Type)2);
           break;
         default:
-          b.ThrowEnumException(typeof (MsgContract.Type), value);
+          reader.ThrowEnumException(typeof (MsgContract.Type), value);
           break;
       }
       return type;
@@ -731,55 +731,55 @@ namespace Protocol
     /// <summary>
     /// Writes a contractor; every id and sequence field is Fixed32 and left out when zero.
     /// </summary>
-    private static void Write(MsgContractor a, ProtoWriter b)
+    private static void Write(MsgContractor obj, ProtoWriter writer)
     {
-      if (a.GetType() != typeof (MsgContractor))
+      if (obj.GetType() != typeof (MsgContractor))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractor), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractor), obj.GetType());
       }
-      uint uid = a.uid;
+      uint uid = obj.uid;
       if (uid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(uid, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(uid, writer);
       }
-      uint monsterUid = a.monster_uid;
+      uint monsterUid = obj.monster_uid;
       if (monsterUid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(monsterUid, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(monsterUid, writer);
       }
-      uint startSeq = a.start_seq;
+      uint startSeq = obj.start_seq;
       if (startSeq != 0U)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(startSeq, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(startSeq, writer);
       }
-      uint successSeq = a.success_seq;
+      uint successSeq = obj.success_seq;
       if (successSeq != 0U)
       {
-        ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(successSeq, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(successSeq, writer);
       }
-      uint giftSenderUid = a.gift_sender_uid;
+      uint giftSenderUid = obj.gift_sender_uid;
       if (giftSenderUid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(giftSenderUid, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(giftSenderUid, writer);
       }
-      uint giftTempDaily = a.gift_temp_daily;
+      uint giftTempDaily = obj.gift_temp_daily;
       if (giftTempDaily != 0U)
       {
-        ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(giftTempDaily, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(giftTempDaily, writer);
       }
-      uint giftTempFinal = a.gift_temp_final;
+      uint giftTempFinal = obj.gift_temp_final;
       if (giftTempFinal != 0U)
       {
-        ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(giftTempFinal, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(giftTempFinal, writer);
       }
-      List<uint> monComments = a.mon_comments;
+      List<uint> monComments = obj.mon_comments;
       if (monComments != null)
       {
         List<uint>.Enumerator enumerator = monComments.GetEnumerator();
@@ -790,8 +790,8 @@ namespace Protocol
             uint current = enumerator.Current;
             // Each element gets its own header, so the list goes out unpacked; the reader accepts
             // this and the packed form alike.
-            ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, b);
-            ProtoWriter.WriteUInt32(current, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
+            ProtoWriter.WriteUInt32(current, writer);
           }
         }
         finally
@@ -799,185 +799,185 @@ namespace Protocol
           enumerator.Dispose();
         }
       }
-      string extImg = a.ext_img;
+      string extImg = obj.ext_img;
       // A null and an empty string are both left off the wire, so after a round trip the reader
       // may return either one for this field.
       if (extImg != null && !(extImg == ""))
       {
-        ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-        ProtoWriter.WriteString(extImg, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+        ProtoWriter.WriteString(extImg, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Reads a contractor; field 8 accepts both the packed and the unpacked encoding of the uint
     /// list.
     /// </summary>
-    private static MsgContractor Read(MsgContractor a, ProtoReader b)
+    private static MsgContractor Read(MsgContractor obj, ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           case 1:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num1 = b.ReadUInt32();
-            a.uid = num1;
+            uint num1 = reader.ReadUInt32();
+            obj.uid = num1;
             continue;
           case 2:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num2 = b.ReadUInt32();
-            a.monster_uid = num2;
+            uint num2 = reader.ReadUInt32();
+            obj.monster_uid = num2;
             continue;
           case 3:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num3 = b.ReadUInt32();
-            a.start_seq = num3;
+            uint num3 = reader.ReadUInt32();
+            obj.start_seq = num3;
             continue;
           case 4:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num4 = b.ReadUInt32();
-            a.success_seq = num4;
+            uint num4 = reader.ReadUInt32();
+            obj.success_seq = num4;
             continue;
           case 5:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num5 = b.ReadUInt32();
-            a.gift_sender_uid = num5;
+            uint num5 = reader.ReadUInt32();
+            obj.gift_sender_uid = num5;
             continue;
           case 6:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num6 = b.ReadUInt32();
-            a.gift_temp_daily = num6;
+            uint num6 = reader.ReadUInt32();
+            obj.gift_temp_daily = num6;
             continue;
           case 7:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            uint num7 = b.ReadUInt32();
-            a.gift_temp_final = num7;
+            uint num7 = reader.ReadUInt32();
+            obj.gift_temp_final = num7;
             continue;
           case 8:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            List<uint> list = a.mon_comments;
+            List<uint> list = obj.mon_comments;
             if (list == null)
               list = new List<uint>();
             // A packed field arrives with wire type String as one length-prefixed block of fixed32
             // values; any other wire type means one value per header, so both layouts are accepted
             // for field 8.
-            if (b.WireType != WireType.String)
+            if (reader.WireType != WireType.String)
             {
-              int fieldNumber = b.FieldNumber;
+              int fieldNumber = reader.FieldNumber;
               // Consecutive unpacked entries with the same field number are drained here in one
               // pass; a different field number ends the loop and the outer switch takes over.
               do
               {
-                list.Add(b.ReadUInt32());
+                list.Add(reader.ReadUInt32());
               }
-              while (b.TryReadFieldHeader(fieldNumber));
+              while (reader.TryReadFieldHeader(fieldNumber));
             }
             else
             {
-              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+              SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
               // HasSubValue reports false at the end of the packed block, so an empty block adds
               // nothing and leaves the list as it was.
-              while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+              while (ProtoReader.HasSubValue(WireType.Fixed32, reader))
               {
-                list.Add(b.ReadUInt32());
+                list.Add(reader.ReadUInt32());
               }
-              ProtoReader.EndSubItem(subItemToken, b);
+              ProtoReader.EndSubItem(subItemToken, reader);
             }
             continue;
           case 9:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            string str = b.ReadString();
+            string str = reader.ReadString();
             if (str != null)
             {
-              a.ext_img = str;
+              obj.ext_img = str;
               continue;
             }
               continue;
           default:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractor msgContractor = new MsgContractor();
-              ProtoReader.NoteObject((object) msgContractor, b);
-              a = msgContractor;
+              ProtoReader.NoteObject((object) msgContractor, reader);
+              obj = msgContractor;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
             continue;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         MsgContractor msgContractor = new MsgContractor();
-        ProtoReader.NoteObject((object) msgContractor, b);
-        a = msgContractor;
+        ProtoReader.NoteObject((object) msgContractor, reader);
+        obj = msgContractor;
       }
-      return a;
+      return obj;
     }
 
     /// <summary>
     /// Writes a season with its nested contractors, each written as its own length-prefixed
     /// sub-message.
     /// </summary>
-    private static void Write(MsgContractorSeason a, ProtoWriter b)
+    private static void Write(MsgContractorSeason obj, ProtoWriter writer)
     {
-      if (a.GetType() != typeof (MsgContractorSeason))
+      if (obj.GetType() != typeof (MsgContractorSeason))
       {
-        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractorSeason), a.GetType());
+        TypeModel.ThrowUnexpectedSubtype(typeof (MsgContractorSeason), obj.GetType());
       }
-      uint uid = a.uid;
+      uint uid = obj.uid;
       if (uid != 0U)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-        ProtoWriter.WriteUInt32(uid, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+        ProtoWriter.WriteUInt32(uid, writer);
       }
-      List<MsgContractor> contractors = a.contractors;
+      List<MsgContractor> contractors = obj.contractors;
       if (contractors != null)
       {
         List<MsgContractor>.Enumerator enumerator = contractors.GetEnumerator();
@@ -986,10 +986,10 @@ namespace Protocol
           while (enumerator.MoveNext())
           {
             MsgContractor current = enumerator.Current;
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem((object) current, b);
-            Serializer.Write(current, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object) current, writer);
+            Serializer.Write(current, writer);
+            ProtoWriter.EndSubItem(token, writer);
           }
         }
         finally
@@ -997,90 +997,90 @@ namespace Protocol
           enumerator.Dispose();
         }
       }
-      string extImg = a.ext_img;
+      string extImg = obj.ext_img;
       // An empty image string is not written, the same rule as the contractor's ext_img.
       if (extImg != null && !(extImg == ""))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-        ProtoWriter.WriteString(extImg, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+        ProtoWriter.WriteString(extImg, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) a, b);
+      ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
     }
 
     /// <summary>
     /// Reads a season; contractor entries are read one after another as nested messages, in the
     /// order they appear on the wire.
     /// </summary>
-    private static MsgContractorSeason Read(MsgContractorSeason a, ProtoReader b)
+    private static MsgContractorSeason Read(MsgContractorSeason obj, ProtoReader reader)
     {
       int num;
-      while ((num = b.ReadFieldHeader()) > 0)
+      while ((num = reader.ReadFieldHeader()) > 0)
       {
         switch (num)
         {
           case 1:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractorSeason contractorSeason = new MsgContractorSeason();
-              ProtoReader.NoteObject((object) contractorSeason, b);
-              a = contractorSeason;
+              ProtoReader.NoteObject((object) contractorSeason, reader);
+              obj = contractorSeason;
             }
-            uint num1 = b.ReadUInt32();
-            a.uid = num1;
+            uint num1 = reader.ReadUInt32();
+            obj.uid = num1;
             continue;
           case 2:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractorSeason contractorSeason = new MsgContractorSeason();
-              ProtoReader.NoteObject((object) contractorSeason, b);
-              a = contractorSeason;
+              ProtoReader.NoteObject((object) contractorSeason, reader);
+              obj = contractorSeason;
             }
-            List<MsgContractor> list1 = a.contractors;
+            List<MsgContractor> list1 = obj.contractors;
             if (list1 == null)
               list1 = new List<MsgContractor>();
-            int fieldNumber = b.FieldNumber;
+            int fieldNumber = reader.FieldNumber;
             do
             {
               List<MsgContractor> list2 = list1;
-              SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-              MsgContractor msgContractor = Serializer.Read((MsgContractor) null, b);
-              ProtoReader.EndSubItem(subItemToken, b);
+              SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
+              MsgContractor msgContractor = Serializer.Read((MsgContractor) null, reader);
+              ProtoReader.EndSubItem(subItemToken, reader);
               list2.Add(msgContractor);
             }
-            while (b.TryReadFieldHeader(fieldNumber));
+            while (reader.TryReadFieldHeader(fieldNumber));
             continue;
           case 3:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractorSeason contractorSeason = new MsgContractorSeason();
-              ProtoReader.NoteObject((object) contractorSeason, b);
-              a = contractorSeason;
+              ProtoReader.NoteObject((object) contractorSeason, reader);
+              obj = contractorSeason;
             }
-            string str = b.ReadString();
+            string str = reader.ReadString();
             if (str != null)
             {
-              a.ext_img = str;
+              obj.ext_img = str;
               continue;
             }
               continue;
           default:
-            if (a == null)
+            if (obj == null)
             {
               MsgContractorSeason contractorSeason = new MsgContractorSeason();
-              ProtoReader.NoteObject((object) contractorSeason, b);
-              a = contractorSeason;
+              ProtoReader.NoteObject((object) contractorSeason, reader);
+              obj = contractorSeason;
             }
-            b.AppendExtensionData((IExtensible) a);
+            reader.AppendExtensionData((IExtensible) obj);
             continue;
         }
       }
-      if (a == null)
+      if (obj == null)
       {
         MsgContractorSeason contractorSeason = new MsgContractorSeason();
-        ProtoReader.NoteObject((object) contractorSeason, b);
-        a = contractorSeason;
+        ProtoReader.NoteObject((object) contractorSeason, reader);
+        obj = contractorSeason;
       }
-      return a;
+      return obj;
     }
   }
 }

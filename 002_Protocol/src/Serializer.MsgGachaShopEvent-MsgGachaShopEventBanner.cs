@@ -5,86 +5,86 @@ namespace Protocol
 {
 	public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 	{
-		private static void Write(MsgGachaShopEvent a, ProtoBuf.ProtoWriter b)
+		private static void Write(MsgGachaShopEvent obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted; a derived instance throws instead of being written
 			// with this field layout, since its extra members would be lost.
-			if (a.GetType() != typeof(MsgGachaShopEvent))
+			if (obj.GetType() != typeof(MsgGachaShopEvent))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgGachaShopEvent), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgGachaShopEvent), obj.GetType());
 			}
-			ulong id = a.id;
+			ulong id = obj.id;
 			if (id != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(id, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt64(id, writer);
 			}
-			uint banner_uid = a.banner_uid;
+			uint banner_uid = obj.banner_uid;
 			if (banner_uid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(banner_uid, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(banner_uid, writer);
 			}
-			uint banner_index = a.banner_index;
+			uint banner_index = obj.banner_index;
 			if (banner_index != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(banner_index, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(banner_index, writer);
 			}
-			ulong start_date = a.start_date;
+			ulong start_date = obj.start_date;
 			if (start_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(start_date, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt64(start_date, writer);
 			}
-			ulong end_date = a.end_date;
+			ulong end_date = obj.end_date;
 			if (end_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(end_date, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt64(end_date, writer);
 			}
-			string message = a.message;
+			string message = obj.message;
 			// An empty string is treated like null and omitted, so after a round trip the reader
 			// gets null rather than "".
 			if (message != null && message != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(message, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(message, writer);
 			}
-			MsgGachaShopEvent.GachaShopEventType festival_type = a.festival_type;
+			MsgGachaShopEvent.GachaShopEventType festival_type = obj.festival_type;
 			// Zero is the default kind and is left off the wire, so a reader sees it only by the
 			// field being absent.
 			if (festival_type != (MsgGachaShopEvent.GachaShopEventType)0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				// Only kinds 1 to 3 have a wire value; any other number throws rather than sending
 				// a kind the peer could not read back.
 				if (festival_type == (MsgGachaShopEvent.GachaShopEventType)1)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(1, b);
+					ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				}
 				else if (festival_type == (MsgGachaShopEvent.GachaShopEventType)2)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(2, b);
+					ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				}
 				else if (festival_type == (MsgGachaShopEvent.GachaShopEventType)3)
 				{
-					ProtoBuf.ProtoWriter.WriteInt32(3, b);
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				}
 				else
 				{
 					// A value outside the known kinds stops the whole write, so one bad event
 					// aborts the message instead of being skipped.
-					ProtoBuf.ProtoWriter.ThrowEnumException(b, festival_type);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, festival_type);
 				}
 			}
-			uint random_uid = a.random_uid;
+			uint random_uid = obj.random_uid;
 			if (random_uid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(random_uid, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Fixed32, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(random_uid, writer);
 			}
-			List<uint> monster_uids = a.monster_uids;
+			List<uint> monster_uids = obj.monster_uids;
 			// A null list writes nothing, and an empty list writes nothing too, so the reader
 			// cannot tell them apart.
 			if (monster_uids != null)
@@ -93,54 +93,54 @@ namespace Protocol
 				while (enumerator.MoveNext())
 				{
 					uint current = enumerator.Current;
-					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, b);
-					ProtoBuf.ProtoWriter.WriteUInt32(current, b);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
+					ProtoBuf.ProtoWriter.WriteUInt32(current, writer);
 				}
 			}
-			float rate_val = a.rate_val;
+			float rate_val = obj.rate_val;
 			// A rate of 0 is omitted and reads back as the default; negative zero also compares
 			// equal to 0 and is dropped.
 			if (rate_val != 0f)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, b);
-				ProtoBuf.ProtoWriter.WriteSingle(rate_val, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
+				ProtoBuf.ProtoWriter.WriteSingle(rate_val, writer);
 			}
-			MsgUidAndAmount reward = a.reward;
+			MsgUidAndAmount reward = obj.reward;
 			if (reward != null)
 			{
 				// The reward is nested as a length-prefixed sub-message; StartSubItem and
 				// EndSubItem must enclose exactly the inner Write so the length prefix matches its
 				// bytes.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, b);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, b);
-				Write(reward, b);
-				ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
+				Write(reward, writer);
+				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
-			uint reward_count = a.reward_count;
+			uint reward_count = obj.reward_count;
 			if (reward_count != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(reward_count, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(reward_count, writer);
 			}
-			ulong ticket_sales_start_date = a.ticket_sales_start_date;
+			ulong ticket_sales_start_date = obj.ticket_sales_start_date;
 			if (ticket_sales_start_date != 0uL)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt64(ticket_sales_start_date, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt64(ticket_sales_start_date, writer);
 			}
 			// Fields that Read did not recognise are written back after the known ones, so a
 			// message can pass through this side without losing data added by a newer peer.
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Merges into the given instance when one is passed; fields absent from the stream keep
 		/// their existing values.
 		/// </summary>
-		private static MsgGachaShopEvent Read(MsgGachaShopEvent a, ProtoBuf.ProtoReader b)
+		private static MsgGachaShopEvent Read(MsgGachaShopEvent instance, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
@@ -148,99 +148,99 @@ namespace Protocol
 					// The object is only created once a field arrives and is registered with
 					// NoteObject before being filled, so reference tracking sees it from the
 					// start.
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent, b);
-						a = msgGachaShopEvent;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent, reader);
+						instance = msgGachaShopEvent;
 					}
-					a.id = b.ReadUInt64();
+					instance.id = reader.ReadUInt64();
 					continue;
 				case 2:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent2 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent2, b);
-						a = msgGachaShopEvent2;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent2, reader);
+						instance = msgGachaShopEvent2;
 					}
-					a.banner_uid = b.ReadUInt32();
+					instance.banner_uid = reader.ReadUInt32();
 					continue;
 				case 3:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent3 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent3, b);
-						a = msgGachaShopEvent3;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent3, reader);
+						instance = msgGachaShopEvent3;
 					}
-					a.banner_index = b.ReadUInt32();
+					instance.banner_index = reader.ReadUInt32();
 					continue;
 				case 4:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent4 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent4, b);
-						a = msgGachaShopEvent4;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent4, reader);
+						instance = msgGachaShopEvent4;
 					}
-					a.start_date = b.ReadUInt64();
+					instance.start_date = reader.ReadUInt64();
 					continue;
 				case 5:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent5 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent5, b);
-						a = msgGachaShopEvent5;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent5, reader);
+						instance = msgGachaShopEvent5;
 					}
-					a.end_date = b.ReadUInt64();
+					instance.end_date = reader.ReadUInt64();
 					continue;
 				case 6:
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent6 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent6, b);
-						a = msgGachaShopEvent6;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent6, reader);
+						instance = msgGachaShopEvent6;
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					// A null string never overwrites a message already present on the instance
 					// being merged into.
 					if (text != null)
 					{
-						a.message = text;
+						instance.message = text;
 					}
 					continue;
 				}
 				case 7:
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent7 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent7, b);
-						a = msgGachaShopEvent7;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent7, reader);
+						instance = msgGachaShopEvent7;
 					}
-					MsgGachaShopEvent.GachaShopEventType field = Read((MsgGachaShopEvent.GachaShopEventType)0, b);
-					a.festival_type = field;
+					MsgGachaShopEvent.GachaShopEventType field = Read((MsgGachaShopEvent.GachaShopEventType)0, reader);
+					instance.festival_type = field;
 					continue;
 				}
 				case 8:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent8 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent8, b);
-						a = msgGachaShopEvent8;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent8, reader);
+						instance = msgGachaShopEvent8;
 					}
-					a.random_uid = b.ReadUInt32();
+					instance.random_uid = reader.ReadUInt32();
 					continue;
 				case 9:
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent9 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent9, b);
-						a = msgGachaShopEvent9;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent9, reader);
+						instance = msgGachaShopEvent9;
 					}
 					// The list is created here when the message has none, but it is only filled
 					// locally and is never assigned back to monster_uids.
-					List<uint> list = a.monster_uids;
+					List<uint> list = instance.monster_uids;
 					if (list == null)
 					{
 						list = new List<uint>();
@@ -248,125 +248,125 @@ namespace Protocol
 					// Field 9 may arrive either as repeated Fixed32 entries or as one packed
 					// length-delimited block; both forms add to the same list, so the reader
 					// accepts either encoding.
-					if (b.WireType != ProtoBuf.WireType.String)
+					if (reader.WireType != ProtoBuf.WireType.String)
 					{
-						int fieldNumber = b.FieldNumber;
+						int fieldNumber = reader.FieldNumber;
 						// Consecutive entries with the same field number are drained in one pass;
 						// TryReadFieldHeader stops at the first header with a different number.
 						do
 						{
-							list.Add(b.ReadUInt32());
+							list.Add(reader.ReadUInt32());
 						}
-						while (b.TryReadFieldHeader(fieldNumber));
+						while (reader.TryReadFieldHeader(fieldNumber));
 						continue;
 					}
-					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b))
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, reader))
 					{
-						list.Add(b.ReadUInt32());
+						list.Add(reader.ReadUInt32());
 					}
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					continue;
 				}
 				case 10:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent10 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent10, b);
-						a = msgGachaShopEvent10;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent10, reader);
+						instance = msgGachaShopEvent10;
 					}
-					a.rate_val = b.ReadSingle();
+					instance.rate_val = reader.ReadSingle();
 					continue;
 				case 11:
 				{
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent11 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent11, b);
-						a = msgGachaShopEvent11;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent11, reader);
+						instance = msgGachaShopEvent11;
 					}
-					MsgUidAndAmount obj = a.reward;
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+					MsgUidAndAmount obj = instance.reward;
+					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// The existing reward is passed in, so a repeated field 11 merges into it
 					// rather than replacing it.
-					MsgUidAndAmount msgUidAndAmount = Read(obj, b);
-					ProtoBuf.ProtoReader.EndSubItem(token2, b);
+					MsgUidAndAmount msgUidAndAmount = Read(obj, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token2, reader);
 					MsgUidAndAmount msgUidAndAmount2 = msgUidAndAmount;
 					// A null result leaves the current reward unchanged.
 					if (msgUidAndAmount2 != null)
 					{
-						a.reward = msgUidAndAmount2;
+						instance.reward = msgUidAndAmount2;
 					}
 					continue;
 				}
 				case 12:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent12 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent12, b);
-						a = msgGachaShopEvent12;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent12, reader);
+						instance = msgGachaShopEvent12;
 					}
-					a.reward_count = b.ReadUInt32();
+					instance.reward_count = reader.ReadUInt32();
 					continue;
 				case 13:
-					if (a == null)
+					if (instance == null)
 					{
 						MsgGachaShopEvent msgGachaShopEvent13 = new MsgGachaShopEvent();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent13, b);
-						a = msgGachaShopEvent13;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent13, reader);
+						instance = msgGachaShopEvent13;
 					}
-					a.ticket_sales_start_date = b.ReadUInt64();
+					instance.ticket_sales_start_date = reader.ReadUInt64();
 					continue;
 				}
-				if (a == null)
+				if (instance == null)
 				{
 					MsgGachaShopEvent msgGachaShopEvent14 = new MsgGachaShopEvent();
-					ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent14, b);
-					a = msgGachaShopEvent14;
+					ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent14, reader);
+					instance = msgGachaShopEvent14;
 				}
 				// Field numbers not listed above are kept as extension data for the writer to emit
 				// again.
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(instance);
 			}
 			// An empty stream still yields a new, default-valued instance rather than null.
-			if (a == null)
+			if (instance == null)
 			{
 				MsgGachaShopEvent msgGachaShopEvent15 = new MsgGachaShopEvent();
-				ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent15, b);
-				a = msgGachaShopEvent15;
+				ProtoBuf.ProtoReader.NoteObject(msgGachaShopEvent15, reader);
+				instance = msgGachaShopEvent15;
 			}
-			return a;
+			return instance;
 		}
 
 		/// <summary>
 		/// Writes the kind as field 1 of a standalone message; unlike the field inside an event,
 		/// zero is written explicitly here.
 		/// </summary>
-		private static void Write(MsgGachaShopEvent.GachaShopEventType a, ProtoBuf.ProtoWriter b)
+		private static void Write(MsgGachaShopEvent.GachaShopEventType value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-			if (a == (MsgGachaShopEvent.GachaShopEventType)0)
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			if (value == (MsgGachaShopEvent.GachaShopEventType)0)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(0, b);
+				ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 				return;
 			}
-			if (a == (MsgGachaShopEvent.GachaShopEventType)1)
+			if (value == (MsgGachaShopEvent.GachaShopEventType)1)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				return;
 			}
-			if (a == (MsgGachaShopEvent.GachaShopEventType)2)
+			if (value == (MsgGachaShopEvent.GachaShopEventType)2)
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				return;
 			}
-			if (a != (MsgGachaShopEvent.GachaShopEventType)3)
+			if (value != (MsgGachaShopEvent.GachaShopEventType)3)
 			{
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			}
 			else
 			{
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			}
 		}
 
@@ -374,10 +374,10 @@ namespace Protocol
 		/// The incoming value is ignored; the result comes only from the stream, and an unknown
 		/// number throws rather than being cast through.
 		/// </summary>
-		private static MsgGachaShopEvent.GachaShopEventType Read(MsgGachaShopEvent.GachaShopEventType a, ProtoBuf.ProtoReader b)
+		private static MsgGachaShopEvent.GachaShopEventType Read(MsgGachaShopEvent.GachaShopEventType a, ProtoBuf.ProtoReader reader)
 		{
 			MsgGachaShopEvent.GachaShopEventType result = default(MsgGachaShopEvent.GachaShopEventType);
-			int value = b.ReadInt32();
+			int value = reader.ReadInt32();
 			switch (value)
 			{
 			case 0:
@@ -393,94 +393,94 @@ namespace Protocol
 				result = (MsgGachaShopEvent.GachaShopEventType)3;
 				break;
 			default:
-				b.ThrowEnumException(typeof(MsgGachaShopEvent.GachaShopEventType), value);
+				reader.ThrowEnumException(typeof(MsgGachaShopEvent.GachaShopEventType), value);
 				break;
 			}
 			return result;
 		}
 
-		private static void Write(MsgGachaShopEventBanner a, ProtoBuf.ProtoWriter b)
+		private static void Write(MsgGachaShopEventBanner obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Same exact-type rule as for events: a subclass is rejected.
-			if (a.GetType() != typeof(MsgGachaShopEventBanner))
+			if (obj.GetType() != typeof(MsgGachaShopEventBanner))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgGachaShopEventBanner), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MsgGachaShopEventBanner), obj.GetType());
 			}
-			uint uid = a.uid;
+			uint uid = obj.uid;
 			if (uid != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(uid, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(uid, writer);
 			}
-			uint index = a.index;
+			uint index = obj.index;
 			if (index != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(index, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(index, writer);
 			}
-			uint event_title = a.event_title;
+			uint event_title = obj.event_title;
 			if (event_title != 0u)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, b);
-				ProtoBuf.ProtoWriter.WriteUInt32(event_title, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+				ProtoBuf.ProtoWriter.WriteUInt32(event_title, writer);
 			}
 			// Unknown banner fields are written back as well, keeping forward compatibility.
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Follows the same merge, lazy-creation and unknown-field rules as the event reader.
 		/// </summary>
-		private static MsgGachaShopEventBanner Read(MsgGachaShopEventBanner a, ProtoBuf.ProtoReader b)
+		private static MsgGachaShopEventBanner Read(MsgGachaShopEventBanner obj, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
-					if (a == null)
+					if (obj == null)
 					{
 						MsgGachaShopEventBanner msgGachaShopEventBanner = new MsgGachaShopEventBanner();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner, b);
-						a = msgGachaShopEventBanner;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner, reader);
+						obj = msgGachaShopEventBanner;
 					}
-					a.uid = b.ReadUInt32();
+					obj.uid = reader.ReadUInt32();
 					continue;
 				case 2:
-					if (a == null)
+					if (obj == null)
 					{
 						MsgGachaShopEventBanner msgGachaShopEventBanner2 = new MsgGachaShopEventBanner();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner2, b);
-						a = msgGachaShopEventBanner2;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner2, reader);
+						obj = msgGachaShopEventBanner2;
 					}
-					a.index = b.ReadUInt32();
+					obj.index = reader.ReadUInt32();
 					continue;
 				case 3:
-					if (a == null)
+					if (obj == null)
 					{
 						MsgGachaShopEventBanner msgGachaShopEventBanner3 = new MsgGachaShopEventBanner();
-						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner3, b);
-						a = msgGachaShopEventBanner3;
+						ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner3, reader);
+						obj = msgGachaShopEventBanner3;
 					}
-					a.event_title = b.ReadUInt32();
+					obj.event_title = reader.ReadUInt32();
 					continue;
 				}
-				if (a == null)
+				if (obj == null)
 				{
 					MsgGachaShopEventBanner msgGachaShopEventBanner4 = new MsgGachaShopEventBanner();
-					ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner4, b);
-					a = msgGachaShopEventBanner4;
+					ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner4, reader);
+					obj = msgGachaShopEventBanner4;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				MsgGachaShopEventBanner msgGachaShopEventBanner5 = new MsgGachaShopEventBanner();
-				ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner5, b);
-				a = msgGachaShopEventBanner5;
+				ProtoBuf.ProtoReader.NoteObject(msgGachaShopEventBanner5, reader);
+				obj = msgGachaShopEventBanner5;
 			}
-			return a;
+			return obj;
 		}
 	}
 }

@@ -17,21 +17,15 @@ namespace Protocol {
             // which ends the loop.
             while ((num = source.ReadFieldHeader()) > 0) {
                 ulong num2;
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = num == 3;
-                        if (!flag3) {
-                            bool flag4 = num == 4;
-                            if (!flag4) {
-                                bool flag5 = num == 5;
-                                if (!flag5) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (num != 3) {
+                            if (num != 4) {
+                                if (num != 5) {
                                     // The instance is created lazily, on the first field of any
                                     // kind. A caller-supplied instance is reused, and fields read
                                     // later overwrite its values.
-                                    bool flag6 = instance == null;
-                                    if (flag6) {
+                                    if (instance == null) {
                                         Protocol.MsgUserShip instance2 = new Protocol.MsgUserShip();
                                         // NoteObject registers the new object with the reader
                                         // before any field is stored, so the reader's object
@@ -44,8 +38,7 @@ namespace Protocol {
                                     // survive a round trip.
                                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                                 } else {
-                                    bool flag7 = instance == null;
-                                    if (flag7) {
+                                    if (instance == null) {
                                         Protocol.MsgUserShip instance3 = new Protocol.MsgUserShip();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                                         instance = instance3;
@@ -53,14 +46,12 @@ namespace Protocol {
                                     string text = source.ReadString();
                                     // The name is assigned only when a string was actually read,
                                     // so a null result leaves any existing name in place.
-                                    bool flag8 = text != null;
-                                    if (flag8) {
+                                    if (text != null) {
                                         instance.name = text;
                                     }
                                 }
                             } else {
-                                bool flag9 = instance == null;
-                                if (flag9) {
+                                if (instance == null) {
                                     Protocol.MsgUserShip instance4 = new Protocol.MsgUserShip();
                                     ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                                     instance = instance4;
@@ -71,8 +62,7 @@ namespace Protocol {
                                 instance.shop_item_uid = num3;
                             }
                         } else {
-                            bool flag10 = instance == null;
-                            if (flag10) {
+                            if (instance == null) {
                                 Protocol.MsgUserShip instance5 = new Protocol.MsgUserShip();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                                 instance = instance5;
@@ -81,8 +71,7 @@ namespace Protocol {
                             instance.expire_date = num2;
                         }
                     } else {
-                        bool flag11 = instance == null;
-                        if (flag11) {
+                        if (instance == null) {
                             Protocol.MsgUserShip instance6 = new Protocol.MsgUserShip();
                             ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
                             instance = instance6;
@@ -113,8 +102,7 @@ namespace Protocol {
                         instance.ship_type = item;
                     }
                 } else {
-                    bool flag15 = instance == null;
-                    if (flag15) {
+                    if (instance == null) {
                         Protocol.MsgUserShip msgUserShip = new Protocol.MsgUserShip();
                         ProtoBuf.ProtoReader.NoteObject((object) msgUserShip, source);
                         instance = msgUserShip;
@@ -125,8 +113,7 @@ namespace Protocol {
             }
             // A message with no fields at all still returns a new, registered instance, never
             // null.
-            bool flag16 = instance == null;
-            if (flag16) {
+            if (instance == null) {
                 Protocol.MsgUserShip msgUserShip2 = new Protocol.MsgUserShip();
                 ProtoBuf.ProtoReader.NoteObject((object) msgUserShip2, source);
                 instance = msgUserShip2;
@@ -141,16 +128,14 @@ namespace Protocol {
         private static void Write(Protocol.MsgUserShipModuleUpgrade instance, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is written. A subclass would carry members this method does not
             // know, so it is rejected with an exception instead of being partly serialized.
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserShipModuleUpgrade);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserShipModuleUpgrade)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserShipModuleUpgrade), instance.GetType());
             }
             Protocol.ShipModuleType module_type = instance.module_type;
             // 1 is the value treated as default and is never written. A hull module therefore
             // produces no field 1 at all. The reader then leaves module_type as a new instance
             // already has it.
-            bool flag2 = module_type != (Protocol.ShipModuleType) 1;
-            if (flag2) {
+            if (module_type != (Protocol.ShipModuleType) 1) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Only 2–5 can reach this switch. Any value outside 1–5, including 0, throws here
                 // rather than writing an unknown number.
@@ -178,14 +163,12 @@ namespace Protocol {
             // Zero is the default and is skipped. A level of 0 and a missing field read back the
             // same.
             uint level = instance.level;
-            bool flag3 = level > 0u;
-            if (flag3) {
+            if (level > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(level, dest);
             }
             uint exp = instance.exp;
-            bool flag4 = exp > 0u;
-            if (flag4) {
+            if (exp > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(exp, dest);
             }
@@ -205,22 +188,17 @@ namespace Protocol {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = num == 3;
-                        if (!flag3) {
-                            bool flag4 = instance == null;
-                            if (flag4) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (num != 3) {
+                            if (instance == null) {
                                 Protocol.MsgUserShipModuleUpgrade instance2 = new Protocol.MsgUserShipModuleUpgrade();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                                 instance = instance2;
                             }
                             source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                         } else {
-                            bool flag5 = instance == null;
-                            if (flag5) {
+                            if (instance == null) {
                                 Protocol.MsgUserShipModuleUpgrade instance3 = new Protocol.MsgUserShipModuleUpgrade();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                                 instance = instance3;
@@ -229,8 +207,7 @@ namespace Protocol {
                             instance.exp = num2;
                         }
                     } else {
-                        bool flag6 = instance == null;
-                        if (flag6) {
+                        if (instance == null) {
                             Protocol.MsgUserShipModuleUpgrade instance4 = new Protocol.MsgUserShipModuleUpgrade();
                             ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                             instance = instance4;
@@ -239,8 +216,7 @@ namespace Protocol {
                         instance.level = num2;
                     }
                 } else {
-                    bool flag7 = instance == null;
-                    if (flag7) {
+                    if (instance == null) {
                         Protocol.MsgUserShipModuleUpgrade instance5 = new Protocol.MsgUserShipModuleUpgrade();
                         ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                         instance = instance5;
@@ -271,8 +247,7 @@ namespace Protocol {
                     instance.module_type = module_type;
                 }
             }
-            bool flag11 = instance == null;
-            if (flag11) {
+            if (instance == null) {
                 Protocol.MsgUserShipModuleUpgrade instance6 = new Protocol.MsgUserShipModuleUpgrade();
                 ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
                 instance = instance6;
@@ -284,13 +259,11 @@ namespace Protocol {
         /// Writes the bundle uid as Fixed32 and left_count as a varint. Both are skipped at 0.
         /// </summary>
         private static void Write(Protocol.MsgUserShopItemBundle instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserShopItemBundle);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserShopItemBundle)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserShopItemBundle), instance.GetType());
             }
             uint shop_item_uid = instance.shop_item_uid;
-            bool flag2 = shop_item_uid > 0u;
-            if (flag2) {
+            if (shop_item_uid > 0u) {
                 // The uid goes out as Fixed32, always 4 bytes, where a varint would take 1–5. For
                 // example, 300 costs 4 bytes here, against 2 as a varint. The header byte is (1 <<
                 // 3) | 5 = 0x0D. Zero is omitted entirely.
@@ -298,8 +271,7 @@ namespace Protocol {
                 ProtoBuf.ProtoWriter.WriteUInt32(shop_item_uid, dest);
             }
             uint left_count = instance.left_count;
-            bool flag3 = left_count > 0u;
-            if (flag3) {
+            if (left_count > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(left_count, dest);
             }
@@ -313,20 +285,16 @@ namespace Protocol {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
                 uint num2;
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = instance == null;
-                        if (flag3) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (instance == null) {
                             Protocol.MsgUserShopItemBundle instance2 = new Protocol.MsgUserShopItemBundle();
                             ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                             instance = instance2;
                         }
                         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                     } else {
-                        bool flag4 = instance == null;
-                        if (flag4) {
+                        if (instance == null) {
                             Protocol.MsgUserShopItemBundle instance3 = new Protocol.MsgUserShopItemBundle();
                             ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                             instance = instance3;
@@ -335,8 +303,7 @@ namespace Protocol {
                         instance.left_count = num2;
                     }
                 } else {
-                    bool flag5 = instance == null;
-                    if (flag5) {
+                    if (instance == null) {
                         Protocol.MsgUserShopItemBundle instance4 = new Protocol.MsgUserShopItemBundle();
                         ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                         instance = instance4;
@@ -347,8 +314,7 @@ namespace Protocol {
                     instance.shop_item_uid = num2;
                 }
             }
-            bool flag6 = instance == null;
-            if (flag6) {
+            if (instance == null) {
                 Protocol.MsgUserShopItemBundle instance5 = new Protocol.MsgUserShopItemBundle();
                 ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                 instance = instance5;
@@ -360,13 +326,11 @@ namespace Protocol {
         /// Writes item_uid as Fixed32 and meta as a length-delimited string.
         /// </summary>
         private static void Write(Protocol.MsgUserShopMeta instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserShopMeta);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserShopMeta)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserShopMeta), instance.GetType());
             }
             uint item_uid = instance.item_uid;
-            bool flag2 = item_uid > 0u;
-            if (flag2) {
+            if (item_uid > 0u) {
                 // Like the bundle uid, item_uid is sent as Fixed32, always 4 bytes for any
                 // non-zero value.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
@@ -375,8 +339,7 @@ namespace Protocol {
             string meta = instance.meta;
             // Null and empty strings are both treated as absent, so an empty meta is never
             // written.
-            bool flag3 = meta != null && meta != "";
-            if (flag3) {
+            if (meta != null && meta != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 ProtoBuf.ProtoWriter.WriteString(meta, dest);
             }
@@ -386,20 +349,16 @@ namespace Protocol {
         private static Protocol.MsgUserShopMeta Read(Protocol.MsgUserShopMeta instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = instance == null;
-                        if (flag3) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (instance == null) {
                             Protocol.MsgUserShopMeta instance2 = new Protocol.MsgUserShopMeta();
                             ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                             instance = instance2;
                         }
                         source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                     } else {
-                        bool flag4 = instance == null;
-                        if (flag4) {
+                        if (instance == null) {
                             Protocol.MsgUserShopMeta instance3 = new Protocol.MsgUserShopMeta();
                             ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                             instance = instance3;
@@ -407,14 +366,12 @@ namespace Protocol {
                         string text = source.ReadString();
                         // Only a non-null string is stored. A zero-length string on the wire sets
                         // meta to empty.
-                        bool flag5 = text != null;
-                        if (flag5) {
+                        if (text != null) {
                             instance.meta = text;
                         }
                     }
                 } else {
-                    bool flag6 = instance == null;
-                    if (flag6) {
+                    if (instance == null) {
                         Protocol.MsgUserShopMeta instance4 = new Protocol.MsgUserShopMeta();
                         ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                         instance = instance4;
@@ -425,8 +382,7 @@ namespace Protocol {
                     instance.item_uid = num2;
                 }
             }
-            bool flag7 = instance == null;
-            if (flag7) {
+            if (instance == null) {
                 Protocol.MsgUserShopMeta instance5 = new Protocol.MsgUserShopMeta();
                 ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                 instance = instance5;
@@ -438,13 +394,11 @@ namespace Protocol {
         /// Writes the monster uid list unpacked, one header per element.
         /// </summary>
         private static void Write(Protocol.MsgUserSkillBookSelectionSlot instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserSkillBookSelectionSlot);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserSkillBookSelectionSlot)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserSkillBookSelectionSlot), instance.GetType());
             }
             scg::List<uint> monster_uids = instance.monster_uids;
-            bool flag2 = monster_uids != null;
-            if (flag2) {
+            if (monster_uids != null) {
                 scg::List<uint>.Enumerator enumerator = monster_uids.GetEnumerator();
                 while (enumerator.MoveNext()) {
                     uint current = enumerator.Current;
@@ -463,33 +417,28 @@ namespace Protocol {
         private static Protocol.MsgUserSkillBookSelectionSlot Read(Protocol.MsgUserSkillBookSelectionSlot instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = instance == null;
-                    if (flag2) {
+                if (num != 1) {
+                    if (instance == null) {
                         Protocol.MsgUserSkillBookSelectionSlot instance2 = new Protocol.MsgUserSkillBookSelectionSlot();
                         ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                         instance = instance2;
                     }
                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 } else {
-                    bool flag3 = instance == null;
-                    if (flag3) {
+                    if (instance == null) {
                         Protocol.MsgUserSkillBookSelectionSlot instance3 = new Protocol.MsgUserSkillBookSelectionSlot();
                         ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                         instance = instance3;
                     }
                     scg::List<uint> list = instance.monster_uids;
-                    bool flag4 = list == null;
-                    if (flag4) {
+                    if (list == null) {
                         // A null monster_uids list is replaced by a new local list here.
                         list = new scg::List<uint>();
                     }
                     // Repeated uints may arrive in either of two encodings, and both are accepted.
                     // A length-delimited header (WireType.String) means a packed run of varints.
                     // Any other wire type means one value per header.
-                    bool flag5 = source.WireType != ProtoBuf.WireType.String;
-                    if (flag5) {
+                    if (source.WireType != ProtoBuf.WireType.String) {
                         // This is the unpacked form. The first value's header is already consumed,
                         // so read it, then keep reading while the next header repeats the same
                         // field number. A different field number leaves that header for the outer
@@ -509,8 +458,7 @@ namespace Protocol {
                     }
                 }
             }
-            bool flag6 = instance == null;
-            if (flag6) {
+            if (instance == null) {
                 Protocol.MsgUserSkillBookSelectionSlot instance4 = new Protocol.MsgUserSkillBookSelectionSlot();
                 ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                 instance = instance4;
@@ -522,13 +470,11 @@ namespace Protocol {
         /// Writes each selection slot as a nested, length-prefixed message.
         /// </summary>
         private static void Write(Protocol.MsgUserSkillBookSelectionSlotList instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserSkillBookSelectionSlotList);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserSkillBookSelectionSlotList)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserSkillBookSelectionSlotList), instance.GetType());
             }
             scg::List<Protocol.MsgUserSkillBookSelectionSlot> selection_slots = instance.selection_slots;
-            bool flag2 = selection_slots != null;
-            if (flag2) {
+            if (selection_slots != null) {
                 scg::List<Protocol.MsgUserSkillBookSelectionSlot>.Enumerator enumerator = selection_slots.GetEnumerator();
                 while (enumerator.MoveNext()) {
                     Protocol.MsgUserSkillBookSelectionSlot current = enumerator.Current;
@@ -550,25 +496,21 @@ namespace Protocol {
         private static Protocol.MsgUserSkillBookSelectionSlotList Read(Protocol.MsgUserSkillBookSelectionSlotList instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = instance == null;
-                    if (flag2) {
+                if (num != 1) {
+                    if (instance == null) {
                         Protocol.MsgUserSkillBookSelectionSlotList instance2 = new Protocol.MsgUserSkillBookSelectionSlotList();
                         ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                         instance = instance2;
                     }
                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                 } else {
-                    bool flag3 = instance == null;
-                    if (flag3) {
+                    if (instance == null) {
                         Protocol.MsgUserSkillBookSelectionSlotList instance3 = new Protocol.MsgUserSkillBookSelectionSlotList();
                         ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                         instance = instance3;
                     }
                     scg::List<Protocol.MsgUserSkillBookSelectionSlot> list = instance.selection_slots;
-                    bool flag4 = list == null;
-                    if (flag4) {
+                    if (list == null) {
                         // A null selection_slots list is replaced by a new local list here.
                         list = new scg::List<Protocol.MsgUserSkillBookSelectionSlot>();
                     }
@@ -586,8 +528,7 @@ namespace Protocol {
                     } while (source.TryReadFieldHeader(num));
                 }
             }
-            bool flag5 = instance == null;
-            if (flag5) {
+            if (instance == null) {
                 Protocol.MsgUserSkillBookSelectionSlotList instance4 = new Protocol.MsgUserSkillBookSelectionSlotList();
                 ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                 instance = instance4;
@@ -600,41 +541,35 @@ namespace Protocol {
         /// default, which is 0 for all of them.
         /// </summary>
         private static void Write(Protocol.MsgUserStorage instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserStorage);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserStorage)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserStorage), instance.GetType());
             }
             ulong user_id = instance.user_id;
             // Zero is skipped. Values are varints, so 300 takes 2 bytes (0xAC 0x02) and large ids
             // up to 10.
-            bool flag2 = user_id > 0UL;
-            if (flag2) {
+            if (user_id > 0UL) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(user_id, dest);
             }
             uint monster_storage1_cnt = instance.monster_storage1_cnt;
-            bool flag3 = monster_storage1_cnt > 0u;
-            if (flag3) {
+            if (monster_storage1_cnt > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(monster_storage1_cnt, dest);
             }
             uint monster_storage2_cnt = instance.monster_storage2_cnt;
-            bool flag4 = monster_storage2_cnt > 0u;
-            if (flag4) {
+            if (monster_storage2_cnt > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(monster_storage2_cnt, dest);
             }
             uint monster_storage3_cnt = instance.monster_storage3_cnt;
-            bool flag5 = monster_storage3_cnt > 0u;
-            if (flag5) {
+            if (monster_storage3_cnt > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(monster_storage3_cnt, dest);
             }
             Protocol.ShipLobbyType selected_ship = instance.selected_ship;
             // 0 is the default and is skipped. Any other value outside 2–5 throws in the switch
             // instead of being written.
-            bool flag6 = selected_ship != (Protocol.ShipLobbyType) 0;
-            if (flag6) {
+            if (selected_ship != (Protocol.ShipLobbyType) 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 switch (selected_ship) {
                     case (Protocol.ShipLobbyType) 0:
@@ -669,26 +604,19 @@ namespace Protocol {
             Protocol.ShipLobbyType item = default(Protocol.ShipLobbyType);
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = num == 3;
-                        if (!flag3) {
-                            bool flag4 = num == 4;
-                            if (!flag4) {
-                                bool flag5 = num == 5;
-                                if (!flag5) {
-                                    bool flag6 = instance == null;
-                                    if (flag6) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (num != 3) {
+                            if (num != 4) {
+                                if (num != 5) {
+                                    if (instance == null) {
                                         Protocol.MsgUserStorage msgUserStorage = new Protocol.MsgUserStorage();
                                         ProtoBuf.ProtoReader.NoteObject((object) msgUserStorage, source);
                                         instance = msgUserStorage;
                                     }
                                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                                 } else {
-                                    bool flag7 = instance == null;
-                                    if (flag7) {
+                                    if (instance == null) {
                                         Protocol.MsgUserStorage instance2 = new Protocol.MsgUserStorage();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                                         instance = instance2;
@@ -719,8 +647,7 @@ namespace Protocol {
                                     instance.selected_ship = item;
                                 }
                             } else {
-                                bool flag11 = instance == null;
-                                if (flag11) {
+                                if (instance == null) {
                                     Protocol.MsgUserStorage instance3 = new Protocol.MsgUserStorage();
                                     ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                                     instance = instance3;
@@ -729,8 +656,7 @@ namespace Protocol {
                                 instance.monster_storage3_cnt = num3;
                             }
                         } else {
-                            bool flag12 = instance == null;
-                            if (flag12) {
+                            if (instance == null) {
                                 Protocol.MsgUserStorage instance4 = new Protocol.MsgUserStorage();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                                 instance = instance4;
@@ -739,8 +665,7 @@ namespace Protocol {
                             instance.monster_storage2_cnt = num3;
                         }
                     } else {
-                        bool flag13 = instance == null;
-                        if (flag13) {
+                        if (instance == null) {
                             Protocol.MsgUserStorage instance5 = new Protocol.MsgUserStorage();
                             ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                             instance = instance5;
@@ -749,8 +674,7 @@ namespace Protocol {
                         instance.monster_storage1_cnt = num3;
                     }
                 } else {
-                    bool flag14 = instance == null;
-                    if (flag14) {
+                    if (instance == null) {
                         Protocol.MsgUserStorage msgUserStorage2 = new Protocol.MsgUserStorage();
                         ProtoBuf.ProtoReader.NoteObject((object) msgUserStorage2, source);
                         instance = msgUserStorage2;
@@ -759,8 +683,7 @@ namespace Protocol {
                     instance.user_id = num4;
                 }
             }
-            bool flag15 = instance == null;
-            if (flag15) {
+            if (instance == null) {
                 Protocol.MsgUserStorage msgUserStorage3 = new Protocol.MsgUserStorage();
                 ProtoBuf.ProtoReader.NoteObject((object) msgUserStorage3, source);
                 instance = msgUserStorage3;
@@ -772,37 +695,31 @@ namespace Protocol {
         /// Writes five unsigned fields, each omitted when 0.
         /// </summary>
         private static void Write(Protocol.MsgUserSummonMonster instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserSummonMonster);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserSummonMonster)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserSummonMonster), instance.GetType());
             }
             ulong user_id = instance.user_id;
-            bool flag2 = user_id > 0UL;
-            if (flag2) {
+            if (user_id > 0UL) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(user_id, dest);
             }
             uint summon_uid = instance.summon_uid;
-            bool flag3 = summon_uid > 0u;
-            if (flag3) {
+            if (summon_uid > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(summon_uid, dest);
             }
             uint summon_monster_uid = instance.summon_monster_uid;
-            bool flag4 = summon_monster_uid > 0u;
-            if (flag4) {
+            if (summon_monster_uid > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(summon_monster_uid, dest);
             }
             uint summon_count = instance.summon_count;
-            bool flag5 = summon_count > 0u;
-            if (flag5) {
+            if (summon_count > 0u) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(summon_count, dest);
             }
             ulong update_date = instance.update_date;
-            bool flag6 = update_date > 0UL;
-            if (flag6) {
+            if (update_date > 0UL) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(update_date, dest);
             }
@@ -816,26 +733,19 @@ namespace Protocol {
         private static Protocol.MsgUserSummonMonster Read(Protocol.MsgUserSummonMonster instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = num == 3;
-                        if (!flag3) {
-                            bool flag4 = num == 4;
-                            if (!flag4) {
-                                bool flag5 = num == 5;
-                                if (!flag5) {
-                                    bool flag6 = instance == null;
-                                    if (flag6) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (num != 3) {
+                            if (num != 4) {
+                                if (num != 5) {
+                                    if (instance == null) {
                                         Protocol.MsgUserSummonMonster instance2 = new Protocol.MsgUserSummonMonster();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                                         instance = instance2;
                                     }
                                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                                 } else {
-                                    bool flag7 = instance == null;
-                                    if (flag7) {
+                                    if (instance == null) {
                                         Protocol.MsgUserSummonMonster instance3 = new Protocol.MsgUserSummonMonster();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                                         instance = instance3;
@@ -844,8 +754,7 @@ namespace Protocol {
                                     instance.update_date = num2;
                                 }
                             } else {
-                                bool flag8 = instance == null;
-                                if (flag8) {
+                                if (instance == null) {
                                     Protocol.MsgUserSummonMonster instance4 = new Protocol.MsgUserSummonMonster();
                                     ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                                     instance = instance4;
@@ -854,8 +763,7 @@ namespace Protocol {
                                 instance.summon_count = num3;
                             }
                         } else {
-                            bool flag9 = instance == null;
-                            if (flag9) {
+                            if (instance == null) {
                                 Protocol.MsgUserSummonMonster instance5 = new Protocol.MsgUserSummonMonster();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                                 instance = instance5;
@@ -864,8 +772,7 @@ namespace Protocol {
                             instance.summon_monster_uid = num3;
                         }
                     } else {
-                        bool flag10 = instance == null;
-                        if (flag10) {
+                        if (instance == null) {
                             Protocol.MsgUserSummonMonster instance6 = new Protocol.MsgUserSummonMonster();
                             ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
                             instance = instance6;
@@ -874,8 +781,7 @@ namespace Protocol {
                         instance.summon_uid = num3;
                     }
                 } else {
-                    bool flag11 = instance == null;
-                    if (flag11) {
+                    if (instance == null) {
                         Protocol.MsgUserSummonMonster instance7 = new Protocol.MsgUserSummonMonster();
                         ProtoBuf.ProtoReader.NoteObject((object) instance7, source);
                         instance = instance7;
@@ -884,8 +790,7 @@ namespace Protocol {
                     instance.user_id = num4;
                 }
             }
-            bool flag12 = instance == null;
-            if (flag12) {
+            if (instance == null) {
                 Protocol.MsgUserSummonMonster instance8 = new Protocol.MsgUserSummonMonster();
                 ProtoBuf.ProtoReader.NoteObject((object) instance8, source);
                 instance = instance8;
@@ -898,42 +803,36 @@ namespace Protocol {
         /// signed fields are skipped only when exactly 0.
         /// </summary>
         private static void Write(Protocol.MsgUserSuperEvolutionFestival instance, ProtoBuf.ProtoWriter dest) {
-            bool flag = instance.GetType() != typeof(Protocol.MsgUserSuperEvolutionFestival);
-            if (flag) {
+            if (instance.GetType() != typeof(Protocol.MsgUserSuperEvolutionFestival)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MsgUserSuperEvolutionFestival), instance.GetType());
             }
             ulong festival_id = instance.festival_id;
-            bool flag2 = festival_id > 0UL;
-            if (flag2) {
+            if (festival_id > 0UL) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(festival_id, dest);
             }
             int receive_share_reward_idx = instance.receive_share_reward_idx;
-            bool flag3 = receive_share_reward_idx != 0;
-            if (flag3) {
+            if (receive_share_reward_idx != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // Any non-zero value is written, negative ones included. A negative int32 is
                 // sign-extended to a 64-bit varint, so -1 costs 10 bytes while 1 costs 1.
                 ProtoBuf.ProtoWriter.WriteInt32(receive_share_reward_idx, dest);
             }
             int receive_wish_reward_idx = instance.receive_wish_reward_idx;
-            bool flag4 = receive_wish_reward_idx != 0;
-            if (flag4) {
+            if (receive_wish_reward_idx != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 // As with field 2, a negative index is written as a 10-byte varint and zero is
                 // omitted.
                 ProtoBuf.ProtoWriter.WriteInt32(receive_wish_reward_idx, dest);
             }
             int receive_super_evolution_reward_state = instance.receive_super_evolution_reward_state;
-            bool flag5 = receive_super_evolution_reward_state != 0;
-            if (flag5) {
+            if (receive_super_evolution_reward_state != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 // The state is a signed int; only 0 is skipped, so negative states still go out.
                 ProtoBuf.ProtoWriter.WriteInt32(receive_super_evolution_reward_state, dest);
             }
             ulong bonus_server_date = instance.bonus_server_date;
-            bool flag6 = bonus_server_date > 0UL;
-            if (flag6) {
+            if (bonus_server_date > 0UL) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt64(bonus_server_date, dest);
             }
@@ -947,26 +846,19 @@ namespace Protocol {
         private static Protocol.MsgUserSuperEvolutionFestival Read(Protocol.MsgUserSuperEvolutionFestival instance, ProtoBuf.ProtoReader source) {
             int num;
             while ((num = source.ReadFieldHeader()) > 0) {
-                bool flag = num == 1;
-                if (!flag) {
-                    bool flag2 = num == 2;
-                    if (!flag2) {
-                        bool flag3 = num == 3;
-                        if (!flag3) {
-                            bool flag4 = num == 4;
-                            if (!flag4) {
-                                bool flag5 = num == 5;
-                                if (!flag5) {
-                                    bool flag6 = instance == null;
-                                    if (flag6) {
+                if (num != 1) {
+                    if (num != 2) {
+                        if (num != 3) {
+                            if (num != 4) {
+                                if (num != 5) {
+                                    if (instance == null) {
                                         Protocol.MsgUserSuperEvolutionFestival instance2 = new Protocol.MsgUserSuperEvolutionFestival();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance2, source);
                                         instance = instance2;
                                     }
                                     source.AppendExtensionData((ProtoBuf.IExtensible) instance);
                                 } else {
-                                    bool flag7 = instance == null;
-                                    if (flag7) {
+                                    if (instance == null) {
                                         Protocol.MsgUserSuperEvolutionFestival instance3 = new Protocol.MsgUserSuperEvolutionFestival();
                                         ProtoBuf.ProtoReader.NoteObject((object) instance3, source);
                                         instance = instance3;
@@ -975,8 +867,7 @@ namespace Protocol {
                                     instance.bonus_server_date = num2;
                                 }
                             } else {
-                                bool flag8 = instance == null;
-                                if (flag8) {
+                                if (instance == null) {
                                     Protocol.MsgUserSuperEvolutionFestival instance4 = new Protocol.MsgUserSuperEvolutionFestival();
                                     ProtoBuf.ProtoReader.NoteObject((object) instance4, source);
                                     instance = instance4;
@@ -988,8 +879,7 @@ namespace Protocol {
                                 instance.receive_super_evolution_reward_state = num3;
                             }
                         } else {
-                            bool flag9 = instance == null;
-                            if (flag9) {
+                            if (instance == null) {
                                 Protocol.MsgUserSuperEvolutionFestival instance5 = new Protocol.MsgUserSuperEvolutionFestival();
                                 ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
                                 instance = instance5;
@@ -998,8 +888,7 @@ namespace Protocol {
                             instance.receive_wish_reward_idx = num3;
                         }
                     } else {
-                        bool flag10 = instance == null;
-                        if (flag10) {
+                        if (instance == null) {
                             Protocol.MsgUserSuperEvolutionFestival instance6 = new Protocol.MsgUserSuperEvolutionFestival();
                             ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
                             instance = instance6;
@@ -1008,8 +897,7 @@ namespace Protocol {
                         instance.receive_share_reward_idx = num3;
                     }
                 } else {
-                    bool flag11 = instance == null;
-                    if (flag11) {
+                    if (instance == null) {
                         Protocol.MsgUserSuperEvolutionFestival instance7 = new Protocol.MsgUserSuperEvolutionFestival();
                         ProtoBuf.ProtoReader.NoteObject((object) instance7, source);
                         instance = instance7;
@@ -1018,8 +906,7 @@ namespace Protocol {
                     instance.festival_id = num4;
                 }
             }
-            bool flag12 = instance == null;
-            if (flag12) {
+            if (instance == null) {
                 Protocol.MsgUserSuperEvolutionFestival instance8 = new Protocol.MsgUserSuperEvolutionFestival();
                 ProtoBuf.ProtoReader.NoteObject((object) instance8, source);
                 instance = instance8;

@@ -6,176 +6,176 @@ namespace Protocol
 	public sealed partial class Serializer : ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
-		/// Deserializes into a, or into a new instance when a is null. An instance is created
+		/// Deserializes into obj, or into a new instance when obj is null. An instance is created
 		/// lazily on the first field and again after the loop, so an empty payload still returns a
 		/// non-null object.
 		/// </summary>
-		private static ReqWithdrawClanReservation Read(ReqWithdrawClanReservation a, ProtoBuf.ProtoReader b)
+		private static ReqWithdrawClanReservation Read(ReqWithdrawClanReservation obj, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawClanReservation reqWithdrawClanReservation = new ReqWithdrawClanReservation();
 						// Registers the new instance with the reader before any field is stored,
 						// as is done at every lazy creation in these readers.
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation, b);
-						a = reqWithdrawClanReservation;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation, reader);
+						obj = reqWithdrawClanReservation;
 					}
-					bool flag = b.ReadBoolean();
-					a.b_withdraw = flag;
+					bool flag = reader.ReadBoolean();
+					obj.b_withdraw = flag;
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawClanReservation reqWithdrawClanReservation2 = new ReqWithdrawClanReservation();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation2, b);
-						a = reqWithdrawClanReservation2;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation2, reader);
+						obj = reqWithdrawClanReservation2;
 					}
 					// Unknown field numbers are kept as extension data on the object instead of
 					// being skipped, so Write can send them back unchanged.
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
 			}
-			// Reached with a still null only when the stream held no fields at all.
-			if (a == null)
+			// Reached with obj still null only when the stream held no fields at all.
+			if (obj == null)
 			{
 				ReqWithdrawClanReservation reqWithdrawClanReservation3 = new ReqWithdrawClanReservation();
-				ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation3, b);
-				a = reqWithdrawClanReservation3;
+				ProtoBuf.ProtoReader.NoteObject(reqWithdrawClanReservation3, reader);
+				obj = reqWithdrawClanReservation3;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes only non-default values: null and empty strings are omitted, so both read back as
 		/// unset rather than as an empty string.
 		/// </summary>
-		private static void Write(ReqWithdrawUnregAccount a, ProtoBuf.ProtoWriter b)
+		private static void Write(ReqWithdrawUnregAccount obj, ProtoBuf.ProtoWriter writer)
 		{
 			// Only the exact type is accepted; a derived instance throws, because its extra
 			// members would not be written.
-			if (a.GetType() != typeof(ReqWithdrawUnregAccount))
+			if (obj.GetType() != typeof(ReqWithdrawUnregAccount))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWithdrawUnregAccount), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWithdrawUnregAccount), obj.GetType());
 			}
-			if (a.uuid != null && a.uuid != "")
+			if (obj.uuid != null && obj.uuid != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.uuid, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.uuid, writer);
 			}
-			if (a.private_key != null && a.private_key != "")
+			if (obj.private_key != null && obj.private_key != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.private_key, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.private_key, writer);
 			}
 			// APT_None is treated as the default and never written, so a reader that finds no field 3
 			// keeps whatever platform_type the target object already held.
-			if (a.platform_type != AccountPlatformType.APT_None)
+			if (obj.platform_type != AccountPlatformType.APT_None)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				// Wire numbers are not contiguous (3 to 7, then 11 to 13) and must match the Read
 				// switch exactly; an enum member without a case here throws instead of being sent.
-				switch (a.platform_type)
+				switch (obj.platform_type)
 				{
 				case AccountPlatformType.APT_None:
-					ProtoBuf.ProtoWriter.WriteInt32(3, b);
+					ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 					break;
 				case AccountPlatformType.APT_Facebook:
-					ProtoBuf.ProtoWriter.WriteInt32(4, b);
+					ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 					break;
 				case AccountPlatformType.APT_Guest:
-					ProtoBuf.ProtoWriter.WriteInt32(5, b);
+					ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 					break;
 				case AccountPlatformType.APT_GameCenter:
-					ProtoBuf.ProtoWriter.WriteInt32(6, b);
+					ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 					break;
 				case AccountPlatformType.APT_Google:
-					ProtoBuf.ProtoWriter.WriteInt32(7, b);
+					ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 					break;
 				case AccountPlatformType.APT_QQ:
-					ProtoBuf.ProtoWriter.WriteInt32(11, b);
+					ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 					break;
 				case AccountPlatformType.APT_WeChat:
-					ProtoBuf.ProtoWriter.WriteInt32(12, b);
+					ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 					break;
 				case AccountPlatformType.APT_ZplayUser:
-					ProtoBuf.ProtoWriter.WriteInt32(13, b);
+					ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 					break;
 				default:
-					ProtoBuf.ProtoWriter.ThrowEnumException(b, a.platform_type);
+					ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.platform_type);
 					break;
 				}
 			}
-			if (a.platform_user_id != null && a.platform_user_id != "")
+			if (obj.platform_user_id != null && obj.platform_user_id != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.platform_user_id, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.platform_user_id, writer);
 			}
 			// Extension data captured by Read is written after the known fields, so unknown fields
 			// survive a read/write round trip.
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
-		private static ReqWithdrawUnregAccount Read(ReqWithdrawUnregAccount a, ProtoBuf.ProtoReader b)
+		private static ReqWithdrawUnregAccount Read(ReqWithdrawUnregAccount obj, ProtoBuf.ProtoReader reader)
 		{
 			// This local is only assigned from the switch below; each field-3 occurrence
 			// overwrites platform_type, so the last one on the wire wins.
 			AccountPlatformType accountPlatformType = default(AccountPlatformType);
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawUnregAccount reqWithdrawUnregAccount = new ReqWithdrawUnregAccount();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount, b);
-						a = reqWithdrawUnregAccount;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount, reader);
+						obj = reqWithdrawUnregAccount;
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					// A null result leaves the existing value in place instead of clearing it.
 					if (text != null)
 					{
-						a.uuid = text;
+						obj.uuid = text;
 					}
 					break;
 				}
 				case 2:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawUnregAccount reqWithdrawUnregAccount2 = new ReqWithdrawUnregAccount();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount2, b);
-						a = reqWithdrawUnregAccount2;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount2, reader);
+						obj = reqWithdrawUnregAccount2;
 					}
-					string text2 = b.ReadString();
+					string text2 = reader.ReadString();
 					if (text2 != null)
 					{
-						a.private_key = text2;
+						obj.private_key = text2;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawUnregAccount reqWithdrawUnregAccount3 = new ReqWithdrawUnregAccount();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount3, b);
-						a = reqWithdrawUnregAccount3;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount3, reader);
+						obj = reqWithdrawUnregAccount3;
 					}
-					int num2 = b.ReadInt32();
+					int num2 = reader.ReadInt32();
 					// Any wire value not listed, including 8 to 10, throws rather than falling
 					// back to a default, so new platform numbers need a case here and in Write.
 					switch (num2)
@@ -205,356 +205,356 @@ namespace Protocol
 						accountPlatformType = AccountPlatformType.APT_ZplayUser;
 						break;
 					default:
-						b.ThrowEnumException(typeof(AccountPlatformType), num2);
+						reader.ThrowEnumException(typeof(AccountPlatformType), num2);
 						break;
 					}
-					a.platform_type = accountPlatformType;
+					obj.platform_type = accountPlatformType;
 					break;
 				}
 				case 4:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawUnregAccount reqWithdrawUnregAccount4 = new ReqWithdrawUnregAccount();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount4, b);
-						a = reqWithdrawUnregAccount4;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount4, reader);
+						obj = reqWithdrawUnregAccount4;
 					}
-					string text3 = b.ReadString();
+					string text3 = reader.ReadString();
 					if (text3 != null)
 					{
-						a.platform_user_id = text3;
+						obj.platform_user_id = text3;
 					}
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWithdrawUnregAccount reqWithdrawUnregAccount5 = new ReqWithdrawUnregAccount();
-						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount5, b);
-						a = reqWithdrawUnregAccount5;
+						ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount5, reader);
+						obj = reqWithdrawUnregAccount5;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				ReqWithdrawUnregAccount reqWithdrawUnregAccount6 = new ReqWithdrawUnregAccount();
-				ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount6, b);
-				a = reqWithdrawUnregAccount6;
+				ProtoBuf.ProtoReader.NoteObject(reqWithdrawUnregAccount6, reader);
+				obj = reqWithdrawUnregAccount6;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Field numbers: 1 user_lang, 2 monster_uid, 3 message. They must match Read; an empty
 		/// string is never written.
 		/// </summary>
-		private static void Write(ReqWriteBoard a, ProtoBuf.ProtoWriter b)
+		private static void Write(ReqWriteBoard obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(ReqWriteBoard))
+			if (obj.GetType() != typeof(ReqWriteBoard))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWriteBoard), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWriteBoard), obj.GetType());
 			}
-			if (a.user_lang != null && a.user_lang != "")
+			if (obj.user_lang != null && obj.user_lang != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.user_lang, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.user_lang, writer);
 			}
-			if (a.monster_uid != null && a.monster_uid != "")
+			if (obj.monster_uid != null && obj.monster_uid != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.monster_uid, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.monster_uid, writer);
 			}
-			if (a.message != null && a.message != "")
+			if (obj.message != null && obj.message != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.message, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.message, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Reads fields in any order; a repeated field number overwrites the earlier value.
 		/// </summary>
-		private static ReqWriteBoard Read(ReqWriteBoard a, ProtoBuf.ProtoReader b)
+		private static ReqWriteBoard Read(ReqWriteBoard obj, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				switch (num)
 				{
 				case 1:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteBoard reqWriteBoard = new ReqWriteBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard, b);
-						a = reqWriteBoard;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard, reader);
+						obj = reqWriteBoard;
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.user_lang = text;
+						obj.user_lang = text;
 					}
 					break;
 				}
 				case 2:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteBoard reqWriteBoard2 = new ReqWriteBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard2, b);
-						a = reqWriteBoard2;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard2, reader);
+						obj = reqWriteBoard2;
 					}
-					string text2 = b.ReadString();
+					string text2 = reader.ReadString();
 					if (text2 != null)
 					{
-						a.monster_uid = text2;
+						obj.monster_uid = text2;
 					}
 					break;
 				}
 				case 3:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteBoard reqWriteBoard3 = new ReqWriteBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard3, b);
-						a = reqWriteBoard3;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard3, reader);
+						obj = reqWriteBoard3;
 					}
-					string text3 = b.ReadString();
+					string text3 = reader.ReadString();
 					if (text3 != null)
 					{
-						a.message = text3;
+						obj.message = text3;
 					}
 					break;
 				}
 				default:
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteBoard reqWriteBoard4 = new ReqWriteBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard4, b);
-						a = reqWriteBoard4;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteBoard4, reader);
+						obj = reqWriteBoard4;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				ReqWriteBoard reqWriteBoard5 = new ReqWriteBoard();
-				ProtoBuf.ProtoReader.NoteObject(reqWriteBoard5, b);
-				a = reqWriteBoard5;
+				ProtoBuf.ProtoReader.NoteObject(reqWriteBoard5, reader);
+				obj = reqWriteBoard5;
 			}
-			return a;
+			return obj;
 		}
 
-		private static void Write(ReqWriteClanWallBoard a, ProtoBuf.ProtoWriter b)
+		private static void Write(ReqWriteClanWallBoard obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(ReqWriteClanWallBoard))
+			if (obj.GetType() != typeof(ReqWriteClanWallBoard))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWriteClanWallBoard), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqWriteClanWallBoard), obj.GetType());
 			}
-			if (a.message != null && a.message != "")
+			if (obj.message != null && obj.message != "")
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(a.message, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(obj.message, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Only field 1 (message) is known; every other number goes to extension data.
 		/// </summary>
-		private static ReqWriteClanWallBoard Read(ReqWriteClanWallBoard a, ProtoBuf.ProtoReader b)
+		private static ReqWriteClanWallBoard Read(ReqWriteClanWallBoard obj, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				if (num != 1)
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteClanWallBoard reqWriteClanWallBoard = new ReqWriteClanWallBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard, b);
-						a = reqWriteClanWallBoard;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard, reader);
+						obj = reqWriteClanWallBoard;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 				}
 				else
 				{
-					if (a == null)
+					if (obj == null)
 					{
 						ReqWriteClanWallBoard reqWriteClanWallBoard2 = new ReqWriteClanWallBoard();
-						ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard2, b);
-						a = reqWriteClanWallBoard2;
+						ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard2, reader);
+						obj = reqWriteClanWallBoard2;
 					}
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.message = text;
+						obj.message = text;
 					}
 				}
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				ReqWriteClanWallBoard reqWriteClanWallBoard3 = new ReqWriteClanWallBoard();
-				ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard3, b);
-				a = reqWriteClanWallBoard3;
+				ProtoBuf.ProtoReader.NoteObject(reqWriteClanWallBoard3, reader);
+				obj = reqWriteClanWallBoard3;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// This message has no known fields, so only captured extension data is written.
 		/// </summary>
-		private static void Write(ReqXignCodeSeed a, ProtoBuf.ProtoWriter b)
+		private static void Write(ReqXignCodeSeed obj, ProtoBuf.ProtoWriter writer)
 		{
-			if (a.GetType() != typeof(ReqXignCodeSeed))
+			if (obj.GetType() != typeof(ReqXignCodeSeed))
 			{
-				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqXignCodeSeed), a.GetType());
+				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ReqXignCodeSeed), obj.GetType());
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
 		/// Every field is unknown here, so all of them are kept as extension data.
 		/// </summary>
-		private static ReqXignCodeSeed Read(ReqXignCodeSeed a, ProtoBuf.ProtoReader b)
+		private static ReqXignCodeSeed Read(ReqXignCodeSeed obj, ProtoBuf.ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
-				if (a == null)
+				if (obj == null)
 				{
 					ReqXignCodeSeed reqXignCodeSeed = new ReqXignCodeSeed();
-					ProtoBuf.ProtoReader.NoteObject(reqXignCodeSeed, b);
-					a = reqXignCodeSeed;
+					ProtoBuf.ProtoReader.NoteObject(reqXignCodeSeed, reader);
+					obj = reqXignCodeSeed;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 			}
-			if (a == null)
+			if (obj == null)
 			{
 				ReqXignCodeSeed reqXignCodeSeed2 = new ReqXignCodeSeed();
-				ProtoBuf.ProtoReader.NoteObject(reqXignCodeSeed2, b);
-				a = reqXignCodeSeed2;
+				ProtoBuf.ProtoReader.NoteObject(reqXignCodeSeed2, reader);
+				obj = reqXignCodeSeed2;
 			}
-			return a;
+			return obj;
 		}
 
 		/// <summary>
 		/// Writes its own field header (field 1, varint) before the value, so the caller must not
 		/// write one too.
 		/// </summary>
-		private static void Write(ResourceType a, ProtoBuf.ProtoWriter b)
+		private static void Write(ResourceType value, ProtoBuf.ProtoWriter writer)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Wire values come in groups: 1 to 11, then 100 and 101, then 200 to 212. They are not
 			// enum ordinals, so reordering the enum does not change them; the numbers here and in
 			// Read must stay paired.
-			switch (a)
+			switch (value)
 			{
 			case ResourceType.RT_Exp:
-				ProtoBuf.ProtoWriter.WriteInt32(1, b);
+				ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 				break;
 			case ResourceType.RT_Gem:
-				ProtoBuf.ProtoWriter.WriteInt32(2, b);
+				ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 				break;
 			case ResourceType.RT_Gold:
-				ProtoBuf.ProtoWriter.WriteInt32(3, b);
+				ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 				break;
 			case ResourceType.RT_Energy:
-				ProtoBuf.ProtoWriter.WriteInt32(4, b);
+				ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 				break;
 			case ResourceType.RT_ArenaPoint:
-				ProtoBuf.ProtoWriter.WriteInt32(5, b);
+				ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 				break;
 			case ResourceType.RT_ArenaTicket:
-				ProtoBuf.ProtoWriter.WriteInt32(6, b);
+				ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 				break;
 			case ResourceType.RT_DungeonPoint:
-				ProtoBuf.ProtoWriter.WriteInt32(7, b);
+				ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 				break;
 			case ResourceType.RT_DungeonTicket:
-				ProtoBuf.ProtoWriter.WriteInt32(8, b);
+				ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 				break;
 			case ResourceType.RT_Crystal:
-				ProtoBuf.ProtoWriter.WriteInt32(9, b);
+				ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 				break;
 			case ResourceType.RT_ClanPoint:
-				ProtoBuf.ProtoWriter.WriteInt32(10, b);
+				ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 				break;
 			case ResourceType.RT_CostumeTicket:
-				ProtoBuf.ProtoWriter.WriteInt32(11, b);
+				ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 				break;
 			case ResourceType.RT_Monster:
-				ProtoBuf.ProtoWriter.WriteInt32(100, b);
+				ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 				break;
 			case ResourceType.RT_SoulStone:
-				ProtoBuf.ProtoWriter.WriteInt32(101, b);
+				ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 				break;
 			case ResourceType.RT_Item:
-				ProtoBuf.ProtoWriter.WriteInt32(200, b);
+				ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 				break;
 			case ResourceType.RT_Food:
-				ProtoBuf.ProtoWriter.WriteInt32(201, b);
+				ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 				break;
 			case ResourceType.RT_BeyondStone:
-				ProtoBuf.ProtoWriter.WriteInt32(202, b);
+				ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 				break;
 			case ResourceType.RT_MonsterEgg:
-				ProtoBuf.ProtoWriter.WriteInt32(203, b);
+				ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 				break;
 			case ResourceType.RT_StarEssence:
-				ProtoBuf.ProtoWriter.WriteInt32(204, b);
+				ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 				break;
 			case ResourceType.RT_Rune:
-				ProtoBuf.ProtoWriter.WriteInt32(205, b);
+				ProtoBuf.ProtoWriter.WriteInt32(205, writer);
 				break;
 			case ResourceType.RT_RandomRune:
-				ProtoBuf.ProtoWriter.WriteInt32(206, b);
+				ProtoBuf.ProtoWriter.WriteInt32(206, writer);
 				break;
 			case ResourceType.RT_SkillBook:
-				ProtoBuf.ProtoWriter.WriteInt32(207, b);
+				ProtoBuf.ProtoWriter.WriteInt32(207, writer);
 				break;
 			case ResourceType.RT_RandomSkillBook:
-				ProtoBuf.ProtoWriter.WriteInt32(208, b);
+				ProtoBuf.ProtoWriter.WriteInt32(208, writer);
 				break;
 			case ResourceType.RT_SuperStone:
-				ProtoBuf.ProtoWriter.WriteInt32(209, b);
+				ProtoBuf.ProtoWriter.WriteInt32(209, writer);
 				break;
 			case ResourceType.RT_SuperStoneStuff:
-				ProtoBuf.ProtoWriter.WriteInt32(210, b);
+				ProtoBuf.ProtoWriter.WriteInt32(210, writer);
 				break;
 			case ResourceType.RT_Booster:
-				ProtoBuf.ProtoWriter.WriteInt32(211, b);
+				ProtoBuf.ProtoWriter.WriteInt32(211, writer);
 				break;
 			case ResourceType.RT_HiddenEgg:
-				ProtoBuf.ProtoWriter.WriteInt32(212, b);
+				ProtoBuf.ProtoWriter.WriteInt32(212, writer);
 				break;
 			// An enum value with no mapping throws rather than writing a number the peer could not
 			// decode.
 			default:
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
+				ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				break;
 			}
 		}
 
 		/// <summary>
 		/// Reads only the varint value; the field header has already been consumed by the caller.
-		/// Parameter a is not used.
+		/// Parameter value is not used.
 		/// </summary>
-		private static ResourceType Read(ResourceType a, ProtoBuf.ProtoReader b)
+		private static ResourceType Read(ResourceType value, ProtoBuf.ProtoReader reader)
 		{
 			// Only returned as is when ThrowEnumException does not throw.
 			ResourceType result = default(ResourceType);
 			// For example, a wire value of 205 yields RT_Rune, and 12 or 102
 			// reaches the default case and throws.
-			int num = b.ReadInt32();
+			int num = reader.ReadInt32();
 			switch (num)
 			{
 			case 1:
@@ -636,7 +636,7 @@ namespace Protocol
 				result = ResourceType.RT_HiddenEgg;
 				break;
 			default:
-				b.ThrowEnumException(typeof(ResourceType), num);
+				reader.ThrowEnumException(typeof(ResourceType), num);
 				break;
 			}
 			return result;

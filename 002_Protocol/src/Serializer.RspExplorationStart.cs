@@ -8,79 +8,79 @@ namespace Protocol {
             /// message. A null member is left out, so a reader merging into an existing object
             /// keeps that member's current value.
             /// </summary>
-            private static void Write(RspExplorationStart a, global::ProtoBuf.ProtoWriter b)
+            private static void Write(RspExplorationStart obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted. A derived instance throws instead of being written
             // as the base type and losing its extra members.
-            if ((object)a.GetType() != (object)typeof(RspExplorationStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspExplorationStart), a.GetType());
+            if ((object)obj.GetType() != (object)typeof(RspExplorationStart)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspExplorationStart), obj.GetType());
 
-            if(a.exploration != null) {
+            if(obj.exploration != null) {
                 // Header byte is (1 << 3) | 2 = 0x0A, meaning field 1, length-delimited.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 // The nested Write must sit between StartSubItem and EndSubItem so the length
                 // prefix covers exactly its bytes.
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.exploration, b);
-                Write(a.exploration, b);                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.exploration, writer);
+                Write(obj.exploration, writer);                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            if(a.user_item != null) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.user_item, b);
-                Write(a.user_item, b);                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            if(obj.user_item != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.user_item, writer);
+                Write(obj.user_item, writer);                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
-            if(a.user != null) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.user, b);
-                Write(a.user, b);                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            if(obj.user != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.user, writer);
+                Write(obj.user, writer);                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
                         // Unknown fields kept from an earlier read are written after the known
                         // ones, so they survive a round trip.
-                        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+                        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-            private static RspExplorationStart Read(RspExplorationStart a, global::ProtoBuf.ProtoReader b)
+            private static RspExplorationStart Read(RspExplorationStart obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             // Stops when the header read returns 0, at the end of the input or of the enclosing
             // sub-item.
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
 						// The object is created only when a field arrives, and is registered with
 						// the reader before any nested read.
-						if((object)a == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
                         {
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        MsgUserExploration field = Read(a.exploration, b);                         global::ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        MsgUserExploration field = Read(obj.exploration, reader);                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The current member is passed in, so a repeated field 1 merges into it
                         // rather than replacing it.
-                        if(field != null) a.exploration = field;
+                        if(field != null) obj.exploration = field;
                         }
                         break;
                     case 2:
-						if((object)a == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
                         {
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        MsgUserItem field = Read(a.user_item, b);                         global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        if(field != null) a.user_item = field;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        MsgUserItem field = Read(obj.user_item, reader);                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if(field != null) obj.user_item = field;
                         }
                         break;
                     case 3:
-						if((object)a == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
                         {
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                        MsgUser field = Read(a.user, b);                         global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        if(field != null) a.user = field;
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        MsgUser field = Read(obj.user, reader);                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if(field != null) obj.user = field;
                         }
                         break;
                     default:
-						if((object)a == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
 						// Unrecognised field numbers are stored as extension data, not skipped.
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
                         break;
                 }
             }
 			// Empty input still returns a new object, never null.
-			if((object)a == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
-            return a;
+			if((object)obj == null) { RspExplorationStart _a = new RspExplorationStart(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
+            return obj;
         }
     }
 }

@@ -6,43 +6,43 @@ namespace Protocol {
             /// <summary>
             /// Single nested field 1. A null user produces no bytes apart from extension data.
             /// </summary>
-            private static void Write(RspExtendRuneInven a, global::ProtoBuf.ProtoWriter b)
+            private static void Write(RspExtendRuneInven obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only this exact type may be written; a subclass throws.
-            if ((object)a.GetType() != (object)typeof(RspExtendRuneInven)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspExtendRuneInven), a.GetType());
+            if ((object)obj.GetType() != (object)typeof(RspExtendRuneInven)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspExtendRuneInven), obj.GetType());
 
-            if(a.user != null) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.user, b);
-                Write(a.user, b);                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            if(obj.user != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.user, writer);
+                Write(obj.user, writer);                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
                         // Unknown fields read earlier are appended so they round-trip.
-                        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+                        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-            private static RspExtendRuneInven Read(RspExtendRuneInven a, global::ProtoBuf.ProtoReader b)
+            private static RspExtendRuneInven Read(RspExtendRuneInven obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-						if((object)a == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
                         {
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Merges into the existing user when one is already set.
-                        MsgUser field = Read(a.user, b);                         global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        if(field != null) a.user = field;
+                        MsgUser field = Read(obj.user, reader);                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if(field != null) obj.user = field;
                         }
                         break;
                     default:
-						if((object)a == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
 						// Unrecognised fields are preserved, not skipped.
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
                         break;
                 }
             }
 			// An empty message yields a new object instead of null.
-			if((object)a == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
-            return a;
+			if((object)obj == null) { RspExtendRuneInven _a = new RspExtendRuneInven(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
+            return obj;
         }
     }
 }

@@ -6,43 +6,43 @@ namespace Protocol {
             /// <summary>
             /// Writes field 1 only. A null friend writes nothing but extension data.
             /// </summary>
-            private static void Write(RspFindFriend a, global::ProtoBuf.ProtoWriter b)
+            private static void Write(RspFindFriend obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type is accepted; subclasses throw.
-            if ((object)a.GetType() != (object)typeof(RspFindFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspFindFriend), a.GetType());
+            if ((object)obj.GetType() != (object)typeof(RspFindFriend)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(RspFindFriend), obj.GetType());
 
-            if(a.friend != null) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(a.friend, b);
-                Write(a.friend, b);                global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            if(obj.friend != null) {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(obj.friend, writer);
+                Write(obj.friend, writer);                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
                         // Extension data is written last so unknown fields round-trip.
-                        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+                        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
-            private static RspFindFriend Read(RspFindFriend a, global::ProtoBuf.ProtoReader b)
+            private static RspFindFriend Read(RspFindFriend obj, global::ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while((fieldNumber = b.ReadFieldHeader()) > 0) {
+            while((fieldNumber = reader.ReadFieldHeader()) > 0) {
                 switch(fieldNumber) {
                     case 1:
-						if((object)a == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
                         {
-                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing friend is passed in, so a repeated field 1 merges into it.
-                        MsgFriend field = Read(a.friend, b);                         global::ProtoBuf.ProtoReader.EndSubItem(token, b);
-                        if(field != null) a.friend = field;
+                        MsgFriend field = Read(obj.friend, reader);                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if(field != null) obj.friend = field;
                         }
                         break;
                     default:
-						if((object)a == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
+						if((object)obj == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
 						// Unknown fields are kept as extension data.
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(obj);
                         break;
                 }
             }
 			// A zero-length input still returns an object.
-			if((object)a == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, b); a = _a; }
-            return a;
+			if((object)obj == null) { RspFindFriend _a = new RspFindFriend(); global::ProtoBuf.ProtoReader.NoteObject(_a, reader); obj = _a; }
+            return obj;
         }
     }
 }

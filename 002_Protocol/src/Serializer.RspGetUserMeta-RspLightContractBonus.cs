@@ -10,56 +10,56 @@ namespace Protocol
             : pb::Meta.TypeModel
         {
         /// <summary>
-        /// Fills `a` from the reader, or builds a new RspGetUserMeta when `a` is null. Fields are
+        /// Fills `obj` from the reader, or builds a new RspGetUserMeta when `obj` is null. Fields are
         /// read until ReadFieldHeader returns 0, which marks the end of this message or of the
         /// enclosing length-prefixed block.
         /// </summary>
-        private static global::Protocol.RspGetUserMeta Read(global::Protocol.RspGetUserMeta a, pb::ProtoReader b) {
+        private static global::Protocol.RspGetUserMeta Read(global::Protocol.RspGetUserMeta obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
                     // The instance is created only when the first field arrives. NoteObject
                     // registers it with the reader before any child is read, so reference tracking
                     // sees the parent first.
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserMeta g = new RspGetUserMeta();
-                      pb::ProtoReader.NoteObject(g, b);
-                      a = g;
+                      pb::ProtoReader.NoteObject(g, reader);
+                      obj = g;
                     }
                     // An existing user_metas list is added to. Otherwise a new list is started.
-                    pc::List<global::Protocol.MsgUserMeta> d = a.user_metas;
+                    pc::List<global::Protocol.MsgUserMeta> d = obj.user_metas;
                     if (d == null)
                     {
                       d = new pc::List<global::Protocol.MsgUserMeta>();
                     }
-                    int e = b.FieldNumber;
+                    int e = reader.FieldNumber;
                     // TryReadFieldHeader consumes only a header with the same field number. One
                     // pass therefore takes a whole run of adjacent user_metas entries. A later run
                     // re-enters this case.
                     do
                     {
                       List<global::Protocol.MsgUserMeta> h = d;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
                       // Each element is read into a fresh instance, never merged into an earlier
                       // one.
-                      MsgUserMeta i = Read((MsgUserMeta)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      MsgUserMeta i = Read((MsgUserMeta)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       h.Add(i);
-                    }                    while (b.TryReadFieldHeader(e));
+                    }                    while (reader.TryReadFieldHeader(e));
                     continue;
                   }
               // Unknown field numbers are not dropped. AppendExtensionData keeps their raw bytes
               // on the object, so a matching Write can emit them again.
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserMeta j = new RspGetUserMeta();
-                      pb::ProtoReader.NoteObject(j, b);
-                      a = j;
+                      pb::ProtoReader.NoteObject(j, reader);
+                      obj = j;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
@@ -67,43 +67,43 @@ namespace Protocol
           }
           // An empty payload still yields a non-null, empty message. Callers never get null back
           // from a zero-length body.
-          if (a == null) {
+          if (obj == null) {
             RspGetUserMeta l = new RspGetUserMeta();
-            pb::ProtoReader.NoteObject(l, b);
-            a = l;
+            pb::ProtoReader.NoteObject(l, reader);
+            obj = l;
           }
-          return a;
+          return obj;
         }
 #region GetUserShip
         /// <summary>
         /// Writes the fields of RspGetUserShip in ascending number order (1 user, 2 user_storage, 3
         /// user_ships), then any kept unknown fields. Null members are left out entirely.
         /// </summary>
-        private static void Write(global::Protocol.RspGetUserShip a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspGetUserShip obj, pb::ProtoWriter writer)
         {
             // This layout covers only the exact type. A derived instance is rejected instead of
             // being written without its extra members.
-            if (a.GetType() != typeof (global::Protocol.RspGetUserShip)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspGetUserShip), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspGetUserShip)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspGetUserShip), obj.GetType());
             }
-            MsgUser f = a.user;
+            MsgUser f = obj.user;
             if (f != null) {
                 // Sub-messages go out length-prefixed (wire type 2). StartSubItem and EndSubItem
                 // must stay paired so the prefix gets filled in. Field 1 with type 2 gives key
                 // (1<<3)|2 = 10.
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, b);
-                Write(f, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, writer);
+                Write(f, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            MsgUserStorage g = a.user_storage;
+            MsgUserStorage g = obj.user_storage;
             if (g != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(g, b);
-                Write(g, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(g, writer);
+                Write(g, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            List<global::Protocol.MsgUserShip> h = a.user_ships;
+            List<global::Protocol.MsgUserShip> h = obj.user_ships;
             // Null and empty lists both write nothing, so the reader cannot tell them apart.
             if (h != null && h.Count != 0)
             {
@@ -114,121 +114,121 @@ namespace Protocol
                  {
                     // One key per element, no packing. Field 3 with type 2 gives key (3<<3)|2 = 26
                     // (0x1A) before every ship.
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[i], b);
-                    Write(d[i], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[i], writer);
+                    Write(d[i], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               i++;
             }
             }
             // Kept unknown fields go last, after the known ones.
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Reads RspGetUserShip with the same lazy-creation and unknown-field rules as the Read
         /// above.
         /// </summary>
-        private static global::Protocol.RspGetUserShip Read(global::Protocol.RspGetUserShip a, pb::ProtoReader b) {
+        private static global::Protocol.RspGetUserShip Read(global::Protocol.RspGetUserShip obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserShip i = new RspGetUserShip();
-                      pb::ProtoReader.NoteObject(i, b);
-                      a = i;
+                      pb::ProtoReader.NoteObject(i, reader);
+                      obj = i;
                     }
-                    global::Protocol.MsgUser j = a.user;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
+                    global::Protocol.MsgUser j = obj.user;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
                     // The current user is passed in, so a repeated field 1 merges into the
                     // existing object instead of replacing it.
-                    MsgUser k = Read(j, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    MsgUser k = Read(j, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUser e = k;
                     // A null result leaves the earlier value in place.
                     if (e != null)
                     {
-                      a.user = e;
+                      obj.user = e;
                     }
                     continue;
                   }
               case 2:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserShip l = new RspGetUserShip();
-                      pb::ProtoReader.NoteObject(l, b);
-                      a = l;
+                      pb::ProtoReader.NoteObject(l, reader);
+                      obj = l;
                     }
-                    global::Protocol.MsgUserStorage m = a.user_storage;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                    MsgUserStorage n = Read(m, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    global::Protocol.MsgUserStorage m = obj.user_storage;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                    MsgUserStorage n = Read(m, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUserStorage g = n;
                     if (g != null)
                     {
-                      a.user_storage = g;
+                      obj.user_storage = g;
                     }
                     continue;
                   }
               case 3:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserShip o = new RspGetUserShip();
-                      pb::ProtoReader.NoteObject(o, b);
-                      a = o;
+                      pb::ProtoReader.NoteObject(o, reader);
+                      obj = o;
                     }
                     // Ships from separate runs of field 3 are added to the existing list when
                     // there is one.
-                    pc::List<global::Protocol.MsgUserShip> h = a.user_ships;
+                    pc::List<global::Protocol.MsgUserShip> h = obj.user_ships;
                     if (h == null)
                     {
                       h = new pc::List<global::Protocol.MsgUserShip>();
                     }
-                    int i = b.FieldNumber;
+                    int i = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserShip> p = h;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgUserShip q = Read((MsgUserShip)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserShip q = Read((MsgUserShip)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       p.Add(q);
-                    }                    while (b.TryReadFieldHeader(i));
+                    }                    while (reader.TryReadFieldHeader(i));
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGetUserShip r = new RspGetUserShip();
-                      pb::ProtoReader.NoteObject(r, b);
-                      a = r;
+                      pb::ProtoReader.NoteObject(r, reader);
+                      obj = r;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspGetUserShip t = new RspGetUserShip();
-            pb::ProtoReader.NoteObject(t, b);
-            a = t;
+            pb::ProtoReader.NoteObject(t, reader);
+            obj = t;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region GiftUpdate
         /// <summary>
         /// RspGiftUpdate uses field numbers 1 and 3 only.
         /// </summary>
-        private static void Write(global::Protocol.RspGiftUpdate a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspGiftUpdate obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspGiftUpdate)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspGiftUpdate), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspGiftUpdate)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspGiftUpdate), obj.GetType());
             }
-            List<ulong> h = a.expired_user_gift_ids;
+            List<ulong> h = obj.expired_user_gift_ids;
             if (h != null && h.Count != 0)
             {
             List<ulong> c = h;
@@ -238,13 +238,13 @@ namespace Protocol
                  {
                     // Ids are written unpacked, one varint per id. Ids 1 and 2 become 0x08 0x01
                     // 0x08 0x02.
-                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
-                    pb::ProtoWriter.WriteUInt64(c[i], b);
+                    pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
+                    pb::ProtoWriter.WriteUInt64(c[i], writer);
                 }
               i++;
             }
             }
-            List<global::Protocol.MsgUserGift> j = a.new_user_gifts;
+            List<global::Protocol.MsgUserGift> j = obj.new_user_gifts;
             if (j != null && j.Count != 0)
             {
             List<global::Protocol.MsgUserGift> e = j;
@@ -252,103 +252,103 @@ namespace Protocol
             int l = e.Count;
             while (k < l) {
                  {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, b);
-                    pb::SubItemToken g = pb::ProtoWriter.StartSubItem(e[k], b);
-                    Write(e[k], b);
-                    pb::ProtoWriter.EndSubItem(g, b);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
+                    pb::SubItemToken g = pb::ProtoWriter.StartSubItem(e[k], writer);
+                    Write(e[k], writer);
+                    pb::ProtoWriter.EndSubItem(g, writer);
                 }
               k++;
             }
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Reads RspGiftUpdate. Numbers other than 1 and 3, including 2, fall through to the
         /// default branch and are kept as extension data.
         /// </summary>
-        private static global::Protocol.RspGiftUpdate Read(global::Protocol.RspGiftUpdate a, pb::ProtoReader b) {
+        private static global::Protocol.RspGiftUpdate Read(global::Protocol.RspGiftUpdate obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGiftUpdate h = new RspGiftUpdate();
-                      pb::ProtoReader.NoteObject(h, b);
-                      a = h;
+                      pb::ProtoReader.NoteObject(h, reader);
+                      obj = h;
                     }
-                    pc::List<ulong> d = a.expired_user_gift_ids;
+                    pc::List<ulong> d = obj.expired_user_gift_ids;
                     if (d == null)
                     {
                       d = new pc::List<ulong>();
                     }
                     // Field 1 is read in both encodings. Plain varints are the form Write
                     // produces. A length-prefixed block is the packed form.
-                    if (b.WireType != pb::WireType.String)
+                    if (reader.WireType != pb::WireType.String)
                     {
-                      int e = b.FieldNumber;
+                      int e = reader.FieldNumber;
                       do
                       {
-                        d.Add(b.ReadUInt64());
-                      }                      while (b.TryReadFieldHeader(e));
+                        d.Add(reader.ReadUInt64());
+                      }                      while (reader.TryReadFieldHeader(e));
                     }
                     else
                     {
                       // In the packed form the ids 1 and 2 arrive as 0x0A 0x02 0x01 0x02: key 10,
                       // length 2, then the two varints. HasSubValue stops at the block's end.
-                      pb::SubItemToken i = pb::ProtoReader.StartSubItem(b);
-                      while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, b)) {
-                        d.Add(b.ReadUInt64());
+                      pb::SubItemToken i = pb::ProtoReader.StartSubItem(reader);
+                      while (pb::ProtoReader.HasSubValue(pb::WireType.Variant, reader)) {
+                        d.Add(reader.ReadUInt64());
                       }
-                      pb::ProtoReader.EndSubItem(i, b);
+                      pb::ProtoReader.EndSubItem(i, reader);
                     }
                     continue;
                   }
               case 3:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGiftUpdate j = new RspGiftUpdate();
-                      pb::ProtoReader.NoteObject(j, b);
-                      a = j;
+                      pb::ProtoReader.NoteObject(j, reader);
+                      obj = j;
                     }
                     // New gifts from separate runs of field 3 are added to the existing list when
                     // there is one.
-                    pc::List<global::Protocol.MsgUserGift> f = a.new_user_gifts;
+                    pc::List<global::Protocol.MsgUserGift> f = obj.new_user_gifts;
                     if (f == null)
                     {
                       f = new pc::List<global::Protocol.MsgUserGift>();
                     }
-                    int e = b.FieldNumber;
+                    int e = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserGift> k = f;
-                      pb::SubItemToken g = pb::ProtoReader.StartSubItem(b);
-                      MsgUserGift l = Read((MsgUserGift)null, b);
-                      pb::ProtoReader.EndSubItem(g, b);
+                      pb::SubItemToken g = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserGift l = Read((MsgUserGift)null, reader);
+                      pb::ProtoReader.EndSubItem(g, reader);
                       k.Add(l);
-                    }                    while (b.TryReadFieldHeader(e));
+                    }                    while (reader.TryReadFieldHeader(e));
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspGiftUpdate m = new RspGiftUpdate();
-                      pb::ProtoReader.NoteObject(m, b);
-                      a = m;
+                      pb::ProtoReader.NoteObject(m, reader);
+                      obj = m;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspGiftUpdate o = new RspGiftUpdate();
-            pb::ProtoReader.NoteObject(o, b);
-            a = o;
+            pb::ProtoReader.NoteObject(o, reader);
+            obj = o;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region InternalServerError
@@ -356,40 +356,40 @@ namespace Protocol
         /// RspInternalServerError declares no fields. Only kept unknown fields are written, so a
         /// message read from the wire goes back out with the same field data.
         /// </summary>
-        private static void Write(global::Protocol.RspInternalServerError a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspInternalServerError obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspInternalServerError)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspInternalServerError), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspInternalServerError)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspInternalServerError), obj.GetType());
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Every field number goes to the default branch. An empty body gives an empty instance.
         /// </summary>
-        private static global::Protocol.RspInternalServerError Read(global::Protocol.RspInternalServerError a, pb::ProtoReader b) {
+        private static global::Protocol.RspInternalServerError Read(global::Protocol.RspInternalServerError obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspInternalServerError d = new RspInternalServerError();
-                      pb::ProtoReader.NoteObject(d, b);
-                      a = d;
+                      pb::ProtoReader.NoteObject(d, reader);
+                      obj = d;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspInternalServerError f = new RspInternalServerError();
-            pb::ProtoReader.NoteObject(f, b);
-            a = f;
+            pb::ProtoReader.NoteObject(f, reader);
+            obj = f;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region JojeShopList
@@ -397,26 +397,26 @@ namespace Protocol
         /// Same shape as RspGetUserShip, except field 2 is user_joje_shop and field 3 is
         /// joje_shop_lists.
         /// </summary>
-        private static void Write(global::Protocol.RspJojeShopList a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspJojeShopList obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspJojeShopList)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspJojeShopList), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspJojeShopList)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspJojeShopList), obj.GetType());
             }
-            MsgUser f = a.user;
+            MsgUser f = obj.user;
             if (f != null) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, b);
-                Write(f, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, writer);
+                Write(f, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            MsgUserJojeShop g = a.user_joje_shop;
+            MsgUserJojeShop g = obj.user_joje_shop;
             if (g != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(g, b);
-                Write(g, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(g, writer);
+                Write(g, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            List<global::Protocol.MsgJojeShopList> h = a.joje_shop_lists;
+            List<global::Protocol.MsgJojeShopList> h = obj.joje_shop_lists;
             if (h != null && h.Count != 0)
             {
             List<global::Protocol.MsgJojeShopList> d = h;
@@ -424,131 +424,131 @@ namespace Protocol
             int j = d.Count;
             while (i < j) {
                  {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[i], b);
-                    Write(d[i], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[i], writer);
+                    Write(d[i], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               i++;
             }
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Reads RspJojeShopList. Fields 1 and 2 merge into existing values. Field 3 adds a fresh
         /// element per entry.
         /// </summary>
-        private static global::Protocol.RspJojeShopList Read(global::Protocol.RspJojeShopList a, pb::ProtoReader b) {
+        private static global::Protocol.RspJojeShopList Read(global::Protocol.RspJojeShopList obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopList i = new RspJojeShopList();
-                      pb::ProtoReader.NoteObject(i, b);
-                      a = i;
+                      pb::ProtoReader.NoteObject(i, reader);
+                      obj = i;
                     }
-                    global::Protocol.MsgUser j = a.user;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                    MsgUser k = Read(j, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    global::Protocol.MsgUser j = obj.user;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                    MsgUser k = Read(j, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUser e = k;
                     if (e != null)
                     {
-                      a.user = e;
+                      obj.user = e;
                     }
                     continue;
                   }
               case 2:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopList l = new RspJojeShopList();
-                      pb::ProtoReader.NoteObject(l, b);
-                      a = l;
+                      pb::ProtoReader.NoteObject(l, reader);
+                      obj = l;
                     }
-                    global::Protocol.MsgUserJojeShop m = a.user_joje_shop;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                    MsgUserJojeShop n = Read(m, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    global::Protocol.MsgUserJojeShop m = obj.user_joje_shop;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                    MsgUserJojeShop n = Read(m, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUserJojeShop g = n;
                     if (g != null)
                     {
-                      a.user_joje_shop = g;
+                      obj.user_joje_shop = g;
                     }
                     continue;
                   }
               case 3:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopList o = new RspJojeShopList();
-                      pb::ProtoReader.NoteObject(o, b);
-                      a = o;
+                      pb::ProtoReader.NoteObject(o, reader);
+                      obj = o;
                     }
-                    pc::List<global::Protocol.MsgJojeShopList> h = a.joje_shop_lists;
+                    pc::List<global::Protocol.MsgJojeShopList> h = obj.joje_shop_lists;
                     if (h == null)
                     {
                       h = new pc::List<global::Protocol.MsgJojeShopList>();
                     }
-                    int i = b.FieldNumber;
+                    int i = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgJojeShopList> p = h;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgJojeShopList q = Read((MsgJojeShopList)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgJojeShopList q = Read((MsgJojeShopList)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       p.Add(q);
-                    }                    while (b.TryReadFieldHeader(i));
+                    }                    while (reader.TryReadFieldHeader(i));
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopList r = new RspJojeShopList();
-                      pb::ProtoReader.NoteObject(r, b);
-                      a = r;
+                      pb::ProtoReader.NoteObject(r, reader);
+                      obj = r;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspJojeShopList t = new RspJojeShopList();
-            pb::ProtoReader.NoteObject(t, b);
-            a = t;
+            pb::ProtoReader.NoteObject(t, reader);
+            obj = t;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region JojeShopPurchase
         /// <summary>
         /// RspJojeShopPurchase writes fields 1 to 5 and 7. Number 6 is never written.
         /// </summary>
-        private static void Write(global::Protocol.RspJojeShopPurchase a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspJojeShopPurchase obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspJojeShopPurchase)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspJojeShopPurchase), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspJojeShopPurchase)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspJojeShopPurchase), obj.GetType());
             }
-            MsgUser l = a.user;
+            MsgUser l = obj.user;
             if (l != null) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(l, b);
-                Write(l, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(l, writer);
+                Write(l, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            MsgUserJojeShop m = a.user_joje_shop;
+            MsgUserJojeShop m = obj.user_joje_shop;
             if (m != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(m, b);
-                Write(m, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(m, writer);
+                Write(m, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
             // Each of the four lists below is written unpacked, with one key per element. Each is
             // skipped when null or empty.
-            List<global::Protocol.MsgUserItem> n = a.user_items;
+            List<global::Protocol.MsgUserItem> n = obj.user_items;
             if (n != null && n.Count != 0)
             {
             List<global::Protocol.MsgUserItem> d = n;
@@ -556,15 +556,15 @@ namespace Protocol
             int w = d.Count;
             while (o < w) {
                  {
-                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[o], b);
-                    Write(d[o], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(d[o], writer);
+                    Write(d[o], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               o++;
             }
             }
-            List<global::Protocol.MsgUserRune> p = a.user_runes;
+            List<global::Protocol.MsgUserRune> p = obj.user_runes;
             if (p != null && p.Count != 0)
             {
             List<global::Protocol.MsgUserRune> f = p;
@@ -572,15 +572,15 @@ namespace Protocol
             int x = f.Count;
             while (q < x) {
                  {
-                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f[q], b);
-                    Write(f[q], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f[q], writer);
+                    Write(f[q], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               q++;
             }
             }
-            List<global::Protocol.MsgUserMonster> r = a.user_monsters;
+            List<global::Protocol.MsgUserMonster> r = obj.user_monsters;
             if (r != null && r.Count != 0)
             {
             List<global::Protocol.MsgUserMonster> h = r;
@@ -588,15 +588,15 @@ namespace Protocol
             int y = h.Count;
             while (s < y) {
                  {
-                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(h[s], b);
-                    Write(h[s], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(h[s], writer);
+                    Write(h[s], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               s++;
             }
             }
-            List<global::Protocol.MsgUserMonsterDictData> t = a.user_monster_dict;
+            List<global::Protocol.MsgUserMonsterDictData> t = obj.user_monster_dict;
             if (t != null && t.Count != 0)
             {
             List<global::Protocol.MsgUserMonsterDictData> j = t;
@@ -605,234 +605,234 @@ namespace Protocol
             while (u < v) {
                  {
                     // Field 7 with type 2 gives key (7<<3)|2 = 58 (0x3A).
-                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.String, b);
-                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(j[u], b);
-                    Write(j[u], b);
-                    pb::ProtoWriter.EndSubItem(c, b);
+                    pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.String, writer);
+                    pb::SubItemToken c = pb::ProtoWriter.StartSubItem(j[u], writer);
+                    Write(j[u], writer);
+                    pb::ProtoWriter.EndSubItem(c, writer);
                 }
               u++;
             }
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Reads RspJojeShopPurchase. Field 6, like any number without a case, is kept as extension
         /// data rather than rejected.
         /// </summary>
-        private static global::Protocol.RspJojeShopPurchase Read(global::Protocol.RspJojeShopPurchase a, pb::ProtoReader b) {
+        private static global::Protocol.RspJojeShopPurchase Read(global::Protocol.RspJojeShopPurchase obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase l = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(l, b);
-                      a = l;
+                      pb::ProtoReader.NoteObject(l, reader);
+                      obj = l;
                     }
                     // Merges into the current user if one is already set.
-                    global::Protocol.MsgUser m = a.user;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                    MsgUser n = Read(m, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    global::Protocol.MsgUser m = obj.user;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                    MsgUser n = Read(m, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUser e = n;
                     if (e != null)
                     {
-                      a.user = e;
+                      obj.user = e;
                     }
                     continue;
                   }
               case 2:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase o = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(o, b);
-                      a = o;
+                      pb::ProtoReader.NoteObject(o, reader);
+                      obj = o;
                     }
                     // Merges into the current user_joje_shop if one is already set.
-                    global::Protocol.MsgUserJojeShop p = a.user_joje_shop;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                    MsgUserJojeShop q = Read(p, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    global::Protocol.MsgUserJojeShop p = obj.user_joje_shop;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                    MsgUserJojeShop q = Read(p, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgUserJojeShop g = q;
                     if (g != null)
                     {
-                      a.user_joje_shop = g;
+                      obj.user_joje_shop = g;
                     }
                     continue;
                   }
               case 3:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase r = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(r, b);
-                      a = r;
+                      pb::ProtoReader.NoteObject(r, reader);
+                      obj = r;
                     }
-                    pc::List<global::Protocol.MsgUserItem> s = a.user_items;
+                    pc::List<global::Protocol.MsgUserItem> s = obj.user_items;
                     if (s == null)
                     {
                       s = new pc::List<global::Protocol.MsgUserItem>();
                     }
-                    int h = b.FieldNumber;
+                    int h = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserItem> t = s;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgUserItem u = Read((MsgUserItem)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserItem u = Read((MsgUserItem)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       t.Add(u);
-                    }                    while (b.TryReadFieldHeader(h));
+                    }                    while (reader.TryReadFieldHeader(h));
                     continue;
                   }
               case 4:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase v = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(v, b);
-                      a = v;
+                      pb::ProtoReader.NoteObject(v, reader);
+                      obj = v;
                     }
-                    pc::List<global::Protocol.MsgUserRune> w = a.user_runes;
+                    pc::List<global::Protocol.MsgUserRune> w = obj.user_runes;
                     if (w == null)
                     {
                       w = new pc::List<global::Protocol.MsgUserRune>();
                     }
-                    int h = b.FieldNumber;
+                    int h = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserRune> x = w;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgUserRune y = Read((MsgUserRune)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserRune y = Read((MsgUserRune)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       x.Add(y);
-                    }                    while (b.TryReadFieldHeader(h));
+                    }                    while (reader.TryReadFieldHeader(h));
                     continue;
                   }
               case 5:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase z = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(z, b);
-                      a = z;
+                      pb::ProtoReader.NoteObject(z, reader);
+                      obj = z;
                     }
-                    pc::List<global::Protocol.MsgUserMonster> aa = a.user_monsters;
+                    pc::List<global::Protocol.MsgUserMonster> aa = obj.user_monsters;
                     if (aa == null)
                     {
                       aa = new pc::List<global::Protocol.MsgUserMonster>();
                     }
-                    int h = b.FieldNumber;
+                    int h = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserMonster> ab = aa;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgUserMonster ac = Read((MsgUserMonster)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserMonster ac = Read((MsgUserMonster)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       ab.Add(ac);
-                    }                    while (b.TryReadFieldHeader(h));
+                    }                    while (reader.TryReadFieldHeader(h));
                     continue;
                   }
               case 7:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase ad = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(ad, b);
-                      a = ad;
+                      pb::ProtoReader.NoteObject(ad, reader);
+                      obj = ad;
                     }
-                    pc::List<global::Protocol.MsgUserMonsterDictData> ae = a.user_monster_dict;
+                    pc::List<global::Protocol.MsgUserMonsterDictData> ae = obj.user_monster_dict;
                     if (ae == null)
                     {
                       ae = new pc::List<global::Protocol.MsgUserMonsterDictData>();
                     }
-                    int h = b.FieldNumber;
+                    int h = reader.FieldNumber;
                     do
                     {
                       List<global::Protocol.MsgUserMonsterDictData> af = ae;
-                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
-                      MsgUserMonsterDictData ag = Read((MsgUserMonsterDictData)null, b);
-                      pb::ProtoReader.EndSubItem(f, b);
+                      pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
+                      MsgUserMonsterDictData ag = Read((MsgUserMonsterDictData)null, reader);
+                      pb::ProtoReader.EndSubItem(f, reader);
                       af.Add(ag);
-                    }                    while (b.TryReadFieldHeader(h));
+                    }                    while (reader.TryReadFieldHeader(h));
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspJojeShopPurchase ah = new RspJojeShopPurchase();
-                      pb::ProtoReader.NoteObject(ah, b);
-                      a = ah;
+                      pb::ProtoReader.NoteObject(ah, reader);
+                      obj = ah;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspJojeShopPurchase ai = new RspJojeShopPurchase();
-            pb::ProtoReader.NoteObject(ai, b);
-            a = ai;
+            pb::ProtoReader.NoteObject(ai, reader);
+            obj = ai;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region KickClanMember
         /// <summary>
         /// user_id 0 is the default and is not written. A reader sees an absent field as 0 as well.
         /// </summary>
-        private static void Write(global::Protocol.RspKickClanMember a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspKickClanMember obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspKickClanMember)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspKickClanMember), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspKickClanMember)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspKickClanMember), obj.GetType());
             }
-            ulong c = a.user_id;
+            ulong c = obj.user_id;
             if (c != 0UL) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 // The id goes out as a varint. 300 encodes as 0xAC 0x02.
-                pb::ProtoWriter.WriteUInt64(c, b);
+                pb::ProtoWriter.WriteUInt64(c, writer);
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
-        /// Reads RspKickClanMember. A missing field 1 leaves user_id at whatever `a` already held,
+        /// Reads RspKickClanMember. A missing field 1 leaves user_id at whatever `obj` already held,
         /// or 0 on a new instance.
         /// </summary>
-        private static global::Protocol.RspKickClanMember Read(global::Protocol.RspKickClanMember a, pb::ProtoReader b) {
+        private static global::Protocol.RspKickClanMember Read(global::Protocol.RspKickClanMember obj, pb::ProtoReader reader) {
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspKickClanMember e = new RspKickClanMember();
-                      pb::ProtoReader.NoteObject(e, b);
-                      a = e;
+                      pb::ProtoReader.NoteObject(e, reader);
+                      obj = e;
                     }
                     // Each occurrence overwrites the last, so the final field 1 in the stream
                     // wins.
-                    ulong d = b.ReadUInt64();
-                    a.user_id = d;
+                    ulong d = reader.ReadUInt64();
+                    obj.user_id = d;
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspKickClanMember f = new RspKickClanMember();
-                      pb::ProtoReader.NoteObject(f, b);
-                      a = f;
+                      pb::ProtoReader.NoteObject(f, reader);
+                      obj = f;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspKickClanMember h = new RspKickClanMember();
-            pb::ProtoReader.NoteObject(h, b);
-            a = h;
+            pb::ProtoReader.NoteObject(h, reader);
+            obj = h;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region LightContract
@@ -840,16 +840,16 @@ namespace Protocol
         /// RspLightContract has field 1 contract_status as an int32 varint and field 2 contract as
         /// a sub-message.
         /// </summary>
-        private static void Write(global::Protocol.RspLightContract a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspLightContract obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspLightContract)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContract), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspLightContract)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContract), obj.GetType());
             }
-            global::Protocol.MsgContract.Status e = a.contract_status;
+            global::Protocol.MsgContract.Status e = obj.contract_status;
             // CB_Unavailable is the default and is not written, so a status of CB_Unavailable and a missing field read
             // back the same.
             if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 // Wire numbers are spelled out per member (CB_Unavailable 0, CB_Available 1, CB_OnContract 2). Reordering
                 // or renumbering the C# enum does not change the encoding, but a new member must
                 // be added here too.
@@ -858,53 +858,53 @@ namespace Protocol
                       {
                         // A status outside the three known members throws rather than writing a
                         // number the reader would reject.
-                        pb::ProtoWriter.ThrowEnumException(b, e);
+                        pb::ProtoWriter.ThrowEnumException(writer, e);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_Unavailable:
                       {
-                        pb::ProtoWriter.WriteInt32(0, b);
+                        pb::ProtoWriter.WriteInt32(0, writer);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_Available:
                       {
-                        pb::ProtoWriter.WriteInt32(1, b);
+                        pb::ProtoWriter.WriteInt32(1, writer);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_OnContract:
                       {
-                        pb::ProtoWriter.WriteInt32(2, b);
+                        pb::ProtoWriter.WriteInt32(2, writer);
                          break;
                       }
                 }
             }
-            global::Protocol.MsgContract f = a.contract;
+            global::Protocol.MsgContract f = obj.contract;
             if (f != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, b);
-                Write(f, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, writer);
+                Write(f, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
         /// Reads RspLightContract. `d` tracks the last status read and starts at CB_Unavailable.
         /// </summary>
-        private static global::Protocol.RspLightContract Read(global::Protocol.RspLightContract a, pb::ProtoReader b) {
+        private static global::Protocol.RspLightContract Read(global::Protocol.RspLightContract obj, pb::ProtoReader reader) {
           global::Protocol.MsgContract.Status d = global::Protocol.MsgContract.Status.CB_Unavailable;
           int c;
-          while ((c = b.ReadFieldHeader()) > 0) {
+          while ((c = reader.ReadFieldHeader()) > 0) {
             switch (c) {
               case 1:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspLightContract h = new RspLightContract();
-                      pb::ProtoReader.NoteObject(h, b);
-                      a = h;
+                      pb::ProtoReader.NoteObject(h, reader);
+                      obj = h;
                     }
                     global::Protocol.MsgContract.Status e;
-                    int f = b.ReadInt32();
+                    int f = reader.ReadInt32();
                     // Maps wire numbers back to members: 0 CB_Unavailable, 1 CB_Available, 2 CB_OnContract. Any other
                     // number is an error, not an unknown value to keep.
                     switch (f) {
@@ -912,7 +912,7 @@ namespace Protocol
                           {
                             // ThrowEnumException throws, so an unexpected status number ends the
                             // read here.
-                            b.ThrowEnumException(typeof (global::Protocol.MsgContract.Status), f);
+                            reader.ThrowEnumException(typeof (global::Protocol.MsgContract.Status), f);
                              // Only satisfies the definite-assignment rule for `e`. The throw
                              // above means this value is never stored.
                              e = d;
@@ -936,48 +936,48 @@ namespace Protocol
                     }
                     d = e;
                     // A repeated field 1 overwrites, so the last status in the stream wins.
-                    a.contract_status = d;
+                    obj.contract_status = d;
                     continue;
                   }
               case 2:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspLightContract i = new RspLightContract();
-                      pb::ProtoReader.NoteObject(i, b);
-                      a = i;
+                      pb::ProtoReader.NoteObject(i, reader);
+                      obj = i;
                     }
-                    global::Protocol.MsgContract j = a.contract;
-                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(b);
+                    global::Protocol.MsgContract j = obj.contract;
+                    pb::SubItemToken f = pb::ProtoReader.StartSubItem(reader);
                     // Merges into the existing contract if one is already set, as with the other
                     // single sub-message fields.
-                    MsgContract k = Read(j, b);
-                    pb::ProtoReader.EndSubItem(f, b);
+                    MsgContract k = Read(j, reader);
+                    pb::ProtoReader.EndSubItem(f, reader);
                     MsgContract g = k;
                     if (g != null)
                     {
-                      a.contract = g;
+                      obj.contract = g;
                     }
                     continue;
                   }
               default:
                   {
-                    if (a == null) {
+                    if (obj == null) {
                       RspLightContract l = new RspLightContract();
-                      pb::ProtoReader.NoteObject(l, b);
-                      a = l;
+                      pb::ProtoReader.NoteObject(l, reader);
+                      obj = l;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
 
                     continue;
                   }
             }
           }
-          if (a == null) {
+          if (obj == null) {
             RspLightContract n = new RspLightContract();
-            pb::ProtoReader.NoteObject(n, b);
-            a = n;
+            pb::ProtoReader.NoteObject(n, reader);
+            obj = n;
           }
-          return a;
+          return obj;
         }
 #endregion
 #region LightContractBonus
@@ -985,47 +985,47 @@ namespace Protocol
         /// RspLightContractBonus has the same wire layout as RspLightContract: field 1 status, with
         /// CB_Unavailable left out and unknown members throwing, and field 2 contract.
         /// </summary>
-        private static void Write(global::Protocol.RspLightContractBonus a, pb::ProtoWriter b)
+        private static void Write(global::Protocol.RspLightContractBonus obj, pb::ProtoWriter writer)
         {
-            if (a.GetType() != typeof (global::Protocol.RspLightContractBonus)) {
-                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContractBonus), a.GetType());
+            if (obj.GetType() != typeof (global::Protocol.RspLightContractBonus)) {
+                TypeModel.ThrowUnexpectedSubtype(typeof (global::Protocol.RspLightContractBonus), obj.GetType());
             }
             // Same explicit mapping as RspLightContract: CB_Unavailable 0, CB_Available 1, CB_OnContract 2. A change to one
             // should be made to both.
-            global::Protocol.MsgContract.Status e = a.contract_status;
+            global::Protocol.MsgContract.Status e = obj.contract_status;
             if (e != global::Protocol.MsgContract.Status.CB_Unavailable) {
-                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, b);
+                pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
                 switch (e) {
                   default:
                       {
-                        pb::ProtoWriter.ThrowEnumException(b, e);
+                        pb::ProtoWriter.ThrowEnumException(writer, e);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_Unavailable:
                       {
-                        pb::ProtoWriter.WriteInt32(0, b);
+                        pb::ProtoWriter.WriteInt32(0, writer);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_Available:
                       {
-                        pb::ProtoWriter.WriteInt32(1, b);
+                        pb::ProtoWriter.WriteInt32(1, writer);
                          break;
                       }
                   case global::Protocol.MsgContract.Status.CB_OnContract:
                       {
-                        pb::ProtoWriter.WriteInt32(2, b);
+                        pb::ProtoWriter.WriteInt32(2, writer);
                          break;
                       }
                 }
             }
-            global::Protocol.MsgContract f = a.contract;
+            global::Protocol.MsgContract f = obj.contract;
             if (f != null) {
-                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, b);
-                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, b);
-                Write(f, b);
-                pb::ProtoWriter.EndSubItem(c, b);
+                pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
+                pb::SubItemToken c = pb::ProtoWriter.StartSubItem(f, writer);
+                Write(f, writer);
+                pb::ProtoWriter.EndSubItem(c, writer);
             }
-            pb::ProtoWriter.AppendExtensionData(a, b);
+            pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
 #endregion
 }
