@@ -79,11 +79,11 @@ namespace LANNOTRA
                     // This value is the default passed in and can be replaced by the table lookup;
                     // 0x04 is used here as the read address.
                     ushort address = 0x04;
-                    string text1 = string.Empty;
+                    string dataType = string.Empty;
                     // The address and register come from the device's Modbus table when it has an
                     // entry. Otherwise the default register 0x1C2 is used and the miss is logged,
                     // and the read is still attempted.
-                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref text1))
+                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref dataType))
                     {
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                         cmd = 0x1C2;
@@ -171,8 +171,8 @@ namespace LANNOTRA
                     // This is the default write address used if the table does not override it.
                     // The write call below takes only the register, not this address.
                     ushort address = 0x06;
-                    string text1 = string.Empty;
-                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref text1))
+                    string dataType = string.Empty;
+                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref dataType))
                     {
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                         cmd = 0x1C2;
@@ -266,10 +266,10 @@ namespace LANNOTRA
                     // DCON protocol not support
                     ushort cmd = 0;
                     ushort address = 0x04;
-                    string text1 = string.Empty;
+                    string dataType = string.Empty;
                     // The table lookup can replace the default address and register. If it fails,
                     // register 0x360 is used and six consecutive registers are read from it.
-                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref text1))
+                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref dataType))
                     {
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                         cmd = 0x360;
@@ -368,10 +368,10 @@ namespace LANNOTRA
                 case (short)CommuIO.Common.MOBDUSTCPWith485:
                     ushort cmd = 0;
                     ushort address = 0x10;
-                    string text1 = string.Empty;
+                    string dataType = string.Empty;
                     // If the lookup fails, the six date and time values are written starting at
                     // register 0x360, in the same order as they are read.
-                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref text1))
+                    if (!ModTable.GetModbus(io, p, ref address, ref cmd, ref dataType))
                     {
                         Document.TLog(io.module.ID, p.cmdName + " not supported");
                         cmd = 0x360;
