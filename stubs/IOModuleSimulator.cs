@@ -4,8 +4,8 @@
 // portName points at. It answers DCON commands (CR-terminated, optional checksum) and Modbus RTU
 // (CRC-16) and ASCII (':' LRC CR LF) requests from its own state: name, firmware, communication
 // settings, analog inputs (engineering or hex format), CJC, alarm limits, linear mapping, analog
-// outputs and their power-on values, digital outputs and inputs, DO power-on and safe values,
-// PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps, RU-87 slot IDs,
+// outputs and their power-on values, digital outputs and inputs, enabled inputs, DO power-on and
+// safe values, PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps, RU-87 slot IDs,
 // firmware and reset time, vibrating-wire settings and frequencies, DL30x humidity offset,
 // Modbus registers. A wrong address gets no answer; an unknown or malformed DCON command gets
 // "?AA", an unknown Modbus function an exception reply 01, a coil outside the map an exception
@@ -35,11 +35,13 @@ namespace LANNOTRA.Tests
         public sbyte[] TempOffset = new sbyte[8];                // tenths of a degree
         public float HumidityOffset;                             // DL30x, percent
         public uint Do, Di, DoPowerOn, DoSafe;
+        public uint DiEnable = 0xFF;                             // $AAD: enabled input channels
         public float[] PwmDuty = new float[8];                   // percent
         public uint[] Counters = new uint[8], Presets = new uint[8];   // counts, or Hz at type code 51 (frequency mode)
         public uint DiXorLpf;                                    // coils 0x20.. DI XOR bits, 0x28.. DI low-pass filter bits
         public byte[] DaliLevel = new byte[64];
         public byte DaliDtr;
+        public byte[,] DaliStore = new byte[64, 0x80];          // per lamp, by setting command: 0x2A.. levels, fade, 0x40.. scenes, 0x60.. groups
         public bool DaliBusy;                                    // the gateway never finishes a command: state 2
         public string[] SlotIds = new string[8];
         public ushort[] SlotFirmware = new ushort[8];           // major.minor
@@ -191,6 +193,12 @@ namespace LANNOTRA.Tests
                     if (c.Length == 2 && c[0] == '6' && Hex(c.Substring(1), out v) && v < Counters.Length)
                     {
                         Counters[v] = 0;
+                        return ok;
+                    }
+                    if (c == "D") return ok + DiEnable.ToString("X2");
+                    if (c.Length == 3 && c[0] == 'D' && Hex(c.Substring(1), out v))
+                    {
+                        DiEnable = v;
                         return ok;
                     }
                     if (c == "VS") return ok + VwFreqIndex;
@@ -353,6 +361,23 @@ namespace LANNOTRA.Tests
             }
             else if (cmd == 0)
                 DaliLevel[sa] = 0;                               // OFF
+            else if (cmd >= 0x2A && cmd <= 0x2F || cmd >= 0x40 && cmd < 0x50)
+                DaliStore[sa, cmd] = DaliDtr;                    // STORE DTR AS max, min, failure, power-on level, fade; scene
+            else if (cmd >= 0x50 && cmd < 0x80)
+                DaliStore[sa, cmd & ~0x10] = (byte)(cmd < 0x60 ? 0xFF : cmd < 0x70 ? 1 : 0);   // REMOVE FROM SCENE, ADD TO / REMOVE FROM GROUP
+            else if (cmd == 0x90 || cmd >= 0xA1 && cmd <= 0xA5 || cmd >= 0xB0 && cmd <= 0xC1)
+            {
+                daliState = 5;
+                if (cmd == 0x90)
+                    daliResp = (byte)(DaliLevel[sa] > 0 ? 4 : 0);            // QUERY STATUS: lamp on
+                else if (cmd == 0xA5)
+                    daliResp = (byte)(DaliStore[sa, 0x2E] << 4 | DaliStore[sa, 0x2F] & 0x0F);   // QUERY FADE TIME / RATE
+                else if (cmd >= 0xC0)
+                    for (int g = 0; g < 8; g++)                          // QUERY GROUPS 0-7, 8-15
+                        daliResp |= (byte)(DaliStore[sa, (cmd == 0xC0 ? 0x60 : 0x68) + g] << g);
+                else                                                     // QUERY max, min, power-on, failure level; scene
+                    daliResp = DaliStore[sa, cmd == 0xA3 ? 0x2D : cmd == 0xA4 ? 0x2C : cmd >= 0xB0 ? cmd - 0x70 : cmd - 0x77];
+            }
         }
 
         // ---- Modbus ----

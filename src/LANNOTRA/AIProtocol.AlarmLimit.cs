@@ -527,7 +527,7 @@ namespace LANNOTRA
 		}
 
 		/// <summary>
-		/// This is the DL30x variant. The ASCII command always uses the per-channel high-limit form
+		/// This is the DL30x variant. The ASCII command uses the per-channel "LO" or "HI" form
 		/// and a five-digit integer text.
 		/// </summary>
 		public static Int16 SetDL30xAlarmLimit(CIO io, ref CmdDebug p, Int16 chIndex, Int16 HiLo, float limit)
@@ -555,8 +555,8 @@ namespace LANNOTRA
 								recTemp = string.Format("+{0:00000.}", limit);
 							else
 								recTemp = string.Format("-{0:00000.}", Math.Abs(limit));
-							// For example, address 1, limit 35, channel 2 gives "@01HI+00035.C2".
-							cmd = string.Format("@{0:X2}HI{1}.C{2}", io.netAddress, recTemp, chIndex & 0x0F);
+							// For example, address 1, high limit 35, channel 2 gives "@01HI+00035.C2".
+							cmd = string.Format("@{0:X2}{3}{1}.C{2}", io.netAddress, recTemp, chIndex & 0x0F, HiLo == (Int16)HiLo_Set.LO ? "LO" : "HI");
 						}
 						p.cmd = cmd;
 

@@ -31,8 +31,8 @@ namespace LANNOTRA
                         if (io.module.moduleType == -1)// DCON Protocol
                         {
                             // On these modules the number of digits in the limit depends on
-                            // typeCode. With any typeCode not listed here, cmd stays empty and
-                            // that empty string is what gets sent and logged.
+                            // typeCode. Any typeCode not listed here leaves cmd empty, and the
+                            // setting is reported as not supported.
                             if (io.module.ID == "87026P" || io.module.ID == "Z2026" || io.module.ID == "ZT-2026")//Base0
                             {
                                 if (HiLo == 0)//Low
@@ -120,6 +120,8 @@ namespace LANNOTRA
                             }
                         }
                         p.cmd = cmd;
+                        if (cmd.Length == 0)
+                            return (Int16)SubErrCode.WrongCommunicationProtocol;
 
                         #region offline simulation
                         // The simulator is used only for local-slot or offline devices that are

@@ -783,10 +783,11 @@ namespace LANNOTRA
                         if (!ModTable.GetModbus(io, p, ref fc, ref ra, ref type))
                         {
                             Document.TLog(io.module.ID, p.cmdName + " not supported");
-                            // The latch coil addresses depend on the module family. Unknown IDs
-                            // fall back to one shared clear coil at 263, which ignores the channel
-                            // and hilo.
-                            if (io.module.ID == "7026")
+                            // The latch coil addresses depend on the module family. chIndex -1 and
+                            // unknown IDs use the shared clear coil at 263, which ignores the
+                            // channel and hilo.
+                            if (chIndex == -1) ra = 263;
+                            else if (io.module.ID == "7026")
                             {
                                 if (hilo == Signal.LowAlarm) ra = (ushort)(0x01a0 + chIndex);
                                 else ra = (ushort)(0x180 + chIndex);
@@ -806,8 +807,7 @@ namespace LANNOTRA
                                 ra = 263;  // ClearAlarmLatch  263
                             }
                         }
-                        // Writing true to the coil clears the latch. With chIndex -1 on
-                        // per-channel layouts the address falls one below the base.
+                        // Writing true to the coil clears the latch.
                         err = ModFun.modWriteSingleCoil(io, ref p, ra, true);
                         break;
                     }

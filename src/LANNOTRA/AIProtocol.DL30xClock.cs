@@ -378,10 +378,9 @@ namespace LANNOTRA
                     }
 
                     ushort[] values = new ushort[6];
-                    // The year goes out exactly as the caller passed it, with no 2000 added back.
-                    // A two-digit year such as 24 is written as 24, not 2024, so callers on this
-                    // path must supply whatever the module expects.
-                    values[0] = (ushort)year;
+                    // The registers carry the full year: the two-digit year that GetDL30xRTC
+                    // returns gets its 2000 back, so 24 is written as 2024.
+                    values[0] = (ushort)(year + 2000);
                     values[1] = (ushort)month;
                     values[2] = (ushort)day;
                     values[3] = (ushort)hour;

@@ -387,9 +387,6 @@ namespace LANNOTRA
                                 if (sAddr < 0) retVal = SE.eFilePointErr;
                                 else retVal = SE.eOK;
                             }
-                            sCmd = OffLineIO.SetCmd(io, io.netAddress, io.slotLocate, ref sAddr, string.Format("{0:X2}", Convert.ToByte(sTemp[0])), sdataBak, sdata);
-                            if (sAddr < 0) retVal = SE.eFilePointErr;
-                            else retVal = SE.eOK;
                         }
 
                         // retVal from the source step is overwritten here. The value returned by

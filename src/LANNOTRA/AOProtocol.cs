@@ -1479,7 +1479,7 @@ namespace LANNOTRA
                     Document.TLog(io.module.ID, p.cmdName + " not supported");
                     if (io.module.ID.IndexOf("7016") >= 0)
                     {
-                        p.cmd = string.Format("{0:X2} {1:X2} 00 C0 {2:X2} {3:X2}",
+                        p.cmd = string.Format("{0:X2} {1:X2} 00 60 {2:X2} {3:X2}",
                             io.netAddress, strLen, (short)(fValue * 1000) / 0x100,
                             (short)(fValue * 1000) % 0x100);
                     }
@@ -1488,8 +1488,8 @@ namespace LANNOTRA
                         if (fmt == 0)
                         {
                             // Safe-value registers start at 0x60, one per channel, so channel 2 is
-                            // register 0x62. The 7016 family uses 0xC0 with thousandths, as in
-                            // SetPowerOn_AO.
+                            // register 0x62. The 7016 family uses 0x60 with thousandths, as
+                            // SetPowerOn_AO uses 0xC0.
                             p.cmd = string.Format("{0:X2} {1:X2} 00 {2:X2} {3:X2} {4:X2}",
                             io.netAddress, strLen, 0x60 + chIndex,
                             ((ushort)fValue) / 0x100, ((ushort)fValue) % 0x100);

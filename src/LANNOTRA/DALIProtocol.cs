@@ -99,6 +99,8 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            // Only state 5 carries the device's answer; no answer or invalid data is an error.
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
                 level = DeviceResponse;
             return status;
@@ -119,6 +121,7 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
                 level = DeviceResponse;
             return status;
@@ -137,6 +140,7 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
                 level = DeviceResponse;
             return status;
@@ -155,6 +159,7 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
                 level = DeviceResponse;
 
@@ -174,6 +179,7 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
                 level = DeviceResponse;
             return status;
@@ -293,6 +299,7 @@ namespace LANNOTRA
 
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
             {
                 // The high nibble is the fade time and the low nibble the fade rate. Example: 0x7A
@@ -338,6 +345,7 @@ namespace LANNOTRA
             // run commmand
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
             {
                 level = DeviceResponse;
@@ -381,6 +389,7 @@ namespace LANNOTRA
             byte[] RespBit = new byte[8];  //default size 8
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0)
             {
                 // Each bit is mapped through bitPair to a bool, so every RespBit entry must be 0
@@ -414,6 +423,7 @@ namespace LANNOTRA
             // run commmand
             p.cmdType = TProtocol.TLecmLab.nGetCmd;
             status = DALI_SendRec(io, ref p, DALIAddr, CampCommand, ref DeviceResponse, ref RespStatus, ref WaitTime, ref RespDesc);
+            if (status == 0 && RespStatus != 5) status = TProtocol.TLecmLab.nError;
             if (status == 0) dtr = DeviceResponse;
             return status;
         }

@@ -1565,10 +1565,10 @@ namespace LANNOTRA
                 ret = IOAPI.doModbusCmd(io, p, (short) txData.Length, txData, ref recLen, rxData, ref responseTime);
                 if (ret == 0)
                 {
-                    if (io.module.ID.Substring(0, 2) == "XV")
+                    if ((io.module.ID.Substring(0, 2) == "XV") || (io.module.ID.IndexOf("2026") >= 0))
                     {
-                        // XV counters send the low word first. Registers lo=0x0001 and hi=0x0002
-                        // give 0x00020001.
+                        // XV and "2026" counters send the low word first. Registers lo=0x0001 and
+                        // hi=0x0002 give 0x00020001.
                         diCnt = (((uint) rxData[3]) << 8) + rxData[4] + (((uint) rxData[5]) << 0x18) + (((uint) rxData[6]) << 0x10);
                     }
                     else
@@ -4703,9 +4703,8 @@ namespace LANNOTRA
                     p.rec = reply;
                     if (reply[0] == '!')
                     {
-                        // The two mask digits are parsed as decimal here, although they were
-                        // written as hex.
-                        ChStatus = Convert.ToUInt32(reply.Substring(3, 2));
+                        // The two mask digits are hex, as EnableDICh writes them.
+                        ChStatus = Convert.ToUInt32(reply.Substring(3, 2), 0x10);
                         Protocol.toBinary(ChStatus, io.module.diCh, ChBitArr);
                         ret = 0;
                     }

@@ -563,5 +563,94 @@ namespace LANNOTRA.Tests
             Assert.Equal(0, VWProtocol.GetVW_TriggerTime(io, ref p, ref t));
             Assert.Equal(20, t);
         }
+
+        // ---- clock, alarms, DI mask and counter, AO safe value, DALI queries ----
+
+        [Fact]
+        public void DL30xClockOverModbusKeepsTheYear()
+        {
+            io.useProtocol = 1;
+            short year = 0, month = 0, day = 0, hour = 0, minute = 0, second = 0;
+            Assert.Equal(0, AIProtocol.SetDL30xRTC(io, ref p, 24, 12, 17, 10, 30, 5));
+            Assert.Equal(2024, sim.Holding[0x360]);
+            Assert.Equal(0, AIProtocol.GetDL30xRTC(io, ref p, ref year, ref month, ref day, ref hour, ref minute, ref second));
+            Assert.Equal((24, 12, 17, 10, 30, 5), (year, month, day, hour, minute, second));
+        }
+
+        [Fact]
+        public void OfflineLinearMapStoresNoEmptyRecord()
+        {
+            CIO slot = new CIO { isOffline = true, netAddress = 1, slotLocate = 21 };
+            slot.module.ID = "7017";
+            AIProtocol.SetLinearMapConfig(slot, ref p, 0, 0, 0f, 10f, 0f, 100f);
+            int idx = 0;
+            OffLineIO.GetCmd(21, string.Empty, ref idx);
+            Assert.Equal(-1, idx);
+        }
+
+        [Fact]
+        public void DL30xLowAlarmLimitSendsTheLowCommand()
+        {
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            Assert.Equal(0, AIProtocol.SetDL30xAlarmLimit(offline, ref p, 2, 0, 35));
+            Assert.Equal("@01LO+00035.C2", p.cmd);
+        }
+
+        [Fact]
+        public void OfflineAlarmSettingOfAnUnlistedTypeCodeIsNotSupported()
+        {
+            CIO offline = new CIO { isOffline = true, netAddress = 1 };
+            offline.module.ID = "87026P";
+            Assert.Equal(13, AIProtocol.SetMultiAI_ChAlarmSetting_HiLo(offline, ref p, 0, 5f, 2, "M", 0, 5));
+        }
+
+        [Fact]
+        public void ClearAllAlarmLatchesOverModbusWritesTheClearCoil()
+        {
+            io.useProtocol = 1;
+            io.module.ID = "7026";
+            AIProtocol.ClearAI_AlarmLatch(io, ref p, 0, -1);
+            Assert.Equal("01 05 01 07 FF 00", p.cmd);
+        }
+
+        [Fact]
+        public void EnabledDIChannelMaskIsHex()
+        {
+            uint mask = 0;
+            Assert.Equal(0, DIOProtocol.EnableDICh(io, ref p, 0x3F));
+            Assert.Equal(0, DIOProtocol.GetEnableDICh(io, ref p, ref mask, new byte[8]));
+            Assert.Equal(0x3Fu, mask);
+        }
+
+        [Fact]
+        public void DICounterOf32BitModelOverModbus()
+        {
+            io.useProtocol = 1;
+            io.module.ID = "Z2026";
+            sim.Holding[0x80] = 0x0001;
+            sim.Holding[0x81] = 0x0002;
+            uint count = 0;
+            Assert.Equal(0, DIOProtocol.ReadDICnt(io, ref p, 0, ref count));
+            Assert.Equal(0x00020001u, count);
+        }
+
+        [Fact]
+        public void AOSafeValueOf7016OverModbusKeepsThePowerOnValue()
+        {
+            io.useProtocol = 1;
+            io.module.ID = "7016";
+            Assert.Equal(0, AOProtocol.SetSafeValue_AO(io, ref p, 0, 0, 0, 1.0f));
+            Assert.Equal(1000, sim.Holding[0x60]);
+            Assert.Equal(0, sim.Holding[0xC0]);
+        }
+
+        [Fact]
+        public void DaliQueryWithNoAnswerIsAnError()
+        {
+            short level = 7;
+            // group 0 has no members: the gateway finishes with "no answer received"
+            Assert.NotEqual(0, DALIProtocol.DALI_GetLampLevel(io, ref p, 0x81, ref level));
+            Assert.Equal(7, level);
+        }
     }
 }
