@@ -5,9 +5,9 @@
 // (CRC-16) and ASCII (':' LRC CR LF) requests from its own state: name, firmware, communication
 // settings, analog inputs (engineering or hex format), CJC, alarm limits, linear mapping, analog
 // outputs and their power-on values, digital outputs and inputs, enabled inputs, DO power-on and
-// safe values, PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps, RU-87 slot IDs,
-// firmware and reset time, vibrating-wire settings and frequencies, DL30x humidity offset,
-// Modbus registers. A wrong address gets no answer; an unknown or malformed DCON command gets
+// safe values, PWM duty, counters, presets and frequencies, temperature offsets, DALI lamps,
+// RU-87 slot IDs, firmware and reset time, vibrating-wire settings and frequencies, DL30x humidity
+// offset, Modbus registers. A wrong address gets no answer; an unknown or malformed DCON command gets
 // "?AA", an unknown Modbus function an exception reply 01, a coil outside the map an exception
 // reply 02.
 using System;
